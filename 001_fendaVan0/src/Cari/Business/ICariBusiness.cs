@@ -1,0 +1,26 @@
+using fendaVan._0.Cari.Data;
+using fendaVan._0.Cari.Data.XMLFile;
+using fendaVan._0.Data;
+using fendaVan._0.LogManager;
+using Newtonsoft.Json.Linq;
+using Jalbetro_Extensions.Cari.Data.XMLFile;
+using Jalbetro_Extensions.Data;
+using Jalbetro_Extensions.IdableResources.Messaging;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace fendaVan._0.Cari.Business
+{
+    /// <summary>
+    /// Looks up and creates customer accounts keyed by tax number.
+    /// </summary>
+    public interface ICariBusiness
+    {
+        /// <summary>
+        /// Returns a list because a tax number may match several accounts.
+        /// </summary>
+        List<CARIGEN> CariGetir(string vergiNo);
+        int CariEkle(CARIGEN cari);
+        string CariKodGetir();
+    }
+}

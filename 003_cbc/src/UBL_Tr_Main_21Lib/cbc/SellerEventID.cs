@@ -1,0 +1,391 @@
+using System;
+using AA = UBL_Tr_Main_21Lib.cbc;
+using AB = UBL_Tr_Main_21Lib.cac;
+using LiquidTechnologies.Runtime.Net35;
+using LiquidTechnologies.Runtime.Net35.Conversions;
+using LiquidTechnologies.Runtime.Net35.Encoding;
+using LiquidTechnologies.Runtime.Net35.Validation;
+using ElementNames = LiquidTechnologies.Runtime.Net35.SchemaLocationManager.ElementNames;
+using System.Xml.Serialization;
+
+namespace UBL_Tr_Main_21Lib.cbc
+{
+	//Simple Type 'SellerEventID' (Local)
+
+	[Serializable()]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Unspecified, XmlElementType.Qualified, "SellerEventID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, "#PCDATA", false)]
+   public class SellerEventID : XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType 
+   {
+      protected bool m_IsValidSchemeID;
+      protected string m_SchemeID;
+      protected bool m_IsValidSchemeName;
+      protected string m_SchemeName;
+      protected bool m_IsValidSchemeAgencyID;
+      protected string m_SchemeAgencyID;
+      protected bool m_IsValidSchemeAgencyName;
+      protected string m_SchemeAgencyName;
+      protected bool m_IsValidSchemeVersionID;
+      protected string m_SchemeVersionID;
+      protected bool m_IsValidSchemeDataURI;
+      protected string m_SchemeDataURI;
+      protected bool m_IsValidSchemeURI;
+      protected string m_SchemeURI;
+      protected string _primitiveValue;
+
+      /// <summary>
+      /// Starts with every scheme attribute absent and an empty identifier text. The element name
+      /// defaults to the class's own name.
+      /// </summary>
+      public SellerEventID()
+      {
+         _elementName = "SellerEventID" ;
+         Init();
+      }
+
+      /// <summary>
+      /// Lets the same content be written under a different element name. Clone passes the current
+      /// name through this constructor so a copy keeps it.
+      /// </summary>
+      public SellerEventID(string elementName)
+      {
+         _elementName = elementName ;
+         Init();
+      }
+
+      /// <summary>
+      /// Resets every attribute to absent with an empty string behind it. A getter therefore throws
+      /// until a value is assigned, and never returns null on the default path.
+      /// </summary>
+      protected override void Init()
+      {
+         Registration.iRegistrationIndicator = 0;
+		 m_SchemeID = "";
+         m_IsValidSchemeID = false;
+		 m_SchemeName = "";
+         m_IsValidSchemeName = false;
+		 m_SchemeAgencyID = "";
+         m_IsValidSchemeAgencyID = false;
+		 m_SchemeAgencyName = "";
+         m_IsValidSchemeAgencyName = false;
+		 m_SchemeVersionID = "";
+         m_IsValidSchemeVersionID = false;
+		 m_SchemeDataURI = "";
+         m_IsValidSchemeDataURI = false;
+		 m_SchemeURI = "";
+         m_IsValidSchemeURI = false;
+		 _primitiveValue = "";
+      }
+
+      /// <summary>
+      /// The object initializer runs after the constructor's Init, so the copied fields overwrite
+      /// the defaults. Fields are set directly rather than through the property setters, so values
+      /// that were already normalised are not processed again. The validity flags are copied as
+      /// they are.
+      /// </summary>
+      public override object Clone()
+      {
+         return new SellerEventID(_elementName){m_SchemeID = m_SchemeID, m_IsValidSchemeID = m_IsValidSchemeID , m_SchemeName = m_SchemeName, m_IsValidSchemeName = m_IsValidSchemeName , m_SchemeAgencyID = m_SchemeAgencyID, m_IsValidSchemeAgencyID = m_IsValidSchemeAgencyID , m_SchemeAgencyName = m_SchemeAgencyName, m_IsValidSchemeAgencyName = m_IsValidSchemeAgencyName , m_SchemeVersionID = m_SchemeVersionID, m_IsValidSchemeVersionID = m_IsValidSchemeVersionID , m_SchemeDataURI = m_SchemeDataURI, m_IsValidSchemeDataURI = m_IsValidSchemeDataURI , m_SchemeURI = m_SchemeURI, m_IsValidSchemeURI = m_IsValidSchemeURI , _primitiveValue = _primitiveValue};
+      }
+
+      /// <summary>
+      /// Must stay equal to the namespace in the class attribute and to Namespace, or the element
+      /// would be read or written under a different namespace.
+      /// </summary>
+      protected override string TargetNamespace
+      {
+         get {return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";}
+      }
+
+      [AttributeInfoPrimitiveAttribute("schemeID", "", "IsValidSchemeID", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "",-1,-1,"","","","",-1 )]
+      public string SchemeID
+      {
+         get
+         {
+            // Reading an attribute that was never set, or that was turned off, is an error rather
+            // than returning an empty string. Check IsValidSchemeID first when the attribute is
+            // optional.
+            if (m_IsValidSchemeID == false)
+            {
+               throw new LtInvalidStateException("The Property schemeID is not valid. Set schemeIDValid = true");
+            }
+            return m_SchemeID;
+         }
+         set
+         {
+            // Collapse follows the XML Schema rule: whitespace runs become one space and the ends
+            // are trimmed, so "  a \t b " is stored as "a b". Assigning any value, even an empty
+            // one, marks the attribute present.
+            value = WhitespaceUtils.Collapse(value);
+            m_IsValidSchemeID = true;
+            m_SchemeID = value;
+         }
+      }
+
+      public bool IsValidSchemeID
+      {
+         get
+         {
+            return m_IsValidSchemeID;
+         }
+         set
+         {
+            // Toggling always clears the stored value. The call to the setter also forces the flag
+            // to true, so the flag assignment must come after it. Turning the flag on gives a
+            // present but empty attribute. Setting the flag to its current value changes nothing.
+            if (value != m_IsValidSchemeID)
+            {
+               SchemeID = "";
+               m_IsValidSchemeID = value;
+            }
+         }
+      }
+
+      [AttributeInfoPrimitiveAttribute("schemeName", "", "IsValidSchemeName", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "",-1,-1,"","","","",-1 )]
+      public string SchemeName
+      {
+         get
+         {
+            if (m_IsValidSchemeName == false)
+            {
+               throw new LtInvalidStateException("The Property schemeName is not valid. Set schemeNameValid = true");
+            }
+            return m_SchemeName;
+         }
+         set
+         {
+            // schemeName is declared with the Preserve rule, so its inner and outer whitespace is
+            // kept as given, unlike the ID-like attributes.
+            value = WhitespaceUtils.Preserve(value);
+            m_IsValidSchemeName = true;
+            m_SchemeName = value;
+         }
+      }
+
+      public bool IsValidSchemeName
+      {
+         get
+         {
+            return m_IsValidSchemeName;
+         }
+         set
+         {
+            // Same order as for schemeID: clear through the setter first, then store the requested
+            // flag.
+            if (value != m_IsValidSchemeName)
+            {
+               SchemeName = "";
+               m_IsValidSchemeName = value;
+            }
+         }
+      }
+
+      [AttributeInfoPrimitiveAttribute("schemeAgencyID", "", "IsValidSchemeAgencyID", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "",-1,-1,"","","","",-1 )]
+      public string SchemeAgencyID
+      {
+         get
+         {
+            if (m_IsValidSchemeAgencyID == false)
+            {
+               throw new LtInvalidStateException("The Property schemeAgencyID is not valid. Set schemeAgencyIDValid = true");
+            }
+            return m_SchemeAgencyID;
+         }
+         set
+         {
+            // Collapsed like schemeID, so "  x  y " becomes "x y".
+            value = WhitespaceUtils.Collapse(value);
+            m_IsValidSchemeAgencyID = true;
+            m_SchemeAgencyID = value;
+         }
+      }
+
+      public bool IsValidSchemeAgencyID
+      {
+         get
+         {
+            return m_IsValidSchemeAgencyID;
+         }
+         set
+         {
+            if (value != m_IsValidSchemeAgencyID)
+            {
+               SchemeAgencyID = "";
+               m_IsValidSchemeAgencyID = value;
+            }
+         }
+      }
+
+      [AttributeInfoPrimitiveAttribute("schemeAgencyName", "", "IsValidSchemeAgencyName", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "",-1,-1,"","","","",-1 )]
+      public string SchemeAgencyName
+      {
+         get
+         {
+            if (m_IsValidSchemeAgencyName == false)
+            {
+               throw new LtInvalidStateException("The Property schemeAgencyName is not valid. Set schemeAgencyNameValid = true");
+            }
+            return m_SchemeAgencyName;
+         }
+         set
+         {
+            // Preserve rule, so whitespace is stored unchanged.
+            value = WhitespaceUtils.Preserve(value);
+            m_IsValidSchemeAgencyName = true;
+            m_SchemeAgencyName = value;
+         }
+      }
+
+      public bool IsValidSchemeAgencyName
+      {
+         get
+         {
+            return m_IsValidSchemeAgencyName;
+         }
+         set
+         {
+            if (value != m_IsValidSchemeAgencyName)
+            {
+               SchemeAgencyName = "";
+               m_IsValidSchemeAgencyName = value;
+            }
+         }
+      }
+
+      [AttributeInfoPrimitiveAttribute("schemeVersionID", "", "IsValidSchemeVersionID", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "",-1,-1,"","","","",-1 )]
+      public string SchemeVersionID
+      {
+         get
+         {
+            if (m_IsValidSchemeVersionID == false)
+            {
+               throw new LtInvalidStateException("The Property schemeVersionID is not valid. Set schemeVersionIDValid = true");
+            }
+            return m_SchemeVersionID;
+         }
+         set
+         {
+            // Collapsed, so surrounding whitespace is not kept.
+            value = WhitespaceUtils.Collapse(value);
+            m_IsValidSchemeVersionID = true;
+            m_SchemeVersionID = value;
+         }
+      }
+
+      public bool IsValidSchemeVersionID
+      {
+         get
+         {
+            return m_IsValidSchemeVersionID;
+         }
+         set
+         {
+            if (value != m_IsValidSchemeVersionID)
+            {
+               SchemeVersionID = "";
+               m_IsValidSchemeVersionID = value;
+            }
+         }
+      }
+
+      [AttributeInfoPrimitiveAttribute("schemeDataURI", "", "IsValidSchemeDataURI", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "",-1,-1,"","","","",-1 )]
+      public string SchemeDataURI
+      {
+         get
+         {
+            if (m_IsValidSchemeDataURI == false)
+            {
+               throw new LtInvalidStateException("The Property schemeDataURI is not valid. Set schemeDataURIValid = true");
+            }
+            return m_SchemeDataURI;
+         }
+         set
+         {
+            // Collapsed, so "  a b  " is stored as "a b".
+            value = WhitespaceUtils.Collapse(value);
+            m_IsValidSchemeDataURI = true;
+            m_SchemeDataURI = value;
+         }
+      }
+
+      public bool IsValidSchemeDataURI
+      {
+         get
+         {
+            return m_IsValidSchemeDataURI;
+         }
+         set
+         {
+            if (value != m_IsValidSchemeDataURI)
+            {
+               SchemeDataURI = "";
+               m_IsValidSchemeDataURI = value;
+            }
+         }
+      }
+
+      /// <summary>
+      /// The XML attribute name is schemeURI. The flag property linked by this attribute is
+      /// IsValidSchemeURI.
+      /// </summary>
+      [AttributeInfoPrimitiveAttribute("schemeURI", "", "IsValidSchemeURI", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "",-1,-1,"","","","",-1 )]
+      public string SchemeURIA
+      {
+         get
+         {
+            if (m_IsValidSchemeURI == false)
+            {
+               throw new LtInvalidStateException("The Property schemeURI is not valid. Set schemeURIValid = true");
+            }
+            return m_SchemeURI;
+         }
+         set
+         {
+            // Collapsed. Assigning marks the attribute present.
+            value = WhitespaceUtils.Collapse(value);
+            m_IsValidSchemeURI = true;
+            m_SchemeURI = value;
+         }
+      }
+
+      public bool IsValidSchemeURI
+      {
+         get
+         {
+            return m_IsValidSchemeURI;
+         }
+         set
+         {
+            // The clear goes through SchemeURIA, which sets the flag to true, so the requested
+            // value must be written afterwards.
+            if (value != m_IsValidSchemeURI)
+            {
+               SchemeURIA = "";
+               m_IsValidSchemeURI = value;
+            }
+         }
+      }
+
+      /// <summary>
+      /// The element text has no presence flag: it always exists and starts as an empty string.
+      /// Every assignment is collapsed, so "  id  1 " becomes "id 1".
+      /// </summary>
+      public string PrimitiveValue
+      {
+         get { return _primitiveValue; }
+         set { _primitiveValue = WhitespaceUtils.Collapse(value); }
+      }
+
+		/// <summary>
+		/// Kept identical to TargetNamespace.
+		/// </summary>
+		public override string Namespace 
+		{ 
+			get {return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";}
+		}
+	  
+      public override XmlObjectBase GetBase ()
+      {
+         return this;
+      }
+   }
+}

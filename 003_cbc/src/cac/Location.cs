@@ -1,0 +1,102 @@
+using LiquidTechnologies.Runtime.Net35;
+using System;
+using UBL_Tr_Main_21Lib;
+
+namespace cac
+{
+    /// <summary>
+    /// The plain location element: an optional ID and an optional Address, both null until set.
+    /// </summary>
+    public class Location : XmlCommonBase
+    {
+        #region Constructors
+        public Location() : base()
+        {
+            this._elementName = "Location";
+            this.Init();
+        }
+
+        /// <summary>
+        /// Gives the element another name; Clone keeps the current name.
+        /// </summary>
+        public Location(string elementName) : base()
+        {
+            this._elementName = elementName;
+            this.Init();
+        }
+        #endregion
+
+        #region Init
+        /// <summary>
+        /// Both parts start null, so an empty Location writes no child elements.
+        /// </summary>
+        protected override void Init()
+        {
+            Registration.iRegistrationIndicator = 0;
+
+            this.m_ID = null;
+            this.m_Address = null;
+        }
+        #endregion
+
+        #region Implementation of ICloneable
+        /// <summary>
+        /// Deep copy of ID and Address; a null part stays null in the copy.
+        /// </summary>
+        public override object Clone()
+        {
+            Location returnClone = new Location(this._elementName);
+            
+            returnClone.m_ID = null;
+            if (this.m_ID != null) returnClone.m_ID = (cbc.ID)this.m_ID.Clone();
+
+            returnClone.m_Address = null;
+            if (this.m_Address != null) returnClone.m_Address = (Address)this.m_Address.Clone();
+
+            return returnClone;
+        }
+        #endregion
+
+        #region TargetNamespace
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
+            }
+        }
+        #endregion
+
+        #region Properties
+        /// <summary>
+        /// ID is written in the basic components namespace, not the aggregate namespace of this
+        /// class.
+        /// </summary>
+        [ElementInfoSeqClsOpt("ID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.cElement, typeof(cbc.ID))]
+        public cbc.ID ID { get { return this.m_ID; } set { if (value == null) { this.m_ID = null; return; } this.m_ID = value; } }
+        public Address Address { get { return this.m_Address; } set { if (value == null) { this.m_Address = null; return; } this.m_Address = value; } }
+        #endregion
+
+        #region Data
+        protected cbc.ID m_ID;
+        protected Address m_Address;
+        #endregion
+
+        #region Implementation of IXmlNamespace
+        public override string Namespace
+        {
+            get
+            {
+                return "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
+            }
+        }
+        #endregion
+
+        #region Implementation of XmlObjectBase::GetBase
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,213 @@
+using System;
+using UBL_Tr_Main_21Lib;
+using LiquidTechnologies.Runtime.Net35;
+namespace cac
+{
+  /// <summary>
+  /// Party data for a subscriber. The fields and the logic match SubstituteCarrierParty exactly, so
+  /// a change to one usually needs the same change in the other.
+  /// </summary>
+  public class SubscriberParty : UBL_Tr_Main_21Lib.XmlCommonBase
+  {
+    protected cbc.WebsiteURI                    m_WebsiteURI                  ; // optional
+    protected cbc.EndpointID                    m_EndpointID                  ; // optional
+    protected cbc.IndustryClassificationCode    m_IndustryClassificationCode  ; // optional
+    protected XmlObjectCollection<PartyIdentification>  m_PartyIdentification         ; // required list
+    protected PartyName                         m_PartyName                   ; // optional
+    protected PostalAddress                     m_PostalAddress               ; // required
+    protected PhysicalLocation                  m_PhysicalLocation            ; // optional
+    protected PartyTaxScheme                    m_PartyTaxScheme              ; // optional
+    protected XmlObjectCollection<PartyLegalEntity>  m_PartyLegalEntity            ; // optional
+    protected Contact                           m_Contact                     ; // optional
+    protected Person                            m_Person                      ; // optional
+    protected AgentParty                        m_AgentParty                  ; // optional
+    /// <summary>
+    /// Lets a parent serialise this object under a different element name. Init still sets every
+    /// field to its default.
+    /// </summary>
+    public SubscriberParty(string elementName) : base() {_elementName = elementName; Init();}
+    public SubscriberParty() : base()
+    {
+        this._elementName = "SubscriberParty";
+        Init();
+    }
+    protected override void Init()
+    {
+            // Init is shared by both constructors, so this runs on every construction, including
+            // the instance made inside Clone.
+            Registration.iRegistrationIndicator = 0 ;
+      m_WebsiteURI = null ;
+      m_EndpointID = null ;
+      m_IndustryClassificationCode = null ;
+      // Unlike the other collections here, this one is built with 1 as its first limit, which
+      // matches its required-list marking. An empty PartyIdentification list does not meet that
+      // requirement.
+      m_PartyIdentification = new XmlObjectCollection<PartyIdentification>("PartyIdentification","urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 1 , -1,false) ;
+      m_PartyName = null ;
+      // The required PostalAddress starts as an empty instance, not null, so the getter returns an
+      // object right after construction.
+      m_PostalAddress = new PostalAddress("PostalAddress") ;
+      m_PhysicalLocation = null ;
+      m_PartyTaxScheme = null ;
+      // PartyLegalEntity is optional and repeatable. The 0 here is what sets it apart from the
+      // PartyIdentification list above.
+      m_PartyLegalEntity = new XmlObjectCollection<PartyLegalEntity>("PartyLegalEntity","urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2",0,-1,false) ;
+      m_Contact = null ;
+      m_Person = null ;
+      m_AgentParty = null ;
+    }
+
+    /// <summary>
+    /// Deep copy. Each present child is cloned, each absent optional child stays null, and both
+    /// lists are copied element by element into the clone's fresh collections.
+    /// </summary>
+    public override Object Clone()
+    {
+      SubscriberParty clone = new SubscriberParty(_elementName);
+      clone.m_WebsiteURI = null;
+      if(m_WebsiteURI != null) clone.m_WebsiteURI = (cbc.WebsiteURI) (m_WebsiteURI.Clone());
+      clone.m_EndpointID = null;
+      if(m_EndpointID != null) clone.m_EndpointID = (cbc.EndpointID) (m_EndpointID.Clone());
+      clone.m_IndustryClassificationCode = null;
+      if(m_IndustryClassificationCode != null) clone.m_IndustryClassificationCode = (cbc.IndustryClassificationCode) (m_IndustryClassificationCode.Clone());
+      // The clone's collection came from Init and is empty, so this loop gives the copy the same
+      // number and order of identifications as the source.
+      foreach (PartyIdentification tsf in m_PartyIdentification)
+        clone.m_PartyIdentification.Add((PartyIdentification)tsf.Clone());
+      clone.m_PartyName = null;
+      if(m_PartyName != null) clone.m_PartyName = (PartyName) (m_PartyName.Clone());
+      // Reset to null first. If the source's required address was null, the clone's address is
+      // null as well, not the empty one from Init.
+      clone.m_PostalAddress = null;
+      if(m_PostalAddress != null) clone.m_PostalAddress = (PostalAddress) (m_PostalAddress.Clone());
+      clone.m_PhysicalLocation = null;
+      if(m_PhysicalLocation != null) clone.m_PhysicalLocation = (PhysicalLocation) (m_PhysicalLocation.Clone());
+      clone.m_PartyTaxScheme = null;
+      if(m_PartyTaxScheme != null) clone.m_PartyTaxScheme = (PartyTaxScheme) (m_PartyTaxScheme.Clone());
+      foreach (PartyLegalEntity tsf in m_PartyLegalEntity)
+        clone.m_PartyLegalEntity.Add((PartyLegalEntity)tsf.Clone());
+      clone.m_Contact = null;
+      if(m_Contact != null) clone.m_Contact = (Contact) (m_Contact.Clone());
+      clone.m_Person = null;
+      if(m_Person != null) clone.m_Person = (Person) (m_Person.Clone());
+      clone.m_AgentParty = null;
+      if(m_AgentParty != null) clone.m_AgentParty = (AgentParty) (m_AgentParty.Clone());
+      return clone;
+    }
+    protected override string TargetNamespace { get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"; } }
+    public cbc.WebsiteURI WebsiteURI
+    {
+      get { return m_WebsiteURI; }
+      set
+      {
+        if (value == null) { m_WebsiteURI = null; return;}
+        m_WebsiteURI = value;
+      }
+    } // class cbc.WebsiteURI
+    public cbc.EndpointID EndpointID
+    {
+      get { return m_EndpointID; }
+      set
+      {
+        if (value == null) { m_EndpointID = null; return;}
+        m_EndpointID = value;
+      }
+    } // class cbc.EndpointID
+    public cbc.IndustryClassificationCode IndustryClassificationCode
+    {
+      get { return m_IndustryClassificationCode; }
+      set
+      {
+        if (value == null) { m_IndustryClassificationCode = null; return;}
+        m_IndustryClassificationCode = value;
+      }
+    } // class cbc.IndustryClassificationCode
+    /// <summary>
+    /// No setter. The collection object is fixed for the life of the instance, and its contents are
+    /// edited in place.
+    /// </summary>
+    public XmlObjectCollection<PartyIdentification> PartyIdentification
+    {
+      get { return m_PartyIdentification; }
+    } // class PartyIdentification
+    public PartyName PartyName
+    {
+      get { return m_PartyName; }
+      set
+      {
+        if (value == null) { m_PartyName = null; return;}
+        m_PartyName = value;
+      }
+    } // class PartyName
+    /// <summary>
+    /// Required element. A null assignment is rejected by Throw_IfPropertyIsNull, and the field
+    /// keeps its previous value.
+    /// </summary>
+    public PostalAddress PostalAddress
+    {
+      get { return m_PostalAddress; }
+      set
+      {
+        Throw_IfPropertyIsNull(value, "PostalAddress");
+        m_PostalAddress = value;
+      }
+    } // class PostalAddress
+    /// <summary>
+    /// Optional element. Assigning null removes it.
+    /// </summary>
+    public PhysicalLocation PhysicalLocation
+    {
+      get { return m_PhysicalLocation; }
+      set
+      {
+        if (value == null) { m_PhysicalLocation = null; return;}
+        m_PhysicalLocation = value;
+      }
+    } // class PhysicalLocation
+    public PartyTaxScheme PartyTaxScheme
+    {
+      get { return m_PartyTaxScheme; }
+      set
+      {
+        if (value == null) { m_PartyTaxScheme = null; return;}
+        m_PartyTaxScheme = value;
+      }
+    } // class PartyTaxScheme
+    /// <summary>
+    /// Read-only collection, copied item by item by Clone.
+    /// </summary>
+    public XmlObjectCollection<PartyLegalEntity> PartyLegalEntity
+    {
+      get { return m_PartyLegalEntity; }
+    } // class PartyLegalEntity
+    public Contact Contact
+    {
+      get { return m_Contact; }
+      set
+      {
+        if (value == null) { m_Contact = null; return;}
+        m_Contact = value;
+      }
+    } // class Contact
+    public Person Person
+    {
+      get { return m_Person; }
+      set
+      {
+        if (value == null) { m_Person = null; return;}
+        m_Person = value;
+      }
+    } // class Person
+    public AgentParty AgentParty
+    {
+      get { return m_AgentParty; }
+      set
+      {
+        if (value == null) { m_AgentParty = null; return;}
+        m_AgentParty = value;
+      }
+    } // class AgentParty
+    public override string Namespace { get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"; } }
+    public override XmlObjectBase GetBase() { return this; }
+  } // SubscriberParty
+} // namespace cac

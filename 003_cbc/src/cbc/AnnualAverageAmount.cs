@@ -1,0 +1,163 @@
+namespace cbc
+{
+    /// UBL 2.1 - CommonBasicComponents-2 
+    [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Normal, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "AnnualAverageAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
+    public class AnnualAverageAmount : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+    {
+        /// <summary>
+        /// The flag, not the string, records whether currencyID is present. An empty string with
+        /// the flag set is a present but empty attribute.
+        /// </summary>
+        protected bool m_IsValidCurrencyID;
+        protected string m_CurrencyID;
+
+        protected bool m_IsValidCurrencyCodeListVersionID;
+        protected string m_CurrencyCodeListVersionID;
+
+        /// <summary>
+        /// The amount has no validity flag, so the default 0 set by Init cannot be told apart from
+        /// an explicit zero amount.
+        /// </summary>
+        protected decimal _primitiveValue;
+
+
+        /// <summary>
+        /// The element name defaults to the class name. The other constructor lets the same value
+        /// type be written under a different element name.
+        /// </summary>
+        public AnnualAverageAmount()
+        {
+            _elementName = "AnnualAverageAmount";
+            Init();
+        }
+
+        public AnnualAverageAmount(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        /// <summary>
+        /// Runs from both constructors. Every attribute starts absent with an empty string, and the
+        /// amount starts at 0.
+        /// </summary>
+        protected override void Init()
+        {
+            UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
+            m_CurrencyID = "";
+            m_IsValidCurrencyID = false;
+            m_CurrencyCodeListVersionID = "";
+            m_IsValidCurrencyCodeListVersionID = false;
+            _primitiveValue = 0;
+        }
+
+        /// <summary>
+        /// The initializer runs after the constructor's Init, so the copied values replace the
+        /// defaults. The strings are immutable, so the copy shares no mutable state with the
+        /// source.
+        /// </summary>
+        public override object Clone() {
+            return new AnnualAverageAmount(_elementName){
+                m_CurrencyID = m_CurrencyID,
+                m_IsValidCurrencyID = m_IsValidCurrencyID,
+                m_CurrencyCodeListVersionID = m_CurrencyCodeListVersionID,
+                m_IsValidCurrencyCodeListVersionID = m_IsValidCurrencyCodeListVersionID,
+                _primitiveValue = _primitiveValue,
+            };
+        }
+
+        protected override string TargetNamespace
+        {
+            get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; }
+        }
+
+        [LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("currencyID", "", "IsValidCurrencyID", LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public  string CurrencyID {
+        	get {
+        		// Reading an attribute that is absent throws rather than returning the stored
+        		// empty string. Check IsValidCurrencyID first.
+        		if (! m_IsValidCurrencyID) {
+        			throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property currencyID is not valid. Set currencyIDValid = true");
+        		}
+        		return m_CurrencyID;
+        	}
+        	set {
+                // Whitespace is collapsed before storing, matching the Collapse rule in the
+                // attribute above. For example, " EUR " is stored as "EUR".
+                value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Collapse(value);
+        
+        		// Any assignment, including "", marks the attribute as present.
+        		m_IsValidCurrencyID = true;
+        		m_CurrencyID = value;
+        	}
+        }
+
+        public bool IsValidCurrencyID {
+        	get {
+        		return m_IsValidCurrencyID;
+        	}
+        	set {
+                // Order matters here. Assigning "" through the property sets the flag to true, and
+                // the next line then overwrites it with the requested value. Turning the flag off
+                // clears the stored text, and turning it on gives a present empty string.
+                if (value != m_IsValidCurrencyID) {
+                    CurrencyID = "";
+                    m_IsValidCurrencyID = value;
+                }
+        	}
+        }
+
+        [LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("currencyCodeListVersionID", "", "IsValidCurrencyCodeListVersionID", LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public  string CurrencyCodeListVersionID {
+        	get {
+        		if (! m_IsValidCurrencyCodeListVersionID) {
+        			throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property currencyCodeListVersionID is not valid. Set currencyCodeListVersionIDValid = true");
+        		}
+        		return m_CurrencyCodeListVersionID;
+        	}
+        	set {
+                // Collapsed like currencyID, so surrounding and repeated whitespace is removed
+                // before storing.
+                value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Collapse(value);
+        
+        		m_IsValidCurrencyCodeListVersionID = true;
+        		m_CurrencyCodeListVersionID = value;
+        	}
+        }
+
+        public bool IsValidCurrencyCodeListVersionID {
+        	get {
+        		return m_IsValidCurrencyCodeListVersionID;
+        	}
+        	set {
+                // The same clear-then-set order as IsValidCurrencyID: the property assignment
+                // forces the flag true before it is set to the requested value.
+                if (value != m_IsValidCurrencyCodeListVersionID) {
+                    CurrencyCodeListVersionID = "";
+                    m_IsValidCurrencyCodeListVersionID = value;
+                }
+        	}
+        }
+
+        /// <summary>
+        /// Stored as given, with no range check or rounding applied.
+        /// </summary>
+        public decimal PrimitiveValue {
+            get { return _primitiveValue; }
+            set { _primitiveValue = value;}
+        }
+
+        public override string Namespace
+        {
+        	get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; }
+        }
+
+
+        // GetBase - just return yourself
+        public override LiquidTechnologies.Runtime.Net35.XmlObjectBase GetBase() 
+        {
+            return (LiquidTechnologies.Runtime.Net35.XmlObjectBase) this;
+        }
+
+	}
+}

@@ -1,0 +1,198 @@
+namespace cbc
+{
+	/// <summary>
+	/// Each optional attribute is kept as a value plus a validity flag. A getter returns the value
+	/// only while its flag is true; otherwise it throws LtInvalidStateException. The element text
+	/// in PrimitiveValue has no flag and can always be read.
+	/// </summary>
+	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Type), "DepartmentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String), null, false)]
+	public class DepartmentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, cct.ITextType
+	{
+		protected bool m_IsValidLanguageID;
+		/// <summary>
+		/// Identifies the language of the machine-readable information content as defined by RFC 1766.<br/>A human-readable name SHOULD be provided by the attribute unit@name.
+		/// </summary>
+		protected string m_LanguageID;
+		protected bool m_IsValidLanguageLocaleID;
+		/// <summary>
+		/// Identifies a country code and a language code as defined by RFC 1766.<br/>It is RECOMMENDED that applications support values of httpѼ/www.iso.org/iso/country_codes/iso_3166.htm country codes (uppercase) and ISO-639 values (lower case) as defined in the paragraph above.
+		/// </summary>
+		protected string m_LanguageLocaleID;
+		/// <summary>
+		/// DATA TYPE: Text. Reference to a part of the Description, which can be used as an additional designation of the goods. This content part is legally relevant (means, that its content might be considered as part of the contract). Usage of this information depends on agreements between the parties.
+		/// </summary>
+		protected string _primitiveValue;
+	
+		/// <summary>
+		/// Default constructor for DepartmentType. 
+		/// </summary>
+		public DepartmentType() : base()
+		{
+			_elementName = "DepartmentType";
+			// Init runs after the element name is set, so both constructors start from the same
+			// empty state: every attribute is "" and marked not valid.
+			Init();
+		}	
+		
+		/// <summary>
+		/// A non default constructor which lets you specify a different element name.
+		/// </summary>
+		public DepartmentType(string elementName) : base()
+		{
+			_elementName = elementName;
+			Init();
+		}
+	
+		protected override void Init()
+		{
+			// This is a static field, so constructing any instance resets it to 0 for all code
+			// that reads it, not only for this object.
+			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
+			this.m_LanguageID = "";
+			this.m_IsValidLanguageID = false;
+			this.m_LanguageLocaleID = "";
+			this.m_IsValidLanguageLocaleID = false;
+			this._primitiveValue = "";
+		}
+		
+		public override object Clone()
+		{
+			DepartmentType ret;
+			// The copy is built with the same element name, so a clone of an instance made with a
+			// custom name serializes under that name too.
+			ret = new DepartmentType(this._elementName);
+			// Fields are copied directly rather than through the setters, so values are not
+			// normalized again and each validity flag carries over exactly. A value that is not
+			// valid stays not valid in the copy.
+			ret.m_LanguageID = this.m_LanguageID;
+			ret.m_IsValidLanguageID = this.m_IsValidLanguageID;
+			ret.m_LanguageLocaleID = this.m_LanguageLocaleID;
+			ret.m_IsValidLanguageLocaleID = this.m_IsValidLanguageLocaleID;
+			ret._primitiveValue = this._primitiveValue;
+			return ret;
+		}
+	
+		protected override string TargetNamespace
+		{
+			get
+			{
+				return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+			}
+		}
+
+		/// <summary>
+		/// Identifies the language of the machine-readable information content as defined by RFC 1766.<br/>A human-readable name SHOULD be provided by the attribute unit@name.
+		/// </summary>
+		[LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("languageID", "", "IsValidLanguageID", (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String), null, (LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse), null, "", (-1), (-1), "", "", "", "", (-1))]
+		public string LanguageID
+		{
+			get
+			{
+				if (this.m_IsValidLanguageID)
+				{
+					return this.m_LanguageID;
+				}
+				throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property languageID is not valid. Set languageIDValid = true");
+			}
+			set
+			{
+				// Collapse matches the Collapse rule declared in the attribute info above, so a
+				// value set in code is stored the same way as one read from XML.
+				value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Collapse(value);
+				// Any assignment, including "", marks the attribute present. An empty string is
+				// therefore written out rather than omitted.
+				this.m_IsValidLanguageID = true;
+				this.m_LanguageID = value;
+			}
+		}
+		public bool IsValidLanguageID
+		{
+			get
+			{
+				return this.m_IsValidLanguageID;
+			}
+			set
+			{
+				// Setting the flag to its current value does nothing, so an existing value
+				// survives a redundant IsValidLanguageID = true.
+				if (value != this.m_IsValidLanguageID)
+				{
+					// This step goes through the property setter, which forces the flag to true.
+					// The flag must therefore be assigned on the next line, after this one.
+					// Turning the flag off also discards the old value, so re-enabling it yields
+					// "", not the previous text.
+					this.LanguageID = "";
+					this.m_IsValidLanguageID = value;
+				}
+			}
+		}
+		/// <summary>
+		/// Identifies a country code and a language code as defined by RFC 1766.<br/>It is RECOMMENDED that applications support values of httpѼ/www.iso.org/iso/country_codes/iso_3166.htm country codes (uppercase) and ISO-639 values (lower case) as defined in the paragraph above.
+		/// </summary>
+		[LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("languageLocaleID", "", "IsValidLanguageLocaleID", (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String), null, (LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse), null, "", (-1), (-1), "", "", "", "", (-1))]
+		public string LanguageLocaleID
+		{
+			get
+			{
+				if (this.m_IsValidLanguageLocaleID)
+				{
+					return this.m_LanguageLocaleID;
+				}
+				throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property languageLocaleID is not valid. Set languageLocaleIDValid = true");
+			}
+			set
+			{
+				value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Collapse(value);
+				this.m_IsValidLanguageLocaleID = true;
+				this.m_LanguageLocaleID = value;
+			}
+		}
+		public bool IsValidLanguageLocaleID
+		{
+			get
+			{
+				return this.m_IsValidLanguageLocaleID;
+			}
+			set
+			{
+				// Same rule as IsValidLanguageID: a change of state clears the stored value, and
+				// the flag is written last because the setter sets it to true.
+				if (value != this.m_IsValidLanguageLocaleID)
+				{
+					this.LanguageLocaleID = "";
+					this.m_IsValidLanguageLocaleID = value;
+				}
+			}
+		}
+		/// <summary>
+		/// DATA TYPE: Text. Reference to a part of the Description, which can be used as an additional designation of the goods. This content part is legally relevant (means, that its content might be considered as part of the contract). Usage of this information depends on agreements between the parties.
+		/// </summary>
+		public string PrimitiveValue
+		{
+			get
+			{
+				return this._primitiveValue;
+			}
+			set
+			{
+				// The element text keeps its whitespace (the Preserve rule) and never throws,
+				// unlike the attribute getters. A new instance returns "".
+				this._primitiveValue = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Preserve(value);
+			}
+		}
+	
+		public override string Namespace
+		{
+			get
+			{
+				return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+			}
+		}
+		public override LiquidTechnologies.Runtime.Net35.XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	
+	
+	}
+}

@@ -1,0 +1,523 @@
+using System;
+using LiquidTechnologies.Runtime.Net35;
+using LiquidTechnologies.Runtime.Net35.Conversions;
+using LiquidTechnologies.Runtime.Net35.DataHandling;
+
+using UBL_Tr_Main_21Lib;
+using AA = UBLExtensions;
+using AB = SignatureAggregateComponents;
+
+namespace cbc
+{
+	/// <summary>
+	/// Type class for FeatureTacticTypeCodeType. It has the same attributes and rules as the
+	/// element class, but its default element name is the type name.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.MODELGROUP,
+				   XmlObjectBase.XmlElementType.ELEMENT_ONLY,
+				   "FeatureTacticTypeCodeType",
+				   "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
+				   true,
+				   true,
+				   ConversionType.CommaDelimitedList,
+				   null,
+				   false)]
+	public class FeatureTacticTypeCodeType : XmlCommonBase, AA.ICodeType,
+														XmlObjectInterface,
+														ICloneable,
+														AB.ICodeType
+	{
+
+		/// <summary>
+		/// Each attribute is stored as a flag and a string; the string counts only while its flag
+		/// is true.
+		/// </summary>
+		protected bool	m_IsValidListID;
+		protected string	m_ListID;
+		protected bool	m_IsValidListAgencyID;
+		protected string	m_ListAgencyID;
+		protected bool	m_IsValidListAgencyName;
+		protected string	m_ListAgencyName;
+		protected bool	m_IsValidListName;
+		protected string	m_ListName;
+		protected bool	m_IsValidListVersionID;
+		protected string	m_ListVersionID;
+		protected bool	m_IsValidName;
+		protected string	m_Name;
+		protected bool	m_IsValidLanguageID;
+		protected string	m_LanguageID;
+		protected bool	m_IsValidListURI;
+		protected string	m_ListURI;
+		protected bool	m_IsValidListSchemeURI;
+		protected string	m_ListSchemeURI;
+
+		protected string _primitiveValue;
+
+		/// <summary>
+		/// Uses "FeatureTacticTypeCodeType" as the element name unless another name is passed to
+		/// the second constructor.
+		/// </summary>
+		public FeatureTacticTypeCodeType()
+		{
+			_elementName = "FeatureTacticTypeCodeType";
+			this.Init();
+		}
+
+		public FeatureTacticTypeCodeType(string elementName)
+		{
+			_elementName = elementName;
+			this.Init();
+		}
+
+		/// <summary>
+		/// Resets every attribute to absent with an empty string, and the text value to empty.
+		/// </summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			this.m_ListID	= ""; 
+			this.m_IsValidListID							= false; 
+			this.m_ListAgencyID	= ""; 
+			this.m_IsValidListAgencyID							= false; 
+			this.m_ListAgencyName	= ""; 
+			this.m_IsValidListAgencyName							= false; 
+			this.m_ListName	= ""; 
+			this.m_IsValidListName							= false; 
+			this.m_ListVersionID	= ""; 
+			this.m_IsValidListVersionID							= false; 
+			this.m_Name	= ""; 
+			this.m_IsValidName							= false; 
+			this.m_LanguageID	= ""; 
+			this.m_IsValidLanguageID							= false; 
+			this.m_ListURI	= ""; 
+			this.m_IsValidListURI							= false; 
+			this.m_ListSchemeURI	= ""; 
+			this.m_IsValidListSchemeURI							= false; 
+			_primitiveValue = "";
+		}
+
+		/// <summary>
+		/// The clone keeps the element name, every presence flag, every attribute string and the
+		/// text value.
+		/// </summary>
+		public override object Clone()
+		{
+			return new FeatureTacticTypeCodeType(_elementName){
+				m_ListID = m_ListID,
+				m_IsValidListID	= m_IsValidListID,
+				m_ListAgencyID = m_ListAgencyID,
+				m_IsValidListAgencyID	= m_IsValidListAgencyID,
+				m_ListAgencyName = m_ListAgencyName,
+				m_IsValidListAgencyName	= m_IsValidListAgencyName,
+				m_ListName = m_ListName,
+				m_IsValidListName	= m_IsValidListName,
+				m_ListVersionID = m_ListVersionID,
+				m_IsValidListVersionID	= m_IsValidListVersionID,
+				m_Name = m_Name,
+				m_IsValidName	= m_IsValidName,
+				m_LanguageID = m_LanguageID,
+				m_IsValidLanguageID	= m_IsValidLanguageID,
+				m_ListURI = m_ListURI,
+				m_IsValidListURI	= m_IsValidListURI,
+				m_ListSchemeURI = m_ListSchemeURI,
+				m_IsValidListSchemeURI	= m_IsValidListSchemeURI,
+									_primitiveValue = _primitiveValue
+				};
+		}
+
+		protected override string TargetNamespace
+		{
+			get
+			{
+				return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+			}
+		}
+
+		/// <summary>
+		/// listID is whitespace-collapsed in the setter, so runs of spaces and leading or trailing
+		/// spaces never survive.
+		/// </summary>
+		[AttributeInfoPrimitive("listID", "", "IsValidListID", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", -1, -1, "", "", "", "", -1)]
+		public string ListID
+		{
+			get
+			{
+				// Reading an absent attribute throws LtInvalidStateException instead of returning
+				// the empty string.
+				if(!m_IsValidListID)
+				{
+					throw new LtInvalidStateException("The Property listID is not valid. Set listIDValid = true");
+				}
+
+				return this.m_ListID;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				// Setting any value, including the empty string, marks the attribute present.
+				this.m_IsValidListID = true;
+				this.m_ListID = value;
+			}
+		}
+
+		public bool IsValidListID
+		{
+			get
+			{
+				return this.m_IsValidListID;
+			}
+
+			set
+			{
+				// Only a real change touches the value; setting the flag to its current value does
+				// nothing.
+				if(value != this.m_IsValidListID)
+				{
+					// This setter call sets the flag to true; the next line then stores the
+					// requested flag. The order matters, or turning the flag off would not stick.
+					this.ListID = "";
+					this.m_IsValidListID = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("listAgencyID", "", "IsValidListAgencyID", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", -1, -1, "", "", "", "", -1)]
+		public string ListAgencyID
+		{
+			get
+			{
+				if(!m_IsValidListAgencyID)
+				{
+					throw new LtInvalidStateException("The Property listAgencyID is not valid. Set listAgencyIDValid = true");
+				}
+
+				return this.m_ListAgencyID;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				this.m_IsValidListAgencyID = true;
+				this.m_ListAgencyID = value;
+			}
+		}
+
+		public bool IsValidListAgencyID
+		{
+			get
+			{
+				return this.m_IsValidListAgencyID;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidListAgencyID)
+				{
+					this.ListAgencyID = "";
+					this.m_IsValidListAgencyID = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// listAgencyName, listName and name keep their whitespace; the ID and URI attributes are
+		/// collapsed.
+		/// </summary>
+		[AttributeInfoPrimitive("listAgencyName", "", "IsValidListAgencyName", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.PRESERVE, null, "", -1, -1, "", "", "", "", -1)]
+		public string ListAgencyName
+		{
+			get
+			{
+				if(!m_IsValidListAgencyName)
+				{
+					throw new LtInvalidStateException("The Property listAgencyName is not valid. Set listAgencyNameValid = true");
+				}
+
+				return this.m_ListAgencyName;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Preserve(value);
+				this.m_IsValidListAgencyName = true;
+				this.m_ListAgencyName = value;
+			}
+		}
+
+		public bool IsValidListAgencyName
+		{
+			get
+			{
+				return this.m_IsValidListAgencyName;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidListAgencyName)
+				{
+					this.ListAgencyName = "";
+					this.m_IsValidListAgencyName = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("listName", "", "IsValidListName", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.PRESERVE, null, "", -1, -1, "", "", "", "", -1)]
+		public string ListName
+		{
+			get
+			{
+				if(!m_IsValidListName)
+				{
+					throw new LtInvalidStateException("The Property listName is not valid. Set listNameValid = true");
+				}
+
+				return this.m_ListName;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Preserve(value);
+				this.m_IsValidListName = true;
+				this.m_ListName = value;
+			}
+		}
+
+		public bool IsValidListName
+		{
+			get
+			{
+				return this.m_IsValidListName;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidListName)
+				{
+					this.ListName = "";
+					this.m_IsValidListName = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("listVersionID", "", "IsValidListVersionID", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", -1, -1, "", "", "", "", -1)]
+		public string ListVersionID
+		{
+			get
+			{
+				if(!m_IsValidListVersionID)
+				{
+					throw new LtInvalidStateException("The Property listVersionID is not valid. Set listVersionIDValid = true");
+				}
+
+				return this.m_ListVersionID;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				this.m_IsValidListVersionID = true;
+				this.m_ListVersionID = value;
+			}
+		}
+
+		public bool IsValidListVersionID
+		{
+			get
+			{
+				return this.m_IsValidListVersionID;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidListVersionID)
+				{
+					this.ListVersionID = "";
+					this.m_IsValidListVersionID = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("name", "", "IsValidName", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.PRESERVE, null, "", -1, -1, "", "", "", "", -1)]
+		public string Name
+		{
+			get
+			{
+				if(!m_IsValidName)
+				{
+					throw new LtInvalidStateException("The Property name is not valid. Set nameValid = true");
+				}
+
+				return this.m_Name;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Preserve(value);
+				this.m_IsValidName = true;
+				this.m_Name = value;
+			}
+		}
+
+		public bool IsValidName
+		{
+			get
+			{
+				return this.m_IsValidName;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidName)
+				{
+					this.Name = "";
+					this.m_IsValidName = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("languageID", "", "IsValidLanguageID", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", -1, -1, "", "", "", "", -1)]
+		public string LanguageID
+		{
+			get
+			{
+				if(!m_IsValidLanguageID)
+				{
+					throw new LtInvalidStateException("The Property languageID is not valid. Set languageIDValid = true");
+				}
+
+				return this.m_LanguageID;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				this.m_IsValidLanguageID = true;
+				this.m_LanguageID = value;
+			}
+		}
+
+		public bool IsValidLanguageID
+		{
+			get
+			{
+				return this.m_IsValidLanguageID;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidLanguageID)
+				{
+					this.LanguageID = "";
+					this.m_IsValidLanguageID = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("listURI", "", "IsValidListURI", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", -1, -1, "", "", "", "", -1)]
+		public string ListURI
+		{
+			get
+			{
+				if(!m_IsValidListURI)
+				{
+					throw new LtInvalidStateException("The Property listURI is not valid. Set listURIValid = true");
+				}
+
+				return this.m_ListURI;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				this.m_IsValidListURI = true;
+				this.m_ListURI = value;
+			}
+		}
+
+		public bool IsValidListURI
+		{
+			get
+			{
+				return this.m_IsValidListURI;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidListURI)
+				{
+					this.ListURI = "";
+					this.m_IsValidListURI = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("listSchemeURI", "", "IsValidListSchemeURI", ConversionType.CommaDelimitedList, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, null, "", -1, -1, "", "", "", "", -1)]
+		public string ListSchemeURI
+		{
+			get
+			{
+				if(!m_IsValidListSchemeURI)
+				{
+					throw new LtInvalidStateException("The Property listSchemeURI is not valid. Set listSchemeURIValid = true");
+				}
+
+				return this.m_ListSchemeURI;
+			}
+
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				this.m_IsValidListSchemeURI = true;
+				this.m_ListSchemeURI = value;
+			}
+		}
+
+		public bool IsValidListSchemeURI
+		{
+			get
+			{
+				return this.m_IsValidListSchemeURI;
+			}
+
+			set
+			{
+				if(value != this.m_IsValidListSchemeURI)
+				{
+					this.ListSchemeURI = "";
+					this.m_IsValidListSchemeURI = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// The code value is collapsed on set, so "  X   Y " becomes "X Y". It has no presence
+		/// flag.
+		/// </summary>
+		public string PrimitiveValue
+		{
+			get
+			{
+				return _primitiveValue;
+			}
+			set
+			{
+				 _primitiveValue = WhitespaceUtils.Collapse(value);
+			}
+		}
+
+		public override string Namespace
+		{
+			get
+			{
+				return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+			}
+		}
+
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+
+}

@@ -1,0 +1,264 @@
+using System;
+using LiquidTechnologies.Runtime.Net35.Conversions;
+using LiquidTechnologies.Runtime.Net35;
+using UBL_Tr_Main_21Lib;
+namespace cbc
+{
+    #region - Primitive ---------------------------------------
+
+    /// <summary>
+    /// Maps the OutstandingQuantity element to a decimal value, with four optional unit attributes
+    /// that each have their own validity flag.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
+        "OutstandingQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
+        true, true, ConversionType.type_decimal, null, false)]
+    public class OutstandingQuantity : XmlCommonBase, TALRETRA.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    {
+        protected bool m_IsValidUnitCode;
+        protected string m_UnitCode;
+        protected bool m_IsValidUnitCodeListID;
+        protected string m_UnitCodeListID;
+        protected bool m_IsValidUnitCodeListAgencyID;
+        protected string m_UnitCodeListAgencyID;
+        protected bool m_IsValidUnitCodeListAgencyName;
+        protected string m_UnitCodeListAgencyName;
+
+
+
+        protected decimal _primitiveValue;
+
+        public OutstandingQuantity()
+        {
+            _elementName = "OutstandingQuantity";
+            Init();
+
+        }
+        public OutstandingQuantity(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        /// <summary>
+        /// The quantity starts at 0 and all four unit attributes start absent. Init runs on every
+        /// construction, including the one Clone uses.
+        /// </summary>
+        protected override void Init()
+        {
+            Registration.iRegistrationIndicator = 0;
+
+            m_UnitCode = "";
+            m_IsValidUnitCode = false;
+            m_UnitCodeListID = "";
+            m_IsValidUnitCodeListID = false;
+            m_UnitCodeListAgencyID = "";
+            m_IsValidUnitCodeListAgencyID = false;
+            m_UnitCodeListAgencyName = "";
+            m_IsValidUnitCodeListAgencyName = false;
+        
+            _primitiveValue = 0;
+        }
+
+
+        /// <summary>
+        /// The constructor's Init runs before the initializer copies all eight attribute fields and
+        /// the value. A new field left out here keeps its Init default in the copy.
+        /// </summary>
+        public override Object Clone()
+        {
+            return new OutstandingQuantity(_elementName)
+            {
+               m_UnitCode = this.m_UnitCode
+   			, m_IsValidUnitCode = this.m_IsValidUnitCode
+   			, m_UnitCodeListID = this.m_UnitCodeListID
+   			, m_IsValidUnitCodeListID = this.m_IsValidUnitCodeListID
+   			, m_UnitCodeListAgencyID = this.m_UnitCodeListAgencyID
+   			, m_IsValidUnitCodeListAgencyID = this.m_IsValidUnitCodeListAgencyID
+   			, m_UnitCodeListAgencyName = this.m_UnitCodeListAgencyName
+   			, m_IsValidUnitCodeListAgencyName = this.m_IsValidUnitCodeListAgencyName
+   			,_primitiveValue = this._primitiveValue
+            };
+        }
+
+        protected override String TargetNamespace
+        {
+            get
+            {
+                return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+            }
+        }
+  	/// <summary>
+  	/// The third argument names the flag property that decides whether unitCode is emitted.
+  	/// </summary>
+  	[AttributeInfoPrimitive("unitCode", "", "IsValidUnitCode", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1 )]
+	public string UnitCode
+	{
+		get
+		{
+			// An unset unit code throws on read, so check IsValidUnitCode first.
+			if (!m_IsValidUnitCode) 
+			{ 
+				throw new LtInvalidStateException( "The Property unitCode is not valid. Set unitCodeValid = true");
+			}
+			return m_UnitCode;
+		}
+		set
+		{
+   			// Unit code text is collapsed before it is stored.
+   			value = WhitespaceUtils.Collapse(value);
+			m_IsValidUnitCode = true;
+    			m_UnitCode = value;
+		} 
+	}
+	public bool IsValidUnitCode 
+	{ 
+		get
+		{
+			return m_IsValidUnitCode;
+		}
+		set
+		{
+			// Changing the flag resets the code to "" through the setter, which sets the flag true
+			// before the final assignment applies the requested value.
+			if ( value != m_IsValidUnitCode) 
+			{ 
+				this.UnitCode = "";
+			}
+   			m_IsValidUnitCode = value;
+		}
+	}
+  	[AttributeInfoPrimitive("unitCodeListID", "", "IsValidUnitCodeListID", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1 )]
+	public string UnitCodeListID
+	{
+		get
+		{
+			if (!m_IsValidUnitCodeListID) 
+			{ 
+				throw new LtInvalidStateException( "The Property unitCodeListID is not valid. Set unitCodeListIDValid = true");
+			}
+			return m_UnitCodeListID;
+		}
+		set
+		{
+   			value = WhitespaceUtils.Collapse(value);
+			m_IsValidUnitCodeListID = true;
+    			m_UnitCodeListID = value;
+		} 
+	}
+	public bool IsValidUnitCodeListID 
+	{ 
+		get
+		{
+			return m_IsValidUnitCodeListID;
+		}
+		set
+		{
+			// Same rule: any change of the flag empties the list ID.
+			if ( value != m_IsValidUnitCodeListID) 
+			{ 
+				this.UnitCodeListID = "";
+			}
+   			m_IsValidUnitCodeListID = value;
+		}
+	}
+  	[AttributeInfoPrimitive("unitCodeListAgencyID", "", "IsValidUnitCodeListAgencyID", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1 )]
+	public string UnitCodeListAgencyID
+	{
+		get
+		{
+			if (!m_IsValidUnitCodeListAgencyID) 
+			{ 
+				throw new LtInvalidStateException( "The Property unitCodeListAgencyID is not valid. Set unitCodeListAgencyIDValid = true");
+			}
+			return m_UnitCodeListAgencyID;
+		}
+		set
+		{
+   			value = WhitespaceUtils.Collapse(value);
+			m_IsValidUnitCodeListAgencyID = true;
+    			m_UnitCodeListAgencyID = value;
+		} 
+	}
+	public bool IsValidUnitCodeListAgencyID 
+	{ 
+		get
+		{
+			return m_IsValidUnitCodeListAgencyID;
+		}
+		set
+		{
+			// Same rule: any change of the flag empties the agency ID.
+			if ( value != m_IsValidUnitCodeListAgencyID) 
+			{ 
+				this.UnitCodeListAgencyID = "";
+			}
+   			m_IsValidUnitCodeListAgencyID = value;
+		}
+	}
+  	/// <summary>
+  	/// Unlike the other three unit attributes, the agency name uses the Preserve whitespace rule.
+  	/// </summary>
+  	[AttributeInfoPrimitive("unitCodeListAgencyName", "", "IsValidUnitCodeListAgencyName", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1 )]
+	public string UnitCodeListAgencyName
+	{
+		get
+		{
+			if (!m_IsValidUnitCodeListAgencyName) 
+			{ 
+				throw new LtInvalidStateException( "The Property unitCodeListAgencyName is not valid. Set unitCodeListAgencyNameValid = true");
+			}
+			return m_UnitCodeListAgencyName;
+		}
+		set
+		{
+   			// The agency name keeps its whitespace. Only this unit attribute is not collapsed.
+   			value = WhitespaceUtils.Preserve(value);
+			m_IsValidUnitCodeListAgencyName = true;
+    			m_UnitCodeListAgencyName = value;
+		} 
+	}
+	public bool IsValidUnitCodeListAgencyName 
+	{ 
+		get
+		{
+			return m_IsValidUnitCodeListAgencyName;
+		}
+		set
+		{
+			// Changing the flag empties the agency name.
+			if ( value != m_IsValidUnitCodeListAgencyName) 
+			{ 
+				this.UnitCodeListAgencyName = "";
+			}
+   			m_IsValidUnitCodeListAgencyName = value;
+		}
+	}
+	public Decimal PrimitiveValue
+	{
+		get
+		{
+			return _primitiveValue;
+		}
+		set
+		{
+			// No range check or whitespace handling is applied. Zero and negative decimals are
+			// stored as given.
+			_primitiveValue = value;
+   		}
+	}
+ 	public override string Namespace
+ 	{ 
+		get
+		{
+			return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+		}
+	}
+
+        public override XmlObjectBase GetBase()
+	{
+		return this;
+	}
+    }
+    #endregion -------------------------------------------------
+}

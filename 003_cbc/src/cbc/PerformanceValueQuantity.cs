@@ -1,0 +1,271 @@
+namespace cbc
+{
+	using TALRETRA;
+	using LiquidTechnologies.Runtime.Net35;
+	using IXSANO;
+
+	/// <summary>
+	/// Binds this class to the PerformanceValueQuantity element in the CommonBasicComponents-2
+	/// namespace; the element name and namespace here must match the literals in the constructor
+	/// and in Namespace.
+	/// </summary>
+	[XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "PerformanceValueQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, (string)null, false)]
+    public class PerformanceValueQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+	{
+		protected bool m_IsValidUnitCode = false;
+
+		protected string m_UnitCode;
+
+		protected bool m_IsValidUnitCodeListID = false;
+
+		protected string m_UnitCodeListID;
+
+		protected bool m_IsValidUnitCodeListAgencyID = false;
+
+		protected string m_UnitCodeListAgencyID;
+
+		protected bool m_IsValidUnitCodeListAgencyName = false;
+
+		protected string m_UnitCodeListAgencyName;
+
+		protected decimal _primitiveValue;
+
+		public PerformanceValueQuantity()
+		{
+			_elementName = "PerformanceValueQuantity";
+			Init();
+		}
+
+		public PerformanceValueQuantity(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		/// <summary>
+		/// Resets every attribute to empty and not valid and the value to zero, so a new object
+		/// writes no optional attributes until one is set.
+		/// </summary>
+		protected override void Init()
+		{
+			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
+			m_UnitCode = "";
+			m_IsValidUnitCode = false;
+			m_UnitCodeListID = "";
+			m_IsValidUnitCodeListID = false;
+			m_UnitCodeListAgencyID = "";
+			m_IsValidUnitCodeListAgencyID = false;
+			m_UnitCodeListAgencyName = "";
+			m_IsValidUnitCodeListAgencyName = false;
+			_primitiveValue = 0m;
+		}
+
+		/// <summary>
+		/// Copies every field, including each validity flag, so a clone reports the same attributes
+		/// as present; strings are immutable, so sharing them is enough.
+		/// </summary>
+		public override object Clone()
+		{
+			return new PerformanceValueQuantity(_elementName)
+			{
+				m_UnitCode = m_UnitCode,
+				m_IsValidUnitCode = m_IsValidUnitCode,
+				m_UnitCodeListID = m_UnitCodeListID,
+				m_IsValidUnitCodeListID = m_IsValidUnitCodeListID,
+				m_UnitCodeListAgencyID = m_UnitCodeListAgencyID,
+				m_IsValidUnitCodeListAgencyID = m_IsValidUnitCodeListAgencyID,
+				m_UnitCodeListAgencyName = m_UnitCodeListAgencyName,
+				m_IsValidUnitCodeListAgencyName = m_IsValidUnitCodeListAgencyName,
+				_primitiveValue = _primitiveValue
+			};
+		}
+
+		protected override string TargetNamespace
+		{
+			get
+			{
+				return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+			}
+		}
+
+		[AttributeInfoPrimitive("unitCode", "", "IsValidUnitCode", (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule)3, (string)null, "", -1, -1, "", "", "", "", -1)]
+		public string UnitCode
+		{
+			get
+			{
+				// Reading an attribute that was never set throws rather than returning the empty
+				// placeholder, so callers must check IsValidUnitCode first.
+				if (!m_IsValidUnitCode)
+				{
+					throw new LtInvalidStateException("The Property unitCode is not valid. Set unitCodeValid = true");
+				}
+				return m_UnitCode;
+			}
+			set
+			{
+				// The unitCode attribute is collapsed: leading and trailing whitespace is dropped
+				// and inner runs become one space, so " C62 " is stored as "C62".
+				value = WhitespaceUtils.Collapse(value);
+				// Any assignment, even of an empty string, marks the attribute as present.
+				m_IsValidUnitCode = true;
+				m_UnitCode = value;
+			}
+		}
+
+		public bool IsValidUnitCode
+		{
+			get
+			{
+				return m_IsValidUnitCode;
+			}
+			set
+			{
+				// Only a real change has effect; setting the flag to its current value keeps the
+				// stored text.
+				if (value != m_IsValidUnitCode)
+				{
+					// Goes through the setter so the old text is cleared, and because the setter
+					// forces the flag to true, the flag must be written after this line; in the
+					// other order, clearing would always leave the attribute present.
+					UnitCode = "";
+					m_IsValidUnitCode = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("unitCodeListID", "", "IsValidUnitCodeListID", (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule)3, (string)null, "", -1, -1, "", "", "", "", -1)]
+		public string UnitCodeListID
+		{
+			get
+			{
+				if (!m_IsValidUnitCodeListID)
+				{
+					throw new LtInvalidStateException("The Property unitCodeListID is not valid. Set unitCodeListIDValid = true");
+				}
+				return m_UnitCodeListID;
+			}
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidUnitCodeListID = true;
+				m_UnitCodeListID = value;
+			}
+		}
+
+		public bool IsValidUnitCodeListID
+		{
+			get
+			{
+				return m_IsValidUnitCodeListID;
+			}
+			set
+			{
+				if (value != m_IsValidUnitCodeListID)
+				{
+					UnitCodeListID = "";
+					m_IsValidUnitCodeListID = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("unitCodeListAgencyID", "", "IsValidUnitCodeListAgencyID", (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule)3, (string)null, "", -1, -1, "", "", "", "", -1)]
+		public string UnitCodeListAgencyID
+		{
+			get
+			{
+				if (!m_IsValidUnitCodeListAgencyID)
+				{
+					throw new LtInvalidStateException("The Property unitCodeListAgencyID is not valid. Set unitCodeListAgencyIDValid = true");
+				}
+				return m_UnitCodeListAgencyID;
+			}
+			set
+			{
+				value = WhitespaceUtils.Collapse(value);
+				m_IsValidUnitCodeListAgencyID = true;
+				m_UnitCodeListAgencyID = value;
+			}
+		}
+
+		public bool IsValidUnitCodeListAgencyID
+		{
+			get
+			{
+				return m_IsValidUnitCodeListAgencyID;
+			}
+			set
+			{
+				if (value != m_IsValidUnitCodeListAgencyID)
+				{
+					UnitCodeListAgencyID = "";
+					m_IsValidUnitCodeListAgencyID = value;
+				}
+			}
+		}
+
+		[AttributeInfoPrimitive("unitCodeListAgencyName", "", "IsValidUnitCodeListAgencyName", (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule)1, (string)null, "", -1, -1, "", "", "", "", -1)]
+		public string UnitCodeListAgencyName
+		{
+			get
+			{
+				if (!m_IsValidUnitCodeListAgencyName)
+				{
+					throw new LtInvalidStateException("The Property unitCodeListAgencyName is not valid. Set unitCodeListAgencyNameValid = true");
+				}
+				return m_UnitCodeListAgencyName;
+			}
+			set
+			{
+				// The agency name keeps its whitespace unchanged, unlike the three code
+				// attributes, which are collapsed.
+				value = WhitespaceUtils.Preserve(value);
+				m_IsValidUnitCodeListAgencyName = true;
+				m_UnitCodeListAgencyName = value;
+			}
+		}
+
+		public bool IsValidUnitCodeListAgencyName
+		{
+			get
+			{
+				return m_IsValidUnitCodeListAgencyName;
+			}
+			set
+			{
+				if (value != m_IsValidUnitCodeListAgencyName)
+				{
+					UnitCodeListAgencyName = "";
+					m_IsValidUnitCodeListAgencyName = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Plain decimal with no whitespace handling; it starts at zero from Init.
+		/// </summary>
+		public decimal PrimitiveValue
+		{
+			get
+			{
+				return _primitiveValue;
+			}
+			set
+			{
+				_primitiveValue = value;
+			}
+		}
+
+		public override string Namespace
+		{
+			get
+			{
+				return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+			}
+		}
+
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+}

@@ -1,0 +1,75 @@
+using System;
+using LiquidTechnologies.Runtime.Net35;
+using UBL_Tr_Main_21Lib;
+using TALRETRA;
+
+namespace cbc {
+/// <summary>
+/// Maps this type to the XML date-time conversion. The type name here matches the one the
+/// parameterless constructor sets.
+/// </summary>
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.COMPLEX, "RequestedDespatchTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XML_DATE_TIME, null, false)]
+public class RequestedDespatchTimeType : XmlCommonBase, ITimeType{
+
+  protected XmlDateTime _primitiveValue;
+
+  /// <summary>
+  /// Uses the schema type name. The other constructor lets a caller reuse this type under a
+  /// different element name.
+  /// </summary>
+  public RequestedDespatchTimeType() {
+    _elementName = "RequestedDespatchTimeType";
+    Init();
+  }
+
+
+  public RequestedDespatchTimeType( string elementName) {
+    _elementName = elementName;
+    Init();
+  }
+
+  protected override void Init() {
+    Registration.iRegistrationIndicator = 0;
+    // A new instance holds a date-and-time value, not a date-only one, so it is written as a full
+    // date-time.
+    _primitiveValue = new XmlDateTime(XmlDateTime.DateType.DateTime);
+  }
+
+  public override object Clone() {
+    // The copy keeps this instance's element name, so an element created under another name stays
+    // under that name.
+    RequestedDespatchTimeType _target = new RequestedDespatchTimeType(_elementName);
+    _target._primitiveValue = _primitiveValue;
+    return _target;
+  }
+
+  protected override string TargetNamespace {
+    get {
+      return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+    }
+  }
+
+  public XmlDateTime PrimitiveValue {
+    get {
+      return _primitiveValue;
+    }
+    set {
+      _primitiveValue = value;
+    }
+  }
+
+  public override string Namespace {
+    get {
+      return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+    }
+  }
+
+  /// <summary>
+  /// Returns the BASE Class - RequestedDespatchTimeType
+  /// </summary>
+  /// <returns>RequestedDespatchTimeType</returns>
+  public override XmlObjectBase GetBase() {
+    return this;
+  }
+}
+}

@@ -1,0 +1,104 @@
+using System;
+using LiquidTechnologies.Runtime.Net35;
+using UBL_Tr_Main_21Lib;
+using AA= UBL_Tr_Main_21Lib.cac;
+using AB= UBL_Tr_Main_21Lib.cbc;
+
+
+namespace cbc
+{
+  // The following code is generated from RevisionDate
+	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NonMemberElement, XmlObjectBase.XmlElementType.Unqualified, "RevisionDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Date, null, false)]
+	public class RevisionDate : UBL_Tr_Main_21Lib.XmlCommonBase, UBL_Tr_Main_21Lib.cac.IDateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+	{
+
+    #region Code that is executed during class construction, specifically pertaining to the binding store.
+    
+    /// <summary>
+    /// Default element name is "RevisionDate". Init runs after the name is set.
+    /// </summary>
+    public RevisionDate()
+		{
+		  _elementName = "RevisionDate";
+		  Init();
+		}
+
+		public RevisionDate(string elementName)
+		{
+		  _elementName = elementName;
+		  Init();
+		}
+
+		/// <summary>
+		/// The value starts as an XmlDateTime of kind Date rather than null, so PrimitiveValue can
+		/// be read on a new object.
+		/// </summary>
+		protected override void Init()
+		{
+           Registration.iRegistrationIndicator = 0;
+           _primitiveValue = new LiquidTechnologies.Runtime.Net35.XmlDateTime(XmlDateTime.DateType.Date);
+		}
+
+		/// <summary>
+		/// Only the element name and the date value exist to copy. This type carries no attributes
+		/// or flags.
+		/// </summary>
+		public override Object Clone()
+		{
+           
+            RevisionDate newobj = new RevisionDate(_elementName);
+            newobj._primitiveValue = _primitiveValue;
+            return (Object)newobj;
+		}
+
+		protected override string TargetNamespace
+		{
+			get
+			{ 
+				return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";		
+			}
+		}
+
+    #endregion
+
+	
+    #region PrimitiveValue Property generated according to Contained Characters
+		public LiquidTechnologies.Runtime.Net35.XmlDateTime PrimitiveValue
+		{
+        get
+        {		
+          return _primitiveValue;
+        }
+        // Unlike the string types, the setter applies no whitespace rule and no check. Null is
+        // stored as given.
+        set
+        {
+          _primitiveValue = value;
+        }
+		}
+		protected LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;
+
+    #endregion
+
+    #region Namespace Property & GetBase() method generated for Complex Types
+    /// <summary>
+    /// Matches TargetNamespace and the class attribute. Change all three together.
+    /// </summary>
+    public override string Namespace {
+            get
+            {
+                return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+            }
+        }
+
+    public override XmlObjectBase GetBase()
+    {
+      return this;
+    }
+
+    #endregion
+
+  }
+
+  // End of class RevisionDate; 
+}

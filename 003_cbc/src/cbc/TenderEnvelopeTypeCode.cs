@@ -1,0 +1,421 @@
+using System;
+using LiquidTechnologies.Runtime.Net35;
+using UBL_Tr_Main_21Lib;
+
+namespace cbc {
+    // Class TenderEnvelopeTypeCode
+    //  Information about the type of the envelopes utilized in the tendering process.
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "TenderEnvelopeTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false /*hasNamespacePrefix*/)]
+    public class TenderEnvelopeTypeCode: XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType {
+        // Attribute TenderEnvelopeTypeCodeListID
+        protected bool m_IsValidListID;
+        protected string m_ListID;
+
+        // Attribute TenderEnvelopeTypeCodeListAgencyID
+        protected bool m_IsValidListAgencyID;
+        protected string m_ListAgencyID;
+
+        // Attribute TenderEnvelopeTypeCodeListAgencyName
+        protected bool m_IsValidListAgencyName;
+        protected string m_ListAgencyName;
+
+        // Attribute TenderEnvelopeTypeCodeListName
+        protected bool m_IsValidListName;
+        protected string m_ListName;
+
+        // Attribute TenderEnvelopeTypeCodeListVersionID
+        protected bool m_IsValidListVersionID;
+        protected string m_ListVersionID;
+
+        // Attribute TenderEnvelopeTypeCodeName
+        protected bool m_IsValidName;
+        protected string m_Name;
+
+        // Attribute TenderEnvelopeTypeCodeLanguageID
+        protected bool m_IsValidLanguageID;
+        protected string m_LanguageID;
+
+        // Attribute TenderEnvelopeTypeCodeListURI
+        protected bool m_IsValidListURI;
+        protected string m_ListURI;
+
+        // Attribute TenderEnvelopeTypeCodeListSchemeURI
+        protected bool m_IsValidListSchemeURI;
+        protected string m_ListSchemeURI;
+
+        protected string _primitiveValue;
+
+        /// <summary>
+        /// The parameterless form names the element after the class; the serialiser uses
+        /// _elementName as the tag it writes, so it must be set before Init runs.
+        /// </summary>
+        public TenderEnvelopeTypeCode()
+            : base() {
+            _elementName = "TenderEnvelopeTypeCode"; //Default Element Name
+            Init();
+        }
+
+        /// <summary>
+        /// Use this form when the same code type is written under a different element name; the
+        /// name is kept as given, with no whitespace handling.
+        /// </summary>
+        public TenderEnvelopeTypeCode(string elementName)
+            : base() {
+            _elementName = elementName;
+            Init();
+        }
+
+        /// <summary>
+        /// Leaves every attribute unset with an empty string behind it, so a fresh object writes no
+        /// attributes and each attribute getter throws until its value is assigned.
+        /// </summary>
+        protected override void Init() {
+            // Initialise all the attributes
+            Registration.iRegistrationIndicator = 0;
+
+            // Attribute TenderEnvelopeTypeCodeListID
+            m_ListID = "";
+            m_IsValidListID = false;
+
+            // Attribute TenderEnvelopeTypeCodeListAgencyID
+            m_ListAgencyID = "";
+            m_IsValidListAgencyID = false;
+
+            // Attribute TenderEnvelopeTypeCodeListAgencyName
+            m_ListAgencyName = "";
+            m_IsValidListAgencyName = false;
+
+            // Attribute TenderEnvelopeTypeCodeListName
+            m_ListName = "";
+            m_IsValidListName = false;
+
+            // Attribute TenderEnvelopeTypeCodeListVersionID
+            m_ListVersionID = "";
+            m_IsValidListVersionID = false;
+
+            // Attribute TenderEnvelopeTypeCodeName
+            m_Name = "";
+            m_IsValidName = false;
+
+            // Attribute TenderEnvelopeTypeCodeLanguageID
+            m_LanguageID = "";
+            m_IsValidLanguageID = false;
+
+            // Attribute TenderEnvelopeTypeCodeListURI
+            m_ListURI = "";
+            m_IsValidListURI = false;
+
+            // Attribute TenderEnvelopeTypeCodeListSchemeURI
+            m_ListSchemeURI = "";
+            m_IsValidListSchemeURI = false;
+
+            _primitiveValue = "";
+        }
+
+        // A deep copy of the object
+        public override object Clone() {
+            // The copy is built through the element-name constructor so Init runs first, and the
+            // initialiser then overwrites every field, validity flags included. All fields are
+            // strings or bools, so nothing is shared that could be changed through the copy.
+            return new TenderEnvelopeTypeCode(_elementName) {
+                m_ListID = m_ListID,
+                m_IsValidListID = m_IsValidListID,
+
+                m_ListAgencyID = m_ListAgencyID,
+                m_IsValidListAgencyID = m_IsValidListAgencyID,
+
+                m_ListAgencyName = m_ListAgencyName,
+                m_IsValidListAgencyName = m_IsValidListAgencyName,
+
+                m_ListName = m_ListName,
+                m_IsValidListName = m_IsValidListName,
+
+                m_ListVersionID = m_ListVersionID,
+                m_IsValidListVersionID = m_IsValidListVersionID,
+
+                m_Name = m_Name,
+                m_IsValidName = m_IsValidName,
+
+                m_LanguageID = m_LanguageID,
+                m_IsValidLanguageID = m_IsValidLanguageID,
+
+                m_ListURI = m_ListURI,
+                m_IsValidListURI = m_IsValidListURI,
+
+                m_ListSchemeURI = m_ListSchemeURI,
+                m_IsValidListSchemeURI = m_IsValidListSchemeURI,
+
+                _primitiveValue = _primitiveValue
+            };
+        }
+
+        /// <summary>
+        /// Must stay equal to the namespace in the XmlObjectInfo attribute and to Namespace below,
+        /// or the element is written or matched under a different namespace.
+        /// </summary>
+        protected override string TargetNamespace {
+            get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; }
+        }
+
+        // listID
+        [AttributeInfoPrimitive("listID", "", "IsValidListID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string ListID {
+            // Reading an unset attribute throws rather than returning the empty string held in the
+            // field, so callers must test IsValidListID first.
+            get {
+                if (m_IsValidListID == false)
+                    throw new LtInvalidStateException("The Property listID is not valid. Set listIDValid = true");
+                return m_ListID;
+            }
+            // Any assignment, even of an empty string, marks the attribute as present; the value
+            // is collapsed first, so "  a   b " is stored as "a b".
+            set {
+                value = WhitespaceUtils.Collapse(value);
+                m_IsValidListID = true;
+                m_ListID = value;
+            }
+        }
+
+        public bool IsValidListID {
+            get { return m_IsValidListID; }
+            // Clearing goes through the setter, which flips the flag to true, and the flag is then
+            // overwritten with the requested value. Setting true on an unset attribute therefore
+            // makes it present with an empty value; setting the current value changes nothing.
+            set {
+                if (value != m_IsValidListID) {
+                    ListID = "";
+                    m_IsValidListID = value;
+                }
+            }
+        }
+
+        // listAgencyID
+        [AttributeInfoPrimitive("listAgencyID", "", "IsValidListAgencyID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string ListAgencyID {
+            get {
+                if (m_IsValidListAgencyID == false)
+                    throw new LtInvalidStateException("The Property listAgencyID is not valid. Set listAgencyIDValid = true");
+                return m_ListAgencyID;
+            }
+            set {
+                value = WhitespaceUtils.Collapse(value);
+                m_IsValidListAgencyID = true;
+                m_ListAgencyID = value;
+            }
+        }
+
+        public bool IsValidListAgencyID {
+            get { return m_IsValidListAgencyID; }
+            set {
+                if (value != m_IsValidListAgencyID) {
+                    ListAgencyID = "";
+                    m_IsValidListAgencyID = value;
+                }
+            }
+        }
+
+        // listAgencyName
+        [AttributeInfoPrimitive("listAgencyName", "", "IsValidListAgencyName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
+        public string ListAgencyName {
+            get {
+                if (m_IsValidListAgencyName == false)
+                    throw new LtInvalidStateException("The Property listAgencyName is not valid. Set listAgencyNameValid = true");
+                return m_ListAgencyName;
+            }
+            // Preserve rule, unlike the identifier attributes: spaces, tabs and line breaks in the
+            // agency name are kept as given.
+            set {
+                value = WhitespaceUtils.Preserve(value);
+                m_IsValidListAgencyName = true;
+                m_ListAgencyName = value;
+            }
+        }
+
+        public bool IsValidListAgencyName {
+            get { return m_IsValidListAgencyName; }
+            set {
+                if (value != m_IsValidListAgencyName) {
+                    ListAgencyName = "";
+                    m_IsValidListAgencyName = value;
+                }
+            }
+        }
+
+        // listName
+        [AttributeInfoPrimitive("listName", "", "IsValidListName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
+        public string ListName {
+            get {
+                if (m_IsValidListName == false)
+                    throw new LtInvalidStateException("The Property listName is not valid. Set listNameValid = true");
+                return m_ListName;
+            }
+            // List names keep their whitespace exactly; only identifier and URI attributes are
+            // collapsed.
+            set {
+                value = WhitespaceUtils.Preserve(value);
+                m_IsValidListName = true;
+                m_ListName = value;
+            }
+        }
+
+        public bool IsValidListName {
+            get { return m_IsValidListName; }
+            set {
+                if (value != m_IsValidListName) {
+                    ListName = "";
+                    m_IsValidListName = value;
+                }
+            }
+        }
+
+        // listVersionID
+        [AttributeInfoPrimitive("listVersionID", "", "IsValidListVersionID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string ListVersionID {
+            get {
+                if (m_IsValidListVersionID == false)
+                    throw new LtInvalidStateException("The Property listVersionID is not valid. Set listVersionIDValid = true");
+                return m_ListVersionID;
+            }
+            // Collapsed like the other identifiers, so "2 .1" would keep its single inner space
+            // while leading and trailing spaces are dropped.
+            set {
+                value = WhitespaceUtils.Collapse(value);
+                m_IsValidListVersionID = true;
+                m_ListVersionID = value;
+            }
+        }
+
+        public bool IsValidListVersionID {
+            get { return m_IsValidListVersionID; }
+            set {
+                if (value != m_IsValidListVersionID) {
+                    ListVersionID = "";
+                    m_IsValidListVersionID = value;
+                }
+            }
+        }
+
+        // name
+        [AttributeInfoPrimitive("name", "", "IsValidName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
+        public string Name {
+            get {
+                if (m_IsValidName == false)
+                    throw new LtInvalidStateException("The Property name is not valid. Set nameValid = true");
+                return m_Name;
+            }
+            // The name attribute follows the Preserve rule, so descriptive text keeps its original
+            // spacing.
+            set {
+                value = WhitespaceUtils.Preserve(value);
+                m_IsValidName = true;
+                m_Name = value;
+            }
+        }
+
+        /// <summary>
+        /// Turning the flag off also discards the stored name, so turning it on again yields an
+        /// empty name, not the old one.
+        /// </summary>
+        public bool IsValidName {
+            get { return m_IsValidName; }
+            set {
+                if ((value != m_IsValidName)) {
+                    this.Name = "";
+                    m_IsValidName = value;
+                }
+            }
+        }
+
+        // languageID
+        [AttributeInfoPrimitive("languageID", "", "IsValidLanguageID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string LanguageID {
+            get {
+                if (m_IsValidLanguageID == false)
+                    throw new LtInvalidStateException("The Property languageID is not valid. Set languageIDValid = true");
+                return m_LanguageID;
+            }
+            set {
+                value = WhitespaceUtils.Collapse(value);
+                m_IsValidLanguageID = true;
+                m_LanguageID = value;
+            }
+        }
+
+        public bool IsValidLanguageID {
+            get { return m_IsValidLanguageID; }
+            set {
+                if ((value != m_IsValidLanguageID)) {
+                    this.LanguageID = "";
+                    m_IsValidLanguageID = value;
+                }
+            }
+        }
+
+        // listURI
+        [AttributeInfoPrimitive("listURI", "", "IsValidListURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string ListURI {
+            get {
+                if (m_IsValidListURI == false)
+                    throw new LtInvalidStateException("The Property listURI is not valid. Set listURIValid = true");
+                return m_ListURI;
+            }
+            set {
+                // URIs are collapsed, so leading or trailing spaces picked up during input never
+                // reach the written attribute.
+                value = WhitespaceUtils.Collapse(value);
+                m_IsValidListURI = true;
+                m_ListURI = value;
+            }
+        }
+
+        public bool IsValidListURI {
+            get { return m_IsValidListURI; }
+            set {
+                if (value != m_IsValidListURI) {
+                    ListURI = "";
+                    m_IsValidListURI = value;
+                }
+            }
+        }
+
+        // listSchemeURI
+        [AttributeInfoPrimitive("listSchemeURI", "", "IsValidListSchemeURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string ListSchemeURI {
+            get {
+                if (m_IsValidListSchemeURI == false)
+                    throw new LtInvalidStateException("The Property listSchemeURI is not valid. Set listSchemeURIValid = true");
+                return m_ListSchemeURI;
+            }
+            set {
+                value = WhitespaceUtils.Collapse(value);
+                m_IsValidListSchemeURI = true;
+                m_ListSchemeURI = value;
+            }
+        }
+
+        public bool IsValidListSchemeURI {
+            get { return m_IsValidListSchemeURI; }
+            set {
+                if (value != m_IsValidListSchemeURI) {
+                    ListSchemeURI = "";
+                    m_IsValidListSchemeURI = value;
+                }
+            }
+        }
+
+        // Return the actual value of the Primitive as a "C# Primitive type" ( if it is a date it will return a string in the format CCYY-MM-DD)
+        public string PrimitiveValue {
+            get { return _primitiveValue; }
+            set { _primitiveValue = WhitespaceUtils.Collapse(value); }
+        }
+
+        // Return the namespace URI of the Xml Object this class is describing
+        public override string Namespace => "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+
+        // Return a base class ( which can be used to set XML OBjects and do serialisation and deserialisation ) around this object
+        public override XmlObjectBase GetBase() {
+            return this;
+        }
+
+    }
+}

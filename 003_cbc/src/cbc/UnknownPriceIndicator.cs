@@ -1,0 +1,76 @@
+namespace cbc{
+    /// <summary>
+    /// A boolean UBL indicator element with no attributes. The value is false until it is set.
+    /// </summary>
+    [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "UnknownPriceIndicator",
+            "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Boolean, null, false)]
+    public  class UnknownPriceIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+    {
+
+        protected bool  _primitiveValue;
+
+        public UnknownPriceIndicator()
+        {
+            _elementName = "UnknownPriceIndicator";
+            Init();
+        }
+
+        public UnknownPriceIndicator(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        protected override void Init()
+        {
+
+            // Resets the same shared static counter as every other Init in this library.
+            UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = (int) 0;
+     
+            this._primitiveValue = (false); 
+        }
+
+        /// <summary>
+        /// The copy keeps the element name and the boolean value.
+        /// </summary>
+        public override object Clone()
+        {
+            UnknownPriceIndicator clone = new UnknownPriceIndicator(_elementName);
+
+            clone._primitiveValue = _primitiveValue;
+
+            return clone;
+        }
+
+        protected override string TargetNamespace
+        {
+            get{ return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";}
+        }        
+
+        /// <summary>
+        /// A plain boolean with no set or unset flag, so false cannot be told apart from a value
+        /// that was never assigned.
+        /// </summary>
+        public bool PrimitiveValue
+        {
+            get
+            {
+                return _primitiveValue;
+            }
+            set
+            {
+                _primitiveValue = value;
+            }
+        }
+        
+        public override string Namespace
+        {
+            get{ return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";}
+        }
+        
+        public override LiquidTechnologies.Runtime.Net35.XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

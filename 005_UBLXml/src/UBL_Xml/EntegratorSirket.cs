@@ -1,0 +1,12 @@
+namespace UBL_Xml
+{
+    /// <summary>
+    /// None is 0, so default(EntegratorSirket) means no provider is selected.
+    /// </summary>
+    public enum EntegratorSirket
+    {
+        None = 0,
+        Kolaysoft = 1,
+        Dorlaria = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElmeMex.Models.Base
+{
+    public class PayLoad
+    {
+        public string Adi { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElmeMex.Models.Base
+{
+    public class SemaResponse
+    {
+        public int ToplamKayitSayisi { get; set; }
+    }
+}

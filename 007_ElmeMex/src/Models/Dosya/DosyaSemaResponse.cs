@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using ElmeMex.Models.Base;
+
+namespace ElmeMex.Models.Dosya
+{
+    public class DosyaSemaResponse : SemaResponse
+    {
+        public List<DosyaSema> DosyaListesi { get; set; }
+    }
+}

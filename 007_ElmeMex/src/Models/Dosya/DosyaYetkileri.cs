@@ -1,0 +1,8 @@
+using ElmeMex.Models.Base;
+
+namespace ElmeMex.Models.Dosya
+{
+    public class DosyaYetkileri : Yetki
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using ElmeMex.Models.Base;
+
+namespace ElmeMex.Models.Klasor
+{
+    public class KlasorSemaResponse : SemaResponse
+    {
+        public List<KlasorSema> KlasorSema { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using ElmeMex.Models.Base;
+
+namespace ElmeMex.Models.Klasor
+{
+    public class KlasorYetkileri : Yetki
+    {
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace EDonusum.Tests
+{
+    /// <summary>Starts a stand-in of stubs/ (a net10.0 program run by the machine's dotnet) once per test run,
+    /// unless something already listens on its port (e.g. the start script's copy), and stops it at exit.</summary>
+    public static class StandIns
+    {
+        static readonly Dictionary<string, Process> started = new Dictionary<string, Process>();
+
+        public static string Root
+        {
+            get
+            {
+                var dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (dir != null && !File.Exists(Path.Combine(dir, "EDonusum.sln"))) dir = Path.GetDirectoryName(dir);
+                return dir;
+            }
+        }
+
+        public static void Ensure(string name, int port, string arguments)
+        {
+            lock (started)
+            {
+                if (started.ContainsKey(name) || PortOpen(port)) return;
+                var dll = Path.Combine(Root, "stubs", name, "bin", "Debug", "net10.0", name + ".dll");
+                var psi = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + arguments)
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true,
+                    WorkingDirectory = Root
+                };
+                var p = Process.Start(psi);
+                p.OutputDataReceived += (s, e) => { };
+                p.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(name + ": " + e.Data); };
+                p.BeginOutputReadLine();
+                p.BeginErrorReadLine();
+                started[name] = p;
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { if (!p.HasExited) p.Kill(); } catch { } };
+                for (int i = 0; i < 300 && !PortOpen(port); i++)
+                {
+                    if (p.HasExited) throw new InvalidOperationException(name + " stand-in exited with " + p.ExitCode);
+                    Thread.Sleep(100);
+                }
+                if (!PortOpen(port)) throw new TimeoutException(name + " stand-in did not open port " + port);
+            }
+        }
+
+        static bool PortOpen(int port)
+        {
+            try { using (var c = new TcpClient()) { c.Connect("127.0.0.1", port); return true; } }
+            catch (SocketException) { return false; }
+        }
+    }
+}

@@ -483,7 +483,7 @@ namespace Extensions
         /// <summary>
         /// Same behaviour as ExecuteQuery, with the query and dbName arguments in the other order.
         /// </summary>
-        public static DataTable TablodanDataTableOku(string connectionString,string query,string dbName, connType _conType)
+        public static DataTable TablodanDataTableOku(this string connectionString,string query,string dbName, connType _conType)
         {
             DataTable dt;
 

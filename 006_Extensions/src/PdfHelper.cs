@@ -25,11 +25,18 @@ namespace Extensions
     public enum connType
     {
         SqlCon = 1,
-        OleDb = 2
+        OleDb = 2,
+        SqlClient = SqlCon,
+        Sql = SqlCon,
+        Oledb = OleDb,
+        Ole = OleDb,
+        // The log form reads the ticari database over the program's own connection, which is a
+        // SqlConnection.
+        Ticari = SqlCon
     }
     public static class PdfHelper
     {
-        public static byte[] HtmlToPdf(string HtmlData)
+        public static byte[] HtmlToPdf(this string HtmlData)
         {
             try
             {
@@ -60,7 +67,7 @@ namespace Extensions
             }
         }
 
-        public static byte[] HtmlFileToPdf(string htmlPath,bool PDFKaydet)
+        public static byte[] HtmlFileToPdf(this string htmlPath,bool PDFKaydet)
         {
             try 
             {

@@ -73,7 +73,7 @@ namespace fendaVan._0.Enums
         /// 1002 to 1004 all become Gonderildi (1300). 2001 and 2002 become AliciSistemYanitiVermedi
         /// (1220), and 2004 becomes Kabul_Edildi (1310).
         /// </summary>
-        public static string IrsaliyeDurumKodu(string durumKodu)
+        public static string IrsaliyeDurumKodu(this string durumKodu)
         {
             int durumKod = Convert.ToInt32(durumKodu);
             switch (durumKod)

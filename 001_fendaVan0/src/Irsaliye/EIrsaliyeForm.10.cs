@@ -10,16 +10,12 @@ using fendaVan._0.Base;
 using fendaVan._0.Birimler;
 using fendaVan._0.Data;
 using fendaVan._0.Enums;
-using fendaVan._0.Format;
-using fendaVan._0.Helpers;
 using fendaVan._0.Irsaliye.Data;
 using fendaVan._0.Irsaliye.Service;
-using fendaVan._0.Service;
 using Extensions;
 using UBL_Xml;
-using static fendaVan._0.MainForm;
 using static UBL_Xml.EFaturaGenelIslemler;
-using static ElmeMex.Models.Enum;
+using ElmeMex.Models.Enum;
 
 namespace fendaVan._0.Irsaliye
 {

@@ -1,11 +1,9 @@
 using fendaVan._0.Data;
-using fendaVan._0.Models;
 using LiquidTechnologies.Runtime.Net35;
 using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static fendaVan._0.Entegratorums;
 
 namespace fendaVan._0.Irsaliye
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Jalbetro_Extensions;
-using eIrsaliyesi;
 using System.ServiceModel;
 using System.Data.OleDb;
 using Newtonsoft.Json.Linq;
@@ -12,7 +10,6 @@ using LiquidTechnologies.Runtime.Net35;
 using System.Net.Http;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Fatura_Goruntule;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 

@@ -16,7 +16,6 @@ using fendaVan._0.Fatura.Service;
 using fendaVan._0.Irsaliye.Business;
 using fendaVan._0.Irsaliye.Service;
 using UBL_Xml;
-using UBL_Xml.Data;
 using ElmeMex;
 using Application = System.Windows.Forms.Application;
 using Button = System.Windows.Forms.Button;

@@ -2,7 +2,6 @@ using fendaVan._0.Base;
 using fendaVan._0.Data;
 using fendaVan._0.Enums;
 using fendaVan._0.Irsaliye.Data;
-using Fatura_Goruntule;
 using System;
 using System.IO;
 using System.Linq;

@@ -13,7 +13,6 @@ using fendaVan._0.Enums;
 using fendaVan._0.Irsaliye.Data;
 using fendaVan._0.Irsaliye.Business;
 using fendaVan._0.Irsaliye.Service;
-using fendaVan._0.Operation;
 using Extensions;
 using UBL_Xml;
 using QRCoder;

@@ -2,7 +2,6 @@ using fendaVan._0.Birimler.OlcuBirimi;
 using fendaVan._0.Birimler.ParaBirimi;
 using fendaVan._0.Data;
 using fendaVan._0.DI;
-using fendaVan._0.Extensions;
 using fendaVan._0.Fatura.Service;
 using fendaVan._0.Helper;
 using fendaVan._0.Irsaliye.Business;
@@ -15,7 +14,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using UBL_Xml;
-using Jalbetro_Extensions.Extensions;
+using Extensions;
 
 namespace fendaVan._0.Irsaliye
 {

@@ -17,13 +17,6 @@ using fendaVan._0.Smm.Data;
 using fendaVan._0.Smm.Dorlaria;
 using fendaVan._0.Smm.Dorlaria.Document;
 using fendaVan._0.Smm.Service;
-using fendaVan._0.Smm.Settings;
-using UBLTR.Main.Simple_Base;
-using JalbetroEntegrasyonService.Process;
-using UBLTR.Main.Jalbetro_Extensions;
-using UBLTR.Main.Base;
-using UBLTR.MainSimple_Base.Jalbetro_XsltAl;
-using Fatura_Goruntule;
 
 namespace fendaVan._0.Smm
 {

@@ -1,4 +1,3 @@
-using Fatura_Goruntule;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,10 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using UBL_Xml;
 using UBL21_Xml;
-using Jalbetro_Extensions;
 using ElmeMex;
-using JalbetroImport_UBL2._1;
-using JalbetroXml;
 using static UBL_Xml.Genel;
 
 namespace fendaVan._0.Smm

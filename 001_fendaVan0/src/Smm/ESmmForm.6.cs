@@ -3,27 +3,17 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using UBL_Xml;
-using UBL_Xml.Updater;
 using UBL_Tr_Main_21Lib;
 using UBLJalbetroImport_UBL2._1;
-using UBL_Xml.İmzalamaIslemleri;
-using UBL_Xml.EFaturaKullaniciEkle;
-using Fatura_Goruntule;
 using fendaVan._0.Base;
-using fendaVan._0.Common;
 using fendaVan._0.Data;
-using fendaVan._0.Inventory;
-using fendaVan._0.Portal.MainPortal.Services;
-using fendaVan._0.Settings;
 using fendaVan._0.Smm.Service;
-using fendaVan._0.UBLLibrary.XMLWriter;
 using Telerik.WinControls.Layouts;
 using Newtonsoft.Json;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI.Export;
 using System.Data;
 using Telerik.WinControls.UI.Localization;
-using Jalbetro_Extensions.ExcelWriter;
 
 namespace fendaVan._0.Smm
 {

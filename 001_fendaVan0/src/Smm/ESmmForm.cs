@@ -10,31 +10,19 @@ using UBL_Xml;
 using System.Reflection;
 using Microsoft.Win32;
 using System.Globalization;
-using Fatura_Gonder;
-using fendaVan._0.Services;
 using System.ServiceModel;
 using fendaVan._0.Base;
 using fendaVan._0.Data;
-using Jalbetro_SmmRuntime.Library;
-using all = Jalbetro_SmmRuntime.Library;
 using fendaVan._0.DI;
 using Extensions;
-using Jalbetro_SmmSchema.Library;
-using fendaVan._0.Smm.Base;
 using fendaVan._0.Smm.Business;
 using fendaVan._0.Smm.Data;
 using System.Runtime.CompilerServices;
 using fendaVan._0.Smm.Service;
 using Telerik.WinControls.UI;
-using fendaVan._0.Smm.Entegrasyon.Base;
 using System.Net.Http;
 using System.Threading;
-using fendaVan._0.Smm.Migrate;
 using System.IO.Compression;
-using fendaVan._0.Smm.Runtime;
-using fendaVan._0.Smm.Entegrasyon.Response;
-using fendaVan._0.Smm.Ayar.Form;
-using System.Windows.Forms.Integration;
 
 namespace fendaVan._0.Smm
 {

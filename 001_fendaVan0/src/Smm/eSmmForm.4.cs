@@ -1,8 +1,7 @@
 using fendaVan._0.Base;
 using fendaVan._0.Data;
 using fendaVan._0.Enums;
-using fendaVan._0.Enums.DurumKodlari;
-using fendaVan._0.Models.XsltModel;
+using static fendaVan._0.Enums.DurumKodlari;
 using fendaVan._0.Smm.Business;
 using fendaVan._0.Smm.Data;
 using fendaVan._0.Smm.Service;
@@ -18,7 +17,6 @@ using System.Xml;
 using UBL_Xml;
 using ElmeMex.Models.Dosya;
 using ElmeMex.Models.Enum;
-using static fendaVan._0.Enums.Enums;
 
 namespace fendaVan._0.Smm
 {

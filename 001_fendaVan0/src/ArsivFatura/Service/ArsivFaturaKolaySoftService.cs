@@ -11,6 +11,7 @@ using fendaVan._0.Fatura.Data;
 using Extensions;
 using System.IO;
 using System.Xml;
+using UploadXsltPayload = fendaVan._0.Data.UploadXsltPayload;
 
 namespace fendaVan._0.ArsivFatura.Service
 {

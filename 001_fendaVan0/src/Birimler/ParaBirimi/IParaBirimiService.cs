@@ -1,10 +1,5 @@
 using fendaVan._0.Birimler.Data;
 using fendaVan._0.Data;
-using fendaVan._0.EParakent.Funcs;
-using fendaVan._0.LogManager;
-using Jalbetro_Extensions.Data;
-using Jalbetro_Extensions.IdableResources.Messaging;
-using Jalbetro_Extensions.JalbetroMessageDialog;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

@@ -1,11 +1,6 @@
 using fendaVan._0.Cari.Data;
-using fendaVan._0.Cari.Data.XMLFile;
 using fendaVan._0.Data;
-using fendaVan._0.LogManager;
 using Newtonsoft.Json.Linq;
-using Jalbetro_Extensions.Cari.Data.XMLFile;
-using Jalbetro_Extensions.Data;
-using Jalbetro_Extensions.IdableResources.Messaging;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

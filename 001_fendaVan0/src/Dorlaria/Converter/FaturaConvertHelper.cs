@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime.Net35;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalbetro_Extensions;
+using Extensions;
 
 namespace fendaVan._0.Dorlaria.Converter
 {

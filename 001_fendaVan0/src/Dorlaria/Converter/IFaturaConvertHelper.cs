@@ -1,16 +1,16 @@
 namespace fendaVan._0.Dorlaria.Converter
 {
-    using BT = fendaVan._0.Ubl.Fatura.CommonBasicComponents;
+    using BT = fendaVan._0.Dorlaria;
 
-    using CA = fendaVan._0.Ubl.Fatura.CommonAggregateComponents;
-    using CAB = fendaVan._0.Ubl.Fatura.CommonAggregateComponents.Base;
+    using CA = fendaVan._0.Dorlaria;
+    using CAB = fendaVan._0.Dorlaria;
 
     using System.Collections.Generic;
     using cbc;
     using cac;
 
     /// <summary>
-    /// Maps the cbc and cac source model onto the Ubl.Fatura model in the same namespace.
+    /// Maps the cbc and cac source model onto the Dorlaria model.
     /// </summary>
     public interface IFaturaConvertHelper
     {
@@ -18,7 +18,7 @@ namespace fendaVan._0.Dorlaria.Converter
         /// This is the only member that returns an int, and it reads that int from an ID.
         /// </summary>
         int TransactionNumber(ID id);
-        Ubl.Fatura.PaymentTerms PaymentTerms(PaymentTerms paymentTerms);
+        CA.PaymentTerms PaymentTerms(PaymentTerms paymentTerms);
         CA.AccountingCustomerParty AccountingCustomerParty(AccountingCustomerParty customerParty);
         /// <summary>
         /// Many distinct party roles map onto the shared CA.BasePartyType.
@@ -173,7 +173,7 @@ namespace fendaVan._0.Dorlaria.Converter
         /// <summary>
         /// Item is written fully qualified here and at the single Item overload.
         /// </summary>
-        CA.Item[] Items(List<fendaVan._0.Dorlaria.cac.Item> item);
+        CA.Item[] Items(List<cac.Item> item);
         CA.BaseTemperatureType[] Temperatures(List<Temperature> temperatures);
         CA.BaseTemperatureType Temperature(Temperature temperature);
         CA.ShipmentStage[] ShipmentStages(List<ShipmentStage> shipmentStages);
@@ -206,7 +206,7 @@ namespace fendaVan._0.Dorlaria.Converter
         CA.TransportMeans TransportMean(TransportMeans transportMean);
         string[] RegistrationNationalities(List<RegistrationNationality> registrationNationality);
         CA.Stowage Stowage(Stowage stowage);
-        string[] Locations(List<Location> locations);
+        string[] Locations(List<cbc.Location> locations);
         CA.AirTransport AirTransport(AirTransport airTransport);
         CA.RoadTransport RoadTransport(RoadTransport roadTransport);
         /// <summary>
@@ -263,7 +263,7 @@ namespace fendaVan._0.Dorlaria.Converter
         CA.BaseLineReferenceType ReceiptLineReference(ReceiptLineReference lineReference);
         CA.BaseLineReferenceType[] DespatchLineReferences(List<DespatchLineReference> lineReferences);
         CA.BaseLineReferenceType DespatchLineReference(DespatchLineReference lineReference);
-        CA.Item Item(fendaVan._0.Dorlaria.cac.Item item);
+        CA.Item Item(cac.Item item);
         CA.AdditionalItemIdentification[] AdditionalItemIdentifications(List<AdditionalItemIdentification> additionalItemIdentifications);
         CA.AdditionalItemIdentification AdditionalItemIdentification(AdditionalItemIdentification additionalItemIdentification);
         CA.BuyersItemIdentification BuyersItemIdentification(BuyersItemIdentification itemIdentification);

@@ -1,4 +1,3 @@
-using fendaVan._0.Helpers.Converter;
 using System;
 using System.Collections.Generic;
 using System.Linq;

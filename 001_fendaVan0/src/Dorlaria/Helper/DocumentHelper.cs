@@ -69,13 +69,13 @@ namespace fendaVan._0.Dorlaria.Helper
                 PdfDictionary catalog = pdfReader.Catalog;
                 if (catalog != null)
                 {
-                    PdfDictionary names = catalog.GetAsDict(PdfName.NAMES);
+                    PdfDictionary names = catalog.GetAsDict(PdfName.Names);
                     if (names != null)
                     {
-                        PdfDictionary embeddedFiles = names.GetAsDict(PdfName.EMBEDDEDFILES);
+                        PdfDictionary embeddedFiles = names.GetAsDict(PdfName.Embeddedfiles);
                         if (embeddedFiles != null)
                         {
-                            PdfArray filespecs = embeddedFiles.GetAsArray(PdfName.NAMES);
+                            PdfArray filespecs = embeddedFiles.GetAsArray(PdfName.Names);
                             if (filespecs != null)
                             {
                                 for (int index = 0; index < filespecs.Size; ++index)
@@ -87,7 +87,7 @@ namespace fendaVan._0.Dorlaria.Helper
                                         PdfDictionary refs = filespec.GetAsDict(PdfName.EF);
                                         foreach (PdfName key in refs.Keys)
                                         {
-                                            var stream = (PRStream)PdfReader.GetPdfObject(refs.GetAsIndirectObject(key));
+                                            var stream = (PrStream)PdfReader.GetPdfObject(refs.GetAsIndirectObject(key));
                                             string name = filespec.GetAsString(key).ToString();
                                             if (Path.GetExtension(name).ToUpper() == fileExtension.ToUpper())
                                                 Json = System.Text.Encoding.UTF8.GetString(PdfReader.GetStreamBytes(stream));

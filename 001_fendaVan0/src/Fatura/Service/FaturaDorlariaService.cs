@@ -737,7 +737,7 @@ namespace fendaVan._0.Fatura.Service
             response.Data.GondericiEtiket = invoiceDataInfo.UserAlias;
             // The amount is copied as is here, without the culture conversion used in the
             // ETTN-based query.
-            response.Data.GenelToplam = invoiceDataInfo.Summary.PayableAmount;
+            response.Data.GenelToplam = (double)invoiceDataInfo.Summary.PayableAmount;
             response.Data.Dokuman = ZipOperation.UnZipByte(documents.binaryData);
 
             if (invoiceDataInfo.EnvelopeCenterStatus != null && !DurumBilgisi.ZarfDurumKontrolu(invoiceDataInfo.EnvelopeCenterStatus.Code))

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UBL_Tr_Main_21Lib.xsd.receiptAdvice;
 using Signature = fendaVan._0.Ubl.Irsaliye.Signature;
 
 namespace fendaVan._0.Irsaliye.Data

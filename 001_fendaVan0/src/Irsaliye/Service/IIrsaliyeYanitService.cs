@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace fendaVan._0.Irsaliye.Service
 {
     /// <summary>
-    /// Each operation returns a Base.ResponseInfo wrapping its typed result rather than the bare
+    /// Each operation returns a ResponseInfo wrapping its typed result rather than the bare
     /// payload.
     /// </summary>
     public interface IIrsaliyeYanitService
@@ -12,23 +12,23 @@ namespace fendaVan._0.Irsaliye.Service
         /// The numbering, sending, document, query, parse and download operations each take their
         /// own request type.
         /// </summary>
-        Base.ResponseInfo<fendaVan._0.Data.OnEkResponse> YanitSonNumarayiGetir(fendaVan._0.Data.OnEkRequest onekRequest);
-        Base.ResponseInfo<fendaVan._0.Data.GonderilecekResponse> IrsaliyeYanitiGonder(fendaVan._0.Data.GonderilecekRequest gonderilecekRequest);
+        ResponseInfo<fendaVan._0.Data.OnEkResponse> YanitSonNumarayiGetir(fendaVan._0.Data.OnEkRequest onekRequest);
+        ResponseInfo<fendaVan._0.Data.GonderilecekResponse> IrsaliyeYanitiGonder(fendaVan._0.Data.GonderilecekRequest gonderilecekRequest);
         /// <summary>
         /// Only this operation takes no request and returns a list.
         /// </summary>
-        Base.ResponseInfo<List<fendaVan._0.Data.XsltResponse>> IrsaliyeYanitXsltListesiniGetir();
-        Base.ResponseInfo<fendaVan._0.Data.DokumanResponse> IrsaliyeYanitDokumaniOlustur(Data.DokumanRequest dokumanRequest);
-        Base.ResponseInfo<fendaVan._0.Data.SorguResponse> EttnyeGoreGelenIrsaliyeYanitiSorgula(fendaVan._0.Data.SorguRequest sorguRequest);
+        ResponseInfo<List<fendaVan._0.Data.XsltResponse>> IrsaliyeYanitXsltListesiniGetir();
+        ResponseInfo<fendaVan._0.Data.DokumanResponse> IrsaliyeYanitDokumaniOlustur(Data.DokumanRequest dokumanRequest);
+        ResponseInfo<fendaVan._0.Data.SorguResponse> EttnyeGoreGelenIrsaliyeYanitiSorgula(fendaVan._0.Data.SorguRequest sorguRequest);
         /// <summary>
         /// This and the next operation share EslemeRequest and EslemeResponse and differ only in
         /// name.
         /// </summary>
-        Base.ResponseInfo<fendaVan._0.Data.EslemeResponse> GelenIrsaliyeninYanitXmlDokumaniCoz(fendaVan._0.Data.EslemeRequest eslemeRequest);
-        Base.ResponseInfo<fendaVan._0.Data.EslemeResponse> GelenIrsaliyeninYanitXmlniCoz(fendaVan._0.Data.EslemeRequest eslemeRequest);
-        Base.ResponseInfo<fendaVan._0.Data.SorguResponse> EttnyeGoreGelenIrsaliyeninYanitDurumunuSorgula(fendaVan._0.Data.SorguRequest sorguRequest);
-        Base.ResponseInfo<fendaVan._0.Data.BelgeIndirResponse> GonderilenIrsaliyeninYanitXmlniIndir(fendaVan._0.Data.BelgeIndirRequest belgeIndirRequest);
-        Base.ResponseInfo<fendaVan._0.Data.BelgeIndirResponse> GelenIrsaliyeninYanitHtmlniIndir(fendaVan._0.Data.BelgeIndirRequest belgeIndirRequest);
+        ResponseInfo<fendaVan._0.Data.EslemeResponse> GelenIrsaliyeninYanitXmlDokumaniCoz(fendaVan._0.Data.EslemeRequest eslemeRequest);
+        ResponseInfo<fendaVan._0.Data.EslemeResponse> GelenIrsaliyeninYanitXmlniCoz(fendaVan._0.Data.EslemeRequest eslemeRequest);
+        ResponseInfo<fendaVan._0.Data.SorguResponse> EttnyeGoreGelenIrsaliyeninYanitDurumunuSorgula(fendaVan._0.Data.SorguRequest sorguRequest);
+        ResponseInfo<fendaVan._0.Data.BelgeIndirResponse> GonderilenIrsaliyeninYanitXmlniIndir(fendaVan._0.Data.BelgeIndirRequest belgeIndirRequest);
+        ResponseInfo<fendaVan._0.Data.BelgeIndirResponse> GelenIrsaliyeninYanitHtmlniIndir(fendaVan._0.Data.BelgeIndirRequest belgeIndirRequest);
 
     }
 }

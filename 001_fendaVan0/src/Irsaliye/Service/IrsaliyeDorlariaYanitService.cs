@@ -1,4 +1,3 @@
-using Fatura_Goruntule;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,9 +31,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// each call and returns the unzipped document bytes, or an error message when nothing
         /// comes back.
         /// </summary>
-        public Base.ResponseInfo<Data.SorguResponse> EttnyeGoreGelenIrsaliyeYanitiSorgula(Data.SorguRequest sorguRequest)
+        public ResponseInfo<Data.SorguResponse> EttnyeGoreGelenIrsaliyeYanitiSorgula(Data.SorguRequest sorguRequest)
         {
-            Base.ResponseInfo<Data.SorguResponse> responseInfo = new Base.ResponseInfo<Data.SorguResponse>();
+            ResponseInfo<Data.SorguResponse> responseInfo = new ResponseInfo<Data.SorguResponse>();
             // The new session is stored on the request because Logout reads it from there.
             sorguRequest.SessionId = _dorlariaHelperService.Login();
 
@@ -75,9 +74,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// (ItemPositionType.Submitted). It checks the status of a response to a note this side
         /// sent.
         /// </summary>
-        public Base.ResponseInfo<Data.SorguResponse> EttnyeGoreGelenIrsaliyeninYanitDurumunuSorgula(Data.SorguRequest sorguRequest)
+        public ResponseInfo<Data.SorguResponse> EttnyeGoreGelenIrsaliyeninYanitDurumunuSorgula(Data.SorguRequest sorguRequest)
         {
-            Base.ResponseInfo<Data.SorguResponse> responseInfo = new Base.ResponseInfo<Data.SorguResponse>();
+            ResponseInfo<Data.SorguResponse> responseInfo = new ResponseInfo<Data.SorguResponse>();
             sorguRequest.SessionId = _dorlariaHelperService.Login();
 
             EDorlariaWs.ServiceDocument serviceDocument;
@@ -114,9 +113,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// Only builds the response document locally from the model; no service call is made and no
         /// session is opened.
         /// </summary>
-        public Base.ResponseInfo<Data.DokumanResponse> IrsaliyeYanitDokumaniOlustur(Irsaliye.Data.DokumanRequest dokumanRequest)
+        public ResponseInfo<Data.DokumanResponse> IrsaliyeYanitDokumaniOlustur(Irsaliye.Data.DokumanRequest dokumanRequest)
         {
-            Base.ResponseInfo<Data.DokumanResponse> responseInfo = new Base.ResponseInfo<Data.DokumanResponse>();
+            ResponseInfo<Data.DokumanResponse> responseInfo = new ResponseInfo<Data.DokumanResponse>();
 
             var dokuman = _eIrsaliyeYanitDorlariaDocument.YanitDokumaniOlustur(dokumanRequest.eIrsaliyeYanitModel);
 
@@ -133,9 +132,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// never signs in. The session is ended after sending. The document must be a
         /// Dorlaria.ReceiptAdvice, otherwise the cast throws.
         /// </summary>
-        public Base.ResponseInfo<Data.GonderilecekResponse> IrsaliyeYanitiGonder(Data.GonderilecekRequest gonderilecekRequest)
+        public ResponseInfo<Data.GonderilecekResponse> IrsaliyeYanitiGonder(Data.GonderilecekRequest gonderilecekRequest)
         {
-            Base.ResponseInfo<Data.GonderilecekResponse> responseInfo = new Base.ResponseInfo<Data.GonderilecekResponse>();
+            ResponseInfo<Data.GonderilecekResponse> responseInfo = new ResponseInfo<Data.GonderilecekResponse>();
 
             Dorlaria.ReceiptAdvice receiptAdvice = (Dorlaria.ReceiptAdvice)gonderilecekRequest.GonderilecekDokuman;
             // The despatch UUID links this response to the original dispatch note, and the receipt
@@ -232,9 +231,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// Parses a received response document and marks the result as passive. It classifies the
         /// response and builds one match entry per line that carries a seller item code.
         /// </summary>
-        public Base.ResponseInfo<Data.EslemeResponse> GelenIrsaliyeninYanitXmlDokumaniCoz(Data.EslemeRequest eslemeRequest)
+        public ResponseInfo<Data.EslemeResponse> GelenIrsaliyeninYanitXmlDokumaniCoz(Data.EslemeRequest eslemeRequest)
         {
-            Base.ResponseInfo<Data.EslemeResponse> responseInfo = new Base.ResponseInfo<Data.EslemeResponse>();
+            ResponseInfo<Data.EslemeResponse> responseInfo = new ResponseInfo<Data.EslemeResponse>();
 
             // The document bytes are decoded as UTF-8 before deserialising.
             Dorlaria.DorlariaDocument dorlariaDocument = Dorlaria.DorlariaDocument.Deserialize(Encoding.UTF8.GetString(eslemeRequest.Dokuman, 0, eslemeRequest.Dokuman.Length));
@@ -322,9 +321,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// Same parsing as the passive variant, but the result starts as Aktif and uses different
         /// status rules.
         /// </summary>
-        public Base.ResponseInfo<Data.EslemeResponse> GelenIrsaliyeninYanitXmlniCoz(Data.EslemeRequest eslemeRequest)
+        public ResponseInfo<Data.EslemeResponse> GelenIrsaliyeninYanitXmlniCoz(Data.EslemeRequest eslemeRequest)
         {
-            Base.ResponseInfo<Data.EslemeResponse> responseInfo = new Base.ResponseInfo<Data.EslemeResponse>();
+            ResponseInfo<Data.EslemeResponse> responseInfo = new ResponseInfo<Data.EslemeResponse>();
 
             Dorlaria.DorlariaDocument dorlariaDocument = Dorlaria.DorlariaDocument.Deserialize(Encoding.UTF8.GetString(eslemeRequest.Dokuman, 0, eslemeRequest.Dokuman.Length));
 
@@ -403,9 +402,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// Returns a single stylesheet, the provider's default for response documents, under a
         /// fixed file name. An empty or missing payload yields an error and no list.
         /// </summary>
-        public Base.ResponseInfo<List<Data.XsltResponse>> IrsaliyeYanitXsltListesiniGetir()
+        public ResponseInfo<List<Data.XsltResponse>> IrsaliyeYanitXsltListesiniGetir()
         {
-            Base.ResponseInfo<List<Data.XsltResponse>> responseInfo = new Base.ResponseInfo<List<Data.XsltResponse>>();
+            ResponseInfo<List<Data.XsltResponse>> responseInfo = new ResponseInfo<List<Data.XsltResponse>>();
 
             List<Data.XsltResponse> xsltResponses = new List<Data.XsltResponse>();
 
@@ -437,9 +436,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// Gets the last issued dispatch number for a prefix, and a start value when none exists.
         /// The session opened here is returned in the response for later calls.
         /// </summary>
-        public Base.ResponseInfo<Data.OnEkResponse> YanitSonNumarayiGetir(Data.OnEkRequest onekRequest)
+        public ResponseInfo<Data.OnEkResponse> YanitSonNumarayiGetir(Data.OnEkRequest onekRequest)
         {
-            Base.ResponseInfo<Data.OnEkResponse> responseInfo = new Base.ResponseInfo<Data.OnEkResponse>();
+            ResponseInfo<Data.OnEkResponse> responseInfo = new ResponseInfo<Data.OnEkResponse>();
 
             // OnEk must be at least 7 characters. Characters 0–2 are sent as the series, and
             // characters 3–6 must be digits, since they are parsed to an int for the query.
@@ -483,9 +482,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// Downloads the UBL-TR XML of a receipt advice in the incoming position and returns it
         /// unzipped.
         /// </summary>
-        public Base.ResponseInfo<Data.BelgeIndirResponse> GonderilenIrsaliyeninYanitXmlniIndir(Data.BelgeIndirRequest belgeIndirRequest)
+        public ResponseInfo<Data.BelgeIndirResponse> GonderilenIrsaliyeninYanitXmlniIndir(Data.BelgeIndirRequest belgeIndirRequest)
         {
-            Base.ResponseInfo<Data.BelgeIndirResponse> responseInfo = new Base.ResponseInfo<Data.BelgeIndirResponse>();
+            ResponseInfo<Data.BelgeIndirResponse> responseInfo = new ResponseInfo<Data.BelgeIndirResponse>();
             belgeIndirRequest.SessionId = _dorlariaHelperService.Login();
 
             EDorlariaWs.ServiceDocument serviceDocument;
@@ -522,9 +521,9 @@ namespace fendaVan._0.Irsaliye.Service
         /// content) and returns it unzipped. Unlike the XML download, a zero-length payload is not
         /// rejected here.
         /// </summary>
-        public Base.ResponseInfo<Data.BelgeIndirResponse> GelenIrsaliyeninYanitHtmlniIndir(Data.BelgeIndirRequest belgeIndirRequest)
+        public ResponseInfo<Data.BelgeIndirResponse> GelenIrsaliyeninYanitHtmlniIndir(Data.BelgeIndirRequest belgeIndirRequest)
         {
-            Base.ResponseInfo<Data.BelgeIndirResponse> responseInfo = new Base.ResponseInfo<Data.BelgeIndirResponse>();
+            ResponseInfo<Data.BelgeIndirResponse> responseInfo = new ResponseInfo<Data.BelgeIndirResponse>();
             belgeIndirRequest.SessionId = _dorlariaHelperService.Login();
 
             EDorlariaWs.ServiceDocument serviceDocument;

@@ -1,5 +1,5 @@
 using fendaVan._0.Mm.Data;
-using Extensions.DbConnectionExtensions;
+using static Extensions.DbConnectionExtensions;
 using System.Collections.Generic;
 
 namespace fendaVan._0.Mm.Business
@@ -39,7 +39,7 @@ namespace fendaVan._0.Mm.Business
         /// <summary>
         /// Returns the check result wrapped in ResponseInfo rather than throwing.
         /// </summary>
-        Base.ResponseInfo<string> MmDokumanKontrol(eMmModel eMmModel);
+        ResponseInfo<string> MmDokumanKontrol(eMmModel eMmModel);
         UBL_Xml.FATURA_EK MmDetayEkGetirFromPId(string pId);
         int MmDetayEkDuzenle(UBL_Xml.FATURA_EK mmdetayek);
         int MmEPostaGonderimDurumuKaydet(string pID, bool deger);

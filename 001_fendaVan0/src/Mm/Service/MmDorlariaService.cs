@@ -9,16 +9,12 @@ using fendaVan._0.EDorlariaWs;
 using fendaVan._0.Base;
 using fendaVan._0.Data;
 using System.Xml.Serialization;
-using UBL_Tr_Main_21;
 using fendaVan._0.Ubl.Mm;
 using fendaVan._0.Dorlaria.Helper;
-using fendaVan._0.Dorlaria.Encode;
 using UBL_Xml;
 using System.Xml;
 using fendaVan._0.Dorlaria.Kontor;
-using fendaVan._0.Dorlaria.Document;
 using fendaVan._0.Dorlaria;
-using fendaVan._0.OnEk;
 using fendaVan._0.Mm.Dorlaria.Document;
 using fendaVan._0.Mm.Data;
 

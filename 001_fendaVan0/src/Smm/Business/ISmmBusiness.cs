@@ -1,5 +1,5 @@
 using fendaVan._0.Smm.Data;
-using Extensions.DbConnectionExtensions;
+using static Extensions.DbConnectionExtensions;
 using System.Collections.Generic;
 
 namespace fendaVan._0.Smm.Business
@@ -55,7 +55,7 @@ namespace fendaVan._0.Smm.Business
 
         int SmmEPostaGonderimDurumuKaydet(string pID, bool deger, string veriTabani);
 
-        Base.ResponseInfo<string> SmmDokumanKontrol(eSmmModel eSmmModel);
+        ResponseInfo<string> SmmDokumanKontrol(eSmmModel eSmmModel);
 
         /// <summary>
         /// Queue rows are found by module id, ETTN and the failed ETTN.

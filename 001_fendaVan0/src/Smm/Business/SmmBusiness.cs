@@ -5,11 +5,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using fendaVan._0.Base;
-using fendaVan._0.Base.Business;
 using fendaVan._0.Smm.Data;
 using Extensions;
 using static Extensions.DbConnectionExtensions;
-using LiquidTechnology.Functions;
 using Microsoft.Win32;
 using UBL_Xml;
 using static UBL_Xml.Genel;
@@ -400,7 +398,7 @@ namespace fendaVan._0.Smm.Business
 
         public int SmmDetayEkDuzenle(smmdetayek smmdetayek)
         {
-            return genelConn.KomutCalistir($"UPDATE [" + smmdetayek.VeriTabani + $"]..smmdetayek set GibEvrakNo='{SqlMetni(smmdetayek.GibEvrakNo)}',  AliciVtckn='{SqlMetni(smmdetayek.AliciVtckn)}', AliciUnvan='{SqlMetni(smmdetayek.AliciUnvan)}', GondericiVtckn='{SqlMetni(smmdetayek.GondericiVtckn)}', DurumKodu='{SqlMetni(smmdetayek.DurumKodu)}', DurumAciklama='{(!string.IsNullOrWhiteSpace(smmdetayek.DurumAciklama) ? smmdetayek.DurumAciklama.Replace("'", "''") : null)}', P_Id= '{SqlMetni(smmdetayek.P_Id)}' where yil={smmdetayek.yil} and Arti={smmdetayek.Arti} and Sube={smmdetayek.Sube}", Genel.ConnType);
+            return genelConn.KomutCalistir($"UPDATE [" + smmdetayek.VeriTabani + $"]..smmdetayek set GibEvrakNo='{SqlMetni(smmdetayek.GibEvrakNo)}',  AliciVtckn='{SqlMetni(smmdetayek.AliciVtckn)}', AliciUnvan='{SqlMetni(smmdetayek.AliciUnvan)}', GondericiVtckn='{SqlMetni(smmdetayek.GondericiVtckn)}', DurumKodu='{SqlMetni(smmdetayek.DurumKodu)}', DurumAciklama='{(!string.IsNullOrWhiteSpace(smmdetayek.DurumAciklama) ? smmdetayek.DurumAciklama.Replace("'", "''") : null)}', P_Id= '{SqlMetni(smmdetayek.P_Id.ToString())}' where yil={smmdetayek.yil} and Arti={smmdetayek.Arti} and Sube={smmdetayek.Sube}", Genel.ConnType);
         }
 
         #endregion

@@ -656,10 +656,10 @@ namespace fendaVan._0.Smm.Service
                 result.Data.unvan = archiveInvoice.SerbestMeslekMakbuz.AliciBilgileri.TuzelKisi.Unvan;
             }
             result.Data.ettn = archiveInvoice.SerbestMeslekMakbuz.ETTN;
-            result.Data.brtUcret = (double?)archiveInvoice.SerbestMeslekMakbuz.ToplamTutar;
-            result.Data.netAlinanToplam = (double?)archiveInvoice.SerbestMeslekMakbuz.OdenecekTutar;
+            result.Data.brtUcret = (double)archiveInvoice.SerbestMeslekMakbuz.ToplamTutar;
+            result.Data.netAlinanToplam = (double)archiveInvoice.SerbestMeslekMakbuz.OdenecekTutar;
             // The net payable amount fills both net fields, so they always match.
-            result.Data.netUcretTtr = (double?)archiveInvoice.SerbestMeslekMakbuz.OdenecekTutar;
+            result.Data.netUcretTtr = (double)archiveInvoice.SerbestMeslekMakbuz.OdenecekTutar;
             result.Data.belgeNumarasi = archiveInvoice.SerbestMeslekMakbuz.MakbuzNo;
             result.Data.tarih = archiveInvoice.SerbestMeslekMakbuz.BelgeTarihi;
             result.Data.saat = archiveInvoice.SerbestMeslekMakbuz.BelgeZamani;
@@ -667,7 +667,7 @@ namespace fendaVan._0.Smm.Service
             if (archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi != null)
             {
                 if (archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Tevkifat != null)
-                    result.Data.kdvTvkftTtri = (double?)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Tevkifat.TevkifatTutari;
+                    result.Data.kdvTvkftTtri = (double)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Tevkifat.TevkifatTutari;
             }
             if (archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi != null && archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi != null)
             {
@@ -676,11 +676,11 @@ namespace fendaVan._0.Smm.Service
                 // the withholding field.
                 if (archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Any(x => x.VergiKodu == "0015"))
                 {
-                    result.Data.kdvTtri = (double?)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Where(x => x.VergiKodu == "0015").Sum(x => x.VergiTutari);
-                    result.Data.thsilEdilenKdv = (double?)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Where(x => x.VergiKodu == "0015").Sum(x => x.VergiTutari);
+                    result.Data.kdvTtri = (double)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Where(x => x.VergiKodu == "0015").Sum(x => x.VergiTutari);
+                    result.Data.thsilEdilenKdv = (double)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Where(x => x.VergiKodu == "0015").Sum(x => x.VergiTutari);
                 }
                 if (archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Any(x => x.VergiKodu == "0003"))
-                    result.Data.gvStpjTtari = (double?)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Where(x => x.VergiKodu == "0003").Sum(x => x.VergiTutari);
+                    result.Data.gvStpjTtari = (double)archiveInvoice.SerbestMeslekMakbuz.VergiBilgisi.Vergi.Where(x => x.VergiKodu == "0003").Sum(x => x.VergiTutari);
             }
             return result;
         }

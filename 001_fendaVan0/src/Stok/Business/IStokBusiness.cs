@@ -1,4 +1,4 @@
-using Extensions.DbConnectionExtensions;
+using static Extensions.DbConnectionExtensions;
 using System.Collections.Generic;
 
 namespace fendaVan._0.Stok.Business

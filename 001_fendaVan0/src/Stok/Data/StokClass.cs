@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using fendaVan._0.Extensions;
+using Extensions;
 using UBL_Xml;
 
 namespace fendaVan._0.Stok.Data

@@ -7,7 +7,7 @@ using System.Text;
 using fendaVan._0.Irsaliye.Business;
 using fendaVan._0.Stok.Data;
 using UBL_Xml;
-using Jalbetro_Extensions;
+using Extensions;
 
 namespace fendaVan._0.Ubl.Irsaliye
 {
@@ -965,8 +965,8 @@ namespace fendaVan._0.Ubl.Irsaliye
                 string birim3 = birimBilgileriSatir["BIRIM3"].ToString();
                 string birim2Carpma = birimBilgileriSatir["BR2ISLEM"].ToString();
                 string birim3Bolme = birimBilgileriSatir["BR3ISLEM"].ToString();
-                decimal anaBiriminIkinciBirimOrani = birimBilgileriSatir["ANABROR2"].ToString().ToDecimalSolnolix();
-                decimal anaBiriminUcuncuBirimOrani = birimBilgileriSatir["ANABROR3"].ToString().ToDecimalSolnolix();
+                decimal anaBiriminIkinciBirimOrani = birimBilgileriSatir["ANABROR2"].ToString().ToDecimalZrv();
+                decimal anaBiriminUcuncuBirimOrani = birimBilgileriSatir["ANABROR3"].ToString().ToDecimalZrv();
 
                 decimal birim2ninMiktari = 0, birim3UnMiktari = 0;
                 if (!string.IsNullOrEmpty(birim1) | !string.IsNullOrEmpty(birim1))

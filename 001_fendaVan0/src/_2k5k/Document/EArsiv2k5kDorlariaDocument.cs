@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using cac = Jalbetro.Extensions.UBLTR_21.cac;
-using cbc = Jalbetro.Extensions.UBLTR_21.cbc;
 using fendaVan._0.Data;
 using fendaVan._0.EDorlariaWs;
 using fendaVan._0.Dorlaria;
 using fendaVan._0.Dorlaria.Converter;
 using UBL_Xml;
-using UBLTR_21 = Jalbetro.Extensions.UBLTR_21;
 
 namespace fendaVan._0._2k5k.Document
 {

@@ -1,7 +1,6 @@
 using fendaVan._0.Data;
 using fendaVan._0.EDorlariaWs;
 using fendaVan._0.Dorlaria;
-using fendaVan._0.Utility;
 using UBL21_Xml;
 
 namespace fendaVan._0._2k5k.Document

@@ -12,9 +12,7 @@ using fendaVan._0.Fatura.Data;
 using fendaVan._0.Dorlaria;
 using fendaVan._0.Dorlaria.Helper;
 using fendaVan._0.Dorlaria.Kontor;
-using fendaVan._0.Dorlaria.Kontor.Data;
 using fendaVan._0._2k5k.Document;
-using fendaVan._0.Ticari.Document;
 
 namespace fendaVan._0._2k5k.Service
 {

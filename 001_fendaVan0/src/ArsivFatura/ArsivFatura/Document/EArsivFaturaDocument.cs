@@ -1,20 +1,11 @@
 using System.Xml.Serialization;
 using fendaVan._0.Base;
 using fendaVan._0.Birimler.Data;
-using fendaVan._0.Birimler.Exchange;
-using fendaVan._0.Birimler.Log;
-using fendaVan._0.Birimler.Parametreler;
 using Extensions;
-using cbc = fendaVan._0.UBLTRGenerator.cbc;
-using fendaVan._0.UBLTRGenerator;
-using fendaVan._0.Fatura.Listeleme;
-using fendaVan._0.DocumentExchange.Base.Document;
-using fendaVan._0.DocumentExchange.Core.DocumentManager.Document;
 using UBL21_Xml;
 using UBL_Xml;
 using UBLJalbetroImport_UBL2._1;
 using ElmeMex;
-using fendaVan._0.ArsivFatura.ArsivFatura.SendEntegretor;
 
 
 namespace fendaVan._0.ArsivFatura.ArsivFatura.Document

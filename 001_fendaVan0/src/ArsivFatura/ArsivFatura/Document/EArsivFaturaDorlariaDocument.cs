@@ -5,21 +5,13 @@ using System.Text;
 using System.Xml.Serialization;
 using fendaVan._0.Base;
 using fendaVan._0.Birimler.Data;
-using fendaVan._0.Birimler.Exchange;
-using fendaVan._0.Birimler.Log;
-using fendaVan._0.Birimler.Parametreler;
-using fendaVan._0.Fatura.Listeleme;
-using fendaVan._0.Invoice;
 using fendaVan._0.Dorlaria;
 using fendaVan._0.Dorlaria.Converter;
-using fendaVan._0.UBLTRGenerator;
-using fendaVan._0.UBLTRGenerator.cac;
 using Extensions;
 using UBL21_Xml;
 using UBL_Xml;
 using UBLJalbetroImport_UBL2._1;
 using ElmeMex;
-using cbc = fendaVan._0.UBLTRGenerator.cbc;
 
 
 namespace fendaVan._0.ArsivFatura.ArsivFatura.Document

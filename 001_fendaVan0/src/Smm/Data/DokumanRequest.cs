@@ -1,0 +1,9 @@
+using fendaVan._0.Data;
+
+namespace fendaVan._0.Smm.Data
+{
+    public class DokumanRequest : EDorlariaServiceRequestBase
+    {
+        public eSmmModel eSmmModel { get; set; }
+    }
+}

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using schemaAlias = LiquidTechnologies.Runtime.Net35.Conversions.Conversion;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 namespace DORTENOR

@@ -2,7 +2,7 @@ namespace DORTENOR
 {
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;
-    using LiquidTechnologies.Runtime.Net35.Conversions;
+    using static LiquidTechnologies.Runtime.Net35.Conversions;
     
     
     /// <summary>

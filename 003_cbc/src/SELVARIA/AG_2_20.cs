@@ -3,7 +3,7 @@ using System.Resources;
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 
 namespace SELVARIA

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.XmlSupport;
-using LiquidTechnologies.Runtime.Net35.SchemaValidation;
 
 namespace TALRETRA
 {

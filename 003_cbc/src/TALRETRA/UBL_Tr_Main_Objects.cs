@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 namespace TALRETRA
@@ -37,6 +37,69 @@ namespace TALRETRA
         /// Gets or sets the value.
         /// </summary>
         XmlDateTime PrimitiveValue {get; set;}	
+    }
+
+    /// <summary>
+    /// Code value; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface ICodeType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Quantity value; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface IQuantityType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Monetary amount; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface IAmountType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Measure value; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface IMeasureType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Name value; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface INameType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Numeric value; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface INumericType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Percentage value; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface IPercentType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Rate value; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface IRateType : XmlObjectInterface, ICloneable
+    {
+    }
+
+    /// <summary>
+    /// Binary object; a marker that the generated classes name in their base lists.
+    /// </summary>
+    public interface IBinaryObjectType : XmlObjectInterface, ICloneable
+    {
     }
 }
 

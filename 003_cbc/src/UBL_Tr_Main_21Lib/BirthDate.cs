@@ -3,16 +3,10 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 
-using cbc = UBL_Tr_Main_21Lib.cbc;
-using cac = UBL_Tr_Main_21Lib.cac;
-using ccts = UBL_Tr_Main_21Lib.ccts;
-using udt = UBL_Tr_Main_21Lib.udt;
-using qdt = UBL_Tr_Main_21Lib.qdt;
 
 #endregion
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
   namespace cbc
   {
     /// The date on which someone was born.
@@ -178,4 +172,3 @@ namespace UBL_Tr_Main_21Lib
       }
     } // end class, BirthDateType
   } // namespace cbc
-} // namespace UBL_Tr_Main_21Lib

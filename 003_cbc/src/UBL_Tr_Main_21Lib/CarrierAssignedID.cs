@@ -1,9 +1,8 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
 	namespace cbc
 	{
 		/// <summary> 
@@ -545,4 +544,3 @@ namespace UBL_Tr_Main_21Lib
          	}
 		}
 	}
-}

@@ -1,8 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using System.Xml.Serialization;
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
 	namespace cac
 	{
 		/// <summary>
@@ -104,4 +103,3 @@ namespace UBL_Tr_Main_21Lib
 			public override XmlObjectBase GetBase () { return this;}
 		}
 	}
-}

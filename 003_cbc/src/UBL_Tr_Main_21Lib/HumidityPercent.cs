@@ -4,8 +4,7 @@ using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net35;
 
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
 namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
 {
 /// <summary>
@@ -158,5 +157,4 @@ namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasi
    }
 #endregion
    }
-}
 }

@@ -3,8 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime.Net35;
 
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
 namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
 {
 /// <summary>
@@ -152,5 +151,4 @@ namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasi
    }
 #endregion
    }
-}
 }

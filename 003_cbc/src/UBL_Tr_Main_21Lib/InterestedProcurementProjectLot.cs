@@ -1,11 +1,9 @@
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.FastInfoset;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
 namespace cac
 {
 /// <summary>
@@ -131,5 +129,4 @@ public class InterestedProcurementProjectLot : XmlCommonBase
 }
 
 
-}
 }

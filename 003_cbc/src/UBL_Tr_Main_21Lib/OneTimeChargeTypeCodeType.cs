@@ -8,8 +8,7 @@ using LiquidTechnologies.Runtime.Net35;
 #pragma warning disable 219
 #pragma warning disable 414
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
     namespace cbc
 	{
 		/// <summary>
@@ -235,4 +234,3 @@ namespace UBL_Tr_Main_21Lib
 			{ return this; }
 			}
         }
-    }

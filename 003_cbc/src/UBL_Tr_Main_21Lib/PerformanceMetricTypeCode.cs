@@ -1,7 +1,6 @@
 using System;
 
-namespace UBL_Tr_Main_21Lib 
-{
+using UBL_Tr_Main_21Lib;
 	namespace cbc
 	{
 		/// <summary>
@@ -10,7 +9,7 @@ namespace UBL_Tr_Main_21Lib
 		/// a value field and a flag that says whether it is present.
 		/// </summary>
 		[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NONE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.UNDEFINED, "PerformanceMetricTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRING, null, false)]
-		public class PerformanceMetricTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, UBL_Tr_Main_21Lib.AA.ICodeType,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
+		public class PerformanceMetricTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
 		{
 			#region Local Attribute Fields
 			/// <summary>
@@ -551,4 +550,3 @@ namespace UBL_Tr_Main_21Lib
 			#endregion
 		}
 	}
-}

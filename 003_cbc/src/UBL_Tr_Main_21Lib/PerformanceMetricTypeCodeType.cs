@@ -1,14 +1,13 @@
 using System;
 
-namespace UBL_Tr_Main_21Lib 
-{
+using UBL_Tr_Main_21Lib;
 	namespace cbc
 	{
 		/// <summary>
 		/// Type-named twin of PerformanceMetricTypeCode, with the same fields and rules but no
 		/// element-info attribute. Its default element name is "PerformanceMetricTypeCodeType".
 		/// </summary>
-		public class PerformanceMetricTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, UBL_Tr_Main_21Lib.AA.ICodeType,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
+		public class PerformanceMetricTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
 		{
 			#region Local Attribute Fields
 
@@ -540,4 +539,3 @@ namespace UBL_Tr_Main_21Lib
 			#endregion
 		}
 	}
-}

@@ -1,14 +1,13 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
-namespace UBL_Tr_Main_21Lib   
-{
+using UBL_Tr_Main_21Lib;
 	namespace cbc
     {
 		// Primitive: Identifier. 
 		// An identifier is a character string to identify and distinguish uniquely, one instance of an object in an identification scheme from all other objects in the same scheme together with relevant supplementary information.
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ReferencedConsignmentID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.PT_STRING, null, false)]
-		public class ReferencedConsignmentID: XmlCommonBase, UBL_Tr_Main_21Lib.CommonAggregateTypes.IIdentifierType, UBL_Tr_Main_21Lib.CoreComponentTypes.IIdentifierType
+		public class ReferencedConsignmentID: XmlCommonBase
 		{
 			/// <summary>
 			/// Declared as an element in the UBL CommonBasicComponents-2 namespace, with
@@ -385,7 +384,7 @@ namespace UBL_Tr_Main_21Lib
     {
 		// Primitive: Identifier. 
 		// An identifier is a character string to identify and distinguish uniquely, one instance of an object in an identification scheme from all other objects in the same scheme together with relevant supplementary information.
-		public class ReferencedConsignmentIDType: XmlCommonBase, UBL_Tr_Main_21Lib.CommonAggregateTypes.IIdentifierType, UBL_Tr_Main_21Lib.CoreComponentTypes.IIdentifierType
+		public class ReferencedConsignmentIDType: XmlCommonBase
 		{
 			public  ReferencedConsignmentIDType()
 			{
@@ -719,4 +718,3 @@ namespace UBL_Tr_Main_21Lib
 			}
 			 }
 		}
-	}

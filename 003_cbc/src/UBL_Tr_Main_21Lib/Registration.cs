@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 namespace UBL_Tr_Main_21Lib
 {
     internal class Registration
@@ -8,7 +8,7 @@ namespace UBL_Tr_Main_21Lib
         /// Runs once, from the static field initializer, the first time Registration is touched, so
         /// the aliases below are in place only after that.
         /// </summary>
-        static int RegisterLicense()
+        static ulong RegisterLicense()
         {
             XmlObjectBase.Register(@"Example Trading Ltd (1 * Developer Bundle)", @"UBL_Tr_Main_2.1.xsd", @"LICENSE-KEY-PLACEHOLDER");
             XmlSerializationContext.Default.SchemaType = SchemaType.XSD;
@@ -27,6 +27,14 @@ namespace UBL_Tr_Main_21Lib
             // The return value only exists so the setup can run from a field initializer.
             return 1;
         }
-        public static int iRegistrationIndicator = RegisterLicense();
+        public static ulong iRegistrationIndicator = RegisterLicense();
+        /// <summary>
+        /// Values some generated classes write into iRegistrationIndicator in Init.
+        /// </summary>
+        public static class eAdapterType
+        {
+            public const ulong XmlBase = 0;
+        }
+        public enum RegistrationIndicator { Unknown }
     }
 }

@@ -4,12 +4,10 @@ using LiquidTechnologies.Runtime.Net35;
 
 
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
 	using cbc = cbc;
 	using cac = cac;
 	using ext = ext;
-	using qdt = qdt;
 namespace cbc
 {
 /// <summary>
@@ -18,7 +16,7 @@ namespace cbc
 /// are read and written.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ClassToElement, XmlObjectBase.XmlElementType.Local,"TransportEquipmentTypeCodeType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.String,null, false)]
-public class TransportEquipmentTypeCodeType : XmlCommonBase, UBL_Tr_Main_21Lib.AA.ICodeType,System.ICloneable , UBL_Tr_Main_21Lib.AB.ICodeType
+public class TransportEquipmentTypeCodeType : XmlCommonBase,System.ICloneable
 {
     // Constructors
     public TransportEquipmentTypeCodeType() : base()
@@ -509,7 +507,7 @@ namespace cbc
 /// the same namespace. Any change to one class should be mirrored in the other.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ClassToElement, XmlObjectBase.XmlElementType.Local,"TransportEventTypeCode","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.String,null, false)]
-public class TransportEventTypeCode : XmlCommonBase, UBL_Tr_Main_21Lib.AA.ICodeType,System.ICloneable , UBL_Tr_Main_21Lib.AB.ICodeType
+public class TransportEventTypeCode : XmlCommonBase,System.ICloneable
 {
     // Constructors
     public TransportEventTypeCode() : base()
@@ -958,4 +956,3 @@ public class TransportEventTypeCode : XmlCommonBase, UBL_Tr_Main_21Lib.AA.ICodeT
 } // End of Namespace
 
 
-}

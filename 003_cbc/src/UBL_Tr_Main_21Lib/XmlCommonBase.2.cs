@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace UBL_Tr_Main_21Lib  
 {
@@ -11,6 +11,14 @@ namespace UBL_Tr_Main_21Lib
         /// </summary>
         protected XmlCommonBase()
         {
+        }
+
+        /// <summary>
+        /// Takes the element name for derived classes that pass it on.
+        /// </summary>
+        protected XmlCommonBase(string elementName)
+        {
+            _elementName = elementName;
         }
 
     }

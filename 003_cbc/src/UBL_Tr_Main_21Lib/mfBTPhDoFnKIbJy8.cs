@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 
-namespace UBL_Tr_Main_21Lib
-{
+using UBL_Tr_Main_21Lib;
   namespace cac
   {
     /// <summary>
@@ -920,4 +919,3 @@ namespace UBL_Tr_Main_21Lib
 
     }
   }
-}

@@ -1,8 +1,8 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace Xades
+namespace DORTENOR
 {
 	/// <summary>
 	/// Holds the data object format part of the signature properties; each optional string element

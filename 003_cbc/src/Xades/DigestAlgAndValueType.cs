@@ -1,10 +1,10 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace Xades
+using SELVARIA;
+namespace DORTENOR
 {
-	using XmlDsig;
 	/// <summary>
 	/// Pairs a digest method with the digest bytes; both elements are mandatory and belong to the
 	/// xmldsig namespace rather than this type's own.

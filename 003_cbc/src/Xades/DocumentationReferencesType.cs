@@ -1,8 +1,8 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace Xades
+namespace DORTENOR
 {
 	/// <summary>
 	/// Holds a list of documentation reference strings in the order they were added.

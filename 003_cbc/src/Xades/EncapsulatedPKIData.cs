@@ -1,8 +1,8 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace Xades
+namespace DORTENOR
 {
 	/// <summary>
 	/// Binary content with optional Id and Encoding attributes; the bytes are the element's text,

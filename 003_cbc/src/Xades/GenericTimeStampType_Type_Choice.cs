@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace Xades
+namespace DORTENOR
 {
 	/// <summary>
 	/// Choice between a list of Include elements and a list of ReferenceInfo elements; only one

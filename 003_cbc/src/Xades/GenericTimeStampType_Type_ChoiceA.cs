@@ -1,8 +1,8 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace Xades
+namespace DORTENOR
 {
 	/// <summary>
 	/// Choice between an encapsulated binary time stamp and an XML time stamp; at most one is held.

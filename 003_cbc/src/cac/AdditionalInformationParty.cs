@@ -1,6 +1,5 @@
 namespace cac
 {
-   using cbc = UBL_Tr_Main_21Lib.cbc;
    using LiquidTechnologies.Runtime.Net35;
    
     																																					

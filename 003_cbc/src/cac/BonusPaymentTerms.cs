@@ -1,8 +1,7 @@
 namespace cac{
     using System ;
     using LiquidTechnologies.Runtime.Net35 ;
-    using LiquidTechnologies.Runtime.Net35.Conversions ;
-    using LiquidTechnologies.Runtime.Net35.Validation;
+    using static LiquidTechnologies.Runtime.Net35.Conversions ;
     using System.Xml.Serialization;
     using UBL_Tr_Main_21Lib;
 

@@ -3,7 +3,7 @@ namespace cac
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
     /// <summary>
     ///ComponentRelatedItem

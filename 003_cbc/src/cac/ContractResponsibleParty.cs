@@ -1,5 +1,5 @@
 using System;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cac

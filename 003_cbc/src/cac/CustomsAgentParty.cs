@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Enumerations;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cac
 {

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Filters;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cac
 {

@@ -3,8 +3,6 @@ using System;
 using UBL_Tr_Main_21Lib;
 using cac;
 using cbc;
-using cec;
-using dsig;
 
 #pragma warning disable
 

@@ -2,8 +2,6 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using cac;
 using cbc;
-using cec;
-using dsig;
 
 #pragma warning disable
 

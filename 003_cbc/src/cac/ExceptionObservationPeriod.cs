@@ -1,9 +1,6 @@
 using global::LiquidTechnologies.Runtime.Net35;
 using global::System.Xml;
-using global::LiquidTechnologies.Runtime.Net35.Conversions;
-using global::LiquidTechnologies.Runtime.Net35.XPath;
-using global::LiquidTechnologies.Runtime.Net35.Validation;
-using global::LiquidTechnologies.Runtime.Net35.Serialization;
+using static global::LiquidTechnologies.Runtime.Net35.Conversions;
 using global::System.Reflection;
 
 namespace cac

@@ -2,7 +2,7 @@ using System.Xml.XPath;
 
 
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cac
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using LiquidTechnologies.Runtime.Net35;
-using ubl;
-using ublExtensions;
 
 namespace cac
 {

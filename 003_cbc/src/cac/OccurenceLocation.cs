@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using ubl;
-using ublExtensions;
 
 namespace cac
 {

@@ -6,7 +6,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
-using schemaTypes;
 
 	/// <summary>
 	/// A reminder line, which expresses the amounts and reasons for payment, plus other

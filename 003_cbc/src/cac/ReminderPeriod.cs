@@ -6,7 +6,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
-using schemaTypes;
 
 	/// <summary>
 	/// The period for which the reminder is given.

@@ -1,8 +1,6 @@
 namespace cac {
   using System;
   using cbc;
-  using ccts_cct;
-  using cct;
   using LiquidTechnologies.Runtime.Net35;
   using System.Xml.Serialization;
   using System.Xml.Schema;

@@ -6,7 +6,6 @@ namespace cac
 	using UBL_Tr_Main_21Lib;
 	using cac;
 	using cbc;
-	using udt;
 
 /// <summary>Strongly typed representation of the the &lt;http://docs.oasis-open.org/ubl/os-UBL-2.1/xsd/maindoc/UBL-CreditNote-2.1.xsd&gt;:SubLineItem schema element</summary>
 	public class SubLineItem : UBL_Tr_Main_21Lib.XmlCommonBase

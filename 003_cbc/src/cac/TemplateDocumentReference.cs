@@ -1,6 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.UnicodeTables;
-using LiquidTechnologies.Runtime.Net35.UnicodeTables.GeneralCategory;
 using System.Xml.Serialization;
 using UBL_Tr_Main_21Lib;
 

@@ -3,11 +3,7 @@ namespace cac {
   using System.Xml.Schema;
   using System.ComponentModel;
   using LiquidTechnologies.Runtime.Net35;
-  using LiquidTechnologies.Runtime.Net35.Conversions;
-  using LiquidTechnologies.Runtime.Net35.Utils;
-  using LiquidTechnologies.Runtime.Net35.XmlAdapters;
-  using LiquidTechnologies.Runtime.Net35.XmlExceptions;
-  using LiquidTechnologies.Runtime.Net35.Facets;
+  using static LiquidTechnologies.Runtime.Net35.Conversions;
   public class ClassFactory : ClassFactoryBase {
     public ClassFactory() {
     } // Constructor

@@ -1,7 +1,6 @@
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Xml_Schema_Datatypes;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 namespace cac

@@ -1,6 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using canonicalization20010315;
-using xmldsig;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;

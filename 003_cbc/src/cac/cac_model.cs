@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using global::LiquidTechnologies.Runtime.Net35;
-using global::LiquidTechnologies.Runtime.Net35.Conversions;
+using static global::LiquidTechnologies.Runtime.Net35.Conversions;
 using global::UBL_Tr_Main_21Lib;
 
 namespace cac

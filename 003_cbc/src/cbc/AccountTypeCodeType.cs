@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using AA = UBL_Tr_Main_21Lib.xsd;
-using AB = CommonBasicComponents21Lib.xsd;
 
 namespace cbc
 {
@@ -10,8 +8,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Qualified, "AccountTypeCodeType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Default, null, 
 		false)]
-	public class AccountTypeCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.ICodeType
-		, AB.ICodeType
+	public class AccountTypeCodeType: UBL_Tr_Main_21Lib.XmlCommonBase
 	{
 		/// <summary>
 		/// Each attribute is a pair of fields: a flag saying whether it is set, and its text. The

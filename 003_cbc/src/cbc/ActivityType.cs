@@ -1,15 +1,14 @@
 namespace cbc
 {
     using AA = UBL_Tr_Main_21Lib;
-    using AB = UBL_Tr_Main_21Lib.cbc;
+    using AB = cbc;
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;
 
     // A binding class to represent the XML complexType called 'ActivityType'.
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ActivityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
     public class ActivityType 
-        : XmlCommonBase, AA.ITextType
-        , XmlObjectInterface, System.ICloneable, AB.ITextType
+        : XmlCommonBase, XmlObjectInterface, System.ICloneable
     {
         /// <summary>
         /// Each attribute has a flag that records whether it was set. The getter reads the flag, so

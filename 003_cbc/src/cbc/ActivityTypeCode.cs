@@ -1,15 +1,14 @@
 namespace cbc
 {
     using AA = UBL_Tr_Main_21Lib;
-    using AB = UBL_Tr_Main_21Lib.cbc;
+    using AB = cbc;
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;
 
     // A binding class to represent the XML complexType called 'ActivityTypeCode'.
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ActivityTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
     public class ActivityTypeCode 
-        : XmlCommonBase, AA.ICodeType
-        , XmlObjectInterface, System.ICloneable, AB.ICodeType
+        : XmlCommonBase, XmlObjectInterface, System.ICloneable
     {
         /// <summary>
         /// Each attribute is a value plus a set flag. The getter checks the flag, so an empty

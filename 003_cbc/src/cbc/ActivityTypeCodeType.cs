@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

@@ -7,7 +7,6 @@ namespace cbc
    , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" , true , true
    , Conversions . ConversionType . type_boolean , null , false )]
 public class AdValoremIndicator : UBL_Tr_Main_21Lib . XmlCommonBase
-, AA . IIndicatorType
 	{
     /// <summary>
     /// An indicator has no attributes and no presence flag, so the default false cannot be told

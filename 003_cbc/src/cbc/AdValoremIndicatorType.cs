@@ -7,7 +7,6 @@ namespace cbc
    , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" , true , true
    , Conversions . ConversionType . type_boolean , null , false )]
 public class AdValoremIndicatorType : UBL_Tr_Main_21Lib . XmlCommonBase
-, AA . IIndicatorType
 	{
     /// <summary>
     /// No presence flag: the default false cannot be told apart from an explicit false.

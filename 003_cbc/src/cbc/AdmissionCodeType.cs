@@ -8,7 +8,6 @@ namespace cbc
    , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" , true , true
    , Conversions . ConversionType . type_string , null , false )]
 public class AdmissionCodeType : UBL_Tr_Main_21Lib . XmlCommonBase
-, AA . ICodeType , AB . ICodeType
 	{
     /// <summary>
     /// Each optional attribute is held as a flag plus a value; the value counts only while its flag

@@ -1,7 +1,7 @@
 namespace cbc {
 	using System;
 	using LiquidTechnologies.Runtime.Net35;
-	using LiquidTechnologies.Runtime.Net35.Conversions;
+	using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 	/// <summary>
 	/// Binds AirFlowPercent, a decimal element with one optional format attribute. Presence of the

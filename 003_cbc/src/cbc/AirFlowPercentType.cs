@@ -1,7 +1,7 @@
 namespace cbc {
 	using System;
 	using LiquidTechnologies.Runtime.Net35;
-	using LiquidTechnologies.Runtime.Net35.Conversions;
+	using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 	/// <summary>
 	/// Has the same members and rules as AirFlowPercent. Its default element name is the type name.

@@ -1,7 +1,7 @@
 namespace cbc {
 	using System;
 	using LiquidTechnologies.Runtime.Net35;
-	using LiquidTechnologies.Runtime.Net35.Conversions;
+	using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 	/// <summary>
 	/// Binds the UBL AircraftID element, an identifier string with up to seven optional scheme

@@ -1,7 +1,7 @@
 namespace cbc {
 	using System;
 	using LiquidTechnologies.Runtime.Net35;
-	using LiquidTechnologies.Runtime.Net35.Conversions;
+	using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 	/// <summary>
 	/// Has the same shape as AircraftID but is registered under the type name. It keeps the same

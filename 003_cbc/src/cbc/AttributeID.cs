@@ -1,9 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
-using AA = udt;
-using AB = ccts_cct;
 
 namespace cbc
 {
@@ -13,7 +11,7 @@ namespace cbc
 	/// string and an absent attribute stay distinct.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AttributeID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-	public class AttributeID : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, AB.IIdentifierType
+	public class AttributeID : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 	{
 		/// <summary>
 		/// Each m_IsValid flag must be true before its paired value can be read. The getters throw

@@ -1,9 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
-using AA = udt;
-using AB = ccts_cct;
 
 namespace cbc
 {
@@ -12,7 +10,7 @@ namespace cbc
 	/// value with a given/absent flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AttributeIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-	public class AttributeIDType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, AB.IIdentifierType
+	public class AttributeIDType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 	{
 		/// <summary>
 		/// A value can only be read while its m_IsValid flag is true. The getters throw otherwise.

@@ -1,8 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
-using AA = udt;
 
 namespace cbc
 {
@@ -10,7 +9,7 @@ namespace cbc
 	/// A yes/no indicator element. Its only state is the boolean content, with no attributes and no
 	/// validity flags.
 	/// </summary>
-	public class AuctionConstraintIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+	public class AuctionConstraintIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 	{
 
 		/// <summary>

@@ -1,8 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
-using AA = udt;
 
 namespace cbc
 {
@@ -11,7 +10,7 @@ namespace cbc
 	/// as an XML boolean.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AuctionConstraintIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_boolean, null, false)]
-	public class AuctionConstraintIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+	public class AuctionConstraintIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 	{
 
 		/// <summary>

@@ -1,8 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Conversions.Converters;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Interface;
-using LiquidTechnologies.Runtime.Net35.Schema;
-using LiquidTechnologies.Runtime.Net35.StreamProcessing;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

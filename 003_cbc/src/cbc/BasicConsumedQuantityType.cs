@@ -1,7 +1,7 @@
 namespace cbc {
 	using System;
 	using LiquidTechnologies.Runtime.Net35;
-	using LiquidTechnologies.Runtime.Net35.Conversions;
+	using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 	/// <summary>
 	/// Holds a decimal quantity plus four optional unit attributes. Each attribute has its own flag

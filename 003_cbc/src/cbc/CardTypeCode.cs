@@ -9,8 +9,7 @@ using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime.Net35;
 
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.ValidationFramework;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
 
@@ -18,8 +17,6 @@ using TALRETRA;
 
 using IXSANO;
 
-using CodeListLib_2p1;
-using LiquidTechnologies.Runtime.Net35.XmlLinq;
 #endregion
 
 namespace cbc

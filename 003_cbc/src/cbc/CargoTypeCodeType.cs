@@ -3,9 +3,7 @@ using System.Xml.Schema;
 
 
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Internals;
-using LiquidTechnologies.Runtime.Net35.Tools;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
 using TALRETRA;

@@ -1,17 +1,13 @@
 namespace cbc
 {
 	using UBL_Tr_Main_21Lib;
-	using BT;
-	using AA = BT;
-	using CT;
-	using AB = CT;
 
 	#region ExtendedID
 
 
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExtendedID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
 		true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-	public class ExtendedID : XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType
+	public class ExtendedID : XmlCommonBase
 	{
 		#region Data Members
 
@@ -482,7 +478,7 @@ namespace cbc
 
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExtendedIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
 		true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-	public class ExtendedIDType : XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType
+	public class ExtendedIDType : XmlCommonBase
 	{
 		#region Data Members
 
@@ -925,7 +921,7 @@ namespace cbc
 
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "Extension", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
 		true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-	public class Extension : XmlCommonBase, AA.ITextType, AB.ITextType
+	public class Extension : XmlCommonBase
 	{
 		#region Data Members
 

@@ -1,4 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
 
 namespace cbc

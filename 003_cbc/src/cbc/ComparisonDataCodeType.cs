@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.XmlConstraints;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
 	/// <summary>

@@ -1,14 +1,12 @@
 using LiquidTechnologies.Runtime.Net35;
 using System.Xml.Xsl;
 using UBL_Tr_Main_21Lib;
-using AA = udt;
-using AB = ccts_cct;
 
 namespace cbc
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ComparisonDataSourceCode",
     @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NonWhitespaceString, null, false)]
-    public partial class ComparisonDataSourceCode : XmlCommonBase, AA.ICodeType, AB.ICodeType
+    public partial class ComparisonDataSourceCode : XmlCommonBase
     {
         /// <summary>
         /// Every attribute starts unset with an empty string, so a new or reset object carries no

@@ -1,14 +1,12 @@
 using LiquidTechnologies.Runtime.Net35;
 using System.Xml.Xsl;
 using UBL_Tr_Main_21Lib;
-using AA = udt;
-using AB = ccts_cct;
 
 namespace cbc
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ComparisonDataSourceCodeType",
     @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NonWhitespaceString, null, false)]
-    public partial class ComparisonDataSourceCodeType : XmlCommonBase, AA.ICodeType, AB.ICodeType
+    public partial class ComparisonDataSourceCodeType : XmlCommonBase
     {
         /// <summary>
         /// Every attribute starts unset with an empty string, so a new object writes no attributes

@@ -2,13 +2,12 @@ using LiquidTechnologies.Runtime.Net35;
 using System;
 using System.Xml.Xsl;
 using UBL_Tr_Main_21Lib;
-using AA = udt;
 
 namespace cbc
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ComparisonForecastIssueDateType",
     @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateTime, null, false)]
-    public partial class ComparisonForecastIssueDateType : XmlCommonBase, AA.IDateType
+    public partial class ComparisonForecastIssueDateType : XmlCommonBase
     {
         /// <summary>
         /// The value starts as a date-only XmlDateTime, so the element holds a date without a time

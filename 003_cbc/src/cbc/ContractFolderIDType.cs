@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.DataTypes;
-using LiquidTechnologies.Runtime.Net35.XmlSchemaInfo;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

@@ -1,16 +1,13 @@
 namespace cbc
 {
     using UBL_Tr_Main_21Lib;
-    using CCTS_CCT_SchemaModule_21Lib;
-    using AA = UBL_Tr_Main_21Lib.GDT;
-    using AB = CCTS_CCT_SchemaModule_21Lib.GDT;
     
     
     /// <summary>
     /// Same layout as DebitLineAmount, but registered under the element name DebitLineAmountType.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "DebitLineAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Amount, null, false)]
-    public class DebitLineAmountType : XmlCommonBase, AA.IAmountType, AB.IAmountType
+    public class DebitLineAmountType : XmlCommonBase
     {
         protected bool m_IsValidCurrencyID;
         

@@ -1,9 +1,6 @@
 namespace cbc
 {
     using UBL_Tr_Main_21Lib;
-    using CCTS_CCT_SchemaModule_21Lib;
-    using AA = UBL_Tr_Main_21Lib.GDT;
-    using AB = CCTS_CCT_SchemaModule_21Lib.GDT;
     
     
     /// <summary>
@@ -11,7 +8,7 @@ namespace cbc
     /// is a value plus an m_IsValid flag, and the flag alone decides whether the attribute counts
     /// as present.
     /// </summary>
-    public class DebitedQuantityType : XmlCommonBase, AA.IQuantityType, AB.IQuantityType
+    public class DebitedQuantityType : XmlCommonBase
     {
         protected bool m_IsValidUnitCode;
         

@@ -1,9 +1,6 @@
 namespace cbc
 {
     using UBL_Tr_Main_21Lib;
-    using CCTS_CCT_SchemaModule_21Lib;
-    using AA = UBL_Tr_Main_21Lib.GDT;
-    using AB = CCTS_CCT_SchemaModule_21Lib.GDT;
     
     
     /// <summary>
@@ -11,7 +8,7 @@ namespace cbc
     /// handled as a string.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "DeclarationTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class DeclarationTypeCode : XmlCommonBase, AA.ICodeType, AB.ICodeType
+    public class DeclarationTypeCode : XmlCommonBase
     {
         protected bool m_IsValidListID;
         

@@ -3,15 +3,13 @@ namespace cbc
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UBLCoreComponentParameters;
-using AB = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UnspecializedDatatypes;
 
 /// <summary>
 /// Maps this class to the DeclaredForCarriageValueAmount element in the UBL common basic components
 /// namespace, with its text read and written as an amount conversion.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.RequiredNonNillableMultiple, "DeclaredForCarriageValueAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Amount, null, false)]
-public class DeclaredForCarriageValueAmount : XmlCommonBase, AA.IAmountType, AB.IAmountType
+public class DeclaredForCarriageValueAmount : XmlCommonBase
 {
     /// <summary>
     /// Default constructor

@@ -3,15 +3,13 @@ namespace cbc
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UBLCoreComponentParameters;
-using AB = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UnspecializedDatatypes;
 
 /// <summary>
 /// Maps this class to the DeclaredStatisticsValueAmount element in the common basic components
 /// namespace, using the amount conversion for its text.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.RequiredNonNillableMultiple, "DeclaredStatisticsValueAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Amount, null, false)]
-public class DeclaredStatisticsValueAmount : XmlCommonBase, AA.IAmountType, AB.IAmountType
+public class DeclaredStatisticsValueAmount : XmlCommonBase
 {
     /// <summary>
     /// Default constructor

@@ -3,15 +3,13 @@ namespace cbc
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UBLCoreComponentParameters;
-using AB = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UnspecializedDatatypes;
 
 /// <summary>
 /// Maps this class to DeliveredQuantity in the common basic components namespace; it implements the
 /// quantity interfaces, but the metadata still names the amount conversion for the text.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.RequiredNonNillableMultiple, "DeliveredQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Amount, null, false)]
-public class DeliveredQuantity : XmlCommonBase, AA.IQuantityType, AB.IQuantityType
+public class DeliveredQuantity : XmlCommonBase
 {
     /// <summary>
     /// Default constructor

@@ -6,7 +6,7 @@ namespace cbc
 	/// in PrimitiveValue has no flag and can always be read.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Type), "DepartmentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String), null, false)]
-	public class DepartmentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, cct.ITextType
+	public class DepartmentType : UBL_Tr_Main_21Lib.XmlCommonBase
 	{
 		protected bool m_IsValidLanguageID;
 		/// <summary>

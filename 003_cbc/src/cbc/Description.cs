@@ -1,7 +1,7 @@
 namespace cbc
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Type), "Description", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String), null, false)]
-	public class Description : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, cct.ITextType
+	public class Description : UBL_Tr_Main_21Lib.XmlCommonBase
 	{
 		protected bool m_IsValidLanguageID;
 		/// <summary>

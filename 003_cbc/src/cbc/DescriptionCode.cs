@@ -7,7 +7,7 @@ namespace cbc
 	/// PrimitiveValue is collapsed.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Type), "DescriptionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String), null, false)]
-	public class DescriptionCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, cct.ICodeType
+	public class DescriptionCode : UBL_Tr_Main_21Lib.XmlCommonBase
 	{
 		protected bool m_IsValidListID;
 		/// <summary>

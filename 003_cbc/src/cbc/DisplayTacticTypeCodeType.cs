@@ -1,19 +1,6 @@
 using TALRETRA;
 using IXSANO;
-using AY;
-using AZ;
-using abia;
-using abib;
-using abii;
-using abij;
-using abie;
-using abid;
-using abip;
-using abiq;
-using abig;
-using abih;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Utils.ConversionFunctions;
 using UBL_Tr_Main_21Lib;
 
 namespace cbc

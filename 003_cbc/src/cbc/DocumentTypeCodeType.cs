@@ -1,8 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using AB = UBL_Tr_Main_21Lib;
 using UBL_Tr_Main_21Lib;
 
@@ -11,7 +10,7 @@ namespace cbc
 {
   // Code list information
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DocumentTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XmlToken, null, false)]
-  public class DocumentTypeCodeType : XmlCommonBase, AA.ICodeType, XmlObjectInterface, ICloneable, AB.ICodeType
+  public class DocumentTypeCodeType : XmlCommonBase, XmlObjectInterface, ICloneable
   {
     #region Code list propertys and fields
 

@@ -1,8 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using AB = UBL_Tr_Main_21Lib;
 using UBL_Tr_Main_21Lib;
 
@@ -10,7 +9,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DocumentTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XmlToken, null, false)]
-  public class DocumentTypeType : XmlCommonBase, AA.ITextType, XmlObjectInterface, ICloneable, AB.ITextType
+  public class DocumentTypeType : XmlCommonBase, XmlObjectInterface, ICloneable
   {
     /// <summary>
     /// Same value-plus-flag scheme as the code types: each getter throws until a value is assigned

@@ -1,8 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 
 
@@ -11,7 +10,7 @@ namespace cbc
   /// <summary>
   /// Date-only element value with no attributes. Its content lives entirely in PrimitiveValue.
   /// </summary>
-  public class DueDate : XmlCommonBase, AA.IDateType, XmlObjectInterface, ICloneable
+  public class DueDate : XmlCommonBase, XmlObjectInterface, ICloneable
   {
     protected XmlDateTime _primitiveValue;
 
@@ -84,7 +83,7 @@ namespace cbc
   /// the name DueDateType.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DueDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XmlDate, null, false)]
-  public class DueDateType : XmlCommonBase, AA.IDateType, XmlObjectInterface, ICloneable
+  public class DueDateType : XmlCommonBase, XmlObjectInterface, ICloneable
   {
 
     protected XmlDateTime _primitiveValue;

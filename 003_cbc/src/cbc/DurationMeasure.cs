@@ -1,8 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using AB = UBL_Tr_Main_21Lib;
 using UBL_Tr_Main_21Lib;
 
@@ -14,7 +13,7 @@ namespace cbc
   /// value can exist with no unitCode set.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DurationMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XmlDecimal, null, false)]
-  public class DurationMeasure : XmlCommonBase, AA.IMeasureType, XmlObjectInterface, ICloneable, AB.IMeasureType
+  public class DurationMeasure : XmlCommonBase, XmlObjectInterface, ICloneable
   {
     #region Unit code list propertys and fields
 

@@ -1,8 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using AB = UBL_Tr_Main_21Lib;
 using UBL_Tr_Main_21Lib;
 
@@ -14,7 +13,7 @@ namespace cbc
   /// unitCodeListVersionID, written under the name DurationMeasureType.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DurationMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XmlDecimal, null, false)]
-  public class DurationMeasureType : XmlCommonBase, AA.IMeasureType, XmlObjectInterface, ICloneable, AB.IMeasureType
+  public class DurationMeasureType : XmlCommonBase, XmlObjectInterface, ICloneable
   {
     #region Unit code list propertys and fields
 

@@ -1,8 +1,7 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.XPath;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;

@@ -2,9 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-using UBL_Tr_Main_21Lib.UBL_Tr_Main_21;
 namespace cbc
 {
 [Serializable]

@@ -1,11 +1,8 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.DataHandling;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
-using AA = UBLExtensions;
-using AB = SignatureAggregateComponents;
 
 namespace cbc
 {
@@ -22,10 +19,9 @@ namespace cbc
 				   ConversionType.CommaDelimitedList,
 				   null,
 				   false)]
-	public class FeatureTacticTypeCode : XmlCommonBase, AA.ICodeType,
+	public class FeatureTacticTypeCode : XmlCommonBase,
 														XmlObjectInterface,
-														ICloneable,
-														AB.ICodeType
+														ICloneable
 	{
 
 		/// <summary>

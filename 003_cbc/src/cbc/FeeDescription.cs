@@ -1,5 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
+using UBL_Tr_Main_21Lib;
 namespace cbc
 {
 // URN:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2 -- FeeDescription, V2.0

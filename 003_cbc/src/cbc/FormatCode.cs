@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
  
 namespace cbc 
 {
@@ -9,7 +9,7 @@ namespace cbc
   /// A class that represents the UBL 2.1 complex type 'FormatCodeType'
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FormatCode" , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-  public class FormatCode : UBL_Tr_Main_21Lib.XmlCommonBase, UBL_Tr_Main_21Lib.cbc.ICodeType,  XmlObjectInterface, ICloneable, UBL_Tr_Main_21Lib.udt.ICodeType
+  public class FormatCode : UBL_Tr_Main_21Lib.XmlCommonBase,  XmlObjectInterface, ICloneable
   {
     #region internal states
     /// <summary>
@@ -502,7 +502,7 @@ namespace cbc
   /// A class that represents the UBL 2.1 complex type 'FormatCodeType'
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FormatCodeType" , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-  public class FormatCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, UBL_Tr_Main_21Lib.cbc.ICodeType,  XmlObjectInterface, ICloneable, UBL_Tr_Main_21Lib.udt.ICodeType
+  public class FormatCodeType : UBL_Tr_Main_21Lib.XmlCommonBase,  XmlObjectInterface, ICloneable
   {
     #region internal states
     /// <summary>

@@ -1,7 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using AC = UBL_Tr_Main_21Lib.ccts;
-using AA = UBL_Tr_Main_21Lib.ccts_cct;
-using AB = UBL_Tr_Main_21Lib.cct;
 using System;
 namespace cbc
 {
@@ -10,7 +7,7 @@ namespace cbc
 /// namespace, with its text content converted as a string.
 /// </summary>
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.DirectElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.LocallyDefined, "FreightRateClassCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-public class FreightRateClassCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.ICodeType, System.ICloneable, AB.ICodeType
+public class FreightRateClassCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable
 {
 	/// <summary>
 	/// Each attribute is a pair: a validity flag and a value. The value counts as present only

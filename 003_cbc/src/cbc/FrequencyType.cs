@@ -1,7 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using AC = UBL_Tr_Main_21Lib.ccts;
-using AA = UBL_Tr_Main_21Lib.ccts_cct;
-using AB = UBL_Tr_Main_21Lib.cct;
 using System;
 namespace cbc
 {
@@ -10,7 +7,7 @@ namespace cbc
 /// CommonBasicComponents-2 namespace.
 /// </summary>
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.DirectElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.LocallyDefined, "FrequencyType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-public class FrequencyType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.ITextType, System.ICloneable, AB.ITextType
+public class FrequencyType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable
 {
 	protected bool m_IsValidLanguageID;
 	protected string m_LanguageID;

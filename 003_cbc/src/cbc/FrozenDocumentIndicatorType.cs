@@ -1,6 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using AC = UBL_Tr_Main_21Lib.ccts;
-using AA = UBL_Tr_Main_21Lib.ccts_cct;
 using System;
 namespace cbc
 {
@@ -9,7 +7,7 @@ namespace cbc
 /// Boolean.
 /// </summary>
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.DirectElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.LocallyDefined, "FrozenDocumentIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Boolean, null, false)]
-public class FrozenDocumentIndicatorType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIndicatorType, System.ICloneable
+public class FrozenDocumentIndicatorType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable
 {
 
 	/// <summary>

@@ -1,7 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using AC = UBL_Tr_Main_21Lib.ccts;
-using AA = UBL_Tr_Main_21Lib.ccts_cct;
-using AB = UBL_Tr_Main_21Lib.cct;
 using System;
 namespace cbc
 {
@@ -10,7 +7,7 @@ namespace cbc
 /// Decimal.
 /// </summary>
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.DirectElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.LocallyDefined, "FrozenPeriodDaysNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
-public class FrozenPeriodDaysNumeric: UBL_Tr_Main_21Lib.XmlCommonBase, AA.INumericType, System.ICloneable, AB.INumericType
+public class FrozenPeriodDaysNumeric: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable
 {
 	protected bool m_IsValidFormat;
 	protected string m_Format;

@@ -1,6 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.CodeCollections;
-using LiquidTechnologies.Runtime.Net35.Validation;
 
 using TALRETRA;
 using IXSANO;

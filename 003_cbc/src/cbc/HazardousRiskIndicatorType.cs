@@ -1,8 +1,6 @@
 using System;
 using UBL_Tr_Main_21Lib;
-using DC_Tr_Main_21Lib;
 
-using CC_Tr_Main_21Lib;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;

@@ -4,8 +4,7 @@ namespace cbc
 
     using System;
     using LiquidTechnologies.Runtime.Net35;
-    using LiquidTechnologies.Runtime.Net35.Conversions;
-    using LiquidTechnologies.Runtime.Net35.XPath;
+    using static LiquidTechnologies.Runtime.Net35.Conversions;
     using UBL_Tr_Main_21Lib;
 
     //

@@ -6,7 +6,7 @@ namespace cbc
   using System;
   using System.Xml.Schema;
   using LiquidTechnologies.Runtime.Net35;
-  using LiquidTechnologies.Runtime.Net35.Conversions;
+  using static LiquidTechnologies.Runtime.Net35.Conversions;
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "IndustryClassificationCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
   public class IndustryClassificationCode : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType , IXSANO.ICodeType

@@ -6,7 +6,7 @@ namespace cbc
   using System;
   using System.Xml.Schema;
   using LiquidTechnologies.Runtime.Net35;
-  using LiquidTechnologies.Runtime.Net35.Conversions;
+  using static LiquidTechnologies.Runtime.Net35.Conversions;
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Information", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
   public class Information : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType , IXSANO.ITextType

@@ -3,8 +3,6 @@ using System.Xml.Schema;
 using System.Numerics;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using AA = bmib.udt;
-using AB = oiaiol.udt;
 
 namespace cbc
 {
@@ -12,8 +10,7 @@ namespace cbc
     /// Data-binding class for the InsuranceValueAmount element: a decimal value plus optional
     /// currencyID and currencyCodeListVersionID attributes, each with its own validity flag.
     /// </summary>
-    public class InsuranceValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IAmountType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
-        ,AB.IAmountType
+    public class InsuranceValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
     {
         public InsuranceValueAmount() { _elementName = "InsuranceValueAmount"; Init(); }
         public InsuranceValueAmount(string elementName) { _elementName = elementName; Init(); }

@@ -3,8 +3,6 @@ using System.Xml.Schema;
 using System.Numerics;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using AA = bmib.udt;
-using AB = oiaiol.udt;
 
 namespace cbc
 {
@@ -13,8 +11,7 @@ namespace cbc
     /// CommonBasicComponents-2 namespace.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.LtNetDomNone, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.LtNetDomNormal, "InsuranceValueAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class InsuranceValueAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IAmountType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
-        ,AB.IAmountType
+    public class InsuranceValueAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
     {
         public InsuranceValueAmountType() { _elementName = "InsuranceValueAmountType"; Init(); }
         public InsuranceValueAmountType(string elementName) { _elementName = elementName; Init(); }

@@ -3,8 +3,6 @@ using System.Xml.Schema;
 using System.Numerics;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using AA = bmib.udt;
-using AB = oiaiol.udt;
 
 namespace cbc
 {
@@ -13,8 +11,7 @@ namespace cbc
     /// CommonBasicComponents-2 namespace.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.LtNetDomNone, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.LtNetDomNormal, "InvoicedQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class InvoicedQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IQuantityType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
-        ,AB.IQuantityType
+    public class InvoicedQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
     {
         public InvoicedQuantity() { _elementName = "InvoicedQuantity"; Init(); }
         public InvoicedQuantity(string elementName) { _elementName = elementName; Init(); }

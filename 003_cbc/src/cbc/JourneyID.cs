@@ -1,6 +1,5 @@
 using System;
 using System.Runtime;
-using LiquidTechnologies;
 using LiquidTechnologies.Runtime.Net35;
 using System.Security.Cryptography.X509Certificates;
 using UBL_Tr_Main_21Lib;

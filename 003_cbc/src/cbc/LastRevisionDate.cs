@@ -7,7 +7,7 @@ namespace cbc
 	/// <summary>
 	/// Element wrapper whose content is a schema date under the LastRevisionDate element name.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LastRevisionDate: UBL_Tr_Main_21Lib.XmlCommonBase, AA.IDateType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LastRevisionDate: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LastRevisionDate()
@@ -73,7 +73,7 @@ namespace cbc
 	/// <summary>
 	/// Same date content as LastRevisionDate, but the default element name is LastRevisionDateType.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LastRevisionDateType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.IDateType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LastRevisionDateType: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LastRevisionDateType()

@@ -7,7 +7,7 @@ namespace cbc
 	/// <summary>
 	/// Element wrapper whose content is a schema time under the LastRevisionTime element name.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LastRevisionTime: UBL_Tr_Main_21Lib.XmlCommonBase, AA.ITimeType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LastRevisionTime: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LastRevisionTime()
@@ -72,7 +72,7 @@ namespace cbc
 	/// <summary>
 	/// Same time content as LastRevisionTime, but the default element name is LastRevisionTimeType.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LastRevisionTimeType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.ITimeType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LastRevisionTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LastRevisionTimeType: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LastRevisionTimeType()

@@ -7,7 +7,7 @@ namespace cbc
 	/// <summary>
 	/// Element wrapper whose content is a schema date under the LatestDeliveryDate element name.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LatestDeliveryDate: UBL_Tr_Main_21Lib.XmlCommonBase, AA.IDateType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LatestDeliveryDate: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LatestDeliveryDate()
@@ -73,7 +73,7 @@ namespace cbc
 	/// Same date content as LatestDeliveryDate, but the default element name is
 	/// LatestDeliveryDateType.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LatestDeliveryDateType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.IDateType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]	public class LatestDeliveryDateType: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LatestDeliveryDateType()

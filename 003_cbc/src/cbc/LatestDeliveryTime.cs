@@ -7,7 +7,7 @@ namespace cbc
 	/// <summary>
 	/// Element wrapper whose content is a schema time under the LatestDeliveryTime element name.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LatestDeliveryTime: UBL_Tr_Main_21Lib.XmlCommonBase, AA.ITimeType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LatestDeliveryTime: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LatestDeliveryTime()
@@ -73,7 +73,7 @@ namespace cbc
 	/// Same time content as LatestDeliveryTime, but the default element name is
 	/// LatestDeliveryTimeType.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LatestDeliveryTimeType: UBL_Tr_Main_21Lib.XmlCommonBase, AA.ITimeType,XmlObjectInterface,System.ICloneable {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LatestDeliveryTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]	public class LatestDeliveryTimeType: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable {
 	protected XmlDateTime _primitiveValue;
 
 		public LatestDeliveryTimeType()

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.ExchangeConversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 namespace cbc
 {
     /// <summary>

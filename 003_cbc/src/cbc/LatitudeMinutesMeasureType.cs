@@ -10,7 +10,7 @@ namespace cbc
     /// decimal content. The element name here must stay in step with the default constructor.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.OrderedGroup, XmlObjectBase.XmlElementType.ElementAndGlobalType, "LatitudeMinutesMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlDecimal, null, false)]
-    public class LatitudeMinutesMeasureType : XmlCommonBase, cbc.AA.IMeasureType, XmlObjectInterface, System.ICloneable, cbc.AB.IMeasureType
+    public class LatitudeMinutesMeasureType : XmlCommonBase, XmlObjectInterface, System.ICloneable
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace cbc
     /// decimal content and unit code attributes.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.OrderedGroup, XmlObjectBase.XmlElementType.ElementAndGlobalType, "LeadTimeMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlDecimal, null, false)]
-    public class LeadTimeMeasure : XmlCommonBase, cbc.AA.IMeasureType, XmlObjectInterface, System.ICloneable, cbc.AB.IMeasureType
+    public class LeadTimeMeasure : XmlCommonBase, XmlObjectInterface, System.ICloneable
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace cbc
     /// string content and language attributes.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.OrderedGroup, XmlObjectBase.XmlElementType.ElementAndGlobalType, "LegalReferenceType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlString, null, false)]
-    public class LegalReferenceType : XmlCommonBase, cbc.AA.ITextType, XmlObjectInterface, System.ICloneable, cbc.AB.ITextType
+    public class LegalReferenceType : XmlCommonBase, XmlObjectInterface, System.ICloneable
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace cbc
     /// boolean content and no attributes.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.OrderedGroup, XmlObjectBase.XmlElementType.ElementAndGlobalType, "LegalStatusIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlBool, null, false)]
-    public class LegalStatusIndicatorType : XmlCommonBase, cbc.AA.IIndicatorType, XmlObjectInterface, System.ICloneable
+    public class LegalStatusIndicatorType : XmlCommonBase, XmlObjectInterface, System.ICloneable
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace cbc
     /// decimal content and currency attributes.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.OrderedGroup, XmlObjectBase.XmlElementType.ElementAndGlobalType, "LiabilityAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlDecimal, null, false)]
-    public class LiabilityAmount : XmlCommonBase, cbc.AA.IAmountType, XmlObjectInterface, System.ICloneable, cbc.AB.IAmountType
+    public class LiabilityAmount : XmlCommonBase, XmlObjectInterface, System.ICloneable
     {
         
         /// <summary>

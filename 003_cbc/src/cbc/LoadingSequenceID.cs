@@ -9,7 +9,7 @@ using IXSANO;
 
 using LiquidTechnologies.Runtime.Net35;
 
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 namespace cbc

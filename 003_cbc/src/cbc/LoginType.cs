@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.NamespaceStore;
 using System;
 
 namespace cbc

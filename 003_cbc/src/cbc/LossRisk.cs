@@ -4,8 +4,6 @@ namespace cbc
 	using System.Xml;
 	using System.Runtime.CompilerServices;	
 	using LiquidTechnologies.Runtime.Net35;
-	using XmlEnumAttribute = LiquidTechnologies.Runtime.Net35.XmlEnumAttribute;
-	using XmlSerializer = LiquidTechnologies.Runtime.Net35.XmlSerializer;	
 	using UBL_Tr_Main_21Lib;
 
 	/// <summary>

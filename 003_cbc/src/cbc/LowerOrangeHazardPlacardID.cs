@@ -12,7 +12,7 @@ namespace cbc {
 	/// PrimitiveValue.
 	/// </summary>
 	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Simple, "LowerOrangeHazardPlacardID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true , true,Conversions.ConversionType.TextString, null, false)]
-	public class LowerOrangeHazardPlacardID : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIdentifierType , AB.IIdentifierType {
+	public class LowerOrangeHazardPlacardID : UBL_Tr_Main_21Lib.XmlCommonBase {
 
 		/// <summary>
 		/// Each optional attribute pairs a value with a validity flag, and only attributes whose

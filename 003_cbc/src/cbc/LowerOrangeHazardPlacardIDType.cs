@@ -11,7 +11,7 @@ namespace cbc {
 	/// name LowerOrangeHazardPlacardIDType; its text content is a string in PrimitiveValue.
 	/// </summary>
 	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Simple, "LowerOrangeHazardPlacardIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true , true,Conversions.ConversionType.TextString, null, false)]
-	public class LowerOrangeHazardPlacardIDType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIdentifierType , AB.IIdentifierType {
+	public class LowerOrangeHazardPlacardIDType : UBL_Tr_Main_21Lib.XmlCommonBase {
 
 		/// <summary>
 		/// Each optional attribute pairs a value with a validity flag, and only attributes whose

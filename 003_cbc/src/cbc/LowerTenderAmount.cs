@@ -11,7 +11,7 @@ namespace cbc {
 	/// string.
 	/// </summary>
 	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Simple, "LowerTenderAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true , true,Conversions.ConversionType.Decimal, null, false)]
-	public class LowerTenderAmount : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IAmountType , AB.IAmountType {
+	public class LowerTenderAmount : UBL_Tr_Main_21Lib.XmlCommonBase {
 
 		/// <summary>
 		/// The currency attributes follow the same value-plus-flag rule, so an unset currencyID is

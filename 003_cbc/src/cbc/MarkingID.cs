@@ -8,7 +8,7 @@ namespace cbc
     /// Element-level binding with the same attributes and behavior as MarkingIDType, named
     /// "MarkingID" by default. Keep the two classes in step when changing either one.
     /// </summary>
-    public class MarkingID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, cct.IIdentifierType {
+    public class MarkingID : XmlCommonBase, XmlObjectInterface, ICloneable {
         /// <summary>
         /// Presence flag paired with text for each scheme attribute. The text can only be read
         /// while its flag is true.

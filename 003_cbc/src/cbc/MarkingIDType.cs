@@ -9,7 +9,7 @@ namespace cbc
     /// conversion given here must agree with TargetNamespace and PrimitiveValue below.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MarkingIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class MarkingIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, cct.IIdentifierType {
+    public class MarkingIDType : XmlCommonBase, XmlObjectInterface, ICloneable {
         /// <summary>
         /// Each scheme attribute is a pair: a flag saying whether it is present and its text. The
         /// text is only readable while the flag is true.

@@ -12,9 +12,7 @@ namespace cbc
 	/// </summary> 
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(0, 0, "MathematicOperatorCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
 	public  class MathematicOperatorCode:
-		UBL_Tr_Main_21Lib.XmlCommonBase,
-		AA.ICodeType,
-		AB.ICodeType
+		UBL_Tr_Main_21Lib.XmlCommonBase
 	{
 	
 		#region MathematicOperatorCode_properties_declaration

@@ -12,9 +12,7 @@ namespace cbc
 	/// </summary> 
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(0, 0, "MaximumAdvertisementAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, null, false)]
 	public  class MaximumAdvertisementAmount:
-		UBL_Tr_Main_21Lib.XmlCommonBase,
-		AA.IAmountType,
-		AB.IAmountType
+		UBL_Tr_Main_21Lib.XmlCommonBase
 	{
 	
 		#region MaximumAdvertisementAmount_properties_declaration

@@ -8,7 +8,7 @@ namespace cbc
 	///</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MaximumOperatorQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 
-	public class MaximumOperatorQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, cai.IQuantityType, cbi.IQuantityType 
+	public class MaximumOperatorQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase 
 	{
 
 		#region Private Members

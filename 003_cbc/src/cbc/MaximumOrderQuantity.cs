@@ -8,7 +8,7 @@ namespace cbc
 	///</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MaximumOrderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 
-	public class MaximumOrderQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, cai.IQuantityType, cbi.IQuantityType 
+	public class MaximumOrderQuantity : UBL_Tr_Main_21Lib.XmlCommonBase 
 	{
 
 		#region Private Members

@@ -8,7 +8,7 @@ namespace cbc
 	///</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MaximumPaidAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
 
-	public class MaximumPaidAmount : UBL_Tr_Main_21Lib.XmlCommonBase, cai.IAmountType, cbi.IAmountType 
+	public class MaximumPaidAmount : UBL_Tr_Main_21Lib.XmlCommonBase 
 	{
 
 		#region Private Members

@@ -2,9 +2,8 @@ using System;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using WhitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule;
-using XpsI = LiquidTechnologies.Runtime.Net35.XPathScanner;
 using SystemConversions = System.Convert;
 
 #pragma warning disable 1591

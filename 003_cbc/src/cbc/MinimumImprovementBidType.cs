@@ -5,7 +5,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Error;
 
 #endregion
 

@@ -1,8 +1,6 @@
 using System;
-using LiquidTechnologies;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Validators;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
 	using TALRETRA;

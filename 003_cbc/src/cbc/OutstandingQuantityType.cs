@@ -1,5 +1,5 @@
 using System;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 namespace cbc

@@ -1,10 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LUT = LiquidTechnologies.Runtime.Net35.ListUtils;
-using LSBU = LiquidTechnologies.Runtime.Net35.SchemaBinary.SchemaBinaryUtils;
-using LDU = LiquidTechnologies.Runtime.Net35.Base64BinaryUtils;
-using XS = LiquidTechnologies.Runtime.Net35.XmlSchemaUtils;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using CTypeL = LiquidTechnologies.Runtime.Net35.Conversions.ConversionType;
 namespace cbc
 {

@@ -1,14 +1,7 @@
 using System;
 using cac;
 using cbc;
-using cct;
-using ccts;
-using guid;
-using qdt;
-using udt;
 using ext;
-using xsi;
-using xs;
 using TALRETRA;
 using IXSANO;
 using AC;

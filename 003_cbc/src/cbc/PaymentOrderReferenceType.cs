@@ -1,6 +1,6 @@
 namespace cbc {
     using LiquidTechnologies.Runtime.Net35;
-    using LiquidTechnologies.Runtime.Net35.Conversions;
+    using static LiquidTechnologies.Runtime.Net35.Conversions;
     using System;
 
 

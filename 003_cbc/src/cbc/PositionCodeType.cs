@@ -1,5 +1,5 @@
 using System;
-using AC=LiquidTechnologies.Runtime.Net35.XmlObjectBase;
+using AC_=LiquidTechnologies.Runtime.Net35.XmlObjectBase;
 using B=LiquidTechnologies.Runtime.Net35;
 using C=LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 
@@ -10,7 +10,7 @@ namespace cbc
 	/// CommonBasicComponents-2 namespace, and its text content converts as a String, so the class
 	/// name can change but these arguments must still match the schema.
 	/// </summary>
-	[B::XmlObjectInfo(AC.XmlElementGroupType.NotPartOfGroup, AC.XmlElementType.None, "PositionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
+	[B::XmlObjectInfo(AC_.XmlElementGroupType.NotPartOfGroup, AC_.XmlElementType.None, "PositionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
 	public class PositionCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
 	{
 		/// <summary>

@@ -1,5 +1,5 @@
 using System;
-using AC=LiquidTechnologies.Runtime.Net35.XmlObjectBase;
+using AC_=LiquidTechnologies.Runtime.Net35.XmlObjectBase;
 using B=LiquidTechnologies.Runtime.Net35;
 using C=LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 
@@ -9,7 +9,7 @@ namespace cbc
 	/// Attribute arguments tie this class to the PostalZone name in the CommonBasicComponents-2
 	/// namespace with String content, so they must stay in step with the schema.
 	/// </summary>
-	[B::XmlObjectInfo(AC.XmlElementGroupType.NotPartOfGroup, AC.XmlElementType.None, "PostalZone", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
+	[B::XmlObjectInfo(AC_.XmlElementGroupType.NotPartOfGroup, AC_.XmlElementType.None, "PostalZone", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
 	public class PostalZone: UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
 	{
 		protected bool m_IsValidLanguageID;

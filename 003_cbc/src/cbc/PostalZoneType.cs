@@ -1,5 +1,5 @@
 using System;
-using AC=LiquidTechnologies.Runtime.Net35.XmlObjectBase;
+using AC_=LiquidTechnologies.Runtime.Net35.XmlObjectBase;
 using B=LiquidTechnologies.Runtime.Net35;
 using C=LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 
@@ -10,7 +10,7 @@ namespace cbc
 	/// CommonBasicComponents-2 namespace with String content, and they must stay in step with the
 	/// schema.
 	/// </summary>
-	[B::XmlObjectInfo(AC.XmlElementGroupType.NotPartOfGroup, AC.XmlElementType.None, "PostalZoneType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
+	[B::XmlObjectInfo(AC_.XmlElementGroupType.NotPartOfGroup, AC_.XmlElementType.None, "PostalZoneType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
 	public class PostalZoneType: UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
 	{
 		protected bool m_IsValidLanguageID;

@@ -7,7 +7,7 @@ namespace cbc
   /// PreferenceCriterionCode element
   /// </summary>
   [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.IsNotElementGroup, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.IsGlobalElement, "PreferenceCriterionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRING, null, false)]
-  public class PreferenceCriterionCode : UBL_Tr_Main_21Lib.XmlCommonBase, cbc.AA.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, cbc.AB.ICodeType
+  public class PreferenceCriterionCode : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
   {
     
     /// <summary>

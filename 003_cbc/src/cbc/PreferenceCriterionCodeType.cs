@@ -7,7 +7,7 @@ namespace cbc
   /// PreferenceCriterionCodeType element
   /// </summary>
   [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.IsNotElementGroup, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.IsGlobalElement, "PreferenceCriterionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRING, null, false)]
-  public class PreferenceCriterionCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, cbc.AA.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, cbc.AB.ICodeType
+  public class PreferenceCriterionCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
   {
     
     /// <summary>

@@ -7,7 +7,7 @@ namespace cbc
   /// PrepaidAmount element
   /// </summary>
   [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.IsNotElementGroup, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.IsGlobalElement, "PrepaidAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DECIMAL, null, false)]
-  public class PrepaidAmount : UBL_Tr_Main_21Lib.XmlCommonBase, cbc.AA.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, cbc.AB.IAmountType
+  public class PrepaidAmount : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
   {
     
     /// <summary>

@@ -3,7 +3,6 @@ using IXSANO;
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
-using CF;
 using UBL_Tr_Main_21Lib;
 
 namespace cbc

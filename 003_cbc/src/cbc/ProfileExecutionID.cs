@@ -1,7 +1,7 @@
 using TALRETRA;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Validation;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 
 

@@ -3,8 +3,7 @@ using System.Linq;
 using System.Linq;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Validation;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

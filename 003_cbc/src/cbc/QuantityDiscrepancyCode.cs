@@ -1,8 +1,7 @@
 using System;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Validation;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

@@ -9,7 +9,7 @@ namespace cbc {
     IsGlobal=true,IsNillable=true,PrimitiveType=Conversions.ConversionType.String,
     CanSubstitute = false
   )]
-  public class RadioCallSignID : AA.XmlCommonBase, AA.IIdentifierType, XmlObjectInterface, ICloneable
+  public class RadioCallSignID : AA.XmlCommonBase, XmlObjectInterface, ICloneable
   {
     protected bool m_IsValidSchemeID;
     protected string m_SchemeID;

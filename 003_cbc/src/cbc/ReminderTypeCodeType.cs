@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21Lib.XML.CCTS_CCT;
-using AB = UBL_Tr_Main_21Lib.XML.UBL_CommonBasicComponents_2p1_0.ReminderTypeCodeType;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {
@@ -19,7 +17,7 @@ namespace cbc
         , ConversionType.Text
         , null
         , false)]
-    public class ReminderTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.ICodeType, AB.ICodeType
+    public class ReminderTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase
     {
     
         /// <summary>

@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21Lib.XML.CCTS_CCT;
-using AB = UBL_Tr_Main_21Lib.XML.UBL_CommonBasicComponents_2p1_0.ReplenishmentOwnerDescriptionType;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {
@@ -9,7 +7,7 @@ namespace cbc
     /// Same text shape as ReplenishmentOwnerDescription, but this class has no XmlObjectInfo
     /// attribute.
     /// </summary>
-    public class ReplenishmentOwnerDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.ITextType, AB.ITextType
+    public class ReplenishmentOwnerDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase
     {
     
         /// <summary>

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using AA = UBL_Tr_Main_21Lib.XML.CCTS_CCT;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {
@@ -17,7 +16,7 @@ namespace cbc
         , ConversionType.Date
         , null
         , false)]
-    public class RequestedDespatchDateType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IDateType
+    public class RequestedDespatchDateType : UBL_Tr_Main_21Lib.XmlCommonBase
     {
     
 

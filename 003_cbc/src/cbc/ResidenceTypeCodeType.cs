@@ -2,10 +2,8 @@ using System;
 using System.Xml.Schema;
 
 using UBL_Tr_Main_21Lib;
-using AA = UBL_Tr_Main_21Lib.CodeLists_AgencyIdentification;
-using AB = UBL_Tr_Main_21Lib.CodeLists_Currency;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 namespace cbc
@@ -15,7 +13,7 @@ namespace cbc
 	/// drives how the Liquid runtime reads and writes the element.
 	/// </summary>
 	[XmlObjectInfoAttribute(default(XmlObjectBase.XmlElementGroupType), XmlObjectBase.XmlElementType.Default, "ResidenceTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.PrimitiveString, null, false)]
-	public class ResidenceTypeCodeType : XmlCommonBase, AA.ICodeType, XmlObjectInterface, ICloneable, AB.ICodeType
+	public class ResidenceTypeCodeType : XmlCommonBase, XmlObjectInterface, ICloneable
 	{
 
 		/// <summary>

@@ -2,10 +2,8 @@ using System;
 using System.Xml.Schema;
 
 using UBL_Tr_Main_21Lib;
-using AA = UBL_Tr_Main_21Lib.CodeLists_AgencyIdentification;
-using AB = UBL_Tr_Main_21Lib.CodeLists_Currency;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 namespace cbc
@@ -14,7 +12,7 @@ namespace cbc
 	/// Text value with optional language and locale attributes.
 	/// </summary>
 	[XmlObjectInfoAttribute(default(XmlObjectBase.XmlElementGroupType), XmlObjectBase.XmlElementType.Default, "ResidenceTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.PrimitiveString, null, false)]
-	public class ResidenceTypeType : XmlCommonBase, AA.ITextType, XmlObjectInterface, ICloneable, AB.ITextType
+	public class ResidenceTypeType : XmlCommonBase, XmlObjectInterface, ICloneable
 	{
 
 		/// <summary>

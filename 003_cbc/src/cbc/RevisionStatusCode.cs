@@ -1,15 +1,15 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using AA= UBL_Tr_Main_21Lib.cac;
-using AB= UBL_Tr_Main_21Lib.cbc;
+using AA= cac;
+using AB= cbc;
 
 
 namespace cbc
 {
   // The following code is generated from RevisionStatusCode
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NonMemberElement, XmlObjectBase.XmlElementType.Unqualified, "RevisionStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class RevisionStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, UBL_Tr_Main_21Lib.cac.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, UBL_Tr_Main_21Lib.cbc.ICodeType
+	public class RevisionStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 	{
 
     #region Code that is executed during class construction, specifically pertaining to the binding store.

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using AA = UBL_TR_MAIN_21LIB;
 using AB = UBL_Tr_Main_21Lib;
 
 
@@ -10,7 +9,7 @@ namespace cbc
 		/// with the text content handled as a string.
 		/// </summary>
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SingleElement, XmlObjectBase.XmlElementType.Element, "SequenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-		public class SequenceID : AB.XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType {
+		public class SequenceID : AB.XmlCommonBase {
 			/// <summary>
 			/// Each optional attribute is a pair: a string value and a flag saying whether it is
 			/// present. The getter throws while the flag is false, and only attributes whose flag

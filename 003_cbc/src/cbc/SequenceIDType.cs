@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime.Net35;
-using AA = UBL_TR_MAIN_21LIB;
 using AB = UBL_Tr_Main_21Lib;
 
 
@@ -10,7 +9,7 @@ namespace cbc
 		/// mapping of its own. It serialises under whatever element name it is constructed with,
 		/// which defaults to "SequenceIDType".
 		/// </summary>
-		public class SequenceIDType : AB.XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType {
+		public class SequenceIDType : AB.XmlCommonBase {
 			/// <summary>
 			/// Each attribute is a value plus a presence flag. The value can only be read while its
 			/// flag is true.

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.TypeStubs;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
 using UBL_Tr_Main_21Lib;
 

@@ -3,10 +3,8 @@ using System.Web.Services;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using LtEx = LiquidTechnologies.Runtime.Net35;
-using AA = UBL_Tr_Main_21Lib.ItemInterfaces;
-using AB = UBL_Tr_Main_21Lib.TypeInterfaces;
 
 namespace cbc
 {
@@ -16,7 +14,7 @@ namespace cbc
 	/// text value is converted with no type conversion, so it stays a string.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NoArrays, "ServiceTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.NoConversion, null, false)]
-	public class ServiceTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, AB.ICodeType
+	public class ServiceTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
 	{
 		/// <summary>
 		/// Each attribute has a validity flag paired with a value. A false flag means the attribute

@@ -3,10 +3,8 @@ using System.Web.Services;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using LtEx = LiquidTechnologies.Runtime.Net35;
-using AA = UBL_Tr_Main_21Lib.ItemInterfaces;
-using AB = UBL_Tr_Main_21Lib.TypeInterfaces;
 
 namespace cbc
 {
@@ -15,7 +13,7 @@ namespace cbc
 	/// A text type with two optional language attributes. Unlike the code type, its text value
 	/// keeps its whitespace.
 	/// </summary>
-	public class ServiceTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, AB.ITextType
+	public class ServiceTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -3,10 +3,8 @@ using System.Web.Services;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using LtEx = LiquidTechnologies.Runtime.Net35;
-using AA = UBL_Tr_Main_21Lib.ItemInterfaces;
-using AB = UBL_Tr_Main_21Lib.TypeInterfaces;
 
 namespace cbc
 {
@@ -16,7 +14,7 @@ namespace cbc
 	/// Only the element and type name differ.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NoArrays, "SettlementDiscountAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-	public class SettlementDiscountAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, AB.IAmountType
+	public class SettlementDiscountAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
 	{
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

@@ -1,7 +1,5 @@
 namespace cbc
 {
-using AA = AccountingAPI;
-using AB = AccountingBaseXml;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -11,7 +9,7 @@ using UBL_Tr_Main_21Lib;
 /// and a flag, and the flag alone decides whether the attribute is present.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.CT_SIMPLE_CONTENT, XmlObjectBase.XmlElementType.et_Default, "SharesNumberQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.SchemaToNative_NativeToSchema_Number_1_0_core, null, false)]
-public class SharesNumberQuantity : XmlCommonBase, AB.IQuantityType, AA.IQuantityType
+public class SharesNumberQuantity : XmlCommonBase
 {
 
 	public SharesNumberQuantity()

@@ -1,7 +1,5 @@
 namespace cbc
 {
-using AA = AccountingAPI;
-using AB = AccountingBaseXml;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -10,7 +8,7 @@ using UBL_Tr_Main_21Lib;
 /// Carries the same unit attributes and decimal content as SharesNumberQuantity. This class has no
 /// XmlObjectInfo attribute, unlike its sibling classes.
 /// </summary>
-public class SharesNumberQuantityType : XmlCommonBase, AB.IQuantityType, AA.IQuantityType
+public class SharesNumberQuantityType : XmlCommonBase
 {
 
 	public SharesNumberQuantityType()

@@ -1,7 +1,5 @@
 namespace cbc
 {
-using AA = AccountingAPI;
-using AB = AccountingBaseXml;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -11,7 +9,7 @@ using UBL_Tr_Main_21Lib;
 /// is always present and starts as "".
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.CT_SIMPLE_CONTENT, XmlObjectBase.XmlElementType.et_Default, "ShippingMarks", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.SchemaToNative_NativeToSchema_String, null, false)]
-public class ShippingMarks : XmlCommonBase, AB.ITextType, AA.ITextType
+public class ShippingMarks : XmlCommonBase
 {
 
 	public ShippingMarks()

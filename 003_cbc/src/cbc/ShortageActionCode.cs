@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Iso8601;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.SchemaValidation;
-using LiquidTechnologies.Runtime.Net35.XPath;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

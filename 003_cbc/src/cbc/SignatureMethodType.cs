@@ -1,8 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Xsd;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using nsUBL_Tr_Main_21Lib = UBL_Tr_Main_21Lib;
 
 

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 using AA = UBL_Tr_Main_21Lib;
 using AB = cbc;
@@ -16,7 +16,7 @@ namespace cbc
 	/// Developers should not alter this code
 	/// </remarks>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.UNBOUNDED_CONTENT, "SizeTypeCodeType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.STRING, null, false)]
-	public class SizeTypeCodeType : XmlCommonBase, AA.ICodeType, AB.ICodeType
+	public class SizeTypeCodeType : XmlCommonBase
 	{
 
 		/// <summary>

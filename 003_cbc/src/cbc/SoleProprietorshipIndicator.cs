@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 using AA = UBL_Tr_Main_21Lib;
 using AB = cbc;
@@ -16,7 +16,7 @@ namespace cbc
 	/// Developers should not alter this code
 	/// </remarks>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.UNBOUNDED_CONTENT, "SoleProprietorshipIndicator", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.BOOLEAN, null, false)]
-	public class SoleProprietorshipIndicator : XmlCommonBase, AA.IIndicatorType
+	public class SoleProprietorshipIndicator : XmlCommonBase
 	{
 
 		/// <summary>

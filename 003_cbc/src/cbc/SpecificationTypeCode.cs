@@ -4,7 +4,6 @@
 using System;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime.Net35;                                                   
-using LiquidTechnologies.RuntimeMessages.Net35; 
 
 namespace cbc
 {

@@ -1,15 +1,14 @@
 namespace cbc {
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using AA=UBL_Tr_Main_21Lib;
-using AB=UBL_Tr_Main_21Lib.udt;
 
 
 // Describes the status reason as a code.
   [XmlObjectInfo(XmlElementGroupType.eSimple, XmlElementType.eString, "StatusReasonCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.ptString, null, false)]
-    public class StatusReasonCodeType : AA.XmlCommonBase, AA.ICodeType, AB.ICodeType
+    public class StatusReasonCodeType : AA.XmlCommonBase
   {
     /// <summary>
     /// Each optional attribute is held as a flag and a string pair; the flag, not the string,

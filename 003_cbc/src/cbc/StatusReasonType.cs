@@ -1,15 +1,14 @@
 namespace cbc {
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using AA=UBL_Tr_Main_21Lib;
-using AB=UBL_Tr_Main_21Lib.udt;
 
 
 // Describes the status reason.
   [XmlObjectInfo(XmlElementGroupType.eSimple, XmlElementType.eString, "StatusReasonType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.ptString, null, false)]
-    public class StatusReasonType : AA.XmlCommonBase, AA.ITextType, AB.ITextType
+    public class StatusReasonType : AA.XmlCommonBase
   {
     /// <summary>
     /// Presence flag and value pairs for the two optional language attributes; the flag decides

@@ -1,15 +1,14 @@
 namespace cbc {
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using AA=UBL_Tr_Main_21Lib;
-using AB=UBL_Tr_Main_21Lib.udt;
 
 
 // Identifies the name of the street or passage onto which the postal address is located. This term MAY be used to refer to a highway used for transportation or a right-of-way in a populated area.
   [XmlObjectInfo(XmlElementGroupType.eSimple, XmlElementType.eString, "StreetName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.ptString, null, false)]
-    public class StreetName : AA.XmlCommonBase, AA.INameType, AB.ITextType
+    public class StreetName : AA.XmlCommonBase
   {
     /// <summary>
     /// Same language attribute pairs as StatusReasonType; the flag, not the string, marks each

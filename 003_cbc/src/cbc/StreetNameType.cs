@@ -1,10 +1,9 @@
 namespace cbc {
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using AA=UBL_Tr_Main_21Lib;
-using AB=UBL_Tr_Main_21Lib.udt;
 
 
 
@@ -12,7 +11,7 @@ using AB=UBL_Tr_Main_21Lib.udt;
     /// Unlike the other classes, this one has no XmlObjectInfo attribute; it otherwise matches
     /// StreetName, but its default element name is StreetNameType.
     /// </summary>
-    public class StreetNameType : AA.XmlCommonBase, AA.INameType, AB.ITextType
+    public class StreetNameType : AA.XmlCommonBase
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

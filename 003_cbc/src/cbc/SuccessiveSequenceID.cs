@@ -1,3 +1,4 @@
+using UBL_Tr_Main_21Lib;
 namespace cbc
 {
     using LiquidTechnologies.Runtime.Net35;

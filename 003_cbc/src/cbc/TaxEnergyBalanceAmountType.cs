@@ -1,7 +1,6 @@
 namespace cbc {
     using System;
     using LiquidTechnologies.Runtime.Net35;
-    using LiquidTechnologies.Runtime.Net35.Annotations;
     using UBL_Tr_Main_21Lib;
     
     /// <summary>

@@ -5,7 +5,6 @@ namespace cbc
 {
 	using LiquidTechnologies.Runtime.Net35;
 	using UBL_Tr_Main_21Lib = UBL_Tr_Main_21Lib;
-	using XmlSchemaType = LiquidTechnologies.Runtime.Net35.XmlSchemaType; 
 	using XmlTextWriter = System.Xml.XmlTextWriter; 
 
 	/// <summary>

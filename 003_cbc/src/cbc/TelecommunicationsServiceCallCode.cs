@@ -4,14 +4,9 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using TALRETRA;
 using AE;
-using BJ;
-using B3;
 using SELVARIA;
 using DORTENOR;
-using AY;
 using IXSANO;
-using BF;
-using BH;
 
 namespace cbc
 {

@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 namespace cbc{
 	/// <summary>
@@ -16,7 +16,7 @@ namespace cbc{
 		ConversionType.type_string,
 		null,false)]
 
-	public class TelecommunicationsSupplyTypeType :  XmlCommonBase, udt.ITextType, xbrli.ITextType {
+	public class TelecommunicationsSupplyTypeType :  XmlCommonBase {
 
 			
 

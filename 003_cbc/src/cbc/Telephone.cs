@@ -1,9 +1,9 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 namespace cbc{
-	public class Telephone :  XmlCommonBase, udt.ITextType, xbrli.ITextType {
+	public class Telephone :  XmlCommonBase {
 
 			
 

@@ -9,7 +9,7 @@ namespace cbc
     using AB = IXSANO;
 
     using LiquidTechnologies.Runtime.Net35;
-    using LiquidTechnologies.Runtime.Net35.Conversions;
+    using static LiquidTechnologies.Runtime.Net35.Conversions;
 
     /// <summary>
     /// Binds a UBL quantity whose decimal value carries up to four optional unit attributes. Each

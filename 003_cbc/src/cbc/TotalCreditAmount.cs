@@ -10,7 +10,7 @@ namespace cbc
     using AB = IXSANO;
 
     using LiquidTechnologies.Runtime.Net35;
-    using LiquidTechnologies.Runtime.Net35.Conversions;
+    using static LiquidTechnologies.Runtime.Net35.Conversions;
 
     /// <summary>
     /// Maps this class to the TotalCreditAmount element in the UBL basic-components namespace, with

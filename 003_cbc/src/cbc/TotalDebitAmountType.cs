@@ -10,7 +10,7 @@ namespace cbc
     using AB = IXSANO;
 
     using LiquidTechnologies.Runtime.Net35;
-    using LiquidTechnologies.Runtime.Net35.Conversions;
+    using static LiquidTechnologies.Runtime.Net35.Conversions;
 
     /// <summary>
     /// Maps this class to an element named TotalDebitAmountType in the UBL basic-components

@@ -1,9 +1,7 @@
 namespace cbc
 {
 	using cac;
-	using csc;
 	using ext;
-	using udt;
 	/// <summary>
 	/// Quantity element with four optional string attributes. Each attribute has a validity flag,
 	/// and the flag alone decides whether the attribute is present. The decimal value has no flag,

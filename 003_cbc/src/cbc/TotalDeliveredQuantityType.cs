@@ -1,9 +1,7 @@
 namespace cbc
 {
 	using cac;
-	using csc;
 	using ext;
-	using udt;
 	/// <summary>
 	/// Same layout as the element class, with the element name defaulting to the type name. Each
 	/// attribute is present only while its validity flag is true, and the decimal value is always

@@ -1,9 +1,7 @@
 namespace cbc
 {
 	using cac;
-	using csc;
 	using ext;
-	using udt;
 	/// <summary>
 	/// Goods-item quantity element. Each of the four string attributes is present only while its
 	/// validity flag is true. The decimal value is always present and defaults to 0.

@@ -1,9 +1,7 @@
 namespace cbc
 {
 	using cac;
-	using csc;
 	using ext;
-	using udt;
 	/// <summary>
 	/// Type-named counterpart of the goods-item quantity element. Attribute presence is tracked by
 	/// per-attribute validity flags, and the value is always present.

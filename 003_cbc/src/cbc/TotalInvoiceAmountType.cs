@@ -16,7 +16,7 @@ namespace cbc
     /// flag, and the flag decides whether the attribute counts as present.
     /// </summary>
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TotalInvoiceAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-    public class TotalInvoiceAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IAmountType, AB.IAmountType
+    public class TotalInvoiceAmountType : UBL_Tr_Main_21Lib.XmlCommonBase
     {
         public TotalInvoiceAmountType(): base()
         {

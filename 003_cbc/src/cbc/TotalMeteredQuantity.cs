@@ -16,7 +16,7 @@ namespace cbc
     /// whether the attribute counts as present.
     /// </summary>
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TotalMeteredQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-    public class TotalMeteredQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IQuantityType, AB.IQuantityType
+    public class TotalMeteredQuantity : UBL_Tr_Main_21Lib.XmlCommonBase
     {
         public TotalMeteredQuantity(): base()
         {

@@ -1,7 +1,5 @@
 using System;
 using UBL_Tr_Main_21Lib;
-using AA = UBL_Tr_Main_21Lib.ABIEs.ChilkatTranslation.Unqualified;
-using AB = UBL_Tr_Main_21Lib.ABIEs.TradeShift.Unqualified;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
@@ -12,7 +10,7 @@ namespace cbc
     /// optional attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SimpleContent, XmlObjectBase.XmlElementType.Simple, "TrackingIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class TrackingIDType : XmlCommonBase, AA.IIdentifierType, XmlObjectInterface, ICloneable, AB.IIdentifierType
+    public class TrackingIDType : XmlCommonBase, XmlObjectInterface, ICloneable
     {
         /// <summary>
         /// Each attribute is a pair: a flag saying whether it is present and its string value. The

@@ -1,17 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.DataTypes;
-using LiquidTechnologies.Runtime.Net35.ExternalDataAdaptors;
-using LiquidTechnologies.Runtime.Net35.ExternalDataAdaptors.Xml;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 using _cbc = cbc;
 using _cac = cac;
-using _ccts_cct = ccts_cct;
-using _udt = udt;
-using _qdt = qdt;
-using _xsd = xsd;
 
 namespace cbc
 {

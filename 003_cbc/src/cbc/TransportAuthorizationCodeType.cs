@@ -120,7 +120,7 @@ namespace cbc
 		/// listID uses the Collapse rule, so surrounding whitespace is dropped and inner runs
 		/// become one space.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("listID", "", "IsValidListID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listID", "", "IsValidListID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListID
 		{
 			get
@@ -166,7 +166,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listAgencyID", "", "IsValidListAgencyID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listAgencyID", "", "IsValidListAgencyID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListAgencyID
 		{
 			get
@@ -206,7 +206,7 @@ namespace cbc
 		/// listAgencyName uses the Preserve rule: spaces are kept as given, unlike the ID and URI
 		/// attributes.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("listAgencyName", "", "IsValidListAgencyName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listAgencyName", "", "IsValidListAgencyName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
         public string ListAgencyName
 		{
 			get
@@ -247,7 +247,7 @@ namespace cbc
 		/// <summary>
 		/// listName is also Preserve, like the other free-text attributes.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("listName", "", "IsValidListName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listName", "", "IsValidListName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
         public string ListName
 		{
 			get
@@ -283,7 +283,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listVersionID", "", "IsValidListVersionID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listVersionID", "", "IsValidListVersionID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListVersionID
 		{
 			get
@@ -322,7 +322,7 @@ namespace cbc
 		/// <summary>
 		/// name is free text, so it uses Preserve.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("name", "", "IsValidName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("name", "", "IsValidName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
         public string Name
 		{
 			get
@@ -363,7 +363,7 @@ namespace cbc
 		/// <summary>
 		/// languageID is a token, so it uses Collapse.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("languageID", "", "IsValidLanguageID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("languageID", "", "IsValidLanguageID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string LanguageID
 		{
 			get
@@ -399,7 +399,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listURI", "", "IsValidListURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listURI", "", "IsValidListURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListURI
 		{
 			get
@@ -435,7 +435,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listSchemeURI", "", "IsValidListSchemeURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listSchemeURI", "", "IsValidListSchemeURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListSchemeURI
 		{
 			get

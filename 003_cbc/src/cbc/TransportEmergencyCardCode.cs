@@ -117,7 +117,7 @@ namespace cbc
 		/// <summary>
 		/// listID collapses whitespace: surrounding spaces go and inner runs become one space.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("listID", "", "IsValidListID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listID", "", "IsValidListID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListID
 		{
 			get
@@ -161,7 +161,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listAgencyID", "", "IsValidListAgencyID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listAgencyID", "", "IsValidListAgencyID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListAgencyID
 		{
 			get
@@ -200,7 +200,7 @@ namespace cbc
 		/// <summary>
 		/// listAgencyName is free text, so it keeps spaces via Preserve rather than Collapse.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("listAgencyName", "", "IsValidListAgencyName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listAgencyName", "", "IsValidListAgencyName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
         public string ListAgencyName
 		{
 			get
@@ -240,7 +240,7 @@ namespace cbc
 		/// <summary>
 		/// listName is free text and uses Preserve as well.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("listName", "", "IsValidListName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listName", "", "IsValidListName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
         public string ListName
 		{
 			get
@@ -276,7 +276,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listVersionID", "", "IsValidListVersionID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listVersionID", "", "IsValidListVersionID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListVersionID
 		{
 			get
@@ -315,7 +315,7 @@ namespace cbc
 		/// <summary>
 		/// name uses Preserve, like the other free-text attributes.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("name", "", "IsValidName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("name", "", "IsValidName", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
         public string Name
 		{
 			get
@@ -355,7 +355,7 @@ namespace cbc
 		/// <summary>
 		/// languageID is a token and uses Collapse.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("languageID", "", "IsValidLanguageID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("languageID", "", "IsValidLanguageID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string LanguageID
 		{
 			get
@@ -391,7 +391,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listURI", "", "IsValidListURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listURI", "", "IsValidListURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListURI
 		{
 			get
@@ -427,7 +427,7 @@ namespace cbc
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("listSchemeURI", "", "IsValidListSchemeURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, System.String.Empty, System.String.Empty, System.String.Empty, System.String.Empty, -1)]
+		[AttributeInfoPrimitiveAttribute("listSchemeURI", "", "IsValidListSchemeURI", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
         public string ListSchemeURI
 		{
 			get

@@ -1,10 +1,9 @@
 using System;
-using AA = UBL_Tr_Main_21Lib.cbc;
-using AB = UBL_Tr_Main_21Lib.cac;
-using AC = UBL_Tr_Main_21Lib;
+using AA = cbc;
+using AB = cac;
+using AC_ = UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.UIConvertors;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {
@@ -14,7 +13,7 @@ namespace cbc
 	/// instead of returning the stored empty string.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Element, "TransportEventTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.StringType, null, false)]
-	public class TransportEventTypeCodeType : AC.XmlCommonBase, AA.ICodeType, XmlObjectInterface, ICloneable, AB.ICodeType
+	public class TransportEventTypeCodeType : AC_.XmlCommonBase, XmlObjectInterface, ICloneable
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;
@@ -49,7 +48,7 @@ namespace cbc
 		{
 			// This resets the shared registration indicator each time an instance is built, so
 			// constructing any of these types has a global side effect beyond this object.
-			AC.Registration.iRegistrationIndicator = 0;
+			AC_.Registration.iRegistrationIndicator = 0;
 	
 			// Each attribute starts as an empty string with its flag false, so a new instance
 			// reports every attribute as unset until a setter runs.

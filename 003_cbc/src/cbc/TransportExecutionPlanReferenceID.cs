@@ -1,10 +1,9 @@
 using System;
-using AA = UBL_Tr_Main_21Lib.cbc;
-using AB = UBL_Tr_Main_21Lib.cac;
-using AC = UBL_Tr_Main_21Lib;
+using AA = cbc;
+using AB = cac;
+using AC_ = UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.UIConvertors;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {
@@ -14,7 +13,7 @@ namespace cbc
 	/// serializes as absent.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Element, "TransportExecutionPlanReferenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.StringType, null, false)]
-	public class TransportExecutionPlanReferenceID : AC.XmlCommonBase, AA.IIdentifierType, XmlObjectInterface, ICloneable, AB.IIdentifierType
+	public class TransportExecutionPlanReferenceID : AC_.XmlCommonBase, XmlObjectInterface, ICloneable
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;
@@ -45,7 +44,7 @@ namespace cbc
 		{
 			// This resets the shared registration indicator on every construction, just as the
 			// code type does.
-			AC.Registration.iRegistrationIndicator = 0;
+			AC_.Registration.iRegistrationIndicator = 0;
 	
 			m_SchemeID = "";
 			m_IsValidSchemeID = false;

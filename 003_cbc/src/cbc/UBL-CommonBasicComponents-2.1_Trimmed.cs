@@ -2,11 +2,7 @@ namespace cbc {
   using System;
   using System.Xml.Schema;
   using LiquidTechnologies.Runtime.Net35;
-  using LiquidTechnologies.Runtime.Net35.Conversions;
-  using LiquidTechnologies.Runtime.Net35.Utils;
-  using LiquidTechnologies.Runtime.Net35.XmlAdapters;
-  using LiquidTechnologies.Runtime.Net35.XmlExceptions;
-  using LiquidTechnologies.Runtime.Net35.Facets;
+  using static LiquidTechnologies.Runtime.Net35.Conversions;
   /// <summary>
   /// XPath and XPathType share the same fields and rules, and only the default element name
   /// differs. Each holds a text value plus two optional attributes whose presence is tracked by a

@@ -10,7 +10,7 @@ namespace cbc
   /// <para>Target Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ConditionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class ConditionCodeType : XmlCommonBase, udt.ICodeType, cct.ICodeType
+  public class ConditionCodeType : XmlCommonBase
 	{	
     /// <summary>
     /// Uses the schema type name as the element name.
@@ -306,7 +306,7 @@ namespace cbc
   /// <para>Target Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "Conditions", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class Conditions : XmlCommonBase, udt.ITextType, cct.ITextType
+  public class Conditions : XmlCommonBase
 	{	
     public Conditions() : base() 
 		  {_elementName = "Conditions"; Init();}
@@ -416,7 +416,7 @@ namespace cbc
   /// <para>Target Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ConditionsDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class ConditionsDescription : XmlCommonBase, udt.ITextType, cct.ITextType
+  public class ConditionsDescription : XmlCommonBase
 	{	
     public ConditionsDescription() : base() 
 		  {_elementName = "ConditionsDescription"; Init();}
@@ -518,7 +518,7 @@ namespace cbc
   /// <para>Target Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ConditionsDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class ConditionsDescriptionType : XmlCommonBase, udt.ITextType, cct.ITextType
+  public class ConditionsDescriptionType : XmlCommonBase
 	{	
     public ConditionsDescriptionType() : base() 
 		  {_elementName = "ConditionsDescriptionType"; Init();}
@@ -620,7 +620,7 @@ namespace cbc
   /// <para>Target Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ConditionsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class ConditionsType : XmlCommonBase, udt.ITextType, cct.ITextType
+  public class ConditionsType : XmlCommonBase
 	{	
     public ConditionsType() : base() 
 		  {_elementName = "ConditionsType"; Init();}

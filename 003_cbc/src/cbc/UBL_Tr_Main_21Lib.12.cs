@@ -1,9 +1,8 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 using AA=cbc;
-using AB=CommonBasicComponents_2;
 
 namespace cbc
 {
@@ -11,7 +10,7 @@ namespace cbc
     /// An information object that can be used to describe the transportation service name and type, and to give a more detailed description of the service itself.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ObjectType,XmlObjectBase.XmlElementType.Element,"TransportationServiceDescription",@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.String,null,false)]
-    public class TransportationServiceDescription : XmlCommonBase, AA.ITextType, AB.ITextType{
+    public class TransportationServiceDescription : XmlCommonBase{
 
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
@@ -175,7 +174,7 @@ namespace cbc
     /// An information object that can be used to describe the transportation service name and type, and to give a more detailed description of the service itself.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ObjectType,XmlObjectBase.XmlElementType.Element,"TransportationServiceDescriptionType",@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.String,null,false)]
-    public class TransportationServiceDescriptionType : XmlCommonBase, AA.ITextType, AB.ITextType{
+    public class TransportationServiceDescriptionType : XmlCommonBase{
 
         /// <summary>
         /// This type has the same fields and rules as TransportationServiceDescription. Only the
@@ -317,7 +316,7 @@ namespace cbc
     /// This holds the link text plus seven optional scheme attributes, each with its own valid
     /// flag. schemeName and schemeAgencyName keep whitespace, and all the others are collapsed.
     /// </summary>
-    public class TransportationServiceDetailsURI : XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType{
+    public class TransportationServiceDetailsURI : XmlCommonBase{
 
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

@@ -1,15 +1,14 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using AA = cbc;
-using AB = udt;
 
 namespace cbc
 {
     /// A code signifying the type of handling unit employed in a transport
     /// operation.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.SimpleContent, "TransportHandlingUnitTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.NonWhitespaceString, null, false)]
-    public class TransportHandlingUnitTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.ICodeType, AB.ICodeType
+    public class TransportHandlingUnitTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase
     {
         protected bool m_IsValidListID;
         protected string m_ListID;
@@ -551,7 +550,7 @@ namespace cbc
 
     /// A code signifying the type of mode of transport or means of transport
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.SimpleContent, "TransportMeansTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.NonWhitespaceString, null, false)]
-    public class TransportMeansTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, AA.ICodeType, AB.ICodeType
+    public class TransportMeansTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

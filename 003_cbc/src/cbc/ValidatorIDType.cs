@@ -1,11 +1,9 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 using System;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.XSD;
-using AB = UBL_Tr_Main_21Lib.XSD_Named;
 
 namespace cbc
 {
@@ -14,7 +12,7 @@ namespace cbc
   /// that records whether it is present; only attributes whose flag is set are meant to be read.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SimpleContentGroup, XmlObjectBase.XmlElementType.None, "ValidatorIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Unspecified, null, false)]
-  public class ValidatorIDType : XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType
+  public class ValidatorIDType : XmlCommonBase
   {
     /// <summary>
     /// Each m_IsValid flag and its string move together: setting the string sets the flag, and

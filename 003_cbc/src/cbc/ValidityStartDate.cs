@@ -1,16 +1,15 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 using System;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.XSD;
 
 namespace cbc
 {
   // The first date of a period for which an entity is valid.
 
-  public class ValidityStartDate : XmlCommonBase, AA.IDateType
+  public class ValidityStartDate : XmlCommonBase
   {
     /// <summary>
     /// Holds only the date, with no time part, because Init builds it with DateType.Date.

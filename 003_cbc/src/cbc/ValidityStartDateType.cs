@@ -1,17 +1,16 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 using System;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.XSD;
 
 namespace cbc
 {
   // The first date of a period for which an entity is valid.
   
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SimpleContentGroup, XmlObjectBase.XmlElementType.None, "ValidityStartDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.DateType, null, false)]
-  public class ValidityStartDateType : XmlCommonBase, AA.IDateType
+  public class ValidityStartDateType : XmlCommonBase
   {
     /// <summary>
     /// Holds only the date, as Init creates it with DateType.Date to match the

@@ -1,11 +1,9 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 using System;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.XSD;
-using AB = UBL_Tr_Main_21Lib.XSD_Named;
 
 namespace cbc
 {
@@ -14,7 +12,7 @@ namespace cbc
   /// whether it is present.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SimpleContentGroup, XmlObjectBase.XmlElementType.None, "Value", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Unspecified, null, false)]
-  public class Value : XmlCommonBase, AA.ITextType, AB.ITextType
+  public class Value : XmlCommonBase
   {
     // Identifies the language used in a text string.	'en'
     protected bool   m_IsValidLanguageID;

@@ -1,17 +1,15 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 using System;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.XSD;
-using AB = UBL_Tr_Main_21Lib.XSD_Named;
 
 namespace cbc
 {
   // The actual value of indicator.	'4.0'
   
-  public class ValueAmount : XmlCommonBase, AA.IAmountType, AB.IAmountType
+  public class ValueAmount : XmlCommonBase
   {
     // The currency of the amount.	'NZD'
     protected bool   m_IsValidCurrencyID;

@@ -1,18 +1,16 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 using System;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.XSD;
-using AB = UBL_Tr_Main_21Lib.XSD_Named;
 
 namespace cbc
 {
   // The actual value of indicator.	'4.0'
   
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SimpleContentGroup, XmlObjectBase.XmlElementType.None, "ValueAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-  public class ValueAmountType : XmlCommonBase, AA.IAmountType, AB.IAmountType
+  public class ValueAmountType : XmlCommonBase
   {
     // The currency of the amount.	'NZD'
     protected bool   m_IsValidCurrencyID;

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using AA = cac;
 using AB = cbc;
 namespace cbc {
@@ -10,7 +10,7 @@ namespace cbc {
     /// says whether it is present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.Element, "VesselID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-    public class VesselID : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIdentifierType, XmlObjectInterface, ICloneable, AB.IIdentifierType {
+    public class VesselID : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable {
         public VesselID() {
             _elementName = "VesselID";
             Init();

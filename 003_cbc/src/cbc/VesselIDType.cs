@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using AA = cac;
 using AB = cbc;
 namespace cbc {
@@ -9,7 +9,7 @@ namespace cbc {
     /// attribute is a string plus a presence flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.Element, "VesselIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-    public class VesselIDType : UBL_Tr_Main_21Lib.XmlCommonBase, AA.IIdentifierType, XmlObjectInterface, ICloneable, AB.IIdentifierType {
+    public class VesselIDType : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable {
         public VesselIDType() {
             _elementName = "VesselIDType";
             Init();

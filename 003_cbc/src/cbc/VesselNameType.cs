@@ -1,7 +1,6 @@
 using System.Resources;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.FacetCheckers;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc {
     /// <summary>

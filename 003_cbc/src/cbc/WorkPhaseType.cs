@@ -1,12 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Serialisers;
-using LiquidTechnologies.Runtime.Net35.Serialisers.Xml;
-using LiquidTechnologies.Runtime.Net35.Validators;
-using LiquidTechnologies.Runtime.Net35.XPath;
-using LiquidTechnologies.Runtime.Net35.XPath.Nodes;
-using LiquidTechnologies.Externals.XrTKs.Schemas.XML.Primitives.XSD;
-using LiquidTechnologies.Externals.XrTKs.Schemas.XML.Primitives.XSD.Types;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
 /// <summary>

@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 namespace cbc
 {

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime.Net35;
 using System;
-using qdt;
 
 #pragma warning disable CS1591
 

@@ -527,7 +527,6 @@ namespace cbc
 {
     using cbc;
 
-    using xsi;
 
 
     /// <summary>
@@ -710,7 +709,6 @@ namespace cbc
 {
     using cbc;
 
-    using xsi;
 
     /// <summary>
     /// Code value with the same nine optional list and language attributes and the same set-flag

@@ -1,6 +1,6 @@
 using System;
 using AA = UBL_Tr_Main_21Lib;
-using AB = UBL_Tr_Main_21Lib.cbc;
+using AB = cbc;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc {
@@ -13,7 +13,7 @@ namespace cbc {
                  Conversions.ConversionType.type_string,
                  null,
                  false)]
-    public class LimitationDescriptionType : AA.XmlCommonBase, AA.ITextType, AB.ITextType {
+    public class LimitationDescriptionType : AA.XmlCommonBase {
 
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;
@@ -187,7 +187,7 @@ namespace cbc {
                  Conversions.ConversionType.type_string,
                  null,
                  false)]
-    public class Line : AA.XmlCommonBase, AA.ITextType, AB.ITextType {
+    public class Line : AA.XmlCommonBase {
 
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;
@@ -351,7 +351,7 @@ namespace cbc {
                  Conversions.ConversionType.type_decimal,
                  null,
                  false)]
-    public class LineCountNumeric : AA.XmlCommonBase, AA.INumericType, AB.INumericType {
+    public class LineCountNumeric : AA.XmlCommonBase {
 
   protected bool m_IsValidFormat;
   protected string m_Format;
@@ -464,7 +464,7 @@ namespace cbc {
                  Conversions.ConversionType.type_decimal,
                  null,
                  false)]
-    public class LineCountNumericType : AA.XmlCommonBase, AA.INumericType, AB.INumericType {
+    public class LineCountNumericType : AA.XmlCommonBase {
 
   protected bool m_IsValidFormat;
   protected string m_Format;
@@ -577,7 +577,7 @@ namespace cbc {
                  Conversions.ConversionType.type_decimal,
                  null,
                  false)]
-    public class LineExtensionAmount : AA.XmlCommonBase, AA.IAmountType, AB.IAmountType {
+    public class LineExtensionAmount : AA.XmlCommonBase {
 
   protected bool m_IsValidCurrencyID;
   protected string m_CurrencyID;
@@ -741,7 +741,7 @@ namespace cbc {
                  Conversions.ConversionType.type_decimal,
                  null,
                  false)]
-    public class LineExtensionAmountType : AA.XmlCommonBase, AA.IAmountType, AB.IAmountType {
+    public class LineExtensionAmountType : AA.XmlCommonBase {
 
   protected bool m_IsValidCurrencyID;
   protected string m_CurrencyID;

@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.BinarySupport; // Used to support binary components.
 
 namespace cbc {
 #region Element 'ResponseCodeType' Definition

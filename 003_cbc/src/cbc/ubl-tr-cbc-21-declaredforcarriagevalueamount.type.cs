@@ -3,15 +3,13 @@ namespace cbc
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using AA = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UBLCoreComponentParameters;
-using AB = UBL_Tr_Main_21Lib.schemaDocDefinedTypes.UnspecializedDatatypes;
 
 
 /// <summary>
 /// Type form of DeclaredForCarriageValueAmount. It has no element attribute, and its default
 /// element name is the type name.
 /// </summary>
-public class DeclaredForCarriageValueAmountType : XmlCommonBase, AA.IAmountType, AB.IAmountType
+public class DeclaredForCarriageValueAmountType : XmlCommonBase
 {
     /// <summary>
     /// Default constructor

@@ -3,8 +3,7 @@ using TALRETRA;
 using IXSANO;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.CSharp;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System.Diagnostics.CodeAnalysis;
 
 #pragma warning disable 0108, 1591, 659

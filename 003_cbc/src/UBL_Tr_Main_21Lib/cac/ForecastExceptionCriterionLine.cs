@@ -1,11 +1,8 @@
-using LiquidTechnologies;
-using LiquidTechnologies.SchemaValidation;
 using LiquidTechnologies.Runtime.Net35;
 using System.Xml.Schema;
-using cbc = UBL_Tr_Main_21Lib.cbc;
-using cac = UBL_Tr_Main_21Lib.cac;
 
-namespace UBL_Tr_Main_21Lib.cac
+using UBL_Tr_Main_21Lib;
+namespace cac
 {
 	#region class ForecastExceptionCriterionLine
 	/// <summary>

@@ -1,11 +1,10 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 
-using cac = UBL_Tr_Main_21Lib.cac;
-using cbc = UBL_Tr_Main_21Lib.cbc;
 
 #pragma warning disable 109
-namespace UBL_Tr_Main_21Lib.cac
+using UBL_Tr_Main_21Lib;
+namespace cac
 {
 	//
 	// A class representing SellerSubstitutedLineItem element.
@@ -15,162 +14,162 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		/// The ID element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.ID m_ID;
+		protected cbc.ID m_ID;
 
 		///<summary>
 		/// The SalesOrderID element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.SalesOrderID m_SalesOrderID;
+		protected cbc.SalesOrderID m_SalesOrderID;
 
 		///<summary>
 		/// The UUID element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.UUID m_UUID;
+		protected cbc.UUID m_UUID;
 
 		///<summary>
 		/// The Note element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cbc.Note> m_Note;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cbc.Note> m_Note;
 
 		///<summary>
 		/// The LineStatusCode element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.LineStatusCode m_LineStatusCode;
+		protected cbc.LineStatusCode m_LineStatusCode;
 
 		///<summary>
 		/// The Quantity element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.Quantity m_Quantity;
+		protected cbc.Quantity m_Quantity;
 
 		///<summary>
 		/// The LineExtensionAmount element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.LineExtensionAmount m_LineExtensionAmount;
+		protected cbc.LineExtensionAmount m_LineExtensionAmount;
 
 		///<summary>
 		/// The TotalTaxAmount element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.TotalTaxAmount m_TotalTaxAmount;
+		protected cbc.TotalTaxAmount m_TotalTaxAmount;
 
 		///<summary>
 		/// The MinimumQuantity element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.MinimumQuantity m_MinimumQuantity;
+		protected cbc.MinimumQuantity m_MinimumQuantity;
 
 		///<summary>
 		/// The MaximumQuantity element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.MaximumQuantity m_MaximumQuantity;
+		protected cbc.MaximumQuantity m_MaximumQuantity;
 
 		///<summary>
 		/// The MinimumBackorderQuantity element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.MinimumBackorderQuantity m_MinimumBackorderQuantity;
+		protected cbc.MinimumBackorderQuantity m_MinimumBackorderQuantity;
 
 		///<summary>
 		/// The MaximumBackorderQuantity element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.MaximumBackorderQuantity m_MaximumBackorderQuantity;
+		protected cbc.MaximumBackorderQuantity m_MaximumBackorderQuantity;
 
 		///<summary>
 		/// The InspectionMethodCode element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.InspectionMethodCode m_InspectionMethodCode;
+		protected cbc.InspectionMethodCode m_InspectionMethodCode;
 
 		///<summary>
 		/// The PartialDeliveryIndicator element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.PartialDeliveryIndicator m_PartialDeliveryIndicator;
+		protected cbc.PartialDeliveryIndicator m_PartialDeliveryIndicator;
 
 		///<summary>
 		/// The BackOrderAllowedIndicator element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.BackOrderAllowedIndicator m_BackOrderAllowedIndicator;
+		protected cbc.BackOrderAllowedIndicator m_BackOrderAllowedIndicator;
 
 		///<summary>
 		/// The AccountingCostCode element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.AccountingCostCode m_AccountingCostCode;
+		protected cbc.AccountingCostCode m_AccountingCostCode;
 
 		///<summary>
 		/// The AccountingCost element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cbc.AccountingCost m_AccountingCost;
+		protected cbc.AccountingCost m_AccountingCost;
 
 		///<summary>
 		/// The WarrantyInformation element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cbc.WarrantyInformation> m_WarrantyInformation;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cbc.WarrantyInformation> m_WarrantyInformation;
 
 		///<summary>
 		/// The Delivery element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cac.Delivery> m_Delivery;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.Delivery> m_Delivery;
 
 		///<summary>
 		/// The DeliveryTerms element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.DeliveryTerms m_DeliveryTerms;
+		protected cac.DeliveryTerms m_DeliveryTerms;
 
 		///<summary>
 		/// The OriginatorParty element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.OriginatorParty m_OriginatorParty;
+		protected cac.OriginatorParty m_OriginatorParty;
 
 		///<summary>
 		/// The OrderedShipment element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cac.OrderedShipment> m_OrderedShipment;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.OrderedShipment> m_OrderedShipment;
 
 		///<summary>
 		/// The PricingReference element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.PricingReference m_PricingReference;
+		protected cac.PricingReference m_PricingReference;
 
 		///<summary>
 		/// The AllowanceCharge element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cac.AllowanceCharge> m_AllowanceCharge;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.AllowanceCharge> m_AllowanceCharge;
 
 		///<summary>
 		/// The Price element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.Price m_Price;
+		protected cac.Price m_Price;
 
 		///<summary>
 		/// The Item element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.Item m_Item;
+		protected cac.Item m_Item;
 
 		///<summary>
 		/// The SubLineItem element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cac.SubLineItem> m_SubLineItem;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.SubLineItem> m_SubLineItem;
 
 		///<summary>
 		/// The WarrantyValidityPeriod element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.WarrantyValidityPeriod m_WarrantyValidityPeriod;
+		protected cac.WarrantyValidityPeriod m_WarrantyValidityPeriod;
 
 		///<summary>
 		/// The WarrantyParty element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.WarrantyParty m_WarrantyParty;
+		protected cac.WarrantyParty m_WarrantyParty;
 
 		///<summary>
 		/// The TaxTotal element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cac.TaxTotal> m_TaxTotal;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.TaxTotal> m_TaxTotal;
 
 		///<summary>
 		/// The ItemPriceExtension element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.ItemPriceExtension m_ItemPriceExtension;
+		protected cac.ItemPriceExtension m_ItemPriceExtension;
 
 		///<summary>
 		/// The LineReference element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<UBL_Tr_Main_21Lib.cac.LineReference> m_LineReference;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.LineReference> m_LineReference;
 		/// <summary>
 		/// Constructor
 		/// </summary>
@@ -202,14 +201,14 @@ namespace UBL_Tr_Main_21Lib.cac
 			Registration.iRegistrationIndicator = 0;
 			// ID is a required element, so it starts as a fresh empty instance rather than null
 			// and is never missing from a new or cleared object.
-			m_ID = new UBL_Tr_Main_21Lib.cbc.ID("ID");
+			m_ID = new cbc.ID("ID");
 			// Optional single elements start as null, which means the element is absent; only ID
 			// and Item are created up front.
 			m_SalesOrderID = null;
 			m_UUID = null;
 			// Repeating elements start as empty collections, never null, so callers can add to
 			// them at once; the bounds passed are 0 and -1.
-			m_Note = new XmlObjectCollection<UBL_Tr_Main_21Lib.cbc.Note>("Note", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 0, -1, false);
+			m_Note = new XmlObjectCollection<cbc.Note>("Note", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 0, -1, false);
 			m_LineStatusCode = null;
 			m_Quantity = null;
 			m_LineExtensionAmount = null;
@@ -226,25 +225,25 @@ namespace UBL_Tr_Main_21Lib.cac
 			// WarrantyInformation is a basic component, so its collection uses the
 			// CommonBasicComponents namespace like Note, unlike the aggregate collections that
 			// follow.
-			m_WarrantyInformation = new XmlObjectCollection<UBL_Tr_Main_21Lib.cbc.WarrantyInformation>("WarrantyInformation", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 0, -1, false);
+			m_WarrantyInformation = new XmlObjectCollection<cbc.WarrantyInformation>("WarrantyInformation", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 0, -1, false);
 			// Delivery, OrderedShipment, AllowanceCharge, SubLineItem, TaxTotal and LineReference
 			// are aggregate components and use the CommonAggregateComponents namespace.
-			m_Delivery = new XmlObjectCollection<UBL_Tr_Main_21Lib.cac.Delivery>("Delivery", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
+			m_Delivery = new XmlObjectCollection<cac.Delivery>("Delivery", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
 			m_DeliveryTerms = null;
 			m_OriginatorParty = null;
-			m_OrderedShipment = new XmlObjectCollection<UBL_Tr_Main_21Lib.cac.OrderedShipment>("OrderedShipment", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
+			m_OrderedShipment = new XmlObjectCollection<cac.OrderedShipment>("OrderedShipment", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
 			m_PricingReference = null;
-			m_AllowanceCharge = new XmlObjectCollection<UBL_Tr_Main_21Lib.cac.AllowanceCharge>("AllowanceCharge", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
+			m_AllowanceCharge = new XmlObjectCollection<cac.AllowanceCharge>("AllowanceCharge", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
 			m_Price = null;
 			// Item is the second required element and, like ID, gets a fresh instance so a new
 			// object always has one.
-			m_Item = new UBL_Tr_Main_21Lib.cac.Item("Item");
-			m_SubLineItem = new XmlObjectCollection<UBL_Tr_Main_21Lib.cac.SubLineItem>("SubLineItem", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
+			m_Item = new cac.Item("Item");
+			m_SubLineItem = new XmlObjectCollection<cac.SubLineItem>("SubLineItem", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
 			m_WarrantyValidityPeriod = null;
 			m_WarrantyParty = null;
-			m_TaxTotal = new XmlObjectCollection<UBL_Tr_Main_21Lib.cac.TaxTotal>("TaxTotal", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
+			m_TaxTotal = new XmlObjectCollection<cac.TaxTotal>("TaxTotal", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
 			m_ItemPriceExtension = null;
-			m_LineReference = new XmlObjectCollection<UBL_Tr_Main_21Lib.cac.LineReference>("LineReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
+			m_LineReference = new XmlObjectCollection<cac.LineReference>("LineReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", 0, -1, false);
 		}
 		//
 		//  Recursively make a completely independent copy of this object
@@ -256,170 +255,170 @@ namespace UBL_Tr_Main_21Lib.cac
 		{
 			// The copy is built through the name-taking constructor, so its Init has already
 			// created a new ID, a new Item and empty collections before anything is copied.
-			UBL_Tr_Main_21Lib.cac.SellerSubstitutedLineItem tmpObj = new UBL_Tr_Main_21Lib.cac.SellerSubstitutedLineItem(_elementName);
+			cac.SellerSubstitutedLineItem tmpObj = new cac.SellerSubstitutedLineItem(_elementName);
 			// The copy's ID is cleared first so that a null ID in the source gives a null ID in
 			// the copy instead of keeping the empty one Init made.
 			tmpObj.m_ID = null;
 			if (m_ID != null)
 			{
-				tmpObj.m_ID = (UBL_Tr_Main_21Lib.cbc.ID)m_ID.Clone();
+				tmpObj.m_ID = (cbc.ID)m_ID.Clone();
 			}
 			// Each optional element is cloned only when present; absent ones stay null in the
 			// copy, so presence is preserved exactly.
 			tmpObj.m_SalesOrderID = null;
 			if (m_SalesOrderID != null)
 			{
-				tmpObj.m_SalesOrderID = (UBL_Tr_Main_21Lib.cbc.SalesOrderID)m_SalesOrderID.Clone();
+				tmpObj.m_SalesOrderID = (cbc.SalesOrderID)m_SalesOrderID.Clone();
 			}
 			tmpObj.m_UUID = null;
 			if (m_UUID != null)
 			{
-				tmpObj.m_UUID = (UBL_Tr_Main_21Lib.cbc.UUID)m_UUID.Clone();
+				tmpObj.m_UUID = (cbc.UUID)m_UUID.Clone();
 			}
 			// Notes are appended to the copy's collection, which Init left empty, so the copy
 			// holds the same count in the same order with no duplicates.
-			foreach (UBL_Tr_Main_21Lib.cbc.Note i in m_Note)
+			foreach (cbc.Note i in m_Note)
 			{
 				// Each note is cloned, not shared, so later edits to one object never show up in
 				// the other.
-				tmpObj.m_Note.Add((UBL_Tr_Main_21Lib.cbc.Note)i.Clone());
+				tmpObj.m_Note.Add((cbc.Note)i.Clone());
 			}
 			tmpObj.m_LineStatusCode = null;
 			if (m_LineStatusCode != null)
 			{
-				tmpObj.m_LineStatusCode = (UBL_Tr_Main_21Lib.cbc.LineStatusCode)m_LineStatusCode.Clone();
+				tmpObj.m_LineStatusCode = (cbc.LineStatusCode)m_LineStatusCode.Clone();
 			}
 			tmpObj.m_Quantity = null;
 			if (m_Quantity != null)
 			{
-				tmpObj.m_Quantity = (UBL_Tr_Main_21Lib.cbc.Quantity)m_Quantity.Clone();
+				tmpObj.m_Quantity = (cbc.Quantity)m_Quantity.Clone();
 			}
 			tmpObj.m_LineExtensionAmount = null;
 			if (m_LineExtensionAmount != null)
 			{
-				tmpObj.m_LineExtensionAmount = (UBL_Tr_Main_21Lib.cbc.LineExtensionAmount)m_LineExtensionAmount.Clone();
+				tmpObj.m_LineExtensionAmount = (cbc.LineExtensionAmount)m_LineExtensionAmount.Clone();
 			}
 			tmpObj.m_TotalTaxAmount = null;
 			if (m_TotalTaxAmount != null)
 			{
-				tmpObj.m_TotalTaxAmount = (UBL_Tr_Main_21Lib.cbc.TotalTaxAmount)m_TotalTaxAmount.Clone();
+				tmpObj.m_TotalTaxAmount = (cbc.TotalTaxAmount)m_TotalTaxAmount.Clone();
 			}
 			tmpObj.m_MinimumQuantity = null;
 			if (m_MinimumQuantity != null)
 			{
-				tmpObj.m_MinimumQuantity = (UBL_Tr_Main_21Lib.cbc.MinimumQuantity)m_MinimumQuantity.Clone();
+				tmpObj.m_MinimumQuantity = (cbc.MinimumQuantity)m_MinimumQuantity.Clone();
 			}
 			tmpObj.m_MaximumQuantity = null;
 			if (m_MaximumQuantity != null)
 			{
-				tmpObj.m_MaximumQuantity = (UBL_Tr_Main_21Lib.cbc.MaximumQuantity)m_MaximumQuantity.Clone();
+				tmpObj.m_MaximumQuantity = (cbc.MaximumQuantity)m_MaximumQuantity.Clone();
 			}
 			tmpObj.m_MinimumBackorderQuantity = null;
 			if (m_MinimumBackorderQuantity != null)
 			{
-				tmpObj.m_MinimumBackorderQuantity = (UBL_Tr_Main_21Lib.cbc.MinimumBackorderQuantity)m_MinimumBackorderQuantity.Clone();
+				tmpObj.m_MinimumBackorderQuantity = (cbc.MinimumBackorderQuantity)m_MinimumBackorderQuantity.Clone();
 			}
 			tmpObj.m_MaximumBackorderQuantity = null;
 			if (m_MaximumBackorderQuantity != null)
 			{
-				tmpObj.m_MaximumBackorderQuantity = (UBL_Tr_Main_21Lib.cbc.MaximumBackorderQuantity)m_MaximumBackorderQuantity.Clone();
+				tmpObj.m_MaximumBackorderQuantity = (cbc.MaximumBackorderQuantity)m_MaximumBackorderQuantity.Clone();
 			}
 			tmpObj.m_InspectionMethodCode = null;
 			if (m_InspectionMethodCode != null)
 			{
-				tmpObj.m_InspectionMethodCode = (UBL_Tr_Main_21Lib.cbc.InspectionMethodCode)m_InspectionMethodCode.Clone();
+				tmpObj.m_InspectionMethodCode = (cbc.InspectionMethodCode)m_InspectionMethodCode.Clone();
 			}
 			tmpObj.m_PartialDeliveryIndicator = null;
 			if (m_PartialDeliveryIndicator != null)
 			{
-				tmpObj.m_PartialDeliveryIndicator = (UBL_Tr_Main_21Lib.cbc.PartialDeliveryIndicator)m_PartialDeliveryIndicator.Clone();
+				tmpObj.m_PartialDeliveryIndicator = (cbc.PartialDeliveryIndicator)m_PartialDeliveryIndicator.Clone();
 			}
 			tmpObj.m_BackOrderAllowedIndicator = null;
 			if (m_BackOrderAllowedIndicator != null)
 			{
-				tmpObj.m_BackOrderAllowedIndicator = (UBL_Tr_Main_21Lib.cbc.BackOrderAllowedIndicator)m_BackOrderAllowedIndicator.Clone();
+				tmpObj.m_BackOrderAllowedIndicator = (cbc.BackOrderAllowedIndicator)m_BackOrderAllowedIndicator.Clone();
 			}
 			tmpObj.m_AccountingCostCode = null;
 			if (m_AccountingCostCode != null)
 			{
-				tmpObj.m_AccountingCostCode = (UBL_Tr_Main_21Lib.cbc.AccountingCostCode)m_AccountingCostCode.Clone();
+				tmpObj.m_AccountingCostCode = (cbc.AccountingCostCode)m_AccountingCostCode.Clone();
 			}
 			tmpObj.m_AccountingCost = null;
 			if (m_AccountingCost != null)
 			{
-				tmpObj.m_AccountingCost = (UBL_Tr_Main_21Lib.cbc.AccountingCost)m_AccountingCost.Clone();
+				tmpObj.m_AccountingCost = (cbc.AccountingCost)m_AccountingCost.Clone();
 			}
 			// Every collection is copied item by item with its own Clone; sharing any item would
 			// tie the two objects together.
-			foreach (UBL_Tr_Main_21Lib.cbc.WarrantyInformation i in m_WarrantyInformation)
+			foreach (cbc.WarrantyInformation i in m_WarrantyInformation)
 			{
-				tmpObj.m_WarrantyInformation.Add((UBL_Tr_Main_21Lib.cbc.WarrantyInformation)i.Clone());
+				tmpObj.m_WarrantyInformation.Add((cbc.WarrantyInformation)i.Clone());
 			}
-			foreach (UBL_Tr_Main_21Lib.cac.Delivery i in m_Delivery)
+			foreach (cac.Delivery i in m_Delivery)
 			{
-				tmpObj.m_Delivery.Add((UBL_Tr_Main_21Lib.cac.Delivery)i.Clone());
+				tmpObj.m_Delivery.Add((cac.Delivery)i.Clone());
 			}
 			tmpObj.m_DeliveryTerms = null;
 			if (m_DeliveryTerms != null)
 			{
-				tmpObj.m_DeliveryTerms = (UBL_Tr_Main_21Lib.cac.DeliveryTerms)m_DeliveryTerms.Clone();
+				tmpObj.m_DeliveryTerms = (cac.DeliveryTerms)m_DeliveryTerms.Clone();
 			}
 			tmpObj.m_OriginatorParty = null;
 			if (m_OriginatorParty != null)
 			{
-				tmpObj.m_OriginatorParty = (UBL_Tr_Main_21Lib.cac.OriginatorParty)m_OriginatorParty.Clone();
+				tmpObj.m_OriginatorParty = (cac.OriginatorParty)m_OriginatorParty.Clone();
 			}
-			foreach (UBL_Tr_Main_21Lib.cac.OrderedShipment i in m_OrderedShipment)
+			foreach (cac.OrderedShipment i in m_OrderedShipment)
 			{
-				tmpObj.m_OrderedShipment.Add((UBL_Tr_Main_21Lib.cac.OrderedShipment)i.Clone());
+				tmpObj.m_OrderedShipment.Add((cac.OrderedShipment)i.Clone());
 			}
 			tmpObj.m_PricingReference = null;
 			if (m_PricingReference != null)
 			{
-				tmpObj.m_PricingReference = (UBL_Tr_Main_21Lib.cac.PricingReference)m_PricingReference.Clone();
+				tmpObj.m_PricingReference = (cac.PricingReference)m_PricingReference.Clone();
 			}
-			foreach (UBL_Tr_Main_21Lib.cac.AllowanceCharge i in m_AllowanceCharge)
+			foreach (cac.AllowanceCharge i in m_AllowanceCharge)
 			{
-				tmpObj.m_AllowanceCharge.Add((UBL_Tr_Main_21Lib.cac.AllowanceCharge)i.Clone());
+				tmpObj.m_AllowanceCharge.Add((cac.AllowanceCharge)i.Clone());
 			}
 			tmpObj.m_Price = null;
 			if (m_Price != null)
 			{
-				tmpObj.m_Price = (UBL_Tr_Main_21Lib.cac.Price)m_Price.Clone();
+				tmpObj.m_Price = (cac.Price)m_Price.Clone();
 			}
 			// As with ID, the Init-made Item is dropped first so the copy's Item mirrors the
 			// source, including null.
 			tmpObj.m_Item = null;
 			if (m_Item != null)
 			{
-				tmpObj.m_Item = (UBL_Tr_Main_21Lib.cac.Item)m_Item.Clone();
+				tmpObj.m_Item = (cac.Item)m_Item.Clone();
 			}
-			foreach (UBL_Tr_Main_21Lib.cac.SubLineItem i in m_SubLineItem)
+			foreach (cac.SubLineItem i in m_SubLineItem)
 			{
-				tmpObj.m_SubLineItem.Add((UBL_Tr_Main_21Lib.cac.SubLineItem)i.Clone());
+				tmpObj.m_SubLineItem.Add((cac.SubLineItem)i.Clone());
 			}
 			tmpObj.m_WarrantyValidityPeriod = null;
 			if (m_WarrantyValidityPeriod != null)
 			{
-				tmpObj.m_WarrantyValidityPeriod = (UBL_Tr_Main_21Lib.cac.WarrantyValidityPeriod)m_WarrantyValidityPeriod.Clone();
+				tmpObj.m_WarrantyValidityPeriod = (cac.WarrantyValidityPeriod)m_WarrantyValidityPeriod.Clone();
 			}
 			tmpObj.m_WarrantyParty = null;
 			if (m_WarrantyParty != null)
 			{
-				tmpObj.m_WarrantyParty = (UBL_Tr_Main_21Lib.cac.WarrantyParty)m_WarrantyParty.Clone();
+				tmpObj.m_WarrantyParty = (cac.WarrantyParty)m_WarrantyParty.Clone();
 			}
-			foreach (UBL_Tr_Main_21Lib.cac.TaxTotal i in m_TaxTotal)
+			foreach (cac.TaxTotal i in m_TaxTotal)
 			{
-				tmpObj.m_TaxTotal.Add((UBL_Tr_Main_21Lib.cac.TaxTotal)i.Clone());
+				tmpObj.m_TaxTotal.Add((cac.TaxTotal)i.Clone());
 			}
 			tmpObj.m_ItemPriceExtension = null;
 			if (m_ItemPriceExtension != null)
 			{
-				tmpObj.m_ItemPriceExtension = (UBL_Tr_Main_21Lib.cac.ItemPriceExtension)m_ItemPriceExtension.Clone();
+				tmpObj.m_ItemPriceExtension = (cac.ItemPriceExtension)m_ItemPriceExtension.Clone();
 			}
-			foreach (UBL_Tr_Main_21Lib.cac.LineReference i in m_LineReference)
+			foreach (cac.LineReference i in m_LineReference)
 			{
-				tmpObj.m_LineReference.Add((UBL_Tr_Main_21Lib.cac.LineReference)i.Clone());
+				tmpObj.m_LineReference.Add((cac.LineReference)i.Clone());
 			}
 			// The result shares no member objects with the source; each field was either cloned or
 			// left null.
@@ -437,8 +436,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Required/Optional element - ID
 		///</summary>
-		[ElementInfoSeqClsMnd("ID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.ID), false)]
-		public UBL_Tr_Main_21Lib.cbc.ID ID
+		[ElementInfoSeqClsMnd("ID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.ID), false)]
+		public cbc.ID ID
 		{
 			get { return m_ID; }
 			set
@@ -452,8 +451,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - SalesOrderID
 		///</summary>
-		[ElementInfoSeqClsOpt("SalesOrderID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.SalesOrderID))]
-		public UBL_Tr_Main_21Lib.cbc.SalesOrderID SalesOrderID
+		[ElementInfoSeqClsOpt("SalesOrderID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.SalesOrderID))]
+		public cbc.SalesOrderID SalesOrderID
 		{
 			get { return m_SalesOrderID; }
 			set
@@ -473,8 +472,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - UUID
 		///</summary>
-		[ElementInfoSeqClsOpt("UUID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.UUID))]
-		public UBL_Tr_Main_21Lib.cbc.UUID UUID
+		[ElementInfoSeqClsOpt("UUID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.UUID))]
+		public cbc.UUID UUID
 		{
 			get { return m_UUID; }
 			set
@@ -493,7 +492,7 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional elements - Note
 		///</summary>
 		[ElementInfoSeqClsCol("Note", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cbc.Note> Note
+		public XmlObjectCollection<cbc.Note> Note
 		{
 			// Collection properties have no setter; callers change the contents of the returned
 			// collection, and the collection itself is only replaced by Init.
@@ -502,8 +501,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - LineStatusCode
 		///</summary>
-		[ElementInfoSeqClsOpt("LineStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.LineStatusCode))]
-		public UBL_Tr_Main_21Lib.cbc.LineStatusCode LineStatusCode
+		[ElementInfoSeqClsOpt("LineStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.LineStatusCode))]
+		public cbc.LineStatusCode LineStatusCode
 		{
 			get { return m_LineStatusCode; }
 			set
@@ -521,8 +520,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - Quantity
 		///</summary>
-		[ElementInfoSeqClsOpt("Quantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.Quantity))]
-		public UBL_Tr_Main_21Lib.cbc.Quantity Quantity
+		[ElementInfoSeqClsOpt("Quantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.Quantity))]
+		public cbc.Quantity Quantity
 		{
 			get { return m_Quantity; }
 			set
@@ -540,8 +539,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - LineExtensionAmount
 		///</summary>
-		[ElementInfoSeqClsOpt("LineExtensionAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.LineExtensionAmount))]
-		public UBL_Tr_Main_21Lib.cbc.LineExtensionAmount LineExtensionAmount
+		[ElementInfoSeqClsOpt("LineExtensionAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.LineExtensionAmount))]
+		public cbc.LineExtensionAmount LineExtensionAmount
 		{
 			get { return m_LineExtensionAmount; }
 			set
@@ -559,8 +558,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - TotalTaxAmount
 		///</summary>
-		[ElementInfoSeqClsOpt("TotalTaxAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.TotalTaxAmount))]
-		public UBL_Tr_Main_21Lib.cbc.TotalTaxAmount TotalTaxAmount
+		[ElementInfoSeqClsOpt("TotalTaxAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.TotalTaxAmount))]
+		public cbc.TotalTaxAmount TotalTaxAmount
 		{
 			get { return m_TotalTaxAmount; }
 			set
@@ -578,8 +577,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - MinimumQuantity
 		///</summary>
-		[ElementInfoSeqClsOpt("MinimumQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.MinimumQuantity))]
-		public UBL_Tr_Main_21Lib.cbc.MinimumQuantity MinimumQuantity
+		[ElementInfoSeqClsOpt("MinimumQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.MinimumQuantity))]
+		public cbc.MinimumQuantity MinimumQuantity
 		{
 			get { return m_MinimumQuantity; }
 			set
@@ -597,8 +596,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - MaximumQuantity
 		///</summary>
-		[ElementInfoSeqClsOpt("MaximumQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.MaximumQuantity))]
-		public UBL_Tr_Main_21Lib.cbc.MaximumQuantity MaximumQuantity
+		[ElementInfoSeqClsOpt("MaximumQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.MaximumQuantity))]
+		public cbc.MaximumQuantity MaximumQuantity
 		{
 			get { return m_MaximumQuantity; }
 			set
@@ -616,8 +615,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - MinimumBackorderQuantity
 		///</summary>
-		[ElementInfoSeqClsOpt("MinimumBackorderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.MinimumBackorderQuantity))]
-		public UBL_Tr_Main_21Lib.cbc.MinimumBackorderQuantity MinimumBackorderQuantity
+		[ElementInfoSeqClsOpt("MinimumBackorderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.MinimumBackorderQuantity))]
+		public cbc.MinimumBackorderQuantity MinimumBackorderQuantity
 		{
 			get { return m_MinimumBackorderQuantity; }
 			set
@@ -635,8 +634,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - MaximumBackorderQuantity
 		///</summary>
-		[ElementInfoSeqClsOpt("MaximumBackorderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.MaximumBackorderQuantity))]
-		public UBL_Tr_Main_21Lib.cbc.MaximumBackorderQuantity MaximumBackorderQuantity
+		[ElementInfoSeqClsOpt("MaximumBackorderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.MaximumBackorderQuantity))]
+		public cbc.MaximumBackorderQuantity MaximumBackorderQuantity
 		{
 			get { return m_MaximumBackorderQuantity; }
 			set
@@ -654,8 +653,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - InspectionMethodCode
 		///</summary>
-		[ElementInfoSeqClsOpt("InspectionMethodCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.InspectionMethodCode))]
-		public UBL_Tr_Main_21Lib.cbc.InspectionMethodCode InspectionMethodCode
+		[ElementInfoSeqClsOpt("InspectionMethodCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.InspectionMethodCode))]
+		public cbc.InspectionMethodCode InspectionMethodCode
 		{
 			get { return m_InspectionMethodCode; }
 			set
@@ -673,8 +672,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - PartialDeliveryIndicator
 		///</summary>
-		[ElementInfoSeqClsOpt("PartialDeliveryIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.PartialDeliveryIndicator))]
-		public UBL_Tr_Main_21Lib.cbc.PartialDeliveryIndicator PartialDeliveryIndicator
+		[ElementInfoSeqClsOpt("PartialDeliveryIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.PartialDeliveryIndicator))]
+		public cbc.PartialDeliveryIndicator PartialDeliveryIndicator
 		{
 			get { return m_PartialDeliveryIndicator; }
 			set
@@ -692,8 +691,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - BackOrderAllowedIndicator
 		///</summary>
-		[ElementInfoSeqClsOpt("BackOrderAllowedIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.BackOrderAllowedIndicator))]
-		public UBL_Tr_Main_21Lib.cbc.BackOrderAllowedIndicator BackOrderAllowedIndicator
+		[ElementInfoSeqClsOpt("BackOrderAllowedIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.BackOrderAllowedIndicator))]
+		public cbc.BackOrderAllowedIndicator BackOrderAllowedIndicator
 		{
 			get { return m_BackOrderAllowedIndicator; }
 			set
@@ -711,8 +710,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - AccountingCostCode
 		///</summary>
-		[ElementInfoSeqClsOpt("AccountingCostCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.AccountingCostCode))]
-		public UBL_Tr_Main_21Lib.cbc.AccountingCostCode AccountingCostCode
+		[ElementInfoSeqClsOpt("AccountingCostCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.AccountingCostCode))]
+		public cbc.AccountingCostCode AccountingCostCode
 		{
 			get { return m_AccountingCostCode; }
 			set
@@ -730,8 +729,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - AccountingCost
 		///</summary>
-		[ElementInfoSeqClsOpt("AccountingCost", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cbc.AccountingCost))]
-		public UBL_Tr_Main_21Lib.cbc.AccountingCost AccountingCost
+		[ElementInfoSeqClsOpt("AccountingCost", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.AccountingCost))]
+		public cbc.AccountingCost AccountingCost
 		{
 			get { return m_AccountingCost; }
 			set
@@ -750,7 +749,7 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional element - WarrantyInformation
 		///</summary>
 		[ElementInfoSeqClsCol("WarrantyInformation", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cbc.WarrantyInformation> WarrantyInformation
+		public XmlObjectCollection<cbc.WarrantyInformation> WarrantyInformation
 		{
 			// Although marked optional, this is a collection: absence means zero items, not null.
 			get { return m_WarrantyInformation; }
@@ -759,15 +758,15 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional element - Delivery
 		///</summary>
 		[ElementInfoSeqClsCol("Delivery", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cac.Delivery> Delivery
+		public XmlObjectCollection<cac.Delivery> Delivery
 		{
 			get { return m_Delivery; }
 		}
 		///<summary>
 		///Optional element - DeliveryTerms
 		///</summary>
-		[ElementInfoSeqClsOpt("DeliveryTerms", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.DeliveryTerms))]
-		public UBL_Tr_Main_21Lib.cac.DeliveryTerms DeliveryTerms
+		[ElementInfoSeqClsOpt("DeliveryTerms", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.DeliveryTerms))]
+		public cac.DeliveryTerms DeliveryTerms
 		{
 			get { return m_DeliveryTerms; }
 			set
@@ -785,8 +784,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - OriginatorParty
 		///</summary>
-		[ElementInfoSeqClsOpt("OriginatorParty", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.OriginatorParty))]
-		public UBL_Tr_Main_21Lib.cac.OriginatorParty OriginatorParty
+		[ElementInfoSeqClsOpt("OriginatorParty", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.OriginatorParty))]
+		public cac.OriginatorParty OriginatorParty
 		{
 			get { return m_OriginatorParty; }
 			set
@@ -805,15 +804,15 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional element - OrderedShipment
 		///</summary>
 		[ElementInfoSeqClsCol("OrderedShipment", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cac.OrderedShipment> OrderedShipment
+		public XmlObjectCollection<cac.OrderedShipment> OrderedShipment
 		{
 			get { return m_OrderedShipment; }
 		}
 		///<summary>
 		///Optional element - PricingReference
 		///</summary>
-		[ElementInfoSeqClsOpt("PricingReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.PricingReference))]
-		public UBL_Tr_Main_21Lib.cac.PricingReference PricingReference
+		[ElementInfoSeqClsOpt("PricingReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.PricingReference))]
+		public cac.PricingReference PricingReference
 		{
 			get { return m_PricingReference; }
 			set
@@ -832,15 +831,15 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional element - AllowanceCharge
 		///</summary>
 		[ElementInfoSeqClsCol("AllowanceCharge", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cac.AllowanceCharge> AllowanceCharge
+		public XmlObjectCollection<cac.AllowanceCharge> AllowanceCharge
 		{
 			get { return m_AllowanceCharge; }
 		}
 		///<summary>
 		///Optional element - Price
 		///</summary>
-		[ElementInfoSeqClsOpt("Price", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.Price))]
-		public UBL_Tr_Main_21Lib.cac.Price Price
+		[ElementInfoSeqClsOpt("Price", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.Price))]
+		public cac.Price Price
 		{
 			get { return m_Price; }
 			set
@@ -858,8 +857,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Required element - Item
 		///</summary>
-		[ElementInfoSeqClsOpt("Item", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.Item))]
-		public UBL_Tr_Main_21Lib.cac.Item Item
+		[ElementInfoSeqClsOpt("Item", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.Item))]
+		public cac.Item Item
 		{
 			// Item starts non-null after Init and the setter refuses to store null through the
 			// base check, so readers can use it without a null test unless a Clone source had
@@ -877,15 +876,15 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional element - SubLineItem
 		///</summary>
 		[ElementInfoSeqClsCol("SubLineItem", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cac.SubLineItem> SubLineItem
+		public XmlObjectCollection<cac.SubLineItem> SubLineItem
 		{
 			get { return m_SubLineItem; }
 		}
 		///<summary>
 		///Optional element - WarrantyValidityPeriod
 		///</summary>
-		[ElementInfoSeqClsOpt("WarrantyValidityPeriod", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.WarrantyValidityPeriod))]
-		public UBL_Tr_Main_21Lib.cac.WarrantyValidityPeriod WarrantyValidityPeriod
+		[ElementInfoSeqClsOpt("WarrantyValidityPeriod", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.WarrantyValidityPeriod))]
+		public cac.WarrantyValidityPeriod WarrantyValidityPeriod
 		{
 			get { return m_WarrantyValidityPeriod; }
 			set
@@ -903,8 +902,8 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Optional element - WarrantyParty
 		///</summary>
-		[ElementInfoSeqClsOpt("WarrantyParty", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.WarrantyParty))]
-		public UBL_Tr_Main_21Lib.cac.WarrantyParty WarrantyParty
+		[ElementInfoSeqClsOpt("WarrantyParty", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.WarrantyParty))]
+		public cac.WarrantyParty WarrantyParty
 		{
 			get { return m_WarrantyParty; }
 			set
@@ -923,15 +922,15 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional element - TaxTotal
 		///</summary>
 		[ElementInfoSeqClsCol("TaxTotal", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cac.TaxTotal> TaxTotal
+		public XmlObjectCollection<cac.TaxTotal> TaxTotal
 		{
 			get { return m_TaxTotal; }
 		}
 		///<summary>
 		///Optional element - ItemPriceExtension
 		///</summary>
-		[ElementInfoSeqClsOpt("ItemPriceExtension", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(UBL_Tr_Main_21Lib.cac.ItemPriceExtension))]
-		public UBL_Tr_Main_21Lib.cac.ItemPriceExtension ItemPriceExtension
+		[ElementInfoSeqClsOpt("ItemPriceExtension", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cac.ItemPriceExtension))]
+		public cac.ItemPriceExtension ItemPriceExtension
 		{
 			get { return m_ItemPriceExtension; }
 			set
@@ -950,7 +949,7 @@ namespace UBL_Tr_Main_21Lib.cac
 		///Optional element - LineReference
 		///</summary>
 		[ElementInfoSeqClsCol("LineReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.normal)]
-		public XmlObjectCollection<UBL_Tr_Main_21Lib.cac.LineReference> LineReference
+		public XmlObjectCollection<cac.LineReference> LineReference
 		{
 			get { return m_LineReference; }
 		}

@@ -1,11 +1,10 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 
-using cac = UBL_Tr_Main_21Lib.cac;
-using cbc = UBL_Tr_Main_21Lib.cbc;
 
 #pragma warning disable 109
-namespace UBL_Tr_Main_21Lib.cac
+using UBL_Tr_Main_21Lib;
+namespace cac
 {
 	//
 	// A class representing SellerSupplierParty element.
@@ -15,7 +14,7 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		/// The Party element
 		///</summary>
-		protected UBL_Tr_Main_21Lib.cac.Party m_Party;
+		protected cac.Party m_Party;
 		/// <summary>
 		/// Constructor
 		/// </summary>
@@ -44,7 +43,7 @@ namespace UBL_Tr_Main_21Lib.cac
 			Registration.iRegistrationIndicator = 0;
 			// Party is the only member and is required, so it is created here and a new or cleared
 			// object always has one.
-			m_Party = new UBL_Tr_Main_21Lib.cac.Party("Party");
+			m_Party = new cac.Party("Party");
 		}
 		//
 		//  Recursively make a completely independent copy of this object
@@ -54,13 +53,13 @@ namespace UBL_Tr_Main_21Lib.cac
 		///</summary>
 		public override object Clone()
 		{
-			UBL_Tr_Main_21Lib.cac.SellerSupplierParty tmpObj = new UBL_Tr_Main_21Lib.cac.SellerSupplierParty(_elementName);
+			cac.SellerSupplierParty tmpObj = new cac.SellerSupplierParty(_elementName);
 			// The Init-made Party is dropped first so that a null Party in the source stays null
 			// in the copy; otherwise Party is cloned, not shared.
 			tmpObj.m_Party = null;
 			if (m_Party != null)
 			{
-				tmpObj.m_Party = (UBL_Tr_Main_21Lib.cac.Party)m_Party.Clone();
+				tmpObj.m_Party = (cac.Party)m_Party.Clone();
 			}
 			return tmpObj;
 		}
@@ -74,7 +73,7 @@ namespace UBL_Tr_Main_21Lib.cac
 		///<summary>
 		///Required element - Party
 		///</summary>
-		public UBL_Tr_Main_21Lib.cac.Party Party
+		public cac.Party Party
 		{
 			get { return m_Party; }
 			set

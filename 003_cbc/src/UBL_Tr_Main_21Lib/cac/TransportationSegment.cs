@@ -1,11 +1,6 @@
-using cbc = UBL_Tr_Main_21Lib.cbc;
-using cac = UBL_Tr_Main_21Lib.cac;
-using ccts = UBL_Tr_Main_21Lib.ccts;
-using udt = UBL_Tr_Main_21Lib.udt;
-using qdt = UBL_Tr_Main_21Lib.qdt;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-namespace UBL_Tr_Main_21Lib.cac
+namespace cac
 {
 	// Generated XmlBase class for the UBL element TransportationSegment
 	public class TransportationSegment : XmlCommonBase

@@ -1,8 +1,9 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
-namespace UBL_Tr_Main_21Lib.cbc
+using UBL_Tr_Main_21Lib;
+namespace cbc
 {
 	/// <summary>
 	/// Element class for the copy flag, mapped to a boolean primitive in the common basic
@@ -17,7 +18,7 @@ namespace UBL_Tr_Main_21Lib.cbc
 	               ConversionType.Boolean_to_string,
 	               null,
 	               false)]
-	public class CopyIndicator : XmlCommonBase, UBL_Tr_Main_21Lib.AA.IIndicatorType
+	public class CopyIndicator : XmlCommonBase
 	{
 		protected bool _primitiveValue;
 

@@ -1,8 +1,9 @@
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
-namespace UBL_Tr_Main_21Lib.cbc
+using UBL_Tr_Main_21Lib;
+namespace cbc
 {
 	/// <summary>
 	/// Code element with nine optional code-list attributes. Each attribute is a string paired with
@@ -17,7 +18,7 @@ namespace UBL_Tr_Main_21Lib.cbc
 	               ConversionType.String_to_string,
 	               null,
 	               false)]
-	public class CorporateRegistrationTypeCode : XmlCommonBase, UBL_Tr_Main_21Lib.AA.ICodeType, UBL_Tr_Main_21Lib.AB.ICodeType
+	public class CorporateRegistrationTypeCode : XmlCommonBase
 	{
 		/// <summary>
 		/// Every m_IsValidX flag guards its m_X string. While a flag is false, reading the public

@@ -3,7 +3,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace UBL_Tr_Main_21Lib.cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
+using UBL_Tr_Main_21Lib;
+namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
 {
 /// <summary>
 /// Component CommonBasicComponents-2.IdentificationCode

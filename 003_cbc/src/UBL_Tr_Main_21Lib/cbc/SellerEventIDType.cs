@@ -1,20 +1,18 @@
 using System;
-using AA = UBL_Tr_Main_21Lib.cbc;
-using AB = UBL_Tr_Main_21Lib.cac;
+using AA = cbc;
+using AB = cac;
 using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Net35.Conversions;
-using LiquidTechnologies.Runtime.Net35.Encoding;
-using LiquidTechnologies.Runtime.Net35.Validation;
-using ElementNames = LiquidTechnologies.Runtime.Net35.SchemaLocationManager.ElementNames;
+using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System.Xml.Serialization;
 
-namespace UBL_Tr_Main_21Lib.cbc
+using UBL_Tr_Main_21Lib;
+namespace cbc
 {
 	//Simple Type 'SellerEventIDType' (Global)
 
 	[Serializable()]
 	[XmlObjectInfoAttribute(XmlElementGroupType.Unspecified, XmlElementType.Qualified, "SellerEventIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, "#PCDATA", false)]
-   public class SellerEventIDType : XmlCommonBase, AA.IIdentifierType, AB.IIdentifierType 
+   public class SellerEventIDType : XmlCommonBase 
    {
       protected bool m_IsValidSchemeID;
       protected string m_SchemeID;

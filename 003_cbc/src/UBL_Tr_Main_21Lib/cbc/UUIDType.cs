@@ -1,13 +1,9 @@
-using cbc = UBL_Tr_Main_21Lib.cbc;
-using cac = UBL_Tr_Main_21Lib.cac;
-using qdt = UBL_Tr_Main_21Lib.qdt;
-using udt = UBL_Tr_Main_21Lib.udt;
 using ubl = UBL_Tr_Main_21Lib;
-using ccts = UBL_Tr_Main_21Lib.ccts;
 
 using D = LiquidTechnologies.Runtime.Net35.Conversions;
 
-namespace UBL_Tr_Main_21Lib.cbc {
+using UBL_Tr_Main_21Lib;
+namespace cbc {
    using System;
    using System.Xml.Schema;
    using System.Security.Cryptography;
@@ -36,8 +32,6 @@ namespace UBL_Tr_Main_21Lib.cbc {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.None,  "UUIDType" , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  true, // CanBeSwitched
       true /*CanBeUpdated*/, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.None,  null , false/*Composite*/)]
 	public class UUIDType: XmlCommonBase
-      , ubl::TALRETRA.IIdentifierType
-      , ubl::IXSANO.IIdentifierType
          { 
 
 		#region Private members

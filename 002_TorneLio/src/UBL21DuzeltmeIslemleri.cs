@@ -1428,12 +1428,11 @@ namespace TorneLio
                 {
                     cmd = ((OleDbConnection)cnnFirmaTicari).CreateCommand();
                 }
-                // Both providers use positional "?" placeholders. For SqlClient the parameter
-                // names @P1 and @P2 are passed, but the placeholders are matched by their order.
+                // OleDb uses positional "?" placeholders; SqlClient binds the names @P1 and @P2.
                 cmd.CommandText = string.Format(@"insert into EFATURA_XMLLIST (E_FATURAGUID,XSLT) values (?,?)");
                 if (ConnectionTuru == 1)
                 {
-                    cmd.CommandText = string.Format(@"insert into EFATURA_XMLLIST (E_FATURAGUID,XSLT) values (?,?)");
+                    cmd.CommandText = string.Format(@"insert into EFATURA_XMLLIST (E_FATURAGUID,XSLT) values (@P1,@P2)");
                     cmd.AddParameterWithValue("@P1", "firmaxslt".ToString());
                     cmd.AddParameterWithValue("@P2", _xslt.ToString());
                 }
@@ -1683,7 +1682,7 @@ namespace TorneLio
                             cmd.CommandText = string.Format(@"INSERT INTO EFATURASUBEONEKI(ONEKI, SENARYO, USERNAME, PASS, MAILBOX, MAILBOXGB, SIRANO, SUBEADI, ISEARSIV, INVTYPE) values (?,?,?,?,?,?,?,?,?,?)");
                             if (ConnectionTuru == 1)
                             {
-                                cmd.CommandText = string.Format(@"INSERT INTO EFATURASUBEONEKI(ONEKI, SENARYO, USERNAME, PASS, MAILBOX, MAILBOXGB, SIRANO, SUBEADI, ISEARSIV, INVTYPE, SUBENO) values (?,?,?,?,?,?,?,?,?,?,?)");
+                                cmd.CommandText = string.Format(@"INSERT INTO EFATURASUBEONEKI(ONEKI, SENARYO, USERNAME, PASS, MAILBOX, MAILBOXGB, SIRANO, SUBEADI, ISEARSIV, INVTYPE, SUBENO) values (@P1,@P2,@P3,@P4,@P5,@P6,@P7,@P8,@P9,@P10,@P11)");
                                 cmd.AddParameterWithValue("@P1", drOkunan["ONEKI"].ToString());
                                 cmd.AddParameterWithValue("@P2", drOkunan["SENARYO"].ToString());
                                 cmd.AddParameterWithValue("@P3", drOkunan["USERNAME"].ToString());
@@ -1953,10 +1952,10 @@ namespace TorneLio
                 cmd = ((OleDbConnection)cnnFirmaTicari).CreateCommand();
             }
             // "set dateformat dmy" makes the TARIH text, which comes from ToString, be read as
-            // day-month-year. The parameters are bound by position, so their order must match the
-            // column list.
+            // day-month-year. OleDb binds the parameters by position, so their order must match the
+            // column list; SqlClient binds them by name.
             cmd.CommandText = string.Format(@"set dateformat dmy insert into EFATURA_LOG  (UUID,FATURA_UUID,FATURA_EVRAKNO,TARIH,ISLEM,ISLEMACIKLAMASI,ZARF_UUID,HATAMESAJI,LOGTURU,ISLEMSONUCU,KULLANICI,AORS,GIBEVRAKNO,FATURAP_ID) 
-                    values (?,?,?,?,?,?,?,?,?,?,?,?,?,?)");
+                    values ({0})", ConnType == connType.SqlClient ? "@UUID,@FATURA_UUID,@FATURA_EVRAKNO,@TARIH,@ISLEM,@ISLEMACIKLAMASI,@ZARF_UUID,@HATAMESAJI,@LOGTURU,@ISLEMSONUCU,@KULLANICI,@AORS,@GIBEVRAKNO,@FATURAP_ID" : "?,?,?,?,?,?,?,?,?,?,?,?,?,?");
             cmd.AddParameterWithValue("@UUID", logIngo.UUID);
             cmd.AddParameterWithValue("@FATURA_UUID", logIngo.Fatura_UUID);
             cmd.AddParameterWithValue("@FATURA_EVRAKNO", logIngo.Fatura_Evrakno);
@@ -1964,13 +1963,13 @@ namespace TorneLio
             cmd.AddParameterWithValue("@ISLEM", logIngo.Islem.ToString());
             cmd.AddParameterWithValue("@ISLEMACIKLAMASI", logIngo.IslemAciklamasi);
             cmd.AddParameterWithValue("@ZARF_UUID", logIngo.Zarf_UUID);
-            cmd.AddParameterWithValue("@HATAMESAJI", logIngo.HataMesaji);
+            cmd.AddParameterWithValue("@HATAMESAJI", (object)logIngo.HataMesaji ?? DBNull.Value);
             cmd.AddParameterWithValue("@LOGTURU", logIngo.LogTuru.ToString());
             cmd.AddParameterWithValue("@ISLEMSONUCU", logIngo.IslemSonucu);
             cmd.AddParameterWithValue("@KULLANICI", logIngo.Kullanici);
             cmd.AddParameterWithValue("@AORS", logIngo.Aors);
             cmd.AddParameterWithValue("@GIBEVRAKNO", logIngo.GibEvrakno);
-            cmd.AddParameterWithValue("@FATURAP_ID", logIngo.Faturap_id);
+            cmd.AddParameterWithValue("@FATURAP_ID", (object)logIngo.Faturap_id ?? DBNull.Value);
             return Veritabanina_Yaz(cmd, ConnType, cnnFirmaTicari);
         }
 

@@ -8,7 +8,6 @@ using cbc;
 using Extensions;
 using LiquidTechnologies.Runtime.Net35;
 using System.Xml.Serialization;
-using TelerikDATA.SQLDATA;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using UBL_Xml;

@@ -10,9 +10,9 @@ CREATE TABLE FirmalarListesi (Klavuz nvarchar(30), SubeKodu nvarchar(5), Adi nva
 INSERT INTO FirmalarListesi VALUES ('DEMO', '1', N'DEMO TİCARET A.Ş.', N'DEMO TİCARET A.Ş.', '', '1234567801', N'Kadıköy', 1, N'Moda Cad. No:1', N'Moda', '',
   N'Caferağa', '1', '2', '', N'Kadıköy', N'İstanbul', '34710', '2165550101', '2165550102', '216', '216', 'info@demo.example', 'www.demo.example', '', '')
 CREATE TABLE dovizcin (Kod smallint, Dovizcinsi nvarchar(10), Aciklama nvarchar(50))
-INSERT INTO dovizcin VALUES (0, 'TL', N'Türk Lirası')
-INSERT INTO dovizcin VALUES (1, 'USD', N'Amerikan Doları')
-INSERT INTO dovizcin VALUES (2, 'EUR', 'Euro')
+INSERT INTO dovizcin VALUES (1, 'TL', N'Türk Lirası')
+INSERT INTO dovizcin VALUES (2, 'USD', N'Amerikan Doları')
+INSERT INTO dovizcin VALUES (3, 'EUR', 'Euro')
 CREATE TABLE OLCUBIRIMI (KODU nvarchar(10), ADI nvarchar(100))
 INSERT INTO OLCUBIRIMI VALUES ('C62', 'Adet')
 INSERT INTO OLCUBIRIMI VALUES ('KGM', 'Kilogram')
@@ -58,9 +58,9 @@ CREATE TABLE CARIGEN (REF int IDENTITY(1,1), P_ID nvarchar(80), CRK nvarchar(30)
   TCNO nvarchar(11), ADRES nvarchar(200), SEMT nvarchar(50), SEHIR nvarchar(50), ULKE nvarchar(50), POSTAKODU nvarchar(10), TEL nvarchar(20), FAX nvarchar(20),
   EMAIL nvarchar(100), WEB nvarchar(100), EFATURA smallint, ADI nvarchar(50), SOYADI nvarchar(50), DOVIZC int)
 INSERT INTO CARIGEN (P_ID, CRK, STA, VERGIDAIRESI, VERGINO, TCNO, ADRES, SEMT, SEHIR, ULKE, POSTAKODU, TEL, EMAIL, EFATURA, ADI, SOYADI, DOVIZC)
-  VALUES ('CARI-0001', '120.001', N'ALICI SANAYİ A.Ş.', N'Çankaya', '9876543201', '', N'Atatürk Blv. No:10', N'Çankaya', 'Ankara', N'Türkiye', '06420', '3125550101', 'muhasebe@alici.example', 1, '', '', 0)
+  VALUES ('CARI-0001', '120.001', N'ALICI SANAYİ A.Ş.', N'Çankaya', '9876543201', '', N'Atatürk Blv. No:10', N'Çankaya', 'Ankara', N'Türkiye', '06420', '3125550101', 'muhasebe@alici.example', 1, '', '', 1)
 INSERT INTO CARIGEN (P_ID, CRK, STA, VERGIDAIRESI, VERGINO, TCNO, ADRES, SEMT, SEHIR, ULKE, POSTAKODU, TEL, EMAIL, EFATURA, ADI, SOYADI, DOVIZC)
-  VALUES ('CARI-0002', '120.002', N'Ahmet Yılmaz', N'Konak', '', '12345678901', N'Kordon Cad. No:5', 'Konak', N'İzmir', N'Türkiye', '35250', '2325550101', 'ahmet@example.com', 0, 'Ahmet', N'Yılmaz', 0)
+  VALUES ('CARI-0002', '120.002', N'Ahmet Yılmaz', N'Konak', '', '12345678901', N'Kordon Cad. No:5', 'Konak', N'İzmir', N'Türkiye', '35250', '2325550101', 'ahmet@example.com', 0, 'Ahmet', N'Yılmaz', 1)
 CREATE TABLE CARISUBE (REF int IDENTITY(1,1), P_ID nvarchar(80), SUBEKODU nvarchar(10), SUBEADI nvarchar(100), ADRES nvarchar(200), SEHIR nvarchar(50), SEMT nvarchar(50), VERGINO nvarchar(20))
 CREATE TABLE CARIGENEK (P_ID nvarchar(80), ETIKET nvarchar(100), GIBPK nvarchar(100))
 INSERT INTO CARIGENEK VALUES ('CARI-0001', 'urn:mail:defaultpk@alici.example', 'urn:mail:defaultpk@alici.example')
@@ -80,9 +80,9 @@ CREATE TABLE FATURA (SIRANO int IDENTITY(1,1), P_ID nvarchar(80), EVRAKNO nvarch
   DOVIZC int, UGDK float, KDVDH smallint, TOPLAMTL float, TOPLAMKDV float, INDIRIMT float, GENELTOPLAM float, GENELTOPLAMD float, IPTAL smallint,
   EFATURA smallint, EARSIV smallint, OZELKOD1 nvarchar(30), OZELKOD2 nvarchar(30), ACIKLAMA nvarchar(250), VADETARIHI datetime, KULLANICI nvarchar(30))
 INSERT INTO FATURA (P_ID, EVRAKNO, EVRAKTAR, SAAT, SUBE, CARIREF, CARIP_ID, CARIADI, CARISUBE, TUR, TURAC, AORS, DOVIZC, UGDK, KDVDH, TOPLAMTL, TOPLAMKDV, INDIRIMT, GENELTOPLAM, GENELTOPLAMD, IPTAL, EFATURA, EARSIV, ACIKLAMA, VADETARIHI, KULLANICI)
-  VALUES ('FAT-0001', 'A000001', '2026-12-01 00:00:00.000', '10:30:00', 1, 1, 'CARI-0001', N'ALICI SANAYİ A.Ş.', 0, 1, N'Satış Faturası', 'S', 0, 1, 0, 1000, 200, 0, 1200, 0, 0, 1, 0, N'Aralık siparişi', '2026-12-31 00:00:00.000', 'ADMIN')
+  VALUES ('FAT-0001', 'A000001', '2026-12-01 00:00:00.000', '10:30:00', 1, 1, 'CARI-0001', N'ALICI SANAYİ A.Ş.', 0, 1, N'Satış Faturası', 'S', 1, 1, 0, 1000, 200, 0, 1200, 0, 0, 1, 0, N'Aralık siparişi', '2026-12-31 00:00:00.000', 'ADMIN')
 INSERT INTO FATURA (P_ID, EVRAKNO, EVRAKTAR, SAAT, SUBE, CARIREF, CARIP_ID, CARIADI, CARISUBE, TUR, TURAC, AORS, DOVIZC, UGDK, KDVDH, TOPLAMTL, TOPLAMKDV, INDIRIMT, GENELTOPLAM, GENELTOPLAMD, IPTAL, EFATURA, EARSIV, ACIKLAMA, VADETARIHI, KULLANICI)
-  VALUES ('FAT-0002', 'A000002', '2026-12-02 00:00:00.000', '14:00:00', 1, 2, 'CARI-0002', N'Ahmet Yılmaz', 0, 1, N'Satış Faturası', 'S', 0, 1, 0, 400, 40, 0, 440, 0, 0, 0, 1, '', '2026-12-02 00:00:00.000', 'ADMIN')
+  VALUES ('FAT-0002', 'A000002', '2026-12-02 00:00:00.000', '14:00:00', 1, 2, 'CARI-0002', N'Ahmet Yılmaz', 0, 1, N'Satış Faturası', 'S', 1, 1, 0, 400, 40, 0, 440, 0, 0, 0, 1, '', '2026-12-02 00:00:00.000', 'ADMIN')
 CREATE TABLE FATURA_ALT (REF int IDENTITY(1,1), P_ID nvarchar(80), SATIRP_ID nvarchar(80), SIRALAMA int, TARIH datetime, CARIREF int, EVRAKNO nvarchar(20),
   FATIP nvarchar(1), TUR int, TURAC nvarchar(30), AORS nvarchar(1), SUBE smallint, DEPOREF int, STOKREF int, STOKP_ID nvarchar(80), STK nvarchar(30),
   STA nvarchar(100), STB nvarchar(10), BIRIMKODU int, MIKTAR float, BRFTL float, BRFD float, TUTARTL float, TUTARD float, DOVIZC int, UGDK float, PARABIRIM nvarchar(10),
@@ -100,11 +100,11 @@ CREATE TABLE FATURA_ALT (REF int IDENTITY(1,1), P_ID nvarchar(80), SATIRP_ID nva
   ZRV11 nvarchar(50), ZRV12 nvarchar(50), ZRV13 nvarchar(50), ZRV14 nvarchar(50), ZRV15 nvarchar(50), ZRV16 float, ZRV17 float, ZRV18 float, ZRV19 float, ZRV20 float,
   ZRV21 nvarchar(50), ZRV22 nvarchar(50), ZRV23 nvarchar(50), ZRV24 nvarchar(50), ZRV25 nvarchar(50), ZRV26 datetime, ZRV27 datetime, ZRV28 datetime, ZRV29 datetime, ZRV30 datetime)
 INSERT INTO FATURA_ALT (P_ID, SATIRP_ID, SIRALAMA, TARIH, CARIREF, EVRAKNO, FATIP, TUR, AORS, SUBE, STOKREF, STOKP_ID, STK, STA, STB, BIRIMKODU, MIKTAR, BRFTL, BRFD, TUTARTL, TUTARD, DOVIZC, UGDK, KDVDH, KDVY, KDVTL, KDVD, INDY, INDTL, SATINDTL, SATMASRAFTL, BRKODU, EMSALBEDEL)
-  VALUES ('FAT-0001', 'FAT-0001-1', 1, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 1, 'STOK-0001', 'STK001', N'Tükenmez Kalem', 'ADET', 1, 50, 10, 0, 500, 0, 0, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
+  VALUES ('FAT-0001', 'FAT-0001-1', 1, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 1, 'STOK-0001', 'STK001', N'Tükenmez Kalem', 'ADET', 1, 50, 10, 0, 500, 0, 1, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
 INSERT INTO FATURA_ALT (P_ID, SATIRP_ID, SIRALAMA, TARIH, CARIREF, EVRAKNO, FATIP, TUR, AORS, SUBE, STOKREF, STOKP_ID, STK, STA, STB, BIRIMKODU, MIKTAR, BRFTL, BRFD, TUTARTL, TUTARD, DOVIZC, UGDK, KDVDH, KDVY, KDVTL, KDVD, INDY, INDTL, SATINDTL, SATMASRAFTL, BRKODU, EMSALBEDEL)
-  VALUES ('FAT-0001', 'FAT-0001-2', 2, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 2, 'STOK-0002', 'STK002', N'Kareli Defter', 'ADET', 1, 20, 25, 0, 500, 0, 0, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
+  VALUES ('FAT-0001', 'FAT-0001-2', 2, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 2, 'STOK-0002', 'STK002', N'Kareli Defter', 'ADET', 1, 20, 25, 0, 500, 0, 1, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
 INSERT INTO FATURA_ALT (P_ID, SATIRP_ID, SIRALAMA, TARIH, CARIREF, EVRAKNO, FATIP, TUR, AORS, SUBE, STOKREF, STOKP_ID, STK, STA, STB, BIRIMKODU, MIKTAR, BRFTL, BRFD, TUTARTL, TUTARD, DOVIZC, UGDK, KDVDH, KDVY, KDVTL, KDVD, INDY, INDTL, SATINDTL, SATMASRAFTL, BRKODU, EMSALBEDEL)
-  VALUES ('FAT-0002', 'FAT-0002-1', 1, '2026-12-02 00:00:00.000', 2, 'A000002', 'S', 1, 'S', 1, 3, 'STOK-0003', 'STK003', N'Fotokopi Kağıdı', 'KG', 1, 10, 40, 0, 400, 0, 0, 1, 0, 10, 40, 0, 0, 0, 0, 0, 1, 0)
+  VALUES ('FAT-0002', 'FAT-0002-1', 1, '2026-12-02 00:00:00.000', 2, 'A000002', 'S', 1, 'S', 1, 3, 'STOK-0003', 'STK003', N'Fotokopi Kağıdı', 'KG', 1, 10, 40, 0, 400, 0, 1, 1, 0, 10, 40, 0, 0, 0, 0, 0, 1, 0)
 CREATE TABLE EKACIKLAMA (REF int IDENTITY(1,1), FATP_ID nvarchar(80), IRSP_ID nvarchar(80), ALANADI nvarchar(50), DEGER nvarchar(250), XMLNOTLABEL nvarchar(100))
 INSERT INTO EKACIKLAMA (FATP_ID, IRSP_ID, ALANADI, DEGER, XMLNOTLABEL) VALUES ('FAT-0001', NULL, 'SIPARISNO', 'SP-2026-15', N'Sipariş No')
 INSERT INTO EKACIKLAMA (FATP_ID, IRSP_ID, ALANADI, DEGER, XMLNOTLABEL) VALUES (NULL, 'IRS-0001', 'PLAKA', '34 ABC 123', 'Plaka')
@@ -276,7 +276,7 @@ CREATE TABLE [dbo].[IRSALIYE] (
   [GIBEVRAKNO] nvarchar(20) NULL
 )
 INSERT INTO IRSALIYE (P_ID, SUBE, EVRAKTAR, TUR, AORS, ISLEMTIPI, EVRAKNO, ACIKLAMA, DOVIZC, UGDK, IPTAL, KULLANICI, TURAC, CARIADI, DEPOREF, CARIREF, CARIP_ID, GENELTOPLAM, TOPLAMKDV, SEVKVAR)
-  VALUES ('IRS-0001', 1, '2026-12-03 00:00:00.000', 1, 'S', 1, 'I000001', N'Sevk irsaliyesi', 0, 1, 0, 'ADMIN', N'Satış İrsaliyesi', N'ALICI SANAYİ A.Ş.', 1, 1, 'CARI-0001', 600, 120, 1)
+  VALUES ('IRS-0001', 1, '2026-12-03 00:00:00.000', 1, 'S', 1, 'I000001', N'Sevk irsaliyesi', 1, 1, 0, 'ADMIN', N'Satış İrsaliyesi', N'ALICI SANAYİ A.Ş.', 1, 1, 'CARI-0001', 600, 120, 1)
 UPDATE FATURA_ALT SET IRSPID = 'IRS-0001' WHERE P_ID = 'FAT-0001'
 CREATE TABLE IRSALIYE_ALT (REF int IDENTITY(1,1), P_ID nvarchar(80), IRSSATIRREF int, SIRALAMA int, TARIH datetime, CARIREF int, STOKREF int, STOKP_ID nvarchar(80),
   STK nvarchar(30), STA nvarchar(100), STB nvarchar(10), BIRIMKODU int, MIKTAR float, KALANMIKTAR float, TESLIMMIKTAR float, BRFTL float, BRFD float, TUTARTL float,

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using System.Xml;
 using UBL_Xml;
 using Winform_Extensions;
-using Unit = cbc.Unit;
 
 namespace UBL21_Xml
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Text;
-using TelerikData;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
-using Jalbetro_Extensions;
 namespace UBL_Xml
 {
     /// <summary>

@@ -7,6 +7,10 @@ namespace UBL_Xml
     {
         None = 0,
         Kolaysoft = 1,
-        Dorlaria = 2
+        Dorlaria = 2,
+        Klas = 3,
+        Logo = 4,
+        Turmob = 5,
+        Jalbetro = 6
     }
 }

@@ -12,5 +12,17 @@ namespace UBL_Xml
         Smm,
         Mm,
         _2k5k,
+
+        // Names the module code uses for the modules above, with their values.
+        ArsivFatura = Arsiv,
+        IRSALIYE = Irsaliye,
+        iRSALIYE = Irsaliye,
+        SMM = Smm,
+        MM = Mm,
+        EIMM = Smm,
+        EMustahsilMakbuz = Mm,
+        k2_5K = _2k5k,
+        // The e-İrsaliye module run on its own licence (only waybills, no invoices).
+        IrsaliyeOnly = 6,
     }
 }

@@ -8,7 +8,7 @@ namespace UBL_Xml
 {
     public partial class UBL21XML
     {
-        public UBL21_Xml.SolnolixUbl_Xml solnolixUBLXML { get; set; }
+        public UBL21_Xml.ZrvUbl_Xml solnolixUBLXML { get; set; }
 
         internal void DataRowlari_Olustur_UBL_10(bool satirBirlestir = false )
         {

@@ -3,25 +3,9 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Windows.Forms;
 using ElmeMex;
-using static Jalbetro_Extensions.ObjectToStream;
 using Extensions;
 using System.Management;
-using Jalbetro_Extensions;
-using Jalbetro_Extensions.JalbetroMarsal;
-using UBL_Tr_Main_21;
-using UBL_Tr_Main_21.Schemas;
-using UBL_Tr_Main_21.Types;
-using UBL_Tr_Main_21.Enums;
-using JalbetroMarsalCrypt;
-using EArsiv;
-using FaturaXml;
-using UBL_Xml.UBL21;
-using UBL_Tr_Main_21_Base;
-using UBL_XmlData;
-using Jalbetro_Embedded;
 using Telerik.WinControls.UI;
-using UBL_Xml.Properties;
-using JalbetroOfflineXslt;
 
 namespace UBL_Xml
 {
@@ -48,6 +32,7 @@ namespace UBL_Xml
 
                 string sSql = MDF_Functions.FATURA_VERGILISTESI
                     .Replace("<P_ID>", (this.zrvUBLXML.FaturaP_id ?? "").Replace("'", "''"))
+                    .Replace("<ALTP_ID>", (Genel.InvoiceTypeCode_Pid ?? "").Replace("'", "''"))
                     .Replace("<PATT>", (Genel.pattern ?? "").Replace("'", "''"))
                     .Replace("<CARIREF>", this.zrvUBLXML.FaturaRow["CARIREF"].ToString().Replace("'", "''")) + Environment.NewLine;
                 
@@ -102,6 +87,8 @@ namespace UBL_Xml
         public UBL21XML(Extensions.connType _connType, string _firmaKlavuzAdi, string _calismaYili, string _faturaP_id, string _cariP_id, String _jalbetroGenelConStr)
         {
             this.zrvUBLXML = new UBL21_Xml.ZrvUbl_Xml(_connType, _firmaKlavuzAdi, _calismaYili, _faturaP_id, _cariP_id, _jalbetroGenelConStr);
+            // DataRowlari_Olustur_UBL_10 reads the same object under its other name.
+            this.solnolixUBLXML = this.zrvUBLXML;
         }
     }
 

@@ -1,5 +1,4 @@
 using Extensions;
-using Genel.Entity;
 using System;
 using System.Data;
 using System.Linq;
@@ -14,7 +13,7 @@ namespace UBL_Xml
     /// </summary>
     public class UBL_AppResponse
     {
-        public SolnolixUbl_Xml solnolixUBLXML { get; set; }
+        public ZrvUbl_Xml solnolixUBLXML { get; set; }
         public string firmaVergiNo { get; set; }
         public string UUID { get; set; }
         
@@ -27,12 +26,12 @@ namespace UBL_Xml
         public string GonderilecekYanitId { get; set; }
         public JALRINIA.Invoice Fatura { get; set; }
         /// <summary>
-        /// All database access goes through the SolnolixUbl_Xml instance built here, which owns the
+        /// All database access goes through the ZrvUbl_Xml instance built here, which owns the
         /// connections and the company rows read later.
         /// </summary>
         public UBL_AppResponse(Extensions.connType _connType, string _firmaKlavuzAdi, string _calismaYili, string _faturaP_id, string _cariP_id, string _jalbetroGenelConStr)
         {
-            solnolixUBLXML = new SolnolixUbl_Xml(_connType, _firmaKlavuzAdi, _calismaYili, _faturaP_id, _cariP_id, _jalbetroGenelConStr);
+            solnolixUBLXML = new ZrvUbl_Xml(_connType, _firmaKlavuzAdi, _calismaYili, _faturaP_id, _cariP_id, _jalbetroGenelConStr);
         }
         /// <summary>
         /// Doubles single quotes so the value can sit inside a quoted SQL literal, for example
@@ -652,14 +651,14 @@ namespace UBL_Xml
             cac.Person Person = new cac.Person();
             if (string.IsNullOrEmpty(drFirmaBilgisi["Edit2"].ToString()))
             {
-                Person.FirstName.PrimitiveValue = EFaturaGenelIslemler.FirstnameYap(drFirmaBilgisi["Edit2"].ToString());
+                Person.FirstName.PrimitiveValue = solnolixUBLXML.FirstnameYap(drFirmaBilgisi["Edit2"].ToString());
             }
             else
                 Person.FirstName.PrimitiveValue = drFirmaBilgisi["Edit2"].ToString();
 
             if(string.IsNullOrEmpty(drFirmaBilgisi["Adi"].ToString()))
             {
-                Person.FamilyName.PrimitiveValue = EFaturaGenelIslemler.SoyisimYap(drFirmaBilgisi["Edit2"].ToString());
+                Person.FamilyName.PrimitiveValue = solnolixUBLXML.SoyisimYap(drFirmaBilgisi["Edit2"].ToString());
             }
             else
                 Person.FamilyName.PrimitiveValue = drFirmaBilgisi["Adi"].ToString() ;

@@ -72,7 +72,72 @@ namespace UBL_Xml
         /// Declared last but numerically below 1200, so value order puts it before the 1200 range.
         /// </summary>
         [Description("Şematron Hatası")]
-        Sematronhatasi = 1150
+        Sematronhatasi = 1150,
+
+        // Names the module code uses. Where a name means a state above, it takes that state's
+        // value and text; the others take values of their own.
+        [Description("Alındı")]
+        GELEN = Alindi,
+        [Description("Yanıt bekliyor")]
+        CevapGonderilmedi = YanitBekliyorGelen,
+        [Description("Kuyruğa alındı")]
+        GONDERILDI_KUYRUKTA = KuyrugaAlindi,
+        [Description("Kuyruğa alındı")]
+        ENTEGRATOR_KUYRUGUNDA = KuyrugaAlindi,
+        [Description("Yanıt bekliyor")]
+        YanitBekleniyor = YanitBekliyor,
+        [Description("Kabul edildi")]
+        Kabul = Kabul_Edildi,
+        [Description("Kabul edildi")]
+        Kabul1310 = Kabul_Edildi,
+        [Description("Reddedildi")]
+        Red = Reddedildi,
+        [Description("Alıcıdan sistem yanıtı gelmedi")]
+        Sistem = AliciSistemYanitiVermedi,
+        [Description("Yanıt beklenmiyor")]
+        BEKLENILMIYOR = 1305,
+        [Description("Kabul iptal")]
+        KabulIptal = 1340,
+        [Description("Gönderimde giriş")]
+        GonderimdeGiris = 1100,
+        [Description("Gönderimde giriş hatası")]
+        GonderimdeGirisHata = 1110,
+        [Description("Kuyrukta bekliyor")]
+        KuyrukBekleme = 9999,
+        [Description("Beklemede")]
+        Beklemede = 2000,
+        [Description("Sistem yanıtı ile reddedildi")]
+        SistemRed = 2001,
+        [Description("İrsaliye yanıtı geldi")]
+        IrsaliyeYanitGeldi = 2010,
+        [Description("İrsaliye kısmen yanıtlandı")]
+        IrsaliyeKismenYanitGeldi = 2011,
+        [Description("İrsaliye reddedildi")]
+        IrsaliyeReddedildi = 2012,
+        [Description("İrsaliye yanıtı otomatik kabul")]
+        IrsaliyeYanitOtomatikKabul = 2013,
+        [Description("İrsaliye yanıtı alıcıya gönderildi")]
+        IrsaliyeYanitGonderildiAlicinin = 2014,
+        [Description("İrsaliyem kabul edildi")]
+        Irsaliyem = 2020,
+        [Description("İrsaliyem kısmen kabul edildi")]
+        IrsaliyemKismenKabulEdildi = 2021,
+        [Description("İrsaliyem reddedildi")]
+        IrsaliyemReddedildi = 2022,
+        [Description("Aktif")]
+        Aktif = 2030,
+        [Description("Pasif")]
+        Pasif = 2031,
+        [Description("Kısmi hatalı")]
+        KismiHatali = 2032,
+        [Description("İade")]
+        Iade = 2033,
+        [Description("Hatalı mal kabul")]
+        HatalıMalKabul = 2034,
+        [Description("Tam kısım mal kabul")]
+        TamKisimMalKabul = 2035,
+        [Description("Gelen evrak aktarımı sorgulanıyor")]
+        GelenEvrakEFAZirveyeAktarimSorgulaniyor = 2200
 
     };
 }

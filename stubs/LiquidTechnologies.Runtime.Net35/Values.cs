@@ -37,12 +37,18 @@ namespace LiquidTechnologies.Runtime.Net35
     public class XmlSerializationContext
     {
         public static readonly XmlSerializationContext Default = new XmlSerializationContext();
-        public Dictionary<string, string> NamespaceAliases { get; } = new Dictionary<string, string>();
+        public NamespaceAliasCollection NamespaceAliases { get; } = new NamespaceAliasCollection();
         public SchemaType SchemaType { get; set; }
         public bool IgnoreUnknownAttributes { get; set; }
         public bool IgnoreUnknownElements { get; set; }
         public bool IgnoreNamespaces { get; set; }
         public bool StripWhitespace { get; set; } = true;
+    }
+
+    /// <summary>Prefix-to-namespace map; Add maps a prefix again where it is mapped already.</summary>
+    public class NamespaceAliasCollection : Dictionary<string, string>
+    {
+        public new void Add(string alias, string uri) { this[alias] = uri; }
     }
 
     public static partial class WhitespaceUtils

@@ -238,9 +238,7 @@ public static class UBLFaturaCreate
 		public static JALRINIA.Invoice FaturaFromXml(string invoiceXML)
 		{
 			Genel.UblOkumaHatasi = string.Empty;
-			// A context of its own: the aliases and IgnoreNamespaces set below must not change the
-			// shared Default that the UBL library registers its prefixes in on first use.
-			LiquidTechnologies.Runtime.Net35.XmlSerializationContext xmlContext = new LiquidTechnologies.Runtime.Net35.XmlSerializationContext();
+			LiquidTechnologies.Runtime.Net35.XmlSerializationContext xmlContext = LiquidTechnologies.Runtime.Net35.XmlSerializationContext.Default;
 			xmlContext.IgnoreUnknownAttributes = true;
 			xmlContext.IgnoreUnknownElements = true;
 			xmlContext.StripWhitespace = false;

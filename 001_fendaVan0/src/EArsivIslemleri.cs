@@ -16,7 +16,6 @@ using System.Net.Mime;
 using System.Text;
 using System.Windows.Forms;
 using UBL_Xml;
-using Jalbetro_Extensions;
 using Zrv_EArsiv_Fatura;
 
 namespace fendaVan._0
@@ -37,15 +36,15 @@ namespace fendaVan._0
             // command builders are created only for types 1 and 2.
             if (Genel.Connection_turu == 1)
             {
-                Genel.sdaEArsivOKC = new SqlDataAdapter("SELECT * FROM EARSIV_OKC  with (nolock) ", Genel.firmaGenelConn);
-                Genel.sdaEArsivWebInfo = new SqlDataAdapter("SELECT * FROM EARSIV_INTERNETSALE with (nolock) ", Genel.firmaGenelConn);
-                Genel.sdaEArsivKargoInfo = new SqlDataAdapter("SELECT * FROM EARSIV_KARGO with (nolock) ",Genel. firmaGenelConn);
+                Genel.sdaEArsivOKC = new SqlDataAdapter("SELECT * FROM EARSIV_OKC  with (nolock) ", (SqlConnection)Genel.firmaGenelConn);
+                Genel.sdaEArsivWebInfo = new SqlDataAdapter("SELECT * FROM EARSIV_INTERNETSALE with (nolock) ", (SqlConnection)Genel.firmaGenelConn);
+                Genel.sdaEArsivKargoInfo = new SqlDataAdapter("SELECT * FROM EARSIV_KARGO with (nolock) ",(SqlConnection)Genel.firmaGenelConn);
             }
             else
             {
-                Genel.sdaEArsivOKC = new OleDbDataAdapter("SELECT * FROM EARSIV_OKC with (nolock) ", Genel.firmaGenelConn);
-                Genel.sdaEArsivWebInfo = new OleDbDataAdapter("SELECT * FROM EARSIV_INTERNETSALE with (nolock) ",Genel. firmaGenelConn);
-                Genel.sdaEArsivKargoInfo = new OleDbDataAdapter("SELECT * FROM EARSIV_KARGO with (nolock) ", Genel.firmaGenelConn);
+                Genel.sdaEArsivOKC = new OleDbDataAdapter("SELECT * FROM EARSIV_OKC with (nolock) ", (OleDbConnection)Genel.firmaGenelConn);
+                Genel.sdaEArsivWebInfo = new OleDbDataAdapter("SELECT * FROM EARSIV_INTERNETSALE with (nolock) ",(OleDbConnection)Genel.firmaGenelConn);
+                Genel.sdaEArsivKargoInfo = new OleDbDataAdapter("SELECT * FROM EARSIV_KARGO with (nolock) ", (OleDbConnection)Genel.firmaGenelConn);
             }
 
 

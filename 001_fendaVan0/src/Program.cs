@@ -7,7 +7,7 @@ using System.Timers;
 using System.Xml.Linq;
 using Telerik.WinControls.Data;
 using Microsoft.Win32;
-using Jalbetro_Extensions;
+using Extensions;
 
 namespace fendaVan._0
 {
@@ -36,7 +36,7 @@ namespace fendaVan._0
             _2k5k._2k5kWinForm eArsivSablonFaturaForm = null;
 
             Genel.Entegrator = "Jalbetro";
-            Genel.ProgramKodu = Jalbetro_Extensions.Extensions.ProgramKodu.BU;
+            Genel.ProgramKodu = Extensions.ProgramKodu.Jalbetro;
 
             try
             {

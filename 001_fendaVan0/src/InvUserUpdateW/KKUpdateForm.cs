@@ -64,7 +64,7 @@ namespace InvUserUpdateW
                     var vrMi = DbConnectionExtensions.TablodanRowOku(genelConn, "select sayi=COUNT(*) from sys.columns where object_id = OBJECT_ID('EFATURA_FIRMALAR') and user_type_id = 231");
                     if (vrMi != null && vrMi["sayi"].ToString().ToInt() > 0)
                     {
-                        DbConnectionExtensions.Komut_Calistir(genelConn, "DROP TABLE EFATURA_FIRMALAR");
+                        DbConnectionExtensions.Komut_Calistir(genelConn, "DROP TABLE EFATURA_FIRMALAR", Genel.ConnType);
                         DbConnectionExtensions.Komut_Calistir(genelConn, @"CREATE TABLE [dbo].[EFATURA_FIRMALAR](
 	                                            [REF] [int] IDENTITY(1,1) NOT NULL,
 	                                            [P_ID] [varchar](80) NULL,
@@ -81,7 +81,7 @@ namespace InvUserUpdateW
                                                 (
                                             	[REF] ASC
                                                 ) ON [PRIMARY]
-                                                ) ON [PRIMARY]");
+                                                ) ON [PRIMARY]", Genel.ConnType);
                     }
                     #endregion
 
@@ -112,7 +112,7 @@ namespace InvUserUpdateW
 
                         DataRowCollection usersRows = semaDataset.Tables["User"].Rows;
 
-                        DbConnectionExtensions.Komut_Calistir(genelConn, "DBCC CHECKIDENT (EFATURA_FIRMALAR, reseed, 1)");
+                        DbConnectionExtensions.Komut_Calistir(genelConn, "DBCC CHECKIDENT (EFATURA_FIRMALAR, reseed, 1)", Genel.ConnType);
                         DataTable userDTable = new DataTable("EFATURA_FIRMALAR");
                         userDTable.Columns.Add(new DataColumn("STA", typeof(string)));
                         userDTable.Columns.Add(new DataColumn("VERGINO", typeof(string)));
@@ -162,14 +162,14 @@ namespace InvUserUpdateW
 
                         if (sayi > 0)
                         {
-                            DbConnectionExtensions.Komut_Calistir(genelConn, "DELETE FROM EFATURA_FIRMALAR");
+                            DbConnectionExtensions.Komut_Calistir(genelConn, "DELETE FROM EFATURA_FIRMALAR", Genel.ConnType);
                             var rdrs = DbConnectionExtensions.TablodanRowDiziOku(genelConn, @"select 'DROP index ' + i.name + ' on ' + so.name
- from sys.indexes i inner join sys.objects so ON i.object_id = so.object_id where i.type_desc = 'nonclustered' AND so.type = 'u' and so.object_id = OBJECT_ID('EFATURA_FIRMALAR')");
+ from sys.indexes i inner join sys.objects so ON i.object_id = so.object_id where i.type_desc = 'nonclustered' AND so.type = 'u' and so.object_id = OBJECT_ID('EFATURA_FIRMALAR')", Genel.ConnType);
                             if (rdrs != null)
                             {
                                 foreach (var rdr in rdrs)
                                 {
-                                    DbConnectionExtensions.Komut_Calistir(genelConn, rdr[0].ToString());
+                                    DbConnectionExtensions.Komut_Calistir(genelConn, rdr[0].ToString(), Genel.ConnType);
                                 }
                             }
                             this.label1.Text = "Kayıt işlemi tamamlanıyor !...";

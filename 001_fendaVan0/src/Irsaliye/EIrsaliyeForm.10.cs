@@ -15,7 +15,6 @@ using fendaVan._0.Irsaliye.Service;
 using Extensions;
 using UBL_Xml;
 using static UBL_Xml.EFaturaGenelIslemler;
-using ElmeMex.Models.Enum;
 
 namespace fendaVan._0.Irsaliye
 {
@@ -126,7 +125,7 @@ namespace fendaVan._0.Irsaliye
                 if (zdk == ZdkEnum.SistemRed && Genel.DriveKaydet && !string.IsNullOrWhiteSpace(Genel.DriveKullaniciAdi)
                     && !string.IsNullOrWhiteSpace(Genel.DriveSifre))
                     EDonusumDosyaYukle(gelenTable.EVRAKNO, row.Cells["GelenEvrakTarihi"].Value.ToString(),
-                        row.Cells["GelenEttn"].Value.ToString(), gelenTable.VERGINO, ModulTipi.EIRSALIYE, false);
+                        row.Cells["GelenEttn"].Value.ToString(), gelenTable.VERGINO, ElmeMex.Models.Enum.ModulTipi.Gelen, false);
             }
 
             // The incoming list is reloaded once after the loop, and only if at least one record
@@ -255,7 +254,7 @@ namespace fendaVan._0.Irsaliye
                 string subject = $"{Genel.FirmaKlavuzAdi} e-irsaliye belgesi Makbuz No:{row.Cells["GonderilenGibEvrakNo"].Value.ToString()}";
                 eIrsaliyeModel model = _irsaliyeBusiness.IrsaliyeGetirByPId(row.Cells["GonderilenP_Id"].Value.ToString());
 
-                EPostaForm form = new EPostaForm(subject, viewPath, Modul.EIrsaliye, BelgeDurumBilgisi.Gonderilen, model, row.Cells["GonderilenP_Id"].Value.ToString(), null, null, _irsaliyeBootstrapper);
+                EPostaForm form = new EPostaForm(subject, viewPath, Modul.Irsaliye, BelgeDurumBilgisi.Gonderilen, model, row.Cells["GonderilenP_Id"].Value.ToString(), null, null, _irsaliyeBootstrapper);
                 form.ShowDialog();
             }
 
@@ -320,7 +319,7 @@ namespace fendaVan._0.Irsaliye
                 return;
             }
 
-            using (EslemeForm form = new EslemeForm(dgGonderilecekBelgeler.SelectedRows[0], Modul.EIrsaliye, _irsaliyeBootstrapper, _irsaliyeBusiness))
+            using (EslemeForm form = new EslemeForm(dgGonderilecekBelgeler.SelectedRows[0], Modul.Irsaliye, _irsaliyeBootstrapper, _irsaliyeBusiness))
             {
                 form.ShowDialog();
                 bool basari = form.GuncellemeBasarili;

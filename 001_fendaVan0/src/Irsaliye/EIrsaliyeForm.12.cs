@@ -522,7 +522,7 @@ namespace fendaVan._0.Irsaliye
             this.dgGelenBelgeler.CellMouseMove += new DataGridViewCellMouseEventHandler(this.dgGelenBelgeler_CellMouseMove);
             this.dgGelenBelgeler.CellPainting += new DataGridViewCellPaintingEventHandler(this.dgGelenBelgeler_CellPainting);
             this.GelenSec.DataPropertyName = "GelenSec";
-            this.GelenSec.FlatStyle = FlatStyle.Popup;
+            this.GelenSec.FlatStyle = FlatStyle.Flat;
             this.GelenSec.HeaderText = "    ";
             this.GelenSec.MinimumWidth = 6;
             this.GelenSec.Name = "GelenSec";
@@ -914,7 +914,7 @@ namespace fendaVan._0.Irsaliye
             this.dgYanitBelgeler.CellPainting += new DataGridViewCellPaintingEventHandler(this.dgYanitBelgeler_CellPainting);
             // YanitSec
             this.YanitSec.DataPropertyName = "YanitSec";
-            this.YanitSec.FlatStyle = FlatStyle.Popup;
+            this.YanitSec.FlatStyle = FlatStyle.Flat;
             this.YanitSec.HeaderText = "    ";
             this.YanitSec.MinimumWidth = 6;
             this.YanitSec.Name = "YanitSec";

@@ -353,7 +353,7 @@ namespace fendaVan._0.Irsaliye
             // SorgulaSec
             // 
             this.SorgulaSec.DataPropertyName = "SorgulaSec";
-            this.SorgulaSec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.SorgulaSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.SorgulaSec.HeaderText = "    ";
             this.SorgulaSec.MinimumWidth = 6;
             this.SorgulaSec.Name = "SorgulaSec";
@@ -924,7 +924,7 @@ namespace fendaVan._0.Irsaliye
             // GonderilecekSec
             // 
             this.GonderilecekSec.DataPropertyName = "GonderilecekSec";
-            this.GonderilecekSec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.GonderilecekSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.GonderilecekSec.HeaderText = "    ";
             this.GonderilecekSec.MinimumWidth = 6;
             this.GonderilecekSec.Name = "GonderilecekSec";

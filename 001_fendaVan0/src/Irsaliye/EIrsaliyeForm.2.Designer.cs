@@ -328,7 +328,7 @@ namespace fendaVan._0.Irsaliye
             //OnayBekleyenSec
             //
             this.OnayBekleyenSec.DataPropertyName = "OnayBekleyenSec";
-            this.OnayBekleyenSec.FlatStyle = global::System.Windows.Forms.FlatStyle.Popup;
+            this.OnayBekleyenSec.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.OnayBekleyenSec.HeaderText = "    ";
             this.OnayBekleyenSec.MinimumWidth = 6;
             this.OnayBekleyenSec.Name = "OnayBekleyenSec";
@@ -866,7 +866,7 @@ namespace fendaVan._0.Irsaliye
             //GonderilenSec
             //
             this.GonderilenSec.DataPropertyName = "GonderilenSec";
-            this.GonderilenSec.FlatStyle = global::System.Windows.Forms.FlatStyle.Popup;
+            this.GonderilenSec.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.GonderilenSec.HeaderText = "    ";
             this.GonderilenSec.MinimumWidth = 6;
             this.GonderilenSec.Name = "GonderilenSec";

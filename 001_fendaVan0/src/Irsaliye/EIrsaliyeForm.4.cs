@@ -137,7 +137,7 @@ namespace fendaVan._0.Irsaliye
                         }
                     }
 
-                    string rawHtml = XsltOperation.ConvertToHtml(irsaliye.Xslt, GonderilecekBelgeKaydet(irsaliye));
+                    string rawHtml = System.Text.Encoding.UTF8.GetString(XsltOperation.ConvertToHtml(irsaliye.Xslt, GonderilecekBelgeKaydet(irsaliye)));
                     FileOperation.SaveHtmlFile(rawHtml, irsaliye.ETTN, viewPath);
                 }
             }
@@ -544,7 +544,7 @@ namespace fendaVan._0.Irsaliye
 
 
 
-                string rawHtml = XsltOperation.ConvertToHtml(irsaliye.Xslt, GonderilecekBelgeKaydet(irsaliye));
+                string rawHtml = System.Text.Encoding.UTF8.GetString(XsltOperation.ConvertToHtml(irsaliye.Xslt, GonderilecekBelgeKaydet(irsaliye)));
                 FileOperation.SaveHtmlFile(rawHtml, irsaliye.ETTN.ToString(), viewPath);
                 PdfHelper.HtmlFileToPdf(FileOperation.ViewHtmlFile(irsaliye.ETTN.ToString(), viewPath), true);
                 GonderilecekBelgelerPdfKaydetList.Add(irsaliye);
@@ -663,7 +663,7 @@ namespace fendaVan._0.Irsaliye
                     }
                 }
 
-                string rawHtml = XsltOperation.ConvertToHtml(irsaliye.Xslt, GonderilecekBelgeKaydet(irsaliye));
+                string rawHtml = System.Text.Encoding.UTF8.GetString(XsltOperation.ConvertToHtml(irsaliye.Xslt, GonderilecekBelgeKaydet(irsaliye)));
                 // HTML and PDF share the ETTN as file name, so saving the same note again
                 // overwrites its earlier files in that folder.
                 FileOperation.SaveHtmlFile(rawHtml, irsaliye.ETTN.ToString(), GonderilecekPdfKaydetPath);

@@ -241,8 +241,8 @@ namespace fendaVan._0.Irsaliye
         {
             try
             {
-                fendaVan._0.Base.ResponseInfo<BelgeIndirResponse> result;
-                if (modulTipi == ModulTipi.Alinan)
+                ResponseInfo<BelgeIndirResponse> result;
+                if (modulTipi == ModulTipi.Gelen)
                     result = _irsaliyeBootstrapper.GelenIrsaliyePdfIndir(new BelgeIndirRequest()
                     {
                         CiktiTipi = CiktiTipi.PDF,
@@ -264,7 +264,7 @@ namespace fendaVan._0.Irsaliye
                         GondericiVtckn = Genel.firmaVergiNo,
                         GonderilenVtckn = gonderilenVtckn,
                         Etiket = evrakNo,
-                        Modul = Modul.EIrsaliye,
+                        Modul = ElmeMex.Models.Enum.Modul.EIrsaliye,
                         ModulTipi = modulTipi,
                         FaturaNo = evrakNo,
                         Tarih = Convert.ToDateTime(tarih),

@@ -206,7 +206,7 @@ namespace fendaVan._0.Irsaliye
         private void YeniGelenIrsaliyeleriServistenGetir()
         {
             SorgulananIrsaliyeListesi = new List<IRSALIYE_GELEN>();
-            var belgeSorgulamaSekli = rdrIrsaliyeTarihi.Checked ? BelgeSorgulamaSekli.TARIH : BelgeSorgulamaSekli.SISTEM_GIRIS_TARIHI;
+            var belgeSorgulamaSekli = rdrIrsaliyeTarihi.Checked ? BelgeSorgulamaSekli.BelgeTarihi : BelgeSorgulamaSekli.SistemeGelisTarihi;
 
             var recordId = 0;
             var dongu = true;

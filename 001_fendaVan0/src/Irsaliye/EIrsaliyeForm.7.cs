@@ -433,7 +433,7 @@ namespace fendaVan._0.Irsaliye
                         !String.IsNullOrWhiteSpace(Genel.DriveKullaniciAdi) &&
                         !String.IsNullOrWhiteSpace(Genel.DriveSifre))
                     {
-                            EDonusumDosyaYukle(belgeDetay.GIBEVRAKNO, item.Cells["OnayBekleyenEvrakTarihi"].Value.ToString(), item.Cells["OnayBekleyenP_Id"].Value.ToString(), item.Cells["OnayBekleyenVergiNo"].Value.ToString(), ElmeMex.Models.Enum.ModulTipi.E_IRSALIYE, false);
+                            EDonusumDosyaYukle(belgeDetay.GIBEVRAKNO, item.Cells["OnayBekleyenEvrakTarihi"].Value.ToString(), item.Cells["OnayBekleyenP_Id"].Value.ToString(), item.Cells["OnayBekleyenVergiNo"].Value.ToString(), ElmeMex.Models.Enum.ModulTipi.Giden, false);
 
                     }
                 }

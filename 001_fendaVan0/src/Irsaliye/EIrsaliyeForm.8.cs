@@ -247,8 +247,6 @@ namespace fendaVan._0.Irsaliye
 
         #region Gonderilen Pdf
 
-        private List<eIrsaliyeModel> GonderilenBelgelerPdfKaydetList { get; set; }
-
         /// <summary>
         /// The default reply XSLT is fetched once, before any row is processed. Each row's reply
         /// XML is then turned into HTML locally instead of being downloaded as HTML. If the XSLT

@@ -227,12 +227,12 @@ namespace fendaVan._0.Irsaliye
                     var evrno = dgGelenBelgeler.CurrentRow.Cells["GelenEvrakNo"].Value.ToString();
                     // Single quotes are doubled so the note number stays inside the SQL string
                     // literal.
-                    DataRow Row = TablodanRowOku(Genel.ticariConn, string.Format("select * from EIRSALIYE_GELEN WHERE EVRAKNO = '{0}'", evrno.Replace("'", "''")), Genel.ConnType);
+                    DataRow Row = DbConnectionExtensions.TablodanRowOku(Genel.ticariConn, string.Format("select * from EIRSALIYE_GELEN WHERE EVRAKNO = '{0}'", evrno.Replace("'", "''")), Genel.ConnType);
                     string PID = Row["P_ID"].ToString();
                     // A matching detail row under the same P_ID means the note already exists in
                     // the accounting program, and it must be deleted there before it can be
                     // imported again.
-                    DataRow RowSiparis = TablodanRowOku(Genel.ticariConn, string.Format("select * from IRSALIYE_ALT WHERE P_ID = '{0}'", PID.Replace("'", "''")), Genel.ConnType);
+                    DataRow RowSiparis = DbConnectionExtensions.TablodanRowOku(Genel.ticariConn, string.Format("select * from IRSALIYE_ALT WHERE P_ID = '{0}'", PID.Replace("'", "''")), Genel.ConnType);
                     if (RowSiparis == null)
                     { }
                     else

@@ -403,7 +403,7 @@ namespace fendaVan._0.Mm
             // 
             this.GonderilecekSec.DataPropertyName = "GonderilecekSec";
             this.GonderilecekSec.FillWeight = 36.27114F;
-            this.GonderilecekSec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.GonderilecekSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.GonderilecekSec.HeaderText = "    ";
             this.GonderilecekSec.MinimumWidth = 6;
             this.GonderilecekSec.Name = "GonderilecekSec";
@@ -1179,7 +1179,7 @@ namespace fendaVan._0.Mm
             // 
             this.GonderilenSec.DataPropertyName = "GonderilenSec";
             this.GonderilenSec.FillWeight = 36F;
-            this.GonderilenSec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.GonderilenSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.GonderilenSec.HeaderText = "    ";
             this.GonderilenSec.MinimumWidth = 6;
             this.GonderilenSec.Name = "GonderilenSec";

@@ -1,4 +1,5 @@
 using System;
+using Extensions;
 using System.Collections.Generic;
 using System.Data;
 using System.IO.Compression;

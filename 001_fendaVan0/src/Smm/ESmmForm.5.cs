@@ -12,17 +12,6 @@ namespace fendaVan._0.Smm
 {
     public partial class ESmmForm : Form
     {
-        #region Fied-Properties
-
-        private readonly Business.ISmmBusiness _smmBusiness;
-        private readonly Service.ISmmService _smmBootstrapper;
-        public List<Data.eSmmModel> gonderilenList;
-        private List<fendaVan._0.Data.XsltResponse> xsltDizaynleri;
-        private bool AyarlarGirildiMi { get; set; }
-        string viewPath;
-
-        #endregion
-
         #region Event-Methods
 
         /// <summary>
@@ -197,9 +186,9 @@ namespace fendaVan._0.Smm
         /// Checks the required settings in order: user name, password, at least one prefix row,
         /// then a default XSLT. The first failure found is the one returned.
         /// </summary>
-        private Base.ResponseInfo<string> AyarKontrol()
+        private ResponseInfo<string> AyarKontrol()
         {
-            var responseInfo = new Base.ResponseInfo<string>();
+            var responseInfo = new ResponseInfo<string>();
             if (string.IsNullOrWhiteSpace(txtKullaniciAdi.Text))
             {
                 responseInfo.ErrorMessage = "Kullanıcı adı bilgisi boş olamaz.";
@@ -248,9 +237,9 @@ namespace fendaVan._0.Smm
         /// Only checks that the e-mail fields are present. It does not check that the port is
         /// numeric.
         /// </summary>
-        private Base.ResponseInfo<string> EPostaAyarKontrol()
+        private ResponseInfo<string> EPostaAyarKontrol()
         {
-            var responseInfo = new Base.ResponseInfo<string>();
+            var responseInfo = new ResponseInfo<string>();
             if (string.IsNullOrWhiteSpace(txtEPosta.Text))
             {
                 responseInfo.ErrorMessage = "EPosta bilgisi boş olamaz.";
@@ -318,7 +307,7 @@ namespace fendaVan._0.Smm
                     MessageBox.Show(response.ErrorMessage);
                     return;
                 }
-                var eposta = new EPostaForm(konu, viewPath, Modul.ESmm, Enums.BelgeDurumBilgisi.Gonderilecek, indirilecekSmm, item.Cells["GonderilecekP_Id"].Value.ToString(), response.Data, responseXslt.Data, _smmBootstrapper);
+                var eposta = new EPostaForm(konu, viewPath, UBL_Xml.Modul.Smm, Enums.BelgeDurumBilgisi.Gonderilecek, indirilecekSmm, item.Cells["GonderilecekP_Id"].Value.ToString(), response.Data, responseXslt.Data, _smmBootstrapper);
                 eposta.ShowDialog();
             }
             Filtrele();
@@ -341,7 +330,7 @@ namespace fendaVan._0.Smm
                 indirilecekSmm.Aciklama = _smmBusiness.ESMMBelgeAciklama(UBL_Xml.Genel.JalbetroKullaniciAdi);
                 // Already-sent receipts are mailed without a built XML or XSLT; null is passed for
                 // both.
-                var eposta = new EPostaForm(konu, viewPath, Modul.ESmm, Enums.BelgeDurumBilgisi.Gonderilen, indirilecekSmm, item.Cells["GonderilenP_Id"].Value.ToString(), null, null, _smmBootstrapper);
+                var eposta = new EPostaForm(konu, viewPath, UBL_Xml.Modul.Smm, Enums.BelgeDurumBilgisi.Gonderilen, indirilecekSmm, item.Cells["GonderilenP_Id"].Value.ToString(), null, null, _smmBootstrapper);
                 eposta.ShowDialog();
             }
             GonderilenSmmFiltrele();
@@ -388,7 +377,7 @@ namespace fendaVan._0.Smm
         /// Binds the same list instance to both combos, then restores the saved default in each, if
         /// one exists.
         /// </summary>
-        private Base.ResponseInfo<List<fendaVan._0.Data.XsltResponse>> XsltListesiniGetir()
+        private ResponseInfo<List<fendaVan._0.Data.XsltResponse>> XsltListesiniGetir()
         {
             var xsltInfo = _smmBootstrapper.SmmXsltListesiniGetir();
             if (!xsltInfo.IsSuccessfull)
@@ -410,9 +399,9 @@ namespace fendaVan._0.Smm
         /// stored default name. It then turns that design's bytes into XSLT text through the
         /// service.
         /// </summary>
-        private Base.ResponseInfo<string> DefaultXsltGetir()
+        private ResponseInfo<string> DefaultXsltGetir()
         {
-            var xslt = new Base.ResponseInfo<string>();
+            var xslt = new ResponseInfo<string>();
             if (xsltDizaynleri == null || xsltDizaynleri.Count <= 0)
             {
                 xslt.ErrorMessage = "Xslt Dizaynları bulunamadı.";
@@ -529,7 +518,7 @@ namespace fendaVan._0.Smm
             SetLoadingGonderilecek(false);
             if (gonderilenler != null && gonderilenler.Count > 0)
             {
-                var htmlViewForm = new PdfViewForm(Modul.ESmm, "html", gonderilenler, Enums.Modultipi.Giden, Enums.YanitTipi.AsilBelge);
+                var htmlViewForm = new PdfViewForm(UBL_Xml.Modul.Smm, "html", gonderilenler, Enums.Modultipi.Giden, Enums.YanitTipi.AsilBelge);
                 htmlViewForm.ShowDialog();
             }
         }
@@ -574,43 +563,6 @@ namespace fendaVan._0.Smm
             }
         }
 
-        #endregion
-        #region UI
-
-        private System.Windows.Forms.TabControl tbESmmDetay;
-        private System.Windows.Forms.TabPage tbGonderilecekBelgeler;
-        private System.Windows.Forms.DataGridView dgGonderilecekBelgeler;
-        private System.Windows.Forms.TabPage tbAyarlar;
-        private System.Windows.Forms.TextBox txtKullaniciAdi;
-        private System.Windows.Forms.TextBox txtSifre;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn GonderilecekSec;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilecekP_Id;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilecekVeriTabani;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn GonderilenSec;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenTarih;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenDurumDetayi;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenGibEvrakNo;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenVtckn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenUnvan;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenP_Id;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenDurumKodu;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenVeriTabani;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GonderilenEvrakNo;
-        private System.Windows.Forms.TextBox txtEpostaSifresi;
-        private System.Windows.Forms.TextBox txtEPosta;
-        private System.Windows.Forms.TextBox txtHost;
-        private System.Windows.Forms.CheckBox chbSsl;
-        private System.Windows.Forms.TextBox txtPort;
-        private System.Windows.Forms.TextBox txtEpostaKullaniciAdi;
-        public System.Windows.Forms.DataGridView dgGonderilenBelgeler;
-        private DataGridView dgOnEk;
-        private DateTimePicker dtEntegratorGecisTarihi;
-        private CheckBox chbDriveKaydet;
-        private CheckBox chbGonderimdenOnceKullaniciOnayiAlinsin;
-        private ComboBox cmbDizaynListesi;
-        private CheckBox chbSeciliDizaynKullan;
-        private ComboBox cmbDefaultXsltDizayn;
-        private CheckBox cbGibEvrakNoGonder;
         #endregion
     }
 }

@@ -327,8 +327,8 @@ namespace fendaVan._0.Smm
                 eDonusumPayload.GonderilenVtckn = gonderilenVtckn;
                 eDonusumPayload.FaturaNo = evrakNo;
                 eDonusumPayload.Etiket = evrakNo;
-                eDonusumPayload.Modul = Modul.EMUSTAHSIL;
-                eDonusumPayload.ModulTipi = ModulTipi.SMM;
+                eDonusumPayload.Modul = ElmeMex.Models.Enum.Modul.ESmm;
+                eDonusumPayload.ModulTipi = ModulTipi.Giden;
                 // tarih comes from the grid cell text, so it must parse under the current culture
                 // or the catch below reports the error.
                 eDonusumPayload.Tarih = Convert.ToDateTime(tarih);

@@ -22,7 +22,7 @@ namespace fendaVan._0.Irsaliye.Data
         public string DURUMACIKLAMA { get; set; }
         public Nullable<DateTime> KONTROLZAMANI { get; set; }
         public bool SANALKULLANICI { get; set; }
-        public bool CEVAPGELDIMI { get; set; }
+        public bool? CEVAPGELDIMI { get; set; }
         public string CEVAPGUID { get; set; }
         public Nullable<DateTime> CEVAPTARIHI { get; set; }
     }

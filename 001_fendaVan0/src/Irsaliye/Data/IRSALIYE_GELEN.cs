@@ -9,7 +9,7 @@ namespace fendaVan._0.Irsaliye.Data
     public class IRSALIYE_GELEN
     {
         public string P_ID { get; set; }
-        public DateTime EVRAKTAR { get; set; }
+        public DateTime? EVRAKTAR { get; set; }
         public string EVRAKNO { get; set; }
         public string CARIADI { get; set; }
         public string VERGINO { get; set; }

@@ -512,7 +512,7 @@ namespace fendaVan._0.Mm.Service
             // The preview HTML is written to disk under the application folder, named by ettn, and
             // read back for PDF conversion. A repeated ettn overwrites the earlier file.
             string onIzHtmlDosyasininKaydedilecegiPath = AppDomain.CurrentDomain.BaseDirectory + @"Ön İzleme Dosyaları";
-            string fileContent = XsltOperation.ConvertToHtml(xslt, xml);
+            string fileContent = Encoding.UTF8.GetString(XsltOperation.ConvertToHtml(xslt, xml));
             FileOperation.SaveHtmlFile(fileContent, ettn, onIzHtmlDosyasininKaydedilecegiPath);
 
             return new ResponseInfo<byte[]>

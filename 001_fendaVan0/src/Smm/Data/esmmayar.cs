@@ -18,8 +18,8 @@ namespace fendaVan._0.Smm.Data
         public string EPostaKullaniciAdi { get; set; }
         public DateTime EntegratorTarihi { get; set; }
         public bool DriveKaydet { get; set; }
-        public bool SMM_ONAYAL { get; set; }
+        public bool? SMM_ONAYAL { get; set; }
         public string SmmXslt { get; set; }
-        public bool SMM_GIBNO_GONDER { get; set; }
+        public bool? SMM_GIBNO_GONDER { get; set; }
     }
 }

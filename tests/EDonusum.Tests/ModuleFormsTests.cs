@@ -1,0 +1,276 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using UBL_Xml;
+using Xunit;
+
+namespace EDonusum.Tests
+{
+    /// <summary>The three module windows (e-İrsaliye, e-SMM, e-Müstahsil) created as Program.Main creates them,
+    /// loaded against the SQL Server and integrators' stand-ins, and driven through their own handlers.
+    /// The forms report through modal MessageBox.Show; the program has no hook for it, so a watcher answers every
+    /// message box (OK/Yes) as a user would and records its text, which the tests then read.</summary>
+    [Collection("Integrators")]
+    public class ModuleFormsTests
+    {
+        static readonly TimeSpan Wait = TimeSpan.FromSeconds(40);
+
+        public ModuleFormsTests()
+        {
+            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+        }
+
+        /// <summary>Program.Main's start for one module: the start parameters, the caption, then the window.</summary>
+        static T Start<T>(string modul, string caption) where T : Form
+        {
+            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-forms-" + Guid.NewGuid().ToString("N"));
+            Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
+            Genel.Entegrator = "Jalbetro";
+            Genel.VersiyonNo = "1.1.02.1107/1000";
+            Genel.VersiyonNoGorunen = "1.9.4";
+            Genel.VersiyonNoKontrol = 2021081102;
+            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, modul, "0", "KolaySoft", "", "1", "0", "", "", "", "" });
+            Genel.VersiyonNoGorunen = "M-" + Genel.VersiyonNoGorunen;
+            Genel.FormCaptionText = "Jalbetro(M)  (" + caption + ")";
+            Genel.CalismaKlasoru = Genel.parametreler["CalismaKlasoru"];
+            Genel.FirmaKlavuzAdi = Genel.parametreler["KlavuzAdi"];
+            Genel.SubeNo = "0";
+            KullaniciAyarlari(modul);
+            return (T)Activator.CreateInstance(typeof(T));
+        }
+
+        /// <summary>The module's account (the integrator stand-in's demo user) saved through the program's own
+        /// settings code, as the first-run window would; without it the load opens that window and waits.</summary>
+        static void KullaniciAyarlari(string modul)
+        {
+            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
+            Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
+            new fendaVan._0.GuncellemeForm().DbUpdate();
+            if (modul == "3")
+            {
+                var smm = new fendaVan._0.Smm.Business.SmmBusiness();
+                var ayar = smm.SmmAyarlariniGetir();
+                if (ayar == null)
+                    smm.SmmAyarKaydet(new fendaVan._0.Smm.Data.esmmayar { KullaniciAdi = "demo", Sifre = "demo123", EntegratorTarihi = new DateTime(2026, 1, 1), Host = "127.0.0.1", Port = 2525, SMM_ONAYAL = false, SMM_GIBNO_GONDER = false });
+                return;
+            }
+            var irsaliye = new fendaVan._0.Irsaliye.Business.IrsaliyeBusiness();
+            var lisans = irsaliye.IrsaliyeAyarlariniGetir();
+            var yeni = lisans == null;
+            if (yeni) lisans = new EFLISANSBIL();
+            if (modul == "2")
+            {
+                var sube = irsaliye.IrsaliyeSubeleriGetir().First().SUBENO ?? 0;
+                if (irsaliye.IrsaliyeOnekleriGetir(sube).Count == 0)
+                    irsaliye.IrsaliyeOnekEkle(new EFATURASUBEONEKI { SUBENO = sube, ONEKI = "IRS" });
+                if (!string.IsNullOrEmpty(lisans.IRSALIYE_XSLT)) return;
+                lisans.IRSALIYE_XSLT = new fendaVan._0.DI.IrsaliyeServiceBootstrapper().IrsaliyeXsltListesiniGetir().Data.First().Adi;
+                lisans.IRSALIYE_USER = "demo";
+                lisans.IRSALIYE_USER_SIFRE = "demo123";
+                lisans.IRSALIYE_ENTEGRATORDATE = new DateTime(2026, 1, 1);
+                lisans.IRSALIYE_FIRMAMAILBOX = "urn:mail:defaultpk@demo";
+                lisans.IRSALIYE_FIRMAMAILBOXGB = "urn:mail:defaultgb@demo";
+                if (yeni) irsaliye.IrsaliyeAyarKaydet(lisans); else irsaliye.IrsaliyeAyarDuzenle(lisans);
+            }
+            else
+            {
+                if (!string.IsNullOrEmpty(lisans.MUSTAHSIL_USER)) return;
+                var mm = new fendaVan._0.Mm.Business.MmBusiness();
+                lisans.MUSTAHSIL_USER = "demo";
+                lisans.MUSTAHSIL_USER_SIFRE = "demo123";
+                lisans.MUSTAHSIL_ENTEGRATORDATE = new DateTime(2026, 1, 1);
+                if (yeni) mm.MmAyarKaydet(lisans); else mm.MmAyarDuzenle(lisans);
+            }
+        }
+
+        static void Kopyala(string kaynak, string hedef)
+        {
+            Directory.CreateDirectory(hedef);
+            foreach (var f in Directory.GetFiles(kaynak)) File.Copy(f, Path.Combine(hedef, Path.GetFileName(f)));
+            foreach (var d in Directory.GetDirectories(kaynak)) Kopyala(d, Path.Combine(hedef, Path.GetFileName(d)));
+        }
+
+        /// <summary>Runs a form on its own STA thread with a message loop, answering its message boxes.</summary>
+        sealed class Pencere : IDisposable
+        {
+            public readonly List<string> Mesajlar = new List<string>();
+            public Form Form;
+            readonly Thread ui, watcher;
+            volatile bool bitti;
+
+            public Pencere(Func<Form> olustur)
+            {
+                var hazir = new ManualResetEvent(false);
+                Exception hata = null;
+                ui = new Thread(() =>
+                {
+                    try { Form = olustur(); Form.Shown += (s, e) => hazir.Set(); Application.Run(Form); }
+                    catch (Exception ex) { hata = ex; hazir.Set(); }
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.IsBackground = true;
+                watcher = new Thread(Cevapla) { IsBackground = true };
+                watcher.Start();
+                ui.Start();
+                hazir.WaitOne(Wait);
+                if (hata != null) throw hata;
+            }
+
+            void Cevapla()
+            {
+                var metin = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)?.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                while (!bitti)
+                {
+                    Form[] acik;
+                    try { acik = Application.OpenForms.Cast<Form>().ToArray(); } catch { acik = new Form[0]; }
+                    foreach (var f in acik.Where(x => x != Form && x.GetType().Name != "MessageBoxForm" && x.Modal && x.IsHandleCreated))
+                    {
+                        lock (Mesajlar) Mesajlar.Add(f.GetType().Name);
+                        try { f.Invoke((MethodInvoker)(() => f.Close())); } catch { }
+                    }
+                    foreach (var f in acik.Where(x => x.GetType().Name == "MessageBoxForm" && x.IsHandleCreated))
+                    {
+                        lock (Mesajlar) Mesajlar.Add((string)metin?.GetValue(f) ?? f.Text);
+                        try { f.Invoke((MethodInvoker)(() => f.DialogResult = f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK)); } catch { }
+                    }
+                    Thread.Sleep(100);
+                }
+            }
+
+            public bool Bekle(Func<bool> kosul)
+            {
+                var sw = Stopwatch.StartNew();
+                while (sw.Elapsed < Wait)
+                {
+                    try { if ((bool)Form.Invoke(kosul)) return true; } catch (InvalidOperationException) { }
+                    Thread.Sleep(250);
+                }
+                return false;
+            }
+
+            public override string ToString()
+            {
+                string acik;
+                try { acik = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + "(" + f.Text + ")")); } catch (Exception ex) { acik = ex.Message; }
+                lock (Mesajlar) return "messages: " + string.Join(" | ", Mesajlar) + "; open windows: " + acik;
+            }
+
+            public bool MesajVar(string parca)
+            {
+                var sw = Stopwatch.StartNew();
+                while (sw.Elapsed < Wait)
+                {
+                    lock (Mesajlar) if (Mesajlar.Any(m => m.Contains(parca))) return true;
+                    Thread.Sleep(250);
+                }
+                return false;
+            }
+
+            public T Alan<T>(string ad) => (T)Form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+
+            /// <summary>Clicks a handler of the form on its own thread, as the button would.</summary>
+            public void Tikla(string handler)
+            {
+                var m = Form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                Form.BeginInvoke((MethodInvoker)(() => m.Invoke(Form, new object[] { Form, EventArgs.Empty })));
+            }
+
+            public void Sec(string grid, string kolon, int satir = 0)
+            {
+                Form.Invoke((MethodInvoker)(() =>
+                {
+                    var dg = Alan<DataGridView>(grid);
+                    foreach (DataGridViewRow r in dg.Rows) r.Cells[kolon].Value = r.Index == satir;
+                }));
+            }
+
+            public void Dispose()
+            {
+                bitti = true;
+                try { Form.Invoke((MethodInvoker)(() => Form.Close())); } catch { }
+                ui.Join(5000);
+            }
+        }
+
+        static int Satir(Pencere p, string grid) => p.Alan<DataGridView>(grid).Rows.Count;
+
+        static string Hucre(Pencere p, string grid, string kolon, int satir = 0) =>
+            (string)p.Form.Invoke((Func<string>)(() => Convert.ToString(p.Alan<DataGridView>(grid).Rows[satir].Cells[kolon].Value)));
+
+        [Fact]
+        public void EIrsaliye_loads_the_seeded_despatches_and_sends_one_whose_status_is_written_back()
+        {
+            using (var p = new Pencere(() => Start<fendaVan._0.Irsaliye.EIrsaliyeForm>("2", "e-İrsaliye")))
+            {
+                Assert.True(p.Bekle(() => Satir(p, "dgGonderilecekBelgeler") > 0), "no despatch listed; " + p);
+                var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
+
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
+                p.Tikla("btnBelgeGonder_Click");
+
+                var business = new fendaVan._0.Irsaliye.Business.IrsaliyeBusiness();
+                Assert.True(p.Bekle(() => business.IrsaliyeDetayEkGetirFromPId(pId)?.GONDERILDI > 0), "not sent; " + p);
+                Assert.False(string.IsNullOrEmpty(business.IrsaliyeDetayEkGetirFromPId(pId).GIBEVRAKNO));
+            }
+        }
+
+        [Fact]
+        public void ESmm_loads_the_seeded_receipts_and_sends_one_whose_status_is_written_back()
+        {
+            using (var p = new Pencere(() => Start<fendaVan._0.Smm.ESmmForm>("3", "e-Serbest Meslek Makbuzu")))
+            {
+                Assert.True(p.Bekle(() => Satir(p, "dgGonderilecekBelgeler") > 0), "no receipt listed; " + p);
+                var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
+                var veriTabani = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekVeriTabani");
+
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
+                p.Tikla("btnBelgeGonder_Click");
+
+                Assert.True(p.MesajVar("başarı ile gönderildi"), "not sent; " + p);
+                var ek = new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId(veriTabani, pId);
+                Assert.Equal("9999", ek.DurumKodu);
+                Assert.False(string.IsNullOrEmpty(ek.GibEvrakNo));
+            }
+        }
+
+        [Fact]
+        public void EMm_loads_the_seeded_vouchers_and_sends_one_whose_status_is_written_back()
+        {
+            using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))
+            {
+                Assert.True(p.Bekle(() => Satir(p, "dgGonderilecekBelgeler") > 0), "no voucher listed; " + p);
+                var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
+
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
+                p.Tikla("btnBelgeGonder_Click");
+
+                Assert.True(p.MesajVar("başarı ile gönderildi"), "not sent; " + p);
+                var ek = new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId);
+                Assert.Equal("9999", ek.DURUMKODU);
+                Assert.False(string.IsNullOrEmpty(ek.GIBEVRAKNO));
+            }
+        }
+
+        [Fact]
+        public void Sending_with_no_document_ticked_shows_its_message_and_sends_nothing()
+        {
+            using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))
+            {
+                Assert.True(p.Bekle(() => p.Alan<DataGridView>("dgGonderilecekBelgeler").DataSource != null), "not loaded; " + p);
+                var gonderilenler = p.Alan<DataGridView>("dgGonderilenBelgeler").Rows.Count;
+
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec", -1);
+                p.Tikla("btnBelgeGonder_Click");
+
+                Assert.True(p.MesajVar("Belge(ler) seçilmelidir."), "no message; " + p);
+                Assert.Equal(gonderilenler, new fendaVan._0.Mm.Business.MmBusiness().GonderilenMustahsilleriGetir(new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)).Count);
+            }
+        }
+    }
+}

@@ -209,7 +209,7 @@ sealed class Parser
             int st = p; var verb = tok.IsOp("(") ? "SELECT" : u;
             if (verb == "EXECUTE") verb = "EXEC";
             p++;
-            bool setSeen = false;
+            bool setSeen = false, bodySeen = false;
             int depth = tok.IsOp("(") ? 1 : 0, caseDepth = 0;
             while (!AtEnd)
             {
@@ -221,11 +221,12 @@ sealed class Parser
                 if (depth == 0 && caseDepth == 0)
                 {
                     if (x.IsOp(";")) break;
+                    if (x.Is("VALUES")) bodySeen = true;
                     if (x.Kind == TK.Ident && StartWords.Contains(x.Text))
                     {
                         var prev = t[p - 1];
                         bool part = false;
-                        if (x.Is("SELECT") && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || verb == "INSERT" || prev.Is("AS"))) part = true;
+                        if (x.Is("SELECT") && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || verb == "INSERT" && !bodySeen || prev.Is("AS"))) part = bodySeen = true;
                         if (x.Is("SET") && verb == "UPDATE" && !setSeen) { part = true; setSeen = true; }
                         if (x.Is("WITH") && (prev.IsName || prev.IsOp(")"))) part = true;
                         if ((x.Is("EXEC") || x.Is("EXECUTE")) && verb == "INSERT") part = true;

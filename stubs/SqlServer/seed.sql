@@ -8,7 +8,7 @@ CREATE TABLE FirmalarListesi (Klavuz nvarchar(30), SubeKodu nvarchar(5), Adi nva
   Mahellekoy nvarchar(50), Dkn nvarchar(10), Ikn nvarchar(10), Ada_Parsel_No nvarchar(30), semt nvarchar(50), sehir nvarchar(50), pk nvarchar(10),
   tel nvarchar(20), fax nvarchar(20), alankodu nvarchar(5), alankodufax nvarchar(5), email nvarchar(100), web nvarchar(100), kureh nvarchar(30), gmorid nvarchar(30))
 INSERT INTO FirmalarListesi VALUES ('DEMO', '1', N'DEMO TİCARET A.Ş.', N'DEMO TİCARET A.Ş.', '', '1234567801', N'Kadıköy', 1, N'Moda Cad. No:1', N'Moda', '',
-  N'Caferağa', '1', '2', '', N'Kadıköy', N'İstanbul', '34710', '2165550101', '2165550102', '216', '216', 'info@demo.example', 'www.demo.example', '', '')
+  N'Caferağa', '1', '2', '', N'Kadıköy', N'İstanbul', '34710', '2165550101', '2165550102', '216', '216', 'info@demo.example', 'www.demo.example', 'E', 'G')
 CREATE TABLE dovizcin (Kod smallint, Dovizcinsi nvarchar(10), Aciklama nvarchar(50))
 INSERT INTO dovizcin VALUES (1, 'TL', N'Türk Lirası')
 INSERT INTO dovizcin VALUES (2, 'USD', N'Amerikan Doları')
@@ -25,8 +25,16 @@ INSERT INTO PARABIRIMI VALUES ('USD', 'US Dollar')
 INSERT INTO PARABIRIMI VALUES ('EUR', 'Euro')
 INSERT INTO PARABIRIMI VALUES ('GBP', 'Pound Sterling')
 CREATE TABLE tbSmmAyar (Kullanici_id int, Form nvarchar(50), ini ntext)
-INSERT INTO tbSmmAyar VALUES (0, 'Tayarlardialog', N'[Ayarlar]
-VeriYolu=\\localhost\zirvedata')
+INSERT INTO tbSmmAyar VALUES (0, 'Tayarlardialog', N'tckimlikno=12345678901
+vergidairesi=Kadıköy
+adres=Moda Cad. No:3
+muhil=İstanbul
+muhilce=Kadıköy
+ceptel=5325550101
+eposta=smm@demo.example
+muhadsoyad=Ayşe
+soyad=Demir
+Firma_tanitici_adi=DEMO')
 CREATE TABLE Ayarlar (Sirano int IDENTITY(1,1), Kullanici_id int, Form nvarchar(50), ini ntext)
 INSERT INTO Ayarlar (Kullanici_id, Form, ini) VALUES (0, 'Tayarlardialog', N'[Ayarlar]
 VeriYolu=\\localhost\zirvedata')
@@ -80,9 +88,9 @@ CREATE TABLE FATURA (SIRANO int IDENTITY(1,1), P_ID nvarchar(80), EVRAKNO nvarch
   DOVIZC int, UGDK float, KDVDH smallint, TOPLAMTL float, TOPLAMKDV float, INDIRIMT float, GENELTOPLAM float, GENELTOPLAMD float, IPTAL smallint,
   EFATURA smallint, EARSIV smallint, OZELKOD1 nvarchar(30), OZELKOD2 nvarchar(30), ACIKLAMA nvarchar(250), VADETARIHI datetime, KULLANICI nvarchar(30))
 INSERT INTO FATURA (P_ID, EVRAKNO, EVRAKTAR, SAAT, SUBE, CARIREF, CARIP_ID, CARIADI, CARISUBE, TUR, TURAC, AORS, DOVIZC, UGDK, KDVDH, TOPLAMTL, TOPLAMKDV, INDIRIMT, GENELTOPLAM, GENELTOPLAMD, IPTAL, EFATURA, EARSIV, ACIKLAMA, VADETARIHI, KULLANICI)
-  VALUES ('FAT-0001', 'A000001', '2026-12-01 00:00:00.000', '10:30:00', 1, 1, 'CARI-0001', N'ALICI SANAYİ A.Ş.', 0, 1, N'Satış Faturası', 'S', 1, 1, 0, 1000, 200, 0, 1200, 0, 0, 1, 0, N'Aralık siparişi', '2026-12-31 00:00:00.000', 'ADMIN')
+  VALUES ('6F1C2A3B-0001-4000-8000-000000000001', 'A000001', '2026-12-01 00:00:00.000', '10:30:00', 1, 1, 'CARI-0001', N'ALICI SANAYİ A.Ş.', 0, 1, N'Satış Faturası', 'S', 1, 1, 0, 1000, 200, 0, 1200, 0, 0, 1, 0, N'Aralık siparişi', '2026-12-31 00:00:00.000', 'ADMIN')
 INSERT INTO FATURA (P_ID, EVRAKNO, EVRAKTAR, SAAT, SUBE, CARIREF, CARIP_ID, CARIADI, CARISUBE, TUR, TURAC, AORS, DOVIZC, UGDK, KDVDH, TOPLAMTL, TOPLAMKDV, INDIRIMT, GENELTOPLAM, GENELTOPLAMD, IPTAL, EFATURA, EARSIV, ACIKLAMA, VADETARIHI, KULLANICI)
-  VALUES ('FAT-0002', 'A000002', '2026-12-02 00:00:00.000', '14:00:00', 1, 2, 'CARI-0002', N'Ahmet Yılmaz', 0, 1, N'Satış Faturası', 'S', 1, 1, 0, 400, 40, 0, 440, 0, 0, 0, 1, '', '2026-12-02 00:00:00.000', 'ADMIN')
+  VALUES ('6F1C2A3B-0002-4000-8000-000000000002', 'A000002', '2026-12-02 00:00:00.000', '14:00:00', 1, 2, 'CARI-0002', N'Ahmet Yılmaz', 0, 1, N'Satış Faturası', 'S', 1, 1, 0, 400, 40, 0, 440, 0, 0, 0, 1, '', '2026-12-02 00:00:00.000', 'ADMIN')
 CREATE TABLE FATURA_ALT (REF int IDENTITY(1,1), P_ID nvarchar(80), SATIRP_ID nvarchar(80), SIRALAMA int, TARIH datetime, CARIREF int, EVRAKNO nvarchar(20),
   FATIP nvarchar(1), TUR int, TURAC nvarchar(30), AORS nvarchar(1), SUBE smallint, DEPOREF int, STOKREF int, STOKP_ID nvarchar(80), STK nvarchar(30),
   STA nvarchar(100), STB nvarchar(10), BIRIMKODU int, MIKTAR float, BRFTL float, BRFD float, TUTARTL float, TUTARD float, DOVIZC int, UGDK float, PARABIRIM nvarchar(10),
@@ -95,19 +103,19 @@ CREATE TABLE FATURA_ALT (REF int IDENTITY(1,1), P_ID nvarchar(80), SATIRP_ID nva
   EN float, BOY float, KALINLIK float, IMIKTARI float, CBBOLEN float, IBIRIMI nvarchar(10), ACIKLAMA nvarchar(1000), OZELKOD1 nvarchar(30), OZELKOD2 nvarchar(30),
   MASRAFMERKEZI nvarchar(30), KULLANICI nvarchar(30), ISLEMTIPI int, SATIRREF int, FATEVRAKNO nvarchar(20), FATSATIRREF int, CKMIK float, CKBRFTL float, CKBRFD float, CKTUTARTL float,
   AKTARIM int, MDAGIT int, IDAGIT int, KARTDOVIZC int, KARTUGDK float, KARTDOVIZTUTAR float, BR2ISLEM nvarchar(1), IRSEKLE int, KALITEKODU nvarchar(30), SEVKTARIHI datetime,
-  GIDERREF int, IRSPID nvarchar(80), SIPPID nvarchar(80), OTVTEVKTL float, OTVTEVKD float, OTVVERGIMATRAHD float, OIVVERGIMATRAHD float, ANABROR2 float, ANABROR3 float, BR3ISLEM nvarchar(1), FATIRSTUR nvarchar(5), GRMIK float, GRBRFTL float, GRBRFD float, GRTUTARTL float,
+  GIDERREF int, IRSPID nvarchar(80), SIPPID nvarchar(80), IND1 float, IND2 float, IND3 float, IND4 float, IND5 float, IND6 float, OTVTEVKTL float, OTVTEVKD float, OTVVERGIMATRAHD float, OIVVERGIMATRAHD float, ANABROR2 float, ANABROR3 float, BR3ISLEM nvarchar(1), FATIRSTUR nvarchar(5), GRMIK float, GRBRFTL float, GRBRFD float, GRTUTARTL float,
   ZRV1 nvarchar(50), ZRV2 nvarchar(50), ZRV3 nvarchar(50), ZRV4 nvarchar(50), ZRV5 nvarchar(50), ZRV6 nvarchar(50), ZRV7 nvarchar(50), ZRV8 nvarchar(50), ZRV9 nvarchar(50), ZRV10 nvarchar(50),
   ZRV11 nvarchar(50), ZRV12 nvarchar(50), ZRV13 nvarchar(50), ZRV14 nvarchar(50), ZRV15 nvarchar(50), ZRV16 float, ZRV17 float, ZRV18 float, ZRV19 float, ZRV20 float,
   ZRV21 nvarchar(50), ZRV22 nvarchar(50), ZRV23 nvarchar(50), ZRV24 nvarchar(50), ZRV25 nvarchar(50), ZRV26 datetime, ZRV27 datetime, ZRV28 datetime, ZRV29 datetime, ZRV30 datetime)
 INSERT INTO FATURA_ALT (P_ID, SATIRP_ID, SIRALAMA, TARIH, CARIREF, EVRAKNO, FATIP, TUR, AORS, SUBE, STOKREF, STOKP_ID, STK, STA, STB, BIRIMKODU, MIKTAR, BRFTL, BRFD, TUTARTL, TUTARD, DOVIZC, UGDK, KDVDH, KDVY, KDVTL, KDVD, INDY, INDTL, SATINDTL, SATMASRAFTL, BRKODU, EMSALBEDEL)
-  VALUES ('FAT-0001', 'FAT-0001-1', 1, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 1, 'STOK-0001', 'STK001', N'Tükenmez Kalem', 'ADET', 1, 50, 10, 0, 500, 0, 1, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
+  VALUES ('6F1C2A3B-0001-4000-8000-000000000001', '6F1C2A3B-0001-4000-8000-000000000001-1', 1, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 1, 'STOK-0001', 'STK001', N'Tükenmez Kalem', 'ADET', 1, 50, 10, 0, 500, 0, 1, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
 INSERT INTO FATURA_ALT (P_ID, SATIRP_ID, SIRALAMA, TARIH, CARIREF, EVRAKNO, FATIP, TUR, AORS, SUBE, STOKREF, STOKP_ID, STK, STA, STB, BIRIMKODU, MIKTAR, BRFTL, BRFD, TUTARTL, TUTARD, DOVIZC, UGDK, KDVDH, KDVY, KDVTL, KDVD, INDY, INDTL, SATINDTL, SATMASRAFTL, BRKODU, EMSALBEDEL)
-  VALUES ('FAT-0001', 'FAT-0001-2', 2, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 2, 'STOK-0002', 'STK002', N'Kareli Defter', 'ADET', 1, 20, 25, 0, 500, 0, 1, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
+  VALUES ('6F1C2A3B-0001-4000-8000-000000000001', '6F1C2A3B-0001-4000-8000-000000000001-2', 2, '2026-12-01 00:00:00.000', 1, 'A000001', 'S', 1, 'S', 1, 2, 'STOK-0002', 'STK002', N'Kareli Defter', 'ADET', 1, 20, 25, 0, 500, 0, 1, 1, 0, 20, 100, 0, 0, 0, 0, 0, 1, 0)
 INSERT INTO FATURA_ALT (P_ID, SATIRP_ID, SIRALAMA, TARIH, CARIREF, EVRAKNO, FATIP, TUR, AORS, SUBE, STOKREF, STOKP_ID, STK, STA, STB, BIRIMKODU, MIKTAR, BRFTL, BRFD, TUTARTL, TUTARD, DOVIZC, UGDK, KDVDH, KDVY, KDVTL, KDVD, INDY, INDTL, SATINDTL, SATMASRAFTL, BRKODU, EMSALBEDEL)
-  VALUES ('FAT-0002', 'FAT-0002-1', 1, '2026-12-02 00:00:00.000', 2, 'A000002', 'S', 1, 'S', 1, 3, 'STOK-0003', 'STK003', N'Fotokopi Kağıdı', 'KG', 1, 10, 40, 0, 400, 0, 1, 1, 0, 10, 40, 0, 0, 0, 0, 0, 1, 0)
+  VALUES ('6F1C2A3B-0002-4000-8000-000000000002', '6F1C2A3B-0002-4000-8000-000000000002-1', 1, '2026-12-02 00:00:00.000', 2, 'A000002', 'S', 1, 'S', 1, 3, 'STOK-0003', 'STK003', N'Fotokopi Kağıdı', 'KG', 1, 10, 40, 0, 400, 0, 1, 1, 0, 10, 40, 0, 0, 0, 0, 0, 1, 0)
 CREATE TABLE EKACIKLAMA (REF int IDENTITY(1,1), FATP_ID nvarchar(80), IRSP_ID nvarchar(80), ALANADI nvarchar(50), DEGER nvarchar(250), XMLNOTLABEL nvarchar(100))
-INSERT INTO EKACIKLAMA (FATP_ID, IRSP_ID, ALANADI, DEGER, XMLNOTLABEL) VALUES ('FAT-0001', NULL, 'SIPARISNO', 'SP-2026-15', N'Sipariş No')
-INSERT INTO EKACIKLAMA (FATP_ID, IRSP_ID, ALANADI, DEGER, XMLNOTLABEL) VALUES (NULL, 'IRS-0001', 'PLAKA', '34 ABC 123', 'Plaka')
+INSERT INTO EKACIKLAMA (FATP_ID, IRSP_ID, ALANADI, DEGER, XMLNOTLABEL) VALUES ('6F1C2A3B-0001-4000-8000-000000000001', NULL, 'SIPARISNO', 'SP-2026-15', N'Sipariş No')
+INSERT INTO EKACIKLAMA (FATP_ID, IRSP_ID, ALANADI, DEGER, XMLNOTLABEL) VALUES (NULL, '6F1C2A3B-0003-4000-8000-000000000003', 'PLAKA', '34 ABC 123', 'Plaka')
 CREATE TABLE OZELLIKLER (ALANADI nvarchar(50), F_TANIM nvarchar(100), KULTANIM nvarchar(100), TITLENAME nvarchar(100))
 INSERT INTO OZELLIKLER VALUES ('SIPARISNO', N'Sipariş No', NULL, 'SIPARISNO')
 CREATE TABLE GBEV (P_ID nvarchar(80), GTIPNO nvarchar(20), TESLIMSARTI nvarchar(10), GONDERIMSEKLI nvarchar(10))
@@ -276,20 +284,27 @@ CREATE TABLE [dbo].[IRSALIYE] (
   [GIBEVRAKNO] nvarchar(20) NULL
 )
 INSERT INTO IRSALIYE (P_ID, SUBE, EVRAKTAR, TUR, AORS, ISLEMTIPI, EVRAKNO, ACIKLAMA, DOVIZC, UGDK, IPTAL, KULLANICI, TURAC, CARIADI, DEPOREF, CARIREF, CARIP_ID, GENELTOPLAM, TOPLAMKDV, SEVKVAR)
-  VALUES ('IRS-0001', 1, '2026-12-03 00:00:00.000', 1, 'S', 1, 'I000001', N'Sevk irsaliyesi', 1, 1, 0, 'ADMIN', N'Satış İrsaliyesi', N'ALICI SANAYİ A.Ş.', 1, 1, 'CARI-0001', 600, 120, 1)
-UPDATE FATURA_ALT SET IRSPID = 'IRS-0001' WHERE P_ID = 'FAT-0001'
+  VALUES ('6F1C2A3B-0003-4000-8000-000000000003', 1, '2026-12-03 00:00:00.000', 1, 'S', 1, 'I000001', N'Sevk irsaliyesi', 1, 1, 0, 'ADMIN', N'Satış İrsaliyesi', N'ALICI SANAYİ A.Ş.', 1, 1, 'CARI-0001', 600, 120, 1)
+UPDATE FATURA_ALT SET IRSPID = '6F1C2A3B-0003-4000-8000-000000000003' WHERE P_ID = '6F1C2A3B-0001-4000-8000-000000000001'
 CREATE TABLE IRSALIYE_ALT (REF int IDENTITY(1,1), P_ID nvarchar(80), IRSSATIRREF int, SIRALAMA int, TARIH datetime, CARIREF int, STOKREF int, STOKP_ID nvarchar(80),
   STK nvarchar(30), STA nvarchar(100), STB nvarchar(10), BIRIMKODU int, MIKTAR float, KALANMIKTAR float, TESLIMMIKTAR float, BRFTL float, BRFD float, TUTARTL float,
-  TUTARD float, KDVY float, KDVTL float, IND1 float, IND2 float, IND3 float, IND4 float, IND5 float, IND6 float, ACIKLAMA nvarchar(250), DEPOREF int, FATIP nvarchar(1))
+  TUTARD float, KDVY float, KDVTL float, IND1 float, IND2 float, IND3 float, IND4 float, IND5 float, IND6 float, ACIKLAMA nvarchar(250), DEPOREF int, FATIP nvarchar(1),
+  ZRV1 nvarchar(50), ZRV2 nvarchar(50), ZRV3 nvarchar(50), ZRV4 nvarchar(50), ZRV5 nvarchar(50), ZRV6 nvarchar(50), ZRV7 nvarchar(50), ZRV8 nvarchar(50), ZRV9 nvarchar(50), ZRV10 nvarchar(50),
+  ZRV11 nvarchar(50), ZRV12 nvarchar(50), ZRV13 nvarchar(50), ZRV14 nvarchar(50), ZRV15 nvarchar(50), ZRV16 float, ZRV17 float, ZRV18 float, ZRV19 float, ZRV20 float,
+  ZRV21 nvarchar(50), ZRV22 nvarchar(50), ZRV23 nvarchar(50), ZRV24 nvarchar(50), ZRV25 nvarchar(50), ZRV26 datetime, ZRV27 datetime, ZRV28 datetime, ZRV29 datetime, ZRV30 datetime)
 INSERT INTO IRSALIYE_ALT (P_ID, IRSSATIRREF, SIRALAMA, TARIH, CARIREF, STOKREF, STOKP_ID, STK, STA, STB, BIRIMKODU, MIKTAR, KALANMIKTAR, TESLIMMIKTAR, BRFTL, BRFD, TUTARTL, TUTARD, KDVY, KDVTL, IND1, IND2, IND3, IND4, IND5, IND6, ACIKLAMA, DEPOREF, FATIP)
-  VALUES ('IRS-0001', 1, 1, '2026-12-03 00:00:00.000', 1, 1, 'STOK-0001', 'STK001', N'Tükenmez Kalem', 'ADET', 1, 60, 0, 60, 10, 0, 600, 0, 20, 120, 0, 0, 0, 0, 0, 0, '', 1, 'S')
+  VALUES ('6F1C2A3B-0003-4000-8000-000000000003', 1, 1, '2026-12-03 00:00:00.000', 1, 1, 'STOK-0001', 'STK001', N'Tükenmez Kalem', 'ADET', 1, 60, 0, 60, 10, 0, 600, 0, 20, 120, 0, 0, 0, 0, 0, 0, '', 1, 'S')
+CREATE TABLE STOKFIYAT (STOKP_ID nvarchar(80), CARIP_ID nvarchar(80), ARTIKELKODU nvarchar(50), ARTIKELKADI nvarchar(100))
+CREATE TABLE EFATURASUBELER (REF int IDENTITY(1,1) NOT NULL, SUBENO int, SENARYO nvarchar(100), USERNAME nvarchar(100), PASS nvarchar(100), MAILBOX nvarchar(100),
+  MAILBOXGB nvarchar(100), SUBEADI varchar(50), ISEARSIV tinyint, INVTYPE tinyint, ISMUSTAHSIL bit, CONSTRAINT PK_EFATURASUBELER PRIMARY KEY (REF))
+INSERT INTO EFATURASUBELER (SUBENO, SUBEADI) VALUES (1, 'MERKEZ')
 CREATE TABLE SerinoView (P_ID nvarchar(80), STOKREF int, EVRAKTUR nvarchar(5), SERINO nvarchar(50))
-INSERT INTO SerinoView VALUES ('IRS-0001', 1, 'I', 'SN-0001')
+INSERT INTO SerinoView VALUES ('6F1C2A3B-0003-4000-8000-000000000003', 1, 'I', 'SN-0001')
 GO
 CREATE TABLE EVRAKTOPLAMLARI (P_ID nvarchar(80), ACIKLAMA nvarchar(250), TUTARTL float, TUTARD float, INDTL float, INDD float, KDVTL float, KDVD float,
   OTVTL float, OTVD float, OIVTL float, OIVD float, TEVKTL float, TEVKD float, GVSTOPAJTL float, GENELTOPLAM float, GENELTOPLAMD float)
-INSERT INTO EVRAKTOPLAMLARI VALUES ('FAT-0001', N'Aralık siparişi', 1000, 0, 0, 0, 200, 0, 0, 0, 0, 0, 0, 0, 0, 1200, 0)
-INSERT INTO EVRAKTOPLAMLARI VALUES ('FAT-0002', '', 400, 0, 0, 0, 40, 0, 0, 0, 0, 0, 0, 0, 0, 440, 0)
+INSERT INTO EVRAKTOPLAMLARI VALUES ('6F1C2A3B-0001-4000-8000-000000000001', N'Aralık siparişi', 1000, 0, 0, 0, 200, 0, 0, 0, 0, 0, 0, 0, 0, 1200, 0)
+INSERT INTO EVRAKTOPLAMLARI VALUES ('6F1C2A3B-0002-4000-8000-000000000002', '', 400, 0, 0, 0, 40, 0, 0, 0, 0, 0, 0, 0, 0, 440, 0)
 CREATE TABLE FEVT (SP nvarchar(80), P_ID nvarchar(80), ACIKLAMA nvarchar(250))
 GO
 CREATE FUNCTION MATRAH_HESAPLA (@KDVDH smallint, @TUTAR float, @KDVY float, @INDY float, @OTVY float, @OIVORAN float, @SATMASRAF float,

@@ -28,7 +28,7 @@ namespace EDonusum.Tests
             {
                 var table = con.TablodanDataTableOku(
                     "select top 1 ISNULL(F.CARIADI,'') as CARIADI, D.Dovizcinsi, F.GENELTOPLAM, F.EVRAKTAR from FATURA F with (nolock) " +
-                    "left join zirvegenel..dovizcin D on D.Kod = F.DOVIZC where F.P_ID like 'FAT-000_' order by F.EVRAKNO", connType.SqlCon);
+                    "left join zirvegenel..dovizcin D on D.Kod = F.DOVIZC where F.P_ID like '6F1C2A3B-%' order by F.EVRAKNO", connType.SqlCon);
                 Assert.Single(table.Rows);
                 Assert.Equal("ALICI SANAYİ A.Ş.", table.Rows[0]["CARIADI"]);
                 Assert.Equal("TL", table.Rows[0]["Dovizcinsi"]);
@@ -91,7 +91,7 @@ namespace EDonusum.Tests
 declare @TOPLAM decimal(20,2), @TUTAR float
 declare @T TABLE (P_ID nvarchar(80), TUTAR decimal(20,2))
 set @TOPLAM = 0
-DECLARE C CURSOR STATIC FOR SELECT P_ID, SUM(ISNULL(TUTARTL,0)) FROM FATURA_ALT WHERE P_ID IN ('FAT-0001', 'FAT-0002') GROUP BY P_ID
+DECLARE C CURSOR STATIC FOR SELECT P_ID, SUM(ISNULL(TUTARTL,0)) FROM FATURA_ALT WHERE P_ID IN ('6F1C2A3B-0001-4000-8000-000000000001', '6F1C2A3B-0002-4000-8000-000000000002') GROUP BY P_ID
 declare @P nvarchar(80)
 OPEN C
 FETCH NEXT FROM C INTO @P, @TUTAR
@@ -104,7 +104,7 @@ END
 CLOSE C
 DEALLOCATE C
 select P_ID, TUTAR, @TOPLAM as TOPLAM, CONVERT(nvarchar(10), CONVERT(datetime, '13.12.2026'), 112) as GUN from @T order by P_ID", connType.SqlCon);
-                Assert.Equal(new[] { "FAT-0001", "FAT-0002" }, table.Rows.Cast<DataRow>().Select(r => (string)r["P_ID"]).ToArray());
+                Assert.Equal(new[] { "6F1C2A3B-0001-4000-8000-000000000001", "6F1C2A3B-0002-4000-8000-000000000002" }, table.Rows.Cast<DataRow>().Select(r => (string)r["P_ID"]).ToArray());
                 Assert.Equal(1400m, table.Rows[1]["TOPLAM"]);
                 Assert.Equal("20261213", table.Rows[0]["GUN"]);
             }

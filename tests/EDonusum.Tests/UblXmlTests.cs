@@ -205,16 +205,6 @@ namespace EDonusum.Tests
         /// </summary>
         static string FaturaEkle()
         {
-            // What the host ERP's ticari database has and the stand-in's seed lacks so far: the
-            // six discount columns the line query reads and the currency-code function of its
-            // line-tax query (its text is 002's UBL21DuzeltmeIslemleri).
-            var tablo = Genel.ticariConn.TablodanDataTableOku("select TOP 1 * from FATURA_ALT", Genel.ConnType);
-            foreach (string kolon in new[] { "IND1", "IND2", "IND3", "IND4", "IND5", "IND6" }.Where(k => !tablo.Columns.Contains(k)))
-                Yaz("ALTER TABLE FATURA_ALT ADD " + kolon + " float NULL");
-            if (Genel.ticariConn.TablodanRowOku("select OBJECT_ID('UBLCURRENCY_CODE')", Genel.ConnType)[0] == DBNull.Value)
-                Yaz("CREATE FUNCTION UBLCURRENCY_CODE ( @DOVIZC int ) RETURNS nvarchar(5) AS BEGIN DECLARE @SONUC nvarchar(5) " +
-                    "SELECT @SONUC = (SELECT CURRENCYCODE FROM [zirvegenel].dbo.CURRENCYCODELIST where ZIRVEPRBIRIM = " +
-                    "(select Dovizcinsi from [zirvegenel].dbo.dovizcin where Kod = @DOVIZC)) RETURN isnull(@SONUC,'') END");
             string pid = Guid.NewGuid().ToString().ToUpperInvariant();
             var tarih = new DateTime(2026, 12, 5);
             Yaz("insert into FATURA (P_ID, EVRAKNO, EVRAKTAR, SAAT, SUBE, CARIREF, CARIP_ID, CARIADI, CARISUBE, TUR, AORS, DOVIZC, UGDK, KDVDH, GENELTOPLAM) " +

@@ -600,6 +600,7 @@ namespace fendaVan._0.Smm
             this.gibNumarasiToolStripMenuItem.Name = "gibNumarasiToolStripMenuItem";
             this.gibNumarasiToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
             this.gibNumarasiToolStripMenuItem.Text = "GİB Numarası ile Eşitle";
+            this.gibNumarasiToolStripMenuItem.Click += new System.EventHandler(this.gibNumarasiToolStripMenuItem_Click);
             // 
             // btnGonderilecekEpostaGonder
             // 
@@ -629,6 +630,7 @@ namespace fendaVan._0.Smm
             this.btnGonderilecekXml.Size = new System.Drawing.Size(23, 23);
             this.btnGonderilecekXml.TabIndex = 145;
             this.btnGonderilecekXml.UseVisualStyleBackColor = false;
+            this.btnGonderilecekXml.Click += new System.EventHandler(this.btnGonderilecekXml_Click);
             // 
             // btnGonderilecekExcel
             // 
@@ -791,6 +793,7 @@ namespace fendaVan._0.Smm
             this.chbSeciliDizaynKullan.TabIndex = 4;
             this.chbSeciliDizaynKullan.Text = "Seçili dizayn kullanılsın";
             this.chbSeciliDizaynKullan.UseVisualStyleBackColor = true;
+            this.chbSeciliDizaynKullan.CheckedChanged += new System.EventHandler(this.chbSeciliDizaynKullan_CheckedChanged);
             // 
             // btnGonderilecekFiltreBosalt
             // 
@@ -1347,6 +1350,7 @@ namespace fendaVan._0.Smm
             this.btnGonderilenBelgeHtmlGoster.ToggleState = Telerik.WinControls.Enumerations.ToggleState.On;
             this.btnGonderilenBelgeHtmlGoster.UseCompatibleTextRendering = false;
             this.btnGonderilenBelgeHtmlGoster.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+            this.btnGonderilenBelgeHtmlGoster.Click += new System.EventHandler(this.btnGonderilenBelgeHtmlGoster_Click);
             // 
             // btnGonderilenBelgePdfGoster
             // 
@@ -1354,6 +1358,7 @@ namespace fendaVan._0.Smm
             this.btnGonderilenBelgePdfGoster.Name = "btnGonderilenBelgePdfGoster";
             this.btnGonderilenBelgePdfGoster.Text = "Pdf";
             this.btnGonderilenBelgePdfGoster.UseCompatibleTextRendering = false;
+            this.btnGonderilenBelgePdfGoster.Click += new System.EventHandler(this.btnGonderilenBelgePdfGoster_Click);
             // 
             // btnGonderilenKontorSatinAl
             // 
@@ -1660,6 +1665,7 @@ namespace fendaVan._0.Smm
             this.btnDriveKaydet.TabIndex = 50;
             this.btnDriveKaydet.Text = "Kaydet";
             this.btnDriveKaydet.UseVisualStyleBackColor = false;
+            this.btnDriveKaydet.Click += new System.EventHandler(this.btnDriveKaydet_Click);
             // 
             // chbDriveKaydet
             // 
@@ -2020,6 +2026,7 @@ namespace fendaVan._0.Smm
             this.btnOnEkKontrolEt.TabIndex = 60;
             this.btnOnEkKontrolEt.Text = "Kontrol Et";
             this.btnOnEkKontrolEt.UseVisualStyleBackColor = false;
+            this.btnOnEkKontrolEt.Click += new System.EventHandler(this.btnOnEkKontrolEt_Click);
             // 
             // btnOnEkSil
             // 
@@ -2036,6 +2043,7 @@ namespace fendaVan._0.Smm
             this.btnOnEkSil.TabIndex = 59;
             this.btnOnEkSil.Text = "Sil";
             this.btnOnEkSil.UseVisualStyleBackColor = false;
+            this.btnOnEkSil.Click += new System.EventHandler(this.btnOnEkSil_Click);
             // 
             // btnOnEkEkle
             // 
@@ -2052,6 +2060,7 @@ namespace fendaVan._0.Smm
             this.btnOnEkEkle.TabIndex = 58;
             this.btnOnEkEkle.Text = "Ekle";
             this.btnOnEkEkle.UseVisualStyleBackColor = false;
+            this.btnOnEkEkle.Click += new System.EventHandler(this.btnOnEkEkle_Click);
             // 
             // txtOnEk
             // 
@@ -2209,6 +2218,7 @@ namespace fendaVan._0.Smm
             this.btnGonderilecekRefresh.Size = new System.Drawing.Size(110, 30);
             this.btnGonderilecekRefresh.Text = "Yenile";
             this.btnGonderilecekRefresh.UseVisualStyleBackColor = true;
+            this.btnGonderilecekRefresh.Click += new System.EventHandler(this.btnGonderilecekRefresh_Click);
             this.tbGonderilecekBelgeler.Controls.Add(this.btnGonderilecekRefresh);
             // 
             // btnGonderilenRefresh
@@ -2218,6 +2228,7 @@ namespace fendaVan._0.Smm
             this.btnGonderilenRefresh.Size = new System.Drawing.Size(110, 30);
             this.btnGonderilenRefresh.Text = "Yenile";
             this.btnGonderilenRefresh.UseVisualStyleBackColor = true;
+            this.btnGonderilenRefresh.Click += new System.EventHandler(this.btnGonderilenRefresh_Click);
             this.tbGonderilenBelgeler.Controls.Add(this.btnGonderilenRefresh);
             // 
             // btnDizaynEkleme
@@ -2245,6 +2256,7 @@ namespace fendaVan._0.Smm
             this.btnItirazEt.Size = new System.Drawing.Size(110, 30);
             this.btnItirazEt.Text = "İtiraz Et";
             this.btnItirazEt.UseVisualStyleBackColor = true;
+            this.btnItirazEt.Click += new System.EventHandler(this.btnItirazEt_Click);
             this.tbGonderilenBelgeler.Controls.Add(this.btnItirazEt);
             ((System.ComponentModel.ISupportInitialize)(this.picLoaderGonderilen)).BeginInit();
             this.tbGonderilenBelgeler.Controls.Add(this.picLoaderGonderilen);

@@ -60,7 +60,7 @@ namespace fendaVan._0.EArsivInvoiceWs {
         public int documentsCount { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
-        public long maxRecordIdinList { get; set; }
+        public int maxRecordIdinList { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute("documents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
         public ResponseDocument[] documents { get; set; }
@@ -100,7 +100,7 @@ namespace fendaVan._0.EArsivInvoiceWs {
         public string cause { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
-        public string emailSent { get; set; }
+        public int emailSent { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
         public string system_creation_time { get; set; }
@@ -195,7 +195,7 @@ namespace fendaVan._0.EArsivInvoiceWs {
         public int consideredCount { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
-        public string credit_unit { get; set; }
+        public int credit_unit { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]

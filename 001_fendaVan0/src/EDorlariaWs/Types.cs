@@ -218,7 +218,7 @@ namespace fendaVan._0.EDorlariaWs {
         public StatusDataInfo Status { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
-        public string EnvelopeCenterStatus { get; set; }
+        public StatusDataInfo EnvelopeCenterStatus { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
@@ -288,7 +288,7 @@ namespace fendaVan._0.EDorlariaWs {
         public string EnvelopeId { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
-        public string EnvelopeCenterStatus { get; set; }
+        public StatusDataInfo EnvelopeCenterStatus { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=6)]
         public System.DateTime? EnvelopeCreateDate { get; set; }
@@ -488,8 +488,9 @@ namespace fendaVan._0.EDorlariaWs {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
         public string DeliveryContact { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
-        public string Note { get; set; }
+        [System.Xml.Serialization.XmlArrayAttribute("Note", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public string[] Note { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
         public DocumentHeaderDataInfo ResponseDocumentHeader { get; set; }
@@ -508,8 +509,9 @@ namespace fendaVan._0.EDorlariaWs {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         public int DespatchId { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public string Note { get; set; }
+        [System.Xml.Serialization.XmlArrayAttribute("Note", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public string[] Note { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
         public System.DateTime ReceivedDate { get; set; }
@@ -746,8 +748,8 @@ namespace fendaVan._0.EDorlariaWs {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         public string QueueId { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public string AccountId { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=1)]
+        public System.Guid? AccountId { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
         public System.DateTime IssueDate { get; set; }

@@ -16,7 +16,7 @@ namespace fendaVan._0.InvoiceQueryWs {
         public int documentsCount { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
-        public long maxRecordIdinList { get; set; }
+        public int maxRecordIdinList { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute("documents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
         public ResponseDocument[] documents { get; set; }
@@ -56,7 +56,7 @@ namespace fendaVan._0.InvoiceQueryWs {
         public string cause { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
-        public string emailSent { get; set; }
+        public int emailSent { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
         public string system_creation_time { get; set; }

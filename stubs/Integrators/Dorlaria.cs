@@ -8,7 +8,9 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.Json;
 using System.Xml.Linq;
+using iTextSharp.text.pdf;
 using static Integrators.X;
 
 namespace Integrators
@@ -44,7 +46,7 @@ namespace Integrators
                 case "sendDocument": return R(Send(acc, b.Child("document")));
                 case "getDocumentValidation": return Validate(acc, b.Child("document"));
                 case "downloadUBLTR": return R(Download(acc, b.Child("downloadData")));
-                case "getDocumentHtmlFromId": return R(HtmlOf(acc, b.Str("id"), b.Str("position")));
+                case "getDocumentHtmlFromId": return R(HtmlOf(acc, b.Str("id"), b.Str("position"), b.Str("contentType")));
                 case "getXslt": return R(Xslt(acc, b.Str("contentType"), b.Str("code")));
                 case "getDespatchReceiptAdviceData": return R(ReceiptData(acc, b.Str("position"), b.Str("despatchId")));
                 case "getDocumentCurrentStatus": return R(Status(acc, b.Str("position"), b.Str("contentType"), b.Child("documentData")));
@@ -127,14 +129,16 @@ namespace Integrators
             }
             catch (InvalidDataException) { return (null, null, "Doküman zip olarak açılamadı."); }
             var p = Store.Parse(xml);
-            if (p.Uuid != null && sd.Str("id") != p.Uuid) p.Errors.Add("Doküman id (" + sd.Str("id") + ") belgenin UUID'si (" + p.Uuid + ") değil.");
+            // The client names a package after its (first) document's UUID for invoices and receipt advices; despatch advices,
+            // producer and self-employed receipts go under a fresh id.
+            if (p.Uuid != null && (p.Root == "Invoice" || p.Root == "NonTaxPayerInvoice" || p.Root == "ReceiptAdvice") && sd.Str("id") != p.Uuid) p.Errors.Add("Doküman id (" + sd.Str("id") + ") belgenin UUID'si (" + p.Uuid + ") değil.");
             return (p, xml, null);
         }
 
         XElement Send(Account a, XElement sd)
         {
             var (p, xml, error) = Open(a, sd);
-            var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = sd?.Str("id") };
+            var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
             var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
             if (errors.Count > 0)
@@ -172,12 +176,28 @@ namespace Integrators
                 : type == "CreditNote" ? new[] { "MM" } : type == "SelfEmployedReceipt" ? new[] { "SMM" } : new[] { "NonTaxPayer" };
             var d = Visible(a, dd.Str("ItemPosition"), kinds).FirstOrDefault(x => x.Uuid == id)
                 ?? (type == "ReceiptAdvice" ? Receipts(a, id).LastOrDefault() : null);
+            if (d != null && type == "SelfEmployedReceipt")
+                return Doc("return", d.Uuid, Zip(d.Uuid + ".pdf", SmmPdf(d)));
             return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", store.Xml(d)));
         }
 
-        XElement HtmlOf(Account a, string id, string position)
+        /// <summary>An e-SMM comes back (as UBL and as "HTML") as its PDF, the receipt's data embedded in it as a file
+        /// "&lt;uuid&gt;.txt" holding JSON (catalog /Names /EmbeddedFiles).</summary>
+        byte[] SmmPdf(Doc d)
+        {
+            var json = JsonSerializer.SerializeToUtf8Bytes(new { UUID = d.Uuid, ID = d.Id, DocumentDate = d.IssueDate, d.TypeCode, d.Currency,
+                d.SenderVkn, d.SenderTitle, d.ReceiverVkn, d.ReceiverTitle, d.Payable });
+            var ms = new MemoryStream();
+            var stamper = new PdfStamper(new PdfReader(store.Pdf(d)), ms);
+            stamper.AddFileAttachment(null, json, d.Uuid + ".txt", d.Uuid + ".txt");
+            stamper.Close();
+            return ms.ToArray();
+        }
+
+        XElement HtmlOf(Account a, string id, string position, string contentType)
         {
             var d = store.Query(x => x.Integrator == "D" && x.Uuid == id && (position == "Incoming" ? x.ReceiverVkn == a.Vkn : x.SenderVkn == a.Vkn)).FirstOrDefault();
+            if (d != null && contentType == "DCESelfEmployedReceipt") return Doc("return", d.Uuid, Zip(d.Uuid + ".pdf", SmmPdf(d)));
             return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".html", Encoding.UTF8.GetBytes(store.Html(d))));
         }
 

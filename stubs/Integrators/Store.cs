@@ -157,10 +157,13 @@ namespace Integrators
             }
             else
             {
-                p.Uuid = doc.Str("UUID"); p.Id = doc.Str("ID"); p.IssueDate = doc.Str("IssueDate"); p.Profile = doc.Str("ProfileID");
-                p.TypeCode = doc.Str("InvoiceTypeCode") ?? doc.Str("DespatchAdviceTypeCode") ?? doc.Str("ReceiptAdviceTypeCode") ?? doc.Str("CreditNoteTypeCode");
+                // Dorlaria's own format (inside a DorlariaDocument) dates a document in DocumentDate (xs:date or xs:dateTime), may give its
+                // number only as TransactionSerial + TransactionNumber, and totals an e-SMM in SelfEmployedReceiptTotal.
+                p.Uuid = doc.Str("UUID"); p.Id = doc.Str("ID") ?? Number(doc.Str("TransactionSerial"), doc.Str("TransactionNumber"));
+                p.IssueDate = doc.Str("IssueDate") ?? doc.Str("DocumentDate")?.Split('T')[0]; p.Profile = doc.Str("ProfileID");
+                p.TypeCode = doc.Str("InvoiceTypeCode") ?? doc.Str("DespatchAdviceTypeCode") ?? doc.Str("ReceiptAdviceTypeCode") ?? doc.Str("CreditNoteTypeCode") ?? doc.Str("SelfEmployedReceiptTypeCode");
                 p.Currency = doc.Str("DocumentCurrencyCode");
-                p.Payable = Dec(doc.Child("LegalMonetaryTotal").Str("PayableAmount"));
+                p.Payable = Dec(doc.Child("LegalMonetaryTotal").Str("PayableAmount") ?? doc.Child("SelfEmployedReceiptTotal").Str("CollectionAmount"));
                 string from, to;
                 switch (p.Root)
                 {
@@ -198,6 +201,9 @@ namespace Integrators
             if (string.IsNullOrWhiteSpace(title) && person != null) title = (person.Str("FirstName") + " " + person.Str("FamilyName")).Trim();
             return (id?.Value.Trim(), title);
         }
+
+        /// <summary>The 16-character document number of a serial (prefix + year) and a sequence number, zero-padded between.</summary>
+        static string Number(string serial, string number) => serial == null || number == null ? null : serial + number.PadLeft(Math.Max(0, 16 - serial.Length), '0');
 
         static decimal? Dec(string s) => decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out var d) ? d : (decimal?)null;
 

@@ -175,7 +175,7 @@ namespace EDonusum.Tests
         {
             Baglan();
             string no = "ALC" + DateTime.Now.ToString("yyMMddHHmmssfff");
-            Yaz("insert into EF_STOKLAR (STOKADI, STOKP_ID, BIRIMKODU, CARIP_ID, FATIP, SELLERITEMID) values (N'Tükenmez', 'STOK-0001', 1, 'CARI-0001', 'N', @NO)", "@NO", no);
+            Yaz("insert into EF_STOKLAR (STOKADI, STOKP_ID, BIRIMKODU, CARIP_ID, FATIP, SELLERITEMID) values (N'Tükenmez', '6F1C2A3B-0021-4000-8000-000000000021', 1, '6F1C2A3B-0011-4000-8000-000000000011', 'N', @NO)", "@NO", no);
             string guid = GelenFatura(no);
 
             var sonuc = Aktar(guid, Fatura(no, "Mavi Tükenmez", no));
@@ -183,7 +183,7 @@ namespace EDonusum.Tests
             Assert.Empty(sonuc.Item2);
             Assert.True(sonuc.Item1);
             DataRow kalem = Satirlar(guid)[0];
-            Assert.Equal(new object[] { "STOK-0001", "STK001", 1, "ADET", 10m, 125.00m },
+            Assert.Equal(new object[] { "6F1C2A3B-0021-4000-8000-000000000021", "STK001", 1, "ADET", 10m, 125.00m },
                 new object[] { kalem["STOKP_ID"], kalem["STK"], Convert.ToInt32(kalem["STOKREF"]), kalem["STB"], D(kalem["GRMIK"]), D(kalem["GRTUTARTL"]) });
         }
 

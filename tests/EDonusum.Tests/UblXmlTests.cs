@@ -199,7 +199,7 @@ namespace EDonusum.Tests
         const string SatirKolonlari = "P_ID, SATIRP_ID, SIRALAMA, TARIH, CARIREF, FATIP, STK, STA, STB, MIKTAR, BRFTL, TUTARTL, DOVIZC, UGDK, KDVDH, KDVY, KDVTL, INDY, INDTL, TEVKKODU, TEVKORANI, TEVKTL";
 
         /// <summary>
-        /// An ERP sales invoice of the seed's customer CARI-0001 (a GUID P_ID, as the ERP makes
+        /// An ERP sales invoice of the seed's customer 120.001 (a GUID P_ID, as the ERP makes
         /// them): 10 x 100 with a 10% discount and 20% VAT, and 2 x 250 with 20% VAT of which
         /// 5/10 is withheld (code 604).
         /// </summary>
@@ -208,7 +208,7 @@ namespace EDonusum.Tests
             string pid = Guid.NewGuid().ToString().ToUpperInvariant();
             var tarih = new DateTime(2026, 12, 5);
             Yaz("insert into FATURA (P_ID, EVRAKNO, EVRAKTAR, SAAT, SUBE, CARIREF, CARIP_ID, CARIADI, CARISUBE, TUR, AORS, DOVIZC, UGDK, KDVDH, GENELTOPLAM) " +
-                "values (@P, 'T000009', @T, '09:45:00', 1, 1, 'CARI-0001', @C, 0, 1, 'S', 0, 1, 0, 1630)", "@P", pid, "@T", tarih, "@C", "ALICI SANAYİ A.Ş.");
+                "values (@P, 'T000009', @T, '09:45:00', 1, 1, '6F1C2A3B-0011-4000-8000-000000000011', @C, 0, 1, 'S', 0, 1, 0, 1630)", "@P", pid, "@T", tarih, "@C", "ALICI SANAYİ A.Ş.");
             Yaz("insert into FATURA_ALT (" + SatirKolonlari + ") values (@P, @S, 1, @T, 1, 'S', 'STK001', @A, 'ADET', 10, 100, 1000, 0, 1, 0, 20, 180, 10, 100, '', '', 0)",
                 "@P", pid, "@S", pid + "-1", "@T", tarih, "@A", "Tükenmez Kalem");
             Yaz("insert into FATURA_ALT (" + SatirKolonlari + ") values (@P, @S, 2, @T, 1, 'S', 'STK002', @A, 'ADET', 2, 250, 500, 0, 1, 0, 20, 100, 0, 0, '604', '5/10', 50)",
@@ -224,7 +224,7 @@ namespace EDonusum.Tests
             try
             {
                 string xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"><xsl:template match=\"/\"><html/></xsl:template></xsl:stylesheet>";
-                var ubl = new UBL21XML(connType.SqlCon, "DEMO", "2026", pid, "CARI-0001", Genel.FinansmanConn_Str);
+                var ubl = new UBL21XML(connType.SqlCon, "DEMO", "2026", pid, "6F1C2A3B-0011-4000-8000-000000000011", Genel.FinansmanConn_Str);
 
                 UBL21_Xml.UBLXMLSonuc sonuc = ubl.UBLXmlOlustur_12("DMO2026000000009", "TICARIFATURA", false, "urn:mail:defaultpk@alici.example", xslt, "dizayn");
 
@@ -258,7 +258,7 @@ namespace EDonusum.Tests
         public void UBL21XML_reports_an_invoice_that_is_not_there_without_building()
         {
             Baglan();
-            var ubl = new UBL21XML(connType.SqlCon, "DEMO", "2026", Guid.NewGuid().ToString(), "CARI-0001", Genel.FinansmanConn_Str);
+            var ubl = new UBL21XML(connType.SqlCon, "DEMO", "2026", Guid.NewGuid().ToString(), "6F1C2A3B-0011-4000-8000-000000000011", Genel.FinansmanConn_Str);
 
             UBL21_Xml.UBLXMLSonuc sonuc = ubl.UBLXmlOlustur_12("DMO2026000000010");
 

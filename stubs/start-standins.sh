@@ -32,7 +32,7 @@ if ! grep -q '^127\.0\.0\.1[[:space:]].*\bweltavia\.com\b' /etc/hosts; then
     if [ -w /etc/hosts ]; then echo "127.0.0.1 weltavia.com" >>/etc/hosts; else echo "127.0.0.1 weltavia.com" | sudo tee -a /etc/hosts >/dev/null; fi
 fi
 
-start SqlServer 1433
+start SqlServer 1433 1433 run/SqlServer
 start Integrators 8701
 start Drive 443 --data run/drive
 start Smtp 2525 --data run/smtp

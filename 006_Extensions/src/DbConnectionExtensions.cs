@@ -389,6 +389,47 @@ namespace Extensions
         }
 
         /// <summary>
+        /// The same read with the values passed as parameters (@name keys); fill errors are
+        /// swallowed as in the overload above.
+        /// </summary>
+        public static DataTable TablodanDataTableOku(this DbConnection con, string komut, connType _conType, Dictionary<string, object> parameters)
+        {
+            DataTable table = null;
+            if (con != null)
+            {
+                table = new DataTable();
+                if (con.State != ConnectionState.Open)
+                {
+                    con.Open();
+                }
+                DbCommand cmd = ParametreliKomut(con, komut, _conType, parameters);
+                DbDataAdapter adp = _conType == connType.SqlCon ? (DbDataAdapter)new SqlDataAdapter((SqlCommand)cmd) : new OleDbDataAdapter((OleDbCommand)cmd);
+                try
+                {
+                    adp.Fill(table);
+                }
+                catch (Exception ex1)
+                {
+                }
+            }
+            return table;
+        }
+
+        static DbCommand ParametreliKomut(DbConnection con, string komut, connType _conType, Dictionary<string, object> parameters)
+        {
+            DbCommand cmd = _conType == connType.SqlCon ? (DbCommand)new SqlCommand(komut, (SqlConnection)con) : new OleDbCommand(komut, (OleDbConnection)con);
+            if (parameters != null)
+                foreach (var parameter in parameters)
+                {
+                    DbParameter prm = cmd.CreateParameter();
+                    prm.ParameterName = parameter.Key;
+                    prm.Value = parameter.Value == null ? (object)DBNull.Value : parameter.Value;
+                    cmd.Parameters.Add(prm);
+                }
+            return cmd;
+        }
+
+        /// <summary>
         /// Opens its own connection from the string and disposes it afterwards; the table is named
         /// after dbName so callers can tell results apart. Errors are swallowed and an empty table
         /// is returned.
@@ -725,6 +766,31 @@ namespace Extensions
                         result = 0;
                         FlexMessageBox.Show(exp.AllMessages());
                     }
+                }
+            }
+            return result;
+        }
+        /// <summary>
+        /// The same command with the values passed as parameters (@name keys); a failure is shown
+        /// and gives zero as in the overload above.
+        /// </summary>
+        public static int KomutCalistir(this DbConnection con, string komut, connType _conType, Dictionary<string, object> parameters)
+        {
+            int result = 0;
+            if (con != null)
+            {
+                if (con.State != ConnectionState.Open)
+                {
+                    con.Open();
+                }
+                try
+                {
+                    result = ParametreliKomut(con, komut, _conType, parameters).ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    result = 0;
+                    FlexMessageBox.Show(ex.AllMessages());
                 }
             }
             return result;

@@ -275,6 +275,7 @@ namespace UBL_Xml
 
                 adim = "Xml oluşturma";
                 sonuc.UBLXmlString = UBLFaturaCreate.InvoiceToXmlString(invoice);
+                sonuc.SendXml = sonuc.UBLXmlString;
                 sonuc.FaturaInvoice = invoice;
                 sonuc.UUID = invoice.UUID.PrimitiveValue;
                 sonuc.InvoiceId = invoice.ID.PrimitiveValue;

@@ -905,7 +905,7 @@ namespace fendaVan._0.Fatura.Service
             {
                 responseInfo.Data = new OnEkResponse
                 {
-                    EvrakNo = onekRequest + "000000000",
+                    EvrakNo = onekRequest.OnEk + "000000000",
                     Tarih = DateTime.Today
                 };
                 return responseInfo;
@@ -1305,7 +1305,7 @@ namespace fendaVan._0.Fatura.Service
             {
                 responseInfo.Data = new OnEkResponse
                 {
-                    EvrakNo = onekRequest + "000000000",
+                    EvrakNo = onekRequest.OnEk + "000000000",
                     Tarih = DateTime.Today
                 };
                 return responseInfo;

@@ -140,7 +140,7 @@ namespace fendaVan._0.Mm.Service
             // today's date instead of an error.
             if (svcResult.documentsCount == 0)
             {
-                result.Data = new OnEkResponse { EvrakNo = onekRequest + "000000000", Tarih = DateTime.Today };
+                result.Data = new OnEkResponse { EvrakNo = onekRequest.OnEk + "000000000", Tarih = DateTime.Today };
                 return result;
             }
 

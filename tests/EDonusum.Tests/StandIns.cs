@@ -5,6 +5,9 @@ using System.IO;
 using System.Net.Sockets;
 using System.Threading;
 
+// The program keeps its state in static classes (UBL_Xml.Genel), so the test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EDonusum.Tests
 {
     /// <summary>Starts a stand-in of stubs/ (a net10.0 program run by the machine's dotnet) once per test run,

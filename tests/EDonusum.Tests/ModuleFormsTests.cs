@@ -31,6 +31,9 @@ namespace EDonusum.Tests
         {
             var klasor = Path.Combine(Path.GetTempPath(), "edonusum-forms-" + Guid.NewGuid().ToString("N"));
             Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
+            // the data folder (zirvedata) is on this computer, as the ERP writes it on the server
+            var ayar = Path.Combine(klasor, "Ayar.ini");
+            File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
             Genel.Entegrator = "Jalbetro";
             Genel.VersiyonNo = "1.1.02.1107/1000";
             Genel.VersiyonNoGorunen = "1.9.4";
@@ -57,7 +60,10 @@ namespace EDonusum.Tests
                 var smm = new fendaVan._0.Smm.Business.SmmBusiness();
                 var ayar = smm.SmmAyarlariniGetir();
                 if (ayar == null)
-                    smm.SmmAyarKaydet(new fendaVan._0.Smm.Data.esmmayar { KullaniciAdi = "demo", Sifre = "demo123", EntegratorTarihi = new DateTime(2026, 1, 1), Host = "127.0.0.1", Port = 2525, SMM_ONAYAL = false, SMM_GIBNO_GONDER = false });
+                    smm.SmmAyarKaydet(new fendaVan._0.Smm.Data.esmmayar { KullaniciAdi = "demo", Sifre = "demo123", EntegratorTarihi = new DateTime(2026, 1, 1), Host = "127.0.0.1", Port = 2525, SMM_ONAYAL = false, SMM_GIBNO_GONDER = false,
+                        SmmXslt = new fendaVan._0.DI.SmmServiceBootstrapper().SmmXsltListesiniGetir().Data.First().Adi });
+                if (smm.SmmOnekleriGetir().Count == 0)
+                    smm.SmmOnekEkle(new fendaVan._0.Smm.Data.esmmonek { OnEk = "SMM", FaturaNo = "SMM2026000000000", SonGonderimTarihi = new DateTime(2019, 7, 1) });
                 return;
             }
             var irsaliye = new fendaVan._0.Irsaliye.Business.IrsaliyeBusiness();
@@ -200,6 +206,10 @@ namespace EDonusum.Tests
 
         static int Satir(Pencere p, string grid) => p.Alan<DataGridView>(grid).Rows.Count;
 
+        /// <summary>The list is filled and the load thread is done (its loader hidden): a click earlier would
+        /// share the form's connection with that thread.</summary>
+        static bool Yuklendi(Pencere p) => Satir(p, "dgGonderilecekBelgeler") > 0 && !p.Alan<PictureBox>("picLoaderGonderilecek").Visible;
+
         static string Hucre(Pencere p, string grid, string kolon, int satir = 0) =>
             (string)p.Form.Invoke((Func<string>)(() => Convert.ToString(p.Alan<DataGridView>(grid).Rows[satir].Cells[kolon].Value)));
 
@@ -208,15 +218,17 @@ namespace EDonusum.Tests
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Irsaliye.EIrsaliyeForm>("2", "e-İrsaliye")))
             {
-                Assert.True(p.Bekle(() => Satir(p, "dgGonderilecekBelgeler") > 0), "no despatch listed; " + p);
+                Assert.True(p.Bekle(() => Yuklendi(p)), "no despatch listed; " + p);
                 var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
 
                 p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
                 p.Tikla("btnBelgeGonder_Click");
 
-                var business = new fendaVan._0.Irsaliye.Business.IrsaliyeBusiness();
-                Assert.True(p.Bekle(() => business.IrsaliyeDetayEkGetirFromPId(pId)?.GONDERILDI > 0), "not sent; " + p);
-                Assert.False(string.IsNullOrEmpty(business.IrsaliyeDetayEkGetirFromPId(pId).GIBEVRAKNO));
+                Assert.True(p.MesajVar("başarı ile gönderildi"), "not sent; " + p);
+                // queued at the integrator (GONDERILDI follows once the status query says delivered)
+                var ek = new fendaVan._0.Irsaliye.Business.IrsaliyeBusiness().IrsaliyeDetayEkGetirFromPId(pId);
+                Assert.Equal((int)ZdkEnum.KuyrukBekleme, ek.ZDK);
+                Assert.False(string.IsNullOrEmpty(ek.GIBEVRAKNO));
             }
         }
 
@@ -225,7 +237,7 @@ namespace EDonusum.Tests
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Smm.ESmmForm>("3", "e-Serbest Meslek Makbuzu")))
             {
-                Assert.True(p.Bekle(() => Satir(p, "dgGonderilecekBelgeler") > 0), "no receipt listed; " + p);
+                Assert.True(p.Bekle(() => Yuklendi(p)), "no receipt listed; " + p);
                 var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
                 var veriTabani = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekVeriTabani");
 
@@ -244,7 +256,7 @@ namespace EDonusum.Tests
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))
             {
-                Assert.True(p.Bekle(() => Satir(p, "dgGonderilecekBelgeler") > 0), "no voucher listed; " + p);
+                Assert.True(p.Bekle(() => Yuklendi(p)), "no voucher listed; " + p);
                 var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
 
                 p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");

@@ -17,7 +17,7 @@ namespace fendaVan._0.Irsaliye.Business
         // A note not sent yet has no IRSALIYE_EK row; its ETTN is then its ERP P_ID (a GUID).
         private string IrsaliyeModelQuery()
         {
-            string sqlQuery = "select i.SIRANO as Id, i.P_ID as P_Id, ISNULL(ie.E_IRSALIYEGUID, i.P_ID) as ETTN, i.EVRAKNO as EvrakNo, LEFT(ie.GIBEVRAKNO, 3) as Onek, i.KULLANICI as Kullanici, " +
+            string sqlQuery = "select i.SIRANO as Id, i.P_ID as P_Id, ISNULL(ie.E_IRSALIYEGUID, i.P_ID) as ETTN, i.EVRAKNO as EvrakNo, LEFT(i.EVRAKNO, 3) as Onek, i.KULLANICI as Kullanici, " +
                 "i.EVRAKTAR as EvrakTarihi, i.EVRAKTAR as EvrakSaati, i.EVRAKTAR as SevkTarihi, ISNULL(i.VADETARIHI, i.EVRAKTAR) as VadeTarihi, i.ACIKLAMA as Aciklama, " +
                 "case when ISNULL(c.VERGINO, '') = '' then c.TCNO else c.VERGINO end as VergiNo, c.VERGIDAIRESI as VergiDairesi, c.STA as Unvan, c.ADI as Ad, c.SOYADI as Soyad, " +
                 "c.ADRES as Adres, c.SEMT as Semt, c.SEHIR as Sehir, c.ULKE as UlkeAdi, c.POSTAKODU as PostaKodu, c.EMAIL as EPosta, c.TEL as Telefon, c.FAX as Fax, ce.ETIKET as PostaKutusu, " +

@@ -18,6 +18,8 @@ stubs/start-standins.sh
 rm -rf run/Calisma
 mkdir -p run
 cp -r 001_fendaVan0/Calisma run/Calisma
+# the company data folder (zirvedata) is on this computer
+sed -i "s/^Bilgisayar=\(\r\?\)$/Bilgisayar=$(hostname)\1/" run/Calisma/Ayar.ini
 dotnet build 001_fendaVan0/001_fendaVan0.csproj -v q -nologo >run/logs/fendaVan0.build.log 2>&1 || { echo "build failed, see run/logs/fendaVan0.build.log"; exit 1; }
 
 # The ERP's parameters, in EFaturaGenelIslemler.GenelParametreleriAta's order:

@@ -3,7 +3,7 @@
 // port 443) for one host name (default weltavia.com, which /etc/hosts maps to 127.0.0.1), and keeps the
 // folders and files on disk under its data folder. Each body is a UTF-8 string of '~'-separated fields in the
 // client's order; answers are JSON, except the chunk download, which answers the raw bytes.
-// The https certificate is a self-signed one for the host name, made on first start as
+// The https certificate is a self-signed one for weltavia.com shipped beside the stand-in, copied on start to
 // <data>/<host>.pfx and <host>.crt; Mono trusts it after `cert-sync --user <data>/<host>.crt`.
 // An empty folder path names the user's own (root) folder, and the file list's flag (the client sends True)
 // takes in the files of the sub-folders too.
@@ -410,28 +410,13 @@ namespace Drive
             File.Move(yol + ".tmp", yol, true);
         }
 
-        /// <summary>The self-signed certificate for the host name, made once and kept in the data folder.</summary>
+        /// <summary>The self-signed certificate for the host name, shipped beside the stand-in (always the same one:
+        /// Mono's trust store keeps one certificate per subject), copied into the data folder.</summary>
         static X509Certificate2 Sertifika()
         {
             string pfx = Path.Combine(veriKlasoru, host + ".pfx"), crt = Path.Combine(veriKlasoru, host + ".crt");
-            if (!File.Exists(pfx) || !File.Exists(crt))
-            {
-                using (RSA rsa = RSA.Create(2048))
-                {
-                    var istek = new CertificateRequest("CN=" + host, rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-                    var san = new SubjectAlternativeNameBuilder();
-                    san.AddDnsName(host);
-                    istek.CertificateExtensions.Add(san.Build());
-                    istek.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
-                    istek.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment | X509KeyUsageFlags.KeyCertSign, false));
-                    istek.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
-                    using (X509Certificate2 c = istek.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(5)))
-                    {
-                        File.WriteAllBytes(pfx, c.Export(X509ContentType.Pfx));
-                        File.WriteAllText(crt, c.ExportCertificatePem() + "\n");
-                    }
-                }
-            }
+            File.Copy(Path.Combine(AppContext.BaseDirectory, host + ".pfx"), pfx, true);
+            File.Copy(Path.Combine(AppContext.BaseDirectory, host + ".crt"), crt, true);
             return X509CertificateLoader.LoadPkcs12FromFile(pfx, null);
         }
     }

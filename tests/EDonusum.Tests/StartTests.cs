@@ -39,6 +39,9 @@ namespace EDonusum.Tests
         {
             var klasor = Path.Combine(Path.GetTempPath(), "edonusum-start-" + Guid.NewGuid().ToString("N"));
             Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
+            // the company data folder (zirvedata) is on this computer
+            var ayar = Path.Combine(klasor, "Ayar.ini");
+            File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
             return new[] { "DEMO", "2026", "ADMIN", klasor, modul, eArsiv, entegrator, "M-100", "1", "0", "", "", "", "", "1" };
         }
 

@@ -55,6 +55,11 @@ namespace fendaVan._0
 
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                // Under Mono a synchronous web-service call from a thread that holds the WinForms
+                // synchronization context can wait for that same thread and time out, so the forms'
+                // threads run without it.
+                if (Type.GetType("Mono.Runtime") != null)
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
 
                 // The caption keeps a "[jalbetro]" placeholder that the module switch below replaces
                 // with the module name. A missing KlavuzAdi, CalismaYili or JalbetroKullaniciAdi key

@@ -20,10 +20,6 @@ namespace EDonusum.Tests
     {
         static readonly TimeSpan Wait = TimeSpan.FromSeconds(40);
 
-        /// <summary>Under Mono a window's load thread (it fills the lists through the program's one shared connection,
-        /// with cross-thread checks off) now and then hangs, so these runs pass or time out; skipped until that is found.</summary>
-        const string Kararsiz = "the module window's load thread sometimes hangs under Mono";
-
         public ModuleFormsTests()
         {
             StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
@@ -39,6 +35,7 @@ namespace EDonusum.Tests
             var ayar = Path.Combine(klasor, "Ayar.ini");
             File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
             Genel.Entegrator = "Jalbetro";
+            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
             Genel.VersiyonNo = "1.1.02.1107/1000";
             Genel.VersiyonNoGorunen = "1.9.4";
             Genel.VersiyonNoKontrol = 2021081102;
@@ -182,6 +179,9 @@ namespace EDonusum.Tests
                 return false;
             }
 
+            /// <summary>Runs on the form's thread, after its handler is done with the program's one shared connection.</summary>
+            public T Calistir<T>(Func<T> is_) => (T)Form.Invoke(is_);
+
             public T Alan<T>(string ad) => (T)Form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
 
             /// <summary>Clicks a handler of the form on its own thread, as the button would.</summary>
@@ -217,7 +217,7 @@ namespace EDonusum.Tests
         static string Hucre(Pencere p, string grid, string kolon, int satir = 0) =>
             (string)p.Form.Invoke((Func<string>)(() => Convert.ToString(p.Alan<DataGridView>(grid).Rows[satir].Cells[kolon].Value)));
 
-        [Fact(Skip = Kararsiz)]
+        [Fact]
         public void EIrsaliye_loads_the_seeded_despatches_and_sends_one_whose_status_is_written_back()
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Irsaliye.EIrsaliyeForm>("2", "e-İrsaliye")))
@@ -230,13 +230,13 @@ namespace EDonusum.Tests
 
                 Assert.True(p.MesajVar("başarı ile gönderildi"), "not sent; " + p);
                 // queued at the integrator (GONDERILDI follows once the status query says delivered)
-                var ek = new fendaVan._0.Irsaliye.Business.IrsaliyeBusiness().IrsaliyeDetayEkGetirFromPId(pId);
+                var ek = p.Calistir(() => new fendaVan._0.Irsaliye.Business.IrsaliyeBusiness().IrsaliyeDetayEkGetirFromPId(pId));
                 Assert.Equal((int)ZdkEnum.KuyrukBekleme, ek.ZDK);
                 Assert.False(string.IsNullOrEmpty(ek.GIBEVRAKNO));
             }
         }
 
-        [Fact(Skip = Kararsiz)]
+        [Fact]
         public void ESmm_loads_the_seeded_receipts_and_sends_one_whose_status_is_written_back()
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Smm.ESmmForm>("3", "e-Serbest Meslek Makbuzu")))
@@ -249,13 +249,13 @@ namespace EDonusum.Tests
                 p.Tikla("btnBelgeGonder_Click");
 
                 Assert.True(p.MesajVar("başarı ile gönderildi"), "not sent; " + p);
-                var ek = new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId(veriTabani, pId);
+                var ek = p.Calistir(() => new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId(veriTabani, pId));
                 Assert.Equal("9999", ek.DurumKodu);
                 Assert.False(string.IsNullOrEmpty(ek.GibEvrakNo));
             }
         }
 
-        [Fact(Skip = Kararsiz)]
+        [Fact]
         public void EMm_loads_the_seeded_vouchers_and_sends_one_whose_status_is_written_back()
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))
@@ -267,13 +267,13 @@ namespace EDonusum.Tests
                 p.Tikla("btnBelgeGonder_Click");
 
                 Assert.True(p.MesajVar("başarı ile gönderildi"), "not sent; " + p);
-                var ek = new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId);
+                var ek = p.Calistir(() => new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId));
                 Assert.Equal("9999", ek.DURUMKODU);
                 Assert.False(string.IsNullOrEmpty(ek.GIBEVRAKNO));
             }
         }
 
-        [Fact(Skip = Kararsiz)]
+        [Fact]
         public void Sending_with_no_document_ticked_shows_its_message_and_sends_nothing()
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))
@@ -285,7 +285,7 @@ namespace EDonusum.Tests
                 p.Tikla("btnBelgeGonder_Click");
 
                 Assert.True(p.MesajVar("Belge(ler) seçilmelidir."), "no message; " + p);
-                Assert.Equal(gonderilenler, new fendaVan._0.Mm.Business.MmBusiness().GonderilenMustahsilleriGetir(new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)).Count);
+                Assert.Equal(gonderilenler, p.Calistir(() => new fendaVan._0.Mm.Business.MmBusiness().GonderilenMustahsilleriGetir(new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)).Count));
             }
         }
     }

@@ -68,7 +68,8 @@ namespace EDonusum.Tests
         }
 
         /// <summary>Runs Program.Main unchanged; once its window is shown and its to-send list is filled (or after a
-        /// while), records the window and closes it.</summary>
+        /// while), records the window and closes it (again each second: a close that comes while the window is behind
+        /// one of its message boxes is not taken).</summary>
         static (Type tip, string baslik, int satir, List<string> mesajlar) MainCalistir(string[] args)
         {
             var main = Type.GetType("fendaVan._0.Program, fendaVan0").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
@@ -78,10 +79,16 @@ namespace EDonusum.Tests
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             var sw = Stopwatch.StartNew();
-            Stopwatch gorunur = null;
+            Stopwatch gorunur = null, kapat = null;
+            Form kayitli = null;
             while (ui.IsAlive && sw.Elapsed < Wait)
             {
                 mesajlar.AddRange(MesajlariCevapla());
+                if (kapat?.Elapsed > TimeSpan.FromSeconds(1))
+                {
+                    try { kayitli.BeginInvoke((MethodInvoker)kayitli.Close); } catch (InvalidOperationException) { }
+                    kapat.Restart();
+                }
                 var pencere = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name != "MessageBoxForm" && f.IsHandleCreated && f.Visible);
                 if (pencere != null && tip == null)
                 {
@@ -94,6 +101,8 @@ namespace EDonusum.Tests
                         tip = pencere.GetType();
                         baslik = (string)pencere.Invoke((Func<string>)(() => pencere.Text));
                         satir = n;
+                        kayitli = pencere;
+                        kapat = Stopwatch.StartNew();
                         pencere.BeginInvoke((MethodInvoker)pencere.Close);
                     }
                 }
@@ -111,7 +120,7 @@ namespace EDonusum.Tests
         [InlineData("0", "1", "fendaVan._0.MainForm", "e-Arşiv Fatura")]
         [InlineData("", "0", "fendaVan._0.MainForm", "[jalbetro]")]
         [InlineData("2", "0", "fendaVan._0.Irsaliye.EIrsaliyeForm", "e-İrsaliye")]
-        [InlineData("3", "0", "fendaVan._0.Smm.ESmmForm", "e-Serbest Meslek Makbuzu", Skip = "the e-SMM window opens, but its list stays empty within the wait at a first start")]
+        [InlineData("3", "0", "fendaVan._0.Smm.ESmmForm", "e-Serbest Meslek Makbuzu")]
         [InlineData("4", "0", "fendaVan._0.Mm.EMmForm", "e-Müstahsil")]
         [InlineData("5", "0", "fendaVan._0._2k5k._2k5kWinForm", "e-Arşiv Fatura (2000/5000)")]
         public void Program_opens_the_window_of_the_Modul_with_the_caption_it_builds(string modul, string eArsiv, string pencere, string modulAdi)
@@ -146,6 +155,7 @@ namespace EDonusum.Tests
             {
                 EFaturaGenelIslemler.GenelParametreleriAta(Parametreler(modul, eArsiv, entegrator));
                 Genel.FormCaptionText = "Jalbetro(M)";
+                WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
                 Genel.VersiyonNoGorunen = "M-1.9.4";
                 Genel.CalismaKlasoru = Genel.parametreler["CalismaKlasoru"];
                 Genel.FirmaKlavuzAdi = Genel.parametreler["KlavuzAdi"];
@@ -224,9 +234,7 @@ namespace EDonusum.Tests
             return 0;
         });
 
-        // Under Mono the window's send now and then hangs (its work touches the controls from another thread and shares
-        // the program's one connection), so this passes or times out; skipped until that is found.
-        [Theory(Skip = "the window's send sometimes hangs under Mono")]
+        [Theory]
         [InlineData("Dorlaria")]
         [InlineData("KolaySoft")]
         public void MainForm_sends_an_eFatura_to_the_integrator_and_gets_its_status(string entegrator)

@@ -98,40 +98,53 @@ namespace EDonusum.Tests
             return guid;
         }
 
-        /// <summary>Runs the form's code; a message box opened meanwhile is closed and its text returned.</summary>
+        /// <summary>Runs the form's code on a UI thread of its own (its message queue holds this job's messages only);
+        /// a message box opened meanwhile is closed and its text returned.</summary>
         internal static List<string> Modalsiz(Action islem)
         {
             var acilanlar = new List<string>();
-            using (var zamanlayici = new Timer { Interval = 100 })
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo hata = null;
+            var ui = new System.Threading.Thread(() =>
             {
-                zamanlayici.Tick += (s, e) =>
+                try
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Fatura_Import)).ToList())
+                    using (var zamanlayici = new Timer { Interval = 100 })
                     {
-                        var metin = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        acilanlar.Add(f.Text + ": " + (metin != null ? metin.GetValue(f) : ""));
-                        f.Close();
+                        zamanlayici.Tick += (s, e) =>
+                        {
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Fatura_Import)).ToList())
+                            {
+                                var metin = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                                acilanlar.Add(f.Text + ": " + (metin != null ? metin.GetValue(f) : ""));
+                                f.Close();
+                            }
+                        };
+                        zamanlayici.Start();
+                        islem();
                     }
-                };
-                zamanlayici.Start();
-                islem();
-            }
+                }
+                catch (Exception ex) { hata = System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex); }
+            });
+            ui.SetApartmentState(System.Threading.ApartmentState.STA);
+            ui.Start();
+            ui.Join();
+            hata?.Throw();
             return acilanlar;
         }
 
         /// <summary>Reads the invoice into a new form and saves it; returns the save's result and any message shown.</summary>
         static Tuple<bool, List<string>> Aktar(string guid, string xml)
         {
-            using (var form = new Fatura_Import { UblXmlString = xml })
+            bool kaydedildi = false;
+            var mesajlar = Modalsiz(() =>
             {
-                bool kaydedildi = false;
-                var mesajlar = Modalsiz(() =>
+                using (var form = new Fatura_Import { UblXmlString = xml })
                 {
                     form.FaturaBilgisiDoldur(guid);
                     kaydedildi = form.FaturaKaydet(guid);
-                });
-                return Tuple.Create(kaydedildi, mesajlar);
-            }
+                }
+            });
+            return Tuple.Create(kaydedildi, mesajlar);
         }
 
         static DataRow[] Satirlar(string guid) =>

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using UBL_Xml;
 using System.IO;
+using System.Globalization;
 using System.Threading;
 using System.Timers;
 using System.Xml.Linq;
@@ -58,8 +59,13 @@ namespace fendaVan._0
                 // Under Mono a synchronous web-service call from a thread that holds the WinForms
                 // synchronization context can wait for that same thread and time out, so the forms'
                 // threads run without it.
+                // The host ERP runs on Turkish Windows, where every thread is in tr-TR; Mono's threads
+                // stay in the invariant culture, so they are set to the host's.
                 if (Type.GetType("Mono.Runtime") != null)
+                {
                     WindowsFormsSynchronizationContext.AutoInstall = false;
+                    CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+                }
 
                 // The caption keeps a "[jalbetro]" placeholder that the module switch below replaces
                 // with the module name. A missing KlavuzAdi, CalismaYili or JalbetroKullaniciAdi key

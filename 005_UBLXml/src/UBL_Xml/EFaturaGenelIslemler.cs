@@ -148,7 +148,7 @@ namespace UBL_Xml
             FirmaVeSubeTablolariniDoldur();
             DataTable lisans = Genel.ticariConn.TablodanDataTableOku("select TOP 1 * from EF_LISANSBIL", Genel.ConnType);
             EFLISANSBIL ayar = lisans.FirstOrDefault<EFLISANSBIL>();
-            Genel.IrsaliyeAktif = lisans.Rows.Count > 0 && lisans.Columns.Contains("IRSALIYE_AKTIF") && lisans.Rows[0]["IRSALIYE_AKTIF"].ToString().ToInt() == 1;
+            Genel.IrsaliyeAktif = lisans.Rows.Count > 0 && lisans.Columns.Contains("IRSALIYE_AKTIF") && !(lisans.Rows[0]["IRSALIYE_AKTIF"] is DBNull) && Convert.ToBoolean(lisans.Rows[0]["IRSALIYE_AKTIF"]);
             if (ayar != null)
             {
                 Genel.firmaMailBoxPk = ayar.FIRMAMAILBOX;

@@ -561,13 +561,11 @@ namespace fendaVan._0.ArsivFatura.Service
                 return result;
             }
 
-            // When a prefix has no documents yet, the number returned is the request's string form
-            // followed by nine zeros, dated today. Callers go on from that as the starting number.
+            // When a prefix has no documents yet, the number returned is the prefix followed by
+            // nine zeros, dated today. Callers go on from that as the starting number.
             if (evrakSonucu.documentsCount == 0)
             {
-                // This uses onekRequest itself, not onekRequest.OnEk, so the text depends on the
-                // ToString of OnEkRequest.
-                result.Data = new OnEkResponse { EvrakNo = onekRequest?.ToString() + "000000000" , Tarih = DateTime.Today };
+                result.Data = new OnEkResponse { EvrakNo = onekRequest?.OnEk + "000000000" , Tarih = DateTime.Today };
                 return result;
             }
 

@@ -181,10 +181,10 @@ namespace fendaVan._0.Irsaliye.Service
             else if (queryResponse.documentsCount == 0)
             {
                 // When the service knows no earlier document for the prefix, the starting number
-                // is the request's string form followed by nine zeros, and the date is today.
+                // is the prefix followed by nine zeros, and the date is today.
                 response.Data = new OnEkResponse()
                 {
-                    EvrakNo = onekRequest?.ToString() + "000000000",
+                    EvrakNo = onekRequest?.OnEk + "000000000",
                     Tarih = DateTime.Today
                 };
                 return response;

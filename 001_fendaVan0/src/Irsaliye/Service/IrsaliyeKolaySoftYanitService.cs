@@ -133,11 +133,10 @@ namespace fendaVan._0.Irsaliye.Service
 				return response;
 			}
 			// When no reply has been sent yet under this prefix, a zero-padded number is returned
-			// so the caller can start numbering from it. The number is built from
-			// onekRequest.ToString(), not from OnEk.
+			// so the caller can start numbering from it. The number is built from the prefix.
 			if (_querResponse.documentsCount == 0)
 			{
-				response.Data = new OnEkResponse() { EvrakNo = onekRequest?.ToString() + "000000000", Tarih = DateTime.Today };
+				response.Data = new OnEkResponse() { EvrakNo = onekRequest?.OnEk + "000000000", Tarih = DateTime.Today };
 				return response;
 			}
 

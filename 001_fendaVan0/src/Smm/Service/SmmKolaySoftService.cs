@@ -129,9 +129,8 @@ namespace fendaVan._0.Smm.Service
             else if (result.documentsCount == 0)
             {
                 // When no receipt exists yet under this prefix, the number is built by appending
-                // nine zeros to onekRequest.ToString(), so the next number starts from zero. This
-                // uses the request object's ToString, not its OnEk property.
-                response.Data = new OnEkResponse() { EvrakNo = onekRequest?.ToString() + "000000000", Tarih = DateTime.Today };
+                // nine zeros to the prefix, so the next number starts from zero.
+                response.Data = new OnEkResponse() { EvrakNo = onekRequest?.OnEk + "000000000", Tarih = DateTime.Today };
                 return response;
             }
             else if (result.documents[0].document_id == "HATALI MAKBUZ PREFIX")

@@ -141,16 +141,42 @@ namespace Integrators
             var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
             var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            // a batch send packs several documents into one package: each is checked and kept on its own
+            var parts = error != null ? new List<(Parsed, byte[])>() : Split(xml).Select(x => (Store.Parse(x), x)).ToList();
+            if (parts.Count > 1) errors = parts.SelectMany(x => store.CheckSend("D", a, x.Item1)).Concat(parts.GroupBy(x => x.Item1.Uuid).Where(g => g.Count() > 1).Select(g => "Pakette aynı ETTN birden çok kez var: " + g.Key)).ToList();
             if (errors.Count > 0)
             {
                 queue.Error = string.Join(" ", errors);
                 return O("return", F("id", queue.Id), F("msg", queue.Error), F("hash", sd?.Str("hash")));
             }
-            if (p.Kind == "Receipt") p.ReferenceUuid = store.Query(x => x.Integrator == "D" && x.Kind == "Despatch" && (x.Uuid == p.ReferenceUuid || x.Id == p.ReferenceUuid)).FirstOrDefault()?.Uuid ?? p.ReferenceUuid;
-            var d = store.Add("D", p.Kind, p, xml);
-            store.Change(() => d.EnvelopeUuid = queue.Id);
-            if (p.Kind == "Receipt") ApplyReply(p.ReferenceUuid, "RECEIPT", d.Uuid, null);
+            foreach (var (part, partXml) in parts)
+            {
+                if (part.Kind == "Receipt") part.ReferenceUuid = store.Query(x => x.Integrator == "D" && x.Kind == "Despatch" && (x.Uuid == part.ReferenceUuid || x.Id == part.ReferenceUuid)).FirstOrDefault()?.Uuid ?? part.ReferenceUuid;
+                var d = store.Add("D", part.Kind, part, partXml);
+                store.Change(() => d.EnvelopeUuid = queue.Id);
+                if (part.Kind == "Receipt") ApplyReply(part.ReferenceUuid, "RECEIPT", d.Uuid, null);
+            }
             return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
+        }
+
+        /// <summary>One package per document: a package whose list element (e.g. DespatchAdvices) holds several documents
+        /// is copied once per document, the list keeping only that one.</summary>
+        static List<byte[]> Split(byte[] xml)
+        {
+            var doc = XDocument.Load(new MemoryStream(xml));
+            var list = doc.Root.Elements().FirstOrDefault(e => e.Elements().Count() > 1 && e.Elements().All(c => c.Name == e.Elements().First().Name && e.Name.LocalName == c.Name.LocalName + "s"));
+            if (list == null) return new List<byte[]> { xml };
+            var count = list.Elements().Count();
+            var listPath = doc.Root.Elements().ToList().IndexOf(list);
+            return Enumerable.Range(0, count).Select(i =>
+            {
+                var copy = new XDocument(doc);
+                var items = copy.Root.Elements().ElementAt(listPath).Elements().ToList();
+                for (int j = 0; j < count; j++) if (j != i) items[j].Remove();
+                var ms = new MemoryStream();
+                copy.Save(ms);
+                return ms.ToArray();
+            }).ToList();
         }
 
         IEnumerable<object> Validate(Account a, XElement sd)

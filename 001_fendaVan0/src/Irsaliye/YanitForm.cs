@@ -134,7 +134,7 @@ namespace fendaVan._0.Irsaliye
                 MessageBox.Show(dokuman.ErrorMessage, "Yanıt Oluşturma Hatası");
                 return;
             }
-            var gonderim = _yanitService.IrsaliyeYanitiGonder(new GonderilecekRequest { GonderilecekDokuman = dokuman.Data.GonderilecekDokuman });
+            var gonderim = _yanitService.IrsaliyeYanitiGonder(new GonderilecekRequest { SessionId = sonNumara.Data.SessionId, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman });
             if (!gonderim.IsSuccessfull)
             {
                 MessageBox.Show(gonderim.ErrorMessage, "Web Service Hatası");

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace UBL_Xml
@@ -30,7 +31,7 @@ namespace UBL_Xml
         }
 
         /// <summary>
-        /// The path of &lt;ettn&gt;.html in the folder, or an empty string when it is not there.
+        /// The path of &lt;ettn&gt;.html in the folder (the name's case aside, as on Windows), or an empty string when it is not there.
         /// </summary>
         public static string ViewHtmlFile(string ettn, string klasor)
         {
@@ -51,6 +52,8 @@ namespace UBL_Xml
         static string Bul(string ettn, string klasor, string uzanti)
         {
             string dosya = Path.Combine(klasor ?? string.Empty, ettn + uzanti);
+            if (!File.Exists(dosya) && Directory.Exists(klasor ?? string.Empty))
+                dosya = Directory.GetFiles(klasor, "*" + uzanti).FirstOrDefault(x => string.Equals(Path.GetFileName(x), ettn + uzanti, System.StringComparison.OrdinalIgnoreCase)) ?? dosya;
             return File.Exists(dosya) ? Path.GetFullPath(dosya) : string.Empty;
         }
     }

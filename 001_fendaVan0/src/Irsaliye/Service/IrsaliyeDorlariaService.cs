@@ -137,6 +137,7 @@ namespace fendaVan._0.Irsaliye.Service
                 DurumKodu = serviceResult.Status.Code.IrsaliyeDurumKodu(),
                 DurumAciklama = !string.IsNullOrWhiteSpace(serviceResult.Status.Description) ? serviceResult.Status.Description.ToUpper() : "",
                 Dokuman = ZipOperation.UnZipByte(serviceDocument.binaryData),
+                Ettn = sorguRequest.Ettn,
                 Profil = "TEMELIRSALIYE"
             };
 
@@ -1075,8 +1076,7 @@ namespace fendaVan._0.Irsaliye.Service
                 serviceResult = firmboxSoapClient.getDocumentCurrentStatus(sorguRequest.SessionId, ItemPositionType.Submitted, ContentType.EDespatch, new DocumentDataInfo { DocumentQueueUUID = sorguRequest.QueueId });
             }
 
-            // Data keeps the request's Ettn even when nothing is found. Status.Code is copied raw,
-            // not mapped as in the other status queries.
+            // Data keeps the request's Ettn even when nothing is found.
             result.Data = new SorguResponse
             {
                 Ettn = sorguRequest.Ettn,
@@ -1088,7 +1088,7 @@ namespace fendaVan._0.Irsaliye.Service
                 return result;
             }
 
-            result.Data.DurumKodu = serviceResult.Status.Code;
+            result.Data.DurumKodu = serviceResult.Status.Code.IrsaliyeDurumKodu();
             result.Data.DurumAciklama = !string.IsNullOrWhiteSpace(serviceResult.Status.Description) ? serviceResult.Status.Description.ToUpper() : "";
 
             return result;

@@ -252,7 +252,9 @@ namespace Integrators
 
         XElement ReceiptData(Account a, string position, string despatchId)
         {
-            var r = Receipts(a, despatchId).LastOrDefault();
+            // the program asks by the despatch advice's ETTN or by the receipt advice's own (the reply ETTN of a status query)
+            var r = Receipts(a, despatchId).LastOrDefault()
+                ?? store.Query(d => d.Integrator == "D" && d.Kind == "Receipt" && d.Uuid == despatchId && (d.SenderVkn == a.Vkn || d.ReceiverVkn == a.Vkn)).FirstOrDefault();
             return r == null ? null : Doc("return", r.Uuid, Zip(r.Uuid + ".xml", store.Xml(r)));
         }
 
@@ -267,7 +269,8 @@ namespace Integrators
             if (d.ReplyCode == "KABUL") return ("2001", "Kabul edildi");
             if (d.ReplyCode == "RED") return ("2002", "Reddedildi");
             if (d.ReplyCode == "IADE") return ("2003", "İade edildi");
-            if (d.ReplyCode == "RECEIPT") return ("2004", "Yanıt alındı");
+            // a despatch advice with a receipt advice: 2003, on which the client reads the receipt advices
+            if (d.ReplyCode == "RECEIPT") return ("2003", "Yanıt alındı");
             return Store.Queued(d) ? ("1000", "Kuyruğa alındı") : ("1003", "Alıcıya iletildi");
         }
 
@@ -361,11 +364,22 @@ namespace Integrators
                 Uuid = responseUuid, Id = despatch.Id, IssueDate = DateTime.Today.ToString("yyyy-MM-dd"), SenderVkn = a.Vkn, SenderTitle = a.Title,
                 ReceiverVkn = despatch.SenderVkn, ReceiverTitle = despatch.SenderTitle, ReferenceUuid = uuid
             };
-            var xml = new XElement("ReceiptAdvice", new XElement("UUID", responseUuid), new XElement("IssueDate", p.IssueDate),
-                new XElement("DespatchDocumentReference", new XElement("UUID", uuid), new XElement("ID", despatch.Id)), new XElement("Note", Notes(r)),
+            // the receipt advice in Dorlaria's own format, as the client reads it back: the despatch advice's header, parties and
+            // items, the answered quantities of each line
+            var source = XDocument.Load(new MemoryStream(store.Xml(despatch)));
+            var da = source.Root.Desc("DespatchAdvice");
+            XElement Copy(string name) => da.Child(name) == null ? null : new XElement(da.Child(name).Name.LocalName, da.Child(name).Nodes());
+            var xml = new XElement(source.Root.Name, source.Root.Attributes(), new XElement("ReceiptAdvices", new XElement("ReceiptAdvice",
+                Copy("ContentType"), new XElement("UUID", responseUuid), new XElement("ID", despatch.Id),
+                new[] { "TransactionType", "TransactionSerial", "TransactionNumber", "TransactionDate", "TransactionUserId", "DocumentDate", "DocumentTime", "ProfileID", "CopyIndicator" }.Select(Copy),
+                new XElement("ReceiptAdviceTypeCode", "SEVK"), new XElement("Note", Notes(r)), new XElement("LineCountNumeric", lines.Count),
+                new XElement("DespatchDocumentReference", new XElement("ID", despatch.Id), new XElement("IssueDate", despatch.IssueDate)),
+                da.Children("AdditionalDocumentReference").Select(x => new XElement(x)), Copy("DeliveryCustomerParty"), Copy("DespatchSupplierParty"), Copy("Shipment"),
                 lines.Select(l => new XElement("ReceiptLine", new XElement("ID", l.Str("DespatchId")),
-                    new[] { "ReceivedQuantity", "RejectedQuantity", "OversupplyQuantity", "ShortQuantity" }.Where(q => l.Child(q) != null)
-                        .Select(q => new XElement(q, new XAttribute("unitCode", l.Child(q).Str("unitCode") ?? ""), l.Child(q).Str("Value"))))));
+                    da.Children("DespatchLine").FirstOrDefault(x => x.Str("ID") == l.Str("DespatchId"))?.Child("Item") is XElement item ? new XElement(item) : null,
+                    new XElement("DespatchLineReference", new XElement("LineID", l.Str("DespatchId"))),
+                    new[] { "OversupplyQuantity", "ReceivedQuantity", "RejectedQuantity", "ShortQuantity" }.Where(q => l.Child(q) != null)
+                        .Select(q => new XElement(q, new XAttribute("unitCode", l.Child(q).Str("unitCode") ?? ""), l.Child(q).Str("Value"))))))));
             store.Add("D", "Receipt", p, Encoding.UTF8.GetBytes(xml.ToString()));
             ApplyReply(uuid, "RECEIPT", responseUuid, Notes(r));
             return O("return", F("id", responseUuid), F("msg", Received));

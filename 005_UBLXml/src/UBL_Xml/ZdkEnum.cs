@@ -108,12 +108,12 @@ namespace UBL_Xml
         Beklemede = 2000,
         [Description("Sistem yanıtı ile reddedildi")]
         SistemRed = 2001,
-        [Description("İrsaliye yanıtı geldi")]
-        IrsaliyeYanitGeldi = 2010,
-        [Description("İrsaliye kısmen yanıtlandı")]
-        IrsaliyeKismenYanitGeldi = 2011,
-        [Description("İrsaliye reddedildi")]
-        IrsaliyeReddedildi = 2012,
+        [Description("Kabul edildi")]
+        IrsaliyeYanitGeldi = Kabul_Edildi,
+        [Description("Kısmi Reddedildi")]
+        IrsaliyeKismenYanitGeldi = KismiReddedildi,
+        [Description("Reddedildi")]
+        IrsaliyeReddedildi = Reddedildi,
         [Description("İrsaliye yanıtı otomatik kabul")]
         IrsaliyeYanitOtomatikKabul = 2013,
         [Description("İrsaliye yanıtı alıcıya gönderildi")]
@@ -126,12 +126,12 @@ namespace UBL_Xml
         IrsaliyemReddedildi = 2022,
         [Description("Aktif")]
         Aktif = 2030,
-        [Description("Pasif")]
-        Pasif = 2031,
-        [Description("Kısmi hatalı")]
-        KismiHatali = 2032,
-        [Description("İade")]
-        Iade = 2033,
+        [Description("Kabul edildi")]
+        Pasif = Kabul_Edildi,
+        [Description("Reddedildi")]
+        KismiHatali = Reddedildi,
+        [Description("Kısmi Reddedildi")]
+        Iade = KismiReddedildi,
         [Description("Hatalı mal kabul")]
         HatalıMalKabul = 2034,
         [Description("Tam kısım mal kabul")]

@@ -204,7 +204,28 @@ namespace Integrators
                 ?? (type == "ReceiptAdvice" ? Receipts(a, id).LastOrDefault() : null);
             if (d != null && type == "SelfEmployedReceipt")
                 return Doc("return", d.Uuid, Zip(d.Uuid + ".pdf", SmmPdf(d)));
+            if (d != null && type == "DespatchAdvice")
+                return Doc("return", d.Uuid, Zip(d.Uuid + ".xml", Ubl(store.Xml(d))));
             return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", store.Xml(d)));
+        }
+
+        static readonly XNamespace Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+
+        /// <summary>A despatch advice as UBL-TR, as downloadUBLTR gives it: the package's document in the UBL namespaces (an element
+        /// holding elements is cac, any other cbc), its DocumentDate/DocumentTime as IssueDate/IssueTime, without Dorlaria's own
+        /// transaction fields. A document that is not in Dorlaria's format comes back as it is.</summary>
+        static byte[] Ubl(byte[] xml)
+        {
+            var da = XDocument.Load(new MemoryStream(xml)).Root.Desc("DespatchAdvice");
+            if (da == null) return xml;
+            XElement Map(XElement e) => new XElement((e.HasElements ? Cac : Cbc) + e.Name.LocalName, e.Attributes(), e.HasElements ? e.Elements().Select(Map) : (object)e.Value);
+            var own = new[] { "ContentType", "TransactionType", "TransactionSerial", "TransactionNumber", "TransactionDate", "TransactionUserId", "DocumentDate", "DocumentTime" };
+            var ubl = new XElement(XNamespace.Get("urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2") + "DespatchAdvice",
+                new XAttribute(XNamespace.Xmlns + "cac", Cac.NamespaceName), new XAttribute(XNamespace.Xmlns + "cbc", Cbc.NamespaceName),
+                new XElement(Cbc + "UBLVersionID", "2.1"), new XElement(Cbc + "CustomizationID", "TR1.2"),
+                new XElement(Cbc + "IssueDate", (da.Str("DocumentDate") ?? "").Split('T')[0]), new XElement(Cbc + "IssueTime", (da.Str("DocumentTime") ?? "").Split('.')[0]),
+                da.Elements().Where(e => !own.Contains(e.Name.LocalName)).Select(Map));
+            return Encoding.UTF8.GetBytes(ubl.ToString());
         }
 
         /// <summary>An e-SMM comes back (as UBL and as "HTML") as its PDF, the receipt's data embedded in it as a file

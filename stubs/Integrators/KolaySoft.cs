@@ -263,6 +263,7 @@ namespace Integrators
             var (code, text) = State(d);
             var from = store.ByVkn(d.SenderVkn);
             var to = store.ByVkn(d.ReceiverVkn);
+            // the total without trailing zeros ("0" for a despatch advice, which has none), as the clients read it
             return O("documents", new XAttribute("record", d.RecordId),
                 F("document_uuid", d.Uuid), F("document_id", d.Id), F("document_content", content), F("document_issue_date", d.IssueDate), F("document_profile", d.Profile),
                 F("document_type_code", d.TypeCode), F("state_code", code), F("state_explanation", text), F("cause", d.CancelNote), F("emailSent", 0),
@@ -272,7 +273,7 @@ namespace Integrators
                 F("response_code", d.ReplyCode == "RECEIPT" ? "KABUL" : d.ReplyCode),
                 F("response_received_date", d.ReplyDate?.ToString(Stamp, CultureInfo.InvariantCulture)),
                 F("response_validation_state", d.ReplyCode == null ? "0" : "1"), F("response_document_uuid", d.ReplyUuid),
-                F("invoice_total", d.Payable.ToString("0.00", CultureInfo.InvariantCulture)), F("currency_code", d.Currency));
+                F("invoice_total", d.Payable.ToString("0.##", CultureInfo.InvariantCulture)), F("currency_code", d.Currency));
         }
 
         XElement ByParam(Call c, string[] kinds, bool inbox, string fiscalYear)

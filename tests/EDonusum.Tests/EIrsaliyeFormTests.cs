@@ -94,6 +94,7 @@ namespace EDonusum.Tests
             readonly Thread ui, watcher;
             volatile bool bitti;
             Form form;
+            string[] onceki;
 
             public Pencere()
             {
@@ -116,20 +117,21 @@ namespace EDonusum.Tests
                 var sube = irsaliye.IrsaliyeSubeleriGetir().First().SUBENO ?? 0;
                 if (irsaliye.IrsaliyeOnekleriGetir(sube).Count == 0)
                     irsaliye.IrsaliyeOnekEkle(new EFATURASUBEONEKI { SUBENO = sube, ONEKI = "IRS" });
+                // the integrator's own designs, the stored ones put back at the end (the other module tests use KolaySoft's)
                 var lisans = irsaliye.IrsaliyeAyarlariniGetir();
-                if (lisans == null || string.IsNullOrEmpty(lisans.IRSALIYE_YANIT_XSLT))
+                var yeni = lisans == null;
+                lisans = lisans ?? new EFLISANSBIL();
+                onceki = new[] { lisans.IRSALIYE_XSLT, lisans.IRSALIYE_YANIT_XSLT };
+                lisans.IRSALIYE_XSLT = lisans.IRSALIYE_YANIT_XSLT = new fendaVan._0.DI.IrsaliyeServiceBootstrapper().IrsaliyeXsltListesiniGetir().Data.First().Adi;
+                if (string.IsNullOrEmpty(lisans.IRSALIYE_USER))
                 {
-                    var xslt = new fendaVan._0.DI.IrsaliyeServiceBootstrapper().IrsaliyeXsltListesiniGetir().Data.First().Adi;
-                    var yeni = lisans == null;
-                    lisans = lisans ?? new EFLISANSBIL();
-                    lisans.IRSALIYE_XSLT = lisans.IRSALIYE_YANIT_XSLT = xslt;
                     lisans.IRSALIYE_USER = "demo";
                     lisans.IRSALIYE_USER_SIFRE = "demo123";
                     lisans.IRSALIYE_ENTEGRATORDATE = new DateTime(2026, 1, 1);
                     lisans.IRSALIYE_FIRMAMAILBOX = "urn:mail:defaultpk@demo.example";
                     lisans.IRSALIYE_FIRMAMAILBOXGB = "urn:mail:defaultgb@demo.example";
-                    if (yeni) irsaliye.IrsaliyeAyarKaydet(lisans); else irsaliye.IrsaliyeAyarDuzenle(lisans);
                 }
+                if (yeni) irsaliye.IrsaliyeAyarKaydet(lisans); else irsaliye.IrsaliyeAyarDuzenle(lisans);
 
                 var hazir = new ManualResetEvent(false);
                 ui = new Thread(() => { form = new fendaVan._0.Irsaliye.EIrsaliyeForm(); form.Shown += (s, e) => hazir.Set(); Application.Run(form); });
@@ -238,6 +240,10 @@ namespace EDonusum.Tests
                 bitti = true;
                 try { form.Invoke((MethodInvoker)(() => form.Close())); } catch { }
                 ui.Join(5000);
+                var lisans = new IrsaliyeBusiness().IrsaliyeAyarlariniGetir();
+                lisans.IRSALIYE_XSLT = onceki[0];
+                lisans.IRSALIYE_YANIT_XSLT = onceki[1];
+                new IrsaliyeBusiness().IrsaliyeAyarDuzenle(lisans);
             }
         }
     }

@@ -81,8 +81,10 @@ namespace Integrators
             docs = File.Exists(state) ? JsonSerializer.Deserialize<List<Doc>>(File.ReadAllText(state)) : new List<Doc>();
         }
 
+        /// <summary>By the user name, or as the first-run settings log in: "tx:&lt;tax number&gt;:br:&lt;branch&gt;", an account's branch
+        /// being "default" or its user name.</summary>
         public Account Login(string user, string password) =>
-            Accounts.FirstOrDefault(a => a.User == user && a.Password == password);
+            Accounts.FirstOrDefault(a => (a.User == user || user == "tx:" + a.Vkn + ":br:default" || user == "tx:" + a.Vkn + ":br:" + a.User) && a.Password == password);
 
         public Account ByVkn(string vkn) => Accounts.FirstOrDefault(a => a.Vkn == vkn);
 

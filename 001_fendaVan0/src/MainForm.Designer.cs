@@ -23,6 +23,7 @@ namespace fendaVan._0
             this.tpEArsivAyar = new System.Windows.Forms.TabPage();
             this.tpAyarlar = new System.Windows.Forms.TabPage();
             this.dgGonderilecek = new System.Windows.Forms.DataGridView();
+            this.colSec = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.dgGonderilen = new System.Windows.Forms.DataGridView();
             this.dgGelen = new System.Windows.Forms.DataGridView();
             this.rgvEarsivFatura = new Telerik.WinControls.UI.RadGridView();
@@ -106,6 +107,11 @@ namespace fendaVan._0
                 dg.AllowUserToAddRows = false;
                 dg.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             }
+            this.colSec.Name = "Sec";
+            this.colSec.HeaderText = "Seç";
+            this.colSec.Width = 40;
+            this.dgGonderilecek.Columns.Add(this.colSec);
+            this.dgGonderilecek.ReadOnly = false;
             this.rgvEarsivFatura.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rgvEarsivFatura.ReadOnly = true;
             this.dgGuncelleme.Dock = System.Windows.Forms.DockStyle.Left;
@@ -230,6 +236,7 @@ namespace fendaVan._0
         private System.Windows.Forms.TabPage tpEArsivAyar;
         private System.Windows.Forms.TabPage tpAyarlar;
         private System.Windows.Forms.DataGridView dgGonderilecek;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn colSec;
         private System.Windows.Forms.DataGridView dgGonderilen;
         private System.Windows.Forms.DataGridView dgGelen;
         internal Telerik.WinControls.UI.RadGridView rgvEarsivFatura;

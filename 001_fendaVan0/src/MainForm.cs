@@ -36,6 +36,7 @@ namespace fendaVan._0
         {
             Application.CurrentCulture = new CultureInfo("tr-TR");
             InitializeComponent();
+            Genel.Main_Form = this;
             _faturaBootstrapper = new FaturaServiceBootstrapper();
             _arsivFaturaBootstrapper = new ArsivFaturaServiceBootstrapper();
             _earsivIslemleri = new EarsivIslemleri(this);
@@ -123,6 +124,8 @@ namespace fendaVan._0
                 "from FATURA F left join CARIGEN C on C.REF = F.CARIREF where ISNULL(F.IPTAL,0) = 0 and " + (Genel.EArsiv ? "F.EARSIV" : "F.EFATURA") + " = 1 " +
                 "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) order by F.EVRAKTAR",
                 "@BAS", dtBaslangic.Value.Date, "@BIT", dtBitis.Value.Date.AddDays(1));
+            foreach (DataGridViewColumn kolon in dgGonderilecek.Columns)
+                kolon.ReadOnly = kolon != colSec;
         }
 
         private void GonderilenleriGetir()
@@ -151,7 +154,7 @@ namespace fendaVan._0
         /// </summary>
         private static string XsltGetir(DataRow row)
         {
-            return TorneLio.TorneLio.XsltVer(Genel.firmaVergiNo, row["DOVIZC"].ToString().ToInt() == 0 ? "TRY" : "DVZ",
+            return TorneLio.TorneLio.XsltVer(Genel.firmaVergiNo, row["DOVIZC"].ToString().ToInt() <= 1 ? "TRY" : "DVZ",
                 Genel.EArsiv ? "EArsiv" : "EFatura", Genel.ticariConn, Genel.ConnType);
         }
 
@@ -161,36 +164,108 @@ namespace fendaVan._0
                 .UBLXmlOlustur_12(faturaNo, cbSenaryo.Text, Genel.EArsiv, aliciPostaKutusu, XsltGetir(row), "general.xslt");
         }
 
+        /// <summary>
+        /// Sends each ticked invoice (the current one when none is ticked) in date and number order,
+        /// as the module windows send theirs; the first failure stops the rest.
+        /// </summary>
         private void btnBelgeGonder_Click(object sender, EventArgs e)
         {
-            DataRow row = SeciliSatir(dgGonderilecek);
-            if (row == null)
-            {
-                MessageBox.Show("Gönderilecek fatura seçiniz.");
-                return;
-            }
             string onEk = tbOnEk.Text.Trim();
             if (onEk.Length != 7)
             {
                 MessageBox.Show("Şube için fatura öneki tanımlanmalıdır (ör. ABC" + Genel.CalismaYili + ").");
                 return;
             }
+            List<DataRow> satirlar = dgGonderilecek.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["Sec"].Value is bool && (bool)x.Cells["Sec"].Value)
+                .Select(x => ((DataRowView)x.DataBoundItem).Row).OrderBy(x => x["EVRAKTAR"]).ThenBy(x => x["EVRAKNO"].ToString()).ToList();
+            if (satirlar.Count == 0 && SeciliSatir(dgGonderilecek) != null)
+                satirlar.Add(SeciliSatir(dgGonderilecek));
+            if (satirlar.Count == 0)
+            {
+                MessageBox.Show("Gönderilecek fatura seçiniz.");
+                return;
+            }
+            List<string> gonderilenler = new List<string>();
+            foreach (DataRow row in satirlar)
+            {
+                string faturaNo = FaturaGonder(row, onEk);
+                if (faturaNo == null)
+                    break;
+                gonderilenler.Add(faturaNo);
+            }
+            GonderilecekleriGetir();
+            GonderilenleriGetir();
+            _earsivIslemleri.EarsivFaturaListesiYenile();
+            if (gonderilenler.Count > 0)
+                MessageBox.Show(string.Join(", ", gonderilenler) + " numaralı fatura gönderilmiştir.");
+        }
+
+        /// <summary>
+        /// The receiver's mailbox (PK) label: Dorlaria's user query gives the sender-unit (GB) label, so its
+        /// postbox labels of the tax number are read, picked in PostaKutusuAl when there are several.
+        /// </summary>
+        private string AliciPostaKutusuGetir(string vergiNo, string etiket)
+        {
+            if (Genel.EntegratorSirket != EntegratorSirket.Dorlaria)
+                return etiket;
+            var postaKutulari = _faturaBootstrapper.PostaKutusuEtiketListesiniGetir(new EtiketRequest { VergiNo = vergiNo });
+            if (!postaKutulari.IsSuccessfull || postaKutulari.Data.Count == 0)
+            {
+                MessageBox.Show(postaKutulari.ErrorMessage, "Web Service Hatası");
+                return null;
+            }
+            if (postaKutulari.Data.Count == 1)
+                return postaKutulari.Data[0].Etiket;
+            Genel.SecilenAlias = string.Empty;
+            new PostaKutusuAl(postaKutulari.Data.Select(x => x.Etiket).ToList()).ShowDialog();
+            return string.IsNullOrEmpty(Genel.SecilenAlias) ? null : Genel.SecilenAlias;
+        }
+
+        /// <summary>
+        /// One row of EFATURA_LOG (002) for an invoice that was sent or whose status was queried.
+        /// </summary>
+        private static void LogYaz(DataRow row, string ettn, string gibEvrakNo, string islem, string aciklama, string hata)
+        {
+            TorneLio.UBL21DuzeltmeIslemleri.LogKaydi_Ekle(Genel.ConnType, Genel.ticariConn, new TorneLio.LogInfo
+            {
+                Fatura_UUID = ettn ?? string.Empty,
+                Faturap_id = row["P_ID"].ToString(),
+                Fatura_Evrakno = row["EVRAKNO"].ToString(),
+                GibEvrakno = gibEvrakNo ?? string.Empty,
+                Islem = islem,
+                IslemAciklamasi = aciklama,
+                HataMesaji = hata,
+                IslemSonucu = hata == null ? "BASARILI" : "HATALI",
+                Kullanici = Genel.JalbetroKullaniciAdi,
+                Aors = "S",
+                FaturaTuru = Genel.EArsiv ? TorneLio.FaturaTuru.e_Arsiv : TorneLio.FaturaTuru.e_Fatura,
+            });
+        }
+
+        /// <summary>
+        /// Sends one invoice and records it in FATURA_EARSIV; returns its number, or null after showing why it was not sent.
+        /// </summary>
+        private string FaturaGonder(DataRow row, string onEk)
+        {
             string aliciPostaKutusu = string.Empty;
             if (!Genel.EArsiv)
             {
-                var kullanici = _faturaBootstrapper.KullaniciSorgula(new KullaniciSorguRequest { VergiNo = (row["VERGINO"].ToString() + row["TCNO"].ToString()).Trim() });
+                string vergiNo = (row["VERGINO"].ToString() + row["TCNO"].ToString()).Trim();
+                var kullanici = _faturaBootstrapper.KullaniciSorgula(new KullaniciSorguRequest { VergiNo = vergiNo });
                 if (!kullanici.IsSuccessfull)
                 {
                     MessageBox.Show(kullanici.ErrorMessage, "Web Service Hatası");
-                    return;
+                    return null;
                 }
-                aliciPostaKutusu = kullanici.Data.Etiket;
+                aliciPostaKutusu = AliciPostaKutusuGetir(vergiNo, kullanici.Data.Etiket);
+                if (aliciPostaKutusu == null)
+                    return null;
             }
             var sonNumara = Genel.EArsiv ? _arsivFaturaBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk }) : _faturaBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk });
             if (!sonNumara.IsSuccessfull)
             {
                 MessageBox.Show(sonNumara.ErrorMessage, "Web Service Hatası");
-                return;
+                return null;
             }
             string sessionId = sonNumara.Data.SessionId ?? string.Empty;
             string faturaNo = Genel.FaturaNoUret(sonNumara.Data.EvrakNo, onEk);
@@ -199,27 +274,28 @@ namespace fendaVan._0
             if (!xmlSonucu.IsGecerli)
             {
                 MessageBox.Show(row["EVRAKNO"] + " numaralı faturanın xml'i oluşturulamadı. " + xmlSonucu.HataAciklamasi);
-                return;
+                return null;
             }
             var dokumanRequest = new DokumanRequest { UblXmlSonucu = xmlSonucu, SessionId = sessionId };
             var dokuman = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaDokumaniOlustur(dokumanRequest, 1, 1) : _faturaBootstrapper.FaturaDokumaniOlustur(dokumanRequest, 1, 1);
             if (!dokuman.IsSuccessfull)
             {
                 MessageBox.Show(dokuman.ErrorMessage);
-                return;
+                return null;
             }
             var gonderilecek = new GonderilecekRequest { SessionId = sessionId, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman };
             var kontrol = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaKontrol(gonderilecek) : _faturaBootstrapper.FaturaKontrol(gonderilecek);
             if (!kontrol.IsSuccessfull)
             {
                 MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
-                return;
+                return null;
             }
             var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : _faturaBootstrapper.FaturaGonder(gonderilecek, 1, 1);
             if (!gonder.IsSuccessfull)
             {
+                LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderilemedi", gonder.ErrorMessage.Left(500));
                 MessageBox.Show(gonder.ErrorMessage, "Web Service Hatası");
-                return;
+                return null;
             }
 
             string pId = row["P_ID"].ToString();
@@ -229,10 +305,8 @@ namespace fendaVan._0
                 "GONDERIMTARIHI = @GONDERIMTARIHI, SENARYO = @SENARYO, ISARSIV = @ISARSIV where P_ID = @P_ID",
                 "@EVRAKNO", row["EVRAKNO"].ToString(), "@E_FATURAGUID", xmlSonucu.UUID, "@GIBEVRAKNO", faturaNo, "@GONDEREN", Genel.JalbetroKullaniciAdi,
                 "@GONDERIMTARIHI", DateTime.Now, "@SENARYO", Genel.EArsiv ? "EARSIVFATURA" : cbSenaryo.Text, "@ISARSIV", Genel.EArsiv ? 1 : 0, "@P_ID", pId);
-            GonderilecekleriGetir();
-            GonderilenleriGetir();
-            _earsivIslemleri.EarsivFaturaListesiYenile();
-            MessageBox.Show(faturaNo + " numaralı fatura gönderilmiştir.");
+            LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderildi", null);
+            return faturaNo;
         }
 
         /// <summary>
@@ -283,9 +357,11 @@ namespace fendaVan._0
             var durum = Genel.EArsiv ? _arsivFaturaBootstrapper.EttnyeGoreArsivFaturaSorgula(sorgu) : _faturaBootstrapper.EttnyeGoreGonderilenFaturaDurumSorgula(sorgu);
             if (!durum.IsSuccessfull)
             {
+                LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", "Durum sorgulanamadı", durum.ErrorMessage.Left(500));
                 MessageBox.Show(durum.ErrorMessage, "Web Service Hatası");
                 return;
             }
+            LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", (durum.Data.DurumKodu + " " + durum.Data.DurumAciklama).Left(100), null);
             Sorgula("update FATURA_EARSIV set DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
                 "@DURUMKODU", durum.Data.DurumKodu, "@SVCMESSAGE", durum.Data.DurumAciklama, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
             GonderilenleriGetir();
@@ -393,6 +469,10 @@ namespace fendaVan._0
                 MessageBox.Show(appRessSonuc.HataAciklamasi);
                 return;
             }
+            appRessSonuc.Yanit = yanit;
+            appRessSonuc.ReferenceUUID = fatura.E_FATURAGUID;
+            appRessSonuc.YanitMesaji = tbRedSebebi.Text;
+            appRessSonuc.KullaniciAdi = Genel.KullaniciAdi;
             var oturum = _faturaBootstrapper.YanitSonNumarayiGetir(new OnEkRequest { OnEk = tbOnEk.Text.Trim() });
             var dokuman = _faturaBootstrapper.FaturaYanitDokumaniOlustur(new DokumanRequest { AppRessSonucu = appRessSonuc });
             var sonuc = _faturaBootstrapper.FaturaYanitiGonder(new GonderilecekYanitRequest { GonderilecekDokuman = dokuman.Data.GonderilecekDokuman, Yanit = yanit, SessionId = oturum.Data?.SessionId });
@@ -421,12 +501,14 @@ namespace fendaVan._0
             EFATURA_GELEN fatura = SeciliGelen();
             if (fatura == null)
                 return;
-            using (var aktarim = new UBLJalbetroImport_UBL2._1.Fatura_Import { UblXmlString = GelenXml(fatura) })
+            using (var aktarim = new UBLJalbetroImport_UBL2._1.Fatura_Import { UblXmlString = GelenXml(fatura), FaturaGuid = fatura.E_FATURAGUID })
             {
                 aktarim.FaturaBilgisiDoldur(fatura.E_FATURAGUID);
                 aktarim.ShowDialog();
             }
-            _faturaBootstrapper.GelenFaturaKayitlariniBildir(new List<string> { fatura.E_FATURAGUID });
+            // Kaydet closes the import form without a DialogResult: the saved FATURA row tells.
+            if (Sorgula("select P_ID from FATURA where P_ID = @P_ID", "@P_ID", fatura.E_FATURAGUID).Rows.Count > 0)
+                _faturaBootstrapper.GelenFaturaKayitlariniBildir(new List<string> { fatura.E_FATURAGUID });
         }
 
         #endregion
@@ -548,7 +630,10 @@ namespace fendaVan._0
                 MessageBox.Show(etiketler.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            if (new PostaKutusuAl(etiketler.Data.Select(x => x.Etiket).ToList()).ShowDialog() == DialogResult.OK)
+            // PostaKutusuAl closes without a DialogResult and leaves its choice in Genel.SecilenAlias.
+            Genel.SecilenAlias = string.Empty;
+            new PostaKutusuAl(etiketler.Data.Select(x => x.Etiket).ToList()).ShowDialog();
+            if (!string.IsNullOrEmpty(Genel.SecilenAlias))
                 tbEtiket.Text = Genel.SecilenAlias;
         }
 
@@ -567,7 +652,7 @@ namespace fendaVan._0
                 MessageBox.Show(kontor.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            lblKontor.Text = "Toplam Kontör : " + kontor.Data.ToplamKontor.ToString("0.##") + "   Kullanılan Kontör : " + kontor.Data.HarcananKontor.ToString("0.##") + "   Kalan Kontör : " + kontor.Data.KalanKontor.ToString("0.##");
+            lblKontor.Text = Genel.KalanKontor = "Toplam Kontör : " + kontor.Data.ToplamKontor.ToString("0.##") + "   Kullanılan Kontör : " + kontor.Data.HarcananKontor.ToString("0.##") + "   Kalan Kontör : " + kontor.Data.KalanKontor.ToString("0.##");
             var hareketler = Genel.EArsiv ? _arsivFaturaBootstrapper.KontorHareketleriniGetir(kontor) : _faturaBootstrapper.KontorHareketleriniGetir(kontor);
             if (hareketler.IsSuccessfull)
                 new KontorGecmisi(hareketler.Data.KontorYuklemeGecmisi ?? new List<KontorYuklemeGecmisi>()).ShowDialog();

@@ -178,7 +178,7 @@ namespace Integrators
                 ?? (type == "ReceiptAdvice" ? Receipts(a, id).LastOrDefault() : null);
             if (d != null && type == "SelfEmployedReceipt")
                 return Doc("return", d.Uuid, Zip(d.Uuid + ".pdf", SmmPdf(d)));
-            return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", store.Xml(d)));
+            return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", Store.Ubl(store.Xml(d))));
         }
 
         /// <summary>An e-SMM comes back (as UBL and as "HTML") as its PDF, the receipt's data embedded in it as a file

@@ -222,7 +222,7 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// One row of EFATURA_LOG (002) for an invoice that was sent or whose status was queried.
+        /// One row of EFATURA_LOG (002) for an invoice that was sent or whose status was queried; a null error is a success.
         /// </summary>
         private static void LogYaz(DataRow row, string ettn, string gibEvrakNo, string islem, string aciklama, string hata)
         {
@@ -233,8 +233,8 @@ namespace fendaVan._0
                 Fatura_Evrakno = row["EVRAKNO"].ToString(),
                 GibEvrakno = gibEvrakNo ?? string.Empty,
                 Islem = islem,
-                IslemAciklamasi = aciklama,
-                HataMesaji = hata,
+                IslemAciklamasi = aciklama.Left(100),
+                HataMesaji = hata?.Left(500),
                 IslemSonucu = hata == null ? "BASARILI" : "HATALI",
                 Kullanici = Genel.JalbetroKullaniciAdi,
                 Aors = "S",
@@ -293,7 +293,7 @@ namespace fendaVan._0
             var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : _faturaBootstrapper.FaturaGonder(gonderilecek, 1, 1);
             if (!gonder.IsSuccessfull)
             {
-                LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderilemedi", gonder.ErrorMessage.Left(500));
+                LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderilemedi", gonder.ErrorMessage ?? string.Empty);
                 MessageBox.Show(gonder.ErrorMessage, "Web Service Hatası");
                 return null;
             }
@@ -357,11 +357,11 @@ namespace fendaVan._0
             var durum = Genel.EArsiv ? _arsivFaturaBootstrapper.EttnyeGoreArsivFaturaSorgula(sorgu) : _faturaBootstrapper.EttnyeGoreGonderilenFaturaDurumSorgula(sorgu);
             if (!durum.IsSuccessfull)
             {
-                LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", "Durum sorgulanamadı", durum.ErrorMessage.Left(500));
+                LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", "Durum sorgulanamadı", durum.ErrorMessage ?? string.Empty);
                 MessageBox.Show(durum.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", (durum.Data.DurumKodu + " " + durum.Data.DurumAciklama).Left(100), null);
+            LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", durum.Data.DurumKodu + " " + durum.Data.DurumAciklama, null);
             Sorgula("update FATURA_EARSIV set DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
                 "@DURUMKODU", durum.Data.DurumKodu, "@SVCMESSAGE", durum.Data.DurumAciklama, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
             GonderilenleriGetir();

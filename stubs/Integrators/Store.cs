@@ -240,12 +240,13 @@ namespace Integrators
         static readonly XNamespace UblInvoice = "urn:oasis:names:specification:ubl:schema:xsd:Invoice-2",
             Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
 
-        /// <summary>The fields of an invoice in Dorlaria's exchange format that UBL-TR has no place for, or has under other names.</summary>
-        static readonly string[] DorlariaOnly = { "ContentType", "UUID", "AccountDetailCode", "TransactionType", "TransactionSerial", "TransactionNumber", "TransactionDate",
-            "TransactionUserId", "GIBSerial", "DocumentDate", "DocumentTime", "ProfileID", "CopyIndicator", "Alias" };
+        /// <summary>The fields of an invoice in Dorlaria's exchange format that UBL-TR has no place for, or has elsewhere or under other names
+        /// (a party's Alias is Dorlaria's too).</summary>
+        static readonly string[] DorlariaOnly = { "ContentType", "UUID", "ID", "AccountDetailCode", "TransactionType", "TransactionSerial", "TransactionNumber", "TransactionDate",
+            "TransactionUserId", "GIBSerial", "DocumentDate", "DocumentTime", "ProfileID", "CopyIndicator" };
 
-        /// <summary>The UBL-TR invoice that a Dorlaria exchange document (DorlariaDocument/Invoices/Invoice) carries: its number from
-        /// TransactionSerial and TransactionNumber, its date and time from DocumentDate and DocumentTime, its other fields under the UBL
+        /// <summary>The UBL-TR invoice that a Dorlaria exchange document (DorlariaDocument/Invoices/Invoice) carries: its number (ID, or
+        /// TransactionSerial and TransactionNumber), its date and time from DocumentDate and DocumentTime, its other fields under the UBL
         /// namespaces (a field with parts in cac, a value in cbc). Any other document comes back as it is.</summary>
         public static byte[] Ubl(byte[] xml)
         {
@@ -255,12 +256,12 @@ namespace Integrators
             var inv = root.Name.LocalName == "DorlariaDocument" ? root.Child("Invoices").Child("Invoice") : null;
             if (inv == null) return xml;
             XElement Alan(XElement e) => e.HasElements
-                ? new XElement(Cac + e.Name.LocalName, e.Attributes().Where(a => !a.IsNamespaceDeclaration), e.Elements().Where(c => !DorlariaOnly.Contains(c.Name.LocalName) || c.Name.LocalName == "UUID").Select(Alan))
+                ? new XElement(Cac + e.Name.LocalName, e.Attributes().Where(a => !a.IsNamespaceDeclaration), e.Elements().Where(c => c.Name.LocalName != "Alias").Select(Alan))
                 : new XElement(Cbc + e.Name.LocalName, e.Attributes().Where(a => !a.IsNamespaceDeclaration), e.Value);
             var saat = inv.Str("DocumentTime");
             var ubl = new XElement(UblInvoice + "Invoice", new XAttribute(XNamespace.Xmlns + "cac", Cac.NamespaceName), new XAttribute(XNamespace.Xmlns + "cbc", Cbc.NamespaceName),
                 new XElement(Cbc + "UBLVersionID", "2.1"), new XElement(Cbc + "CustomizationID", "TR1.2"), new XElement(Cbc + "ProfileID", inv.Str("ProfileID")),
-                new XElement(Cbc + "ID", Number(inv.Str("TransactionSerial"), inv.Str("TransactionNumber"))), new XElement(Cbc + "CopyIndicator", inv.Str("CopyIndicator") ?? "false"),
+                new XElement(Cbc + "ID", inv.Str("ID") ?? Number(inv.Str("TransactionSerial"), inv.Str("TransactionNumber"))), new XElement(Cbc + "CopyIndicator", inv.Str("CopyIndicator") ?? "false"),
                 new XElement(Cbc + "UUID", inv.Str("UUID")), new XElement(Cbc + "IssueDate", inv.Str("DocumentDate")?.Split('T')[0]),
                 saat == null || saat.Length < 8 ? null : new XElement(Cbc + "IssueTime", saat.Substring(0, 8)),
                 inv.Elements().Where(e => !DorlariaOnly.Contains(e.Name.LocalName)).Select(Alan));

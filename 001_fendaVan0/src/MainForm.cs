@@ -68,6 +68,8 @@ namespace fendaVan._0
             if (!duzeltme.sonuc)
                 MessageBox.Show(duzeltme.exception, "Veritabanı Güncelleme");
             EFaturaGenelIslemler.Irsaliye_Tablolari_Doldur();
+            if (!AyarlariSetle())
+                return;
             _earsivIslemleri.EArsivAyarTablolariAc();
             _earsivIslemleri.EarsivFaturaListesiYenile();
             tbVergiNo.Text = Genel.firmaVergiNo;
@@ -243,7 +245,7 @@ namespace fendaVan._0
             var xmlSonucu = XmlOlustur(row, string.Empty, string.Empty);
             if (!xmlSonucu.IsGecerli)
                 throw new Exception(xmlSonucu.HataAciklamasi);
-            return EFaturaGenelIslemler.TransformXMLToHTML(xmlSonucu.UBLXmlString, XsltGetir(row));
+            return EFaturaGenelIslemler.TransformXMLToHTML(xmlSonucu.UBLXmlString, OnizlemeXslt(row));
         }
 
         private void btnOnizleHtml_Click(object sender, EventArgs e)

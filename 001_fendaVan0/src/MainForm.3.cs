@@ -359,7 +359,7 @@ namespace fendaVan._0
             EFATURA_GELEN fatura = SeciliGelen();
             if (fatura == null)
                 return;
-            var durum = _faturaBootstrapper.EttnyeGoreGelenFaturaDurumSorgula(new SorguRequest { Ettn = fatura.E_FATURAGUID });
+            var durum = _faturaBootstrapper.EttnyeGoreGelenFaturaDurumSorgula(new SorguRequest { Ettn = fatura.E_FATURAGUID, CalismaYili = fatura.EVRAKTAR.Year, CiktiTipi = CiktiTipi.XML });
             if (!durum.IsSuccessfull)
             {
                 MessageBox.Show(durum.ErrorMessage, "Web Service Hatası");

@@ -1,8 +1,10 @@
 using fendaVan._0.Data;
 using fendaVan._0.Enums;
 using fendaVan._0.Fatura.Data;
+using fendaVan._0.Fatura.Service;
 using fendaVan._0.Irsaliye.Business;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,7 +17,8 @@ namespace fendaVan._0
     /// <summary>
     /// The settings tab (EF_LISANSBIL through Genel.FormAyarBilgileri, the branch prefix), the
     /// first-run settings, and the jobs the e-İrsaliye window reaches on its own service: GİB number
-    /// matching, the incoming status query, the chosen design's content and the prefix check.
+    /// matching, the send queue and the send as an edit, the incoming status query, the chosen
+    /// design's content and the prefix check.
     /// </summary>
     public partial class MainForm
     {
@@ -329,6 +332,31 @@ namespace fendaVan._0
         }
 
         /// <summary>
+        /// An invoice back on the to-send list with a status (its queue reported it failed) is
+        /// sent as an edit, as the e-İrsaliye window sends a despatch advice that has a status.
+        /// </summary>
+        private ResponseInfo<GonderilecekResponse> FaturaGonderVeyaDuzenle(DataRow row, GonderilecekRequest gonderilecek)
+        {
+            DataTable gonderilen = Sorgula("select DURUMKODU from FATURA_EARSIV where P_ID = @P_ID", "@P_ID", row["P_ID"].ToString());
+            if (gonderilen.Rows.Count == 0 || string.IsNullOrWhiteSpace(gonderilen.Rows[0]["DURUMKODU"].ToString()))
+                return _faturaBootstrapper.FaturaGonder(gonderilecek, 1, 1);
+            return _faturaBootstrapper.FaturaDuzenle(gonderilecek, 1, 1);
+        }
+
+        /// <summary>
+        /// Keeps the integrator's queue of a sent e-Fatura (Dorlaria answers with one) in
+        /// BelgeGonderimKuyruk, as the e-İrsaliye window does, for the queue status check.
+        /// </summary>
+        private void KuyrukBilgisiKaydet(string ettn, string faturaNo)
+        {
+            if (Genel.EArsiv || FaturaDorlariaService._dorlariaBelgeKuyrukResponse == null)
+                return;
+            EFaturaGenelIslemler.BelgeKuyrukBilgisiEkle(FaturaDorlariaService._dorlariaBelgeKuyrukResponse.Hash, FaturaDorlariaService._dorlariaBelgeKuyrukResponse.Mesaj,
+                FaturaDorlariaService._dorlariaBelgeKuyrukResponse.KuyrukGuid, Convert.ToByte(0), new Dictionary<string, string[]> { { ettn, new[] { ettn, faturaNo, "0" } } });
+            FaturaDorlariaService._dorlariaBelgeKuyrukResponse = null;
+        }
+
+        /// <summary>
         /// The design the preview uses: with "Seçili dizaynı kullan" the one chosen in the
         /// settings tab's design list, read through the integrator's DefaultContent; otherwise the
         /// local one (002).
@@ -344,6 +372,62 @@ namespace fendaVan._0
             if (!content.IsSuccessfull)
                 throw new Exception(content.ErrorMessage);
             return content.Data;
+        }
+
+        #endregion
+
+        #region Gönderilen
+
+        /// <summary>
+        /// The integrator's queue of the selected sent e-Fatura, as the e-İrsaliye window checks
+        /// its queued documents: still queued, or done; a document the queue reports failed goes
+        /// back to the to-send list with its error (it is then sent as an edit).
+        /// </summary>
+        private void btnKuyrukDurumKontrolu_Click(object sender, EventArgs e)
+        {
+            DataRow row = SeciliSatir(dgGonderilen);
+            if (row == null)
+                return;
+            DataRow[] dataKuyruk = EFaturaGenelIslemler.BelgeKuyrukBilgisiGetir("0", row["E_FATURAGUID"].ToString());
+            if (dataKuyruk.Length == 0)
+            {
+                MessageBox.Show(row["GIBEVRAKNO"] + " numaralı fatura kuyrukta değildir.");
+                return;
+            }
+            var resultKuyruk = _faturaBootstrapper.KuyrukDurumSorgula(new SorguRequest { Ettn = dataKuyruk[0]["KUYRUK_GUID"].ToString() });
+            if (!resultKuyruk.IsSuccessfull)
+            {
+                MessageBox.Show(resultKuyruk.ErrorMessage, "Web Service Hatası");
+                return;
+            }
+            if (resultKuyruk.Data.DurumKodu == "1000")
+            {
+                MessageBox.Show(row["GIBEVRAKNO"] + " numaralı fatura kuyrukta beklemektedir. (" + resultKuyruk.Data.DurumKodu + " / " + resultKuyruk.Data.DurumAciklama + ")");
+                return;
+            }
+            var hatalarResponse = _faturaBootstrapper.KuyrukDurumHataSorgula(new KuyrukSorguRequest
+            {
+                QueueId = dataKuyruk[0]["KUYRUK_GUID"].ToString(),
+                BaslangicTarihi = Convert.ToDateTime(dataKuyruk[0]["ISLEM_TARIHI"]).AddDays(-2),
+                BitisTarihi = Convert.ToDateTime(dataKuyruk[0]["ISLEM_TARIHI"]).AddDays(2)
+            });
+            string mesaj;
+            if (hatalarResponse.IsSuccessfull && string.Equals(hatalarResponse.Data.HataliEvrakUUID, row["E_FATURAGUID"].ToString(), StringComparison.OrdinalIgnoreCase))
+            {
+                Sorgula("update FATURA_EARSIV set GONDERILDI = 0, DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
+                    "@DURUMKODU", hatalarResponse.Data.KuyrukDurumuKodu, "@SVCMESSAGE", hatalarResponse.Data.KuyrukDurumu, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
+                mesaj = "Hatalı belge: (" + hatalarResponse.Data.KuyrukDurumuKodu + " / " + hatalarResponse.Data.KuyrukDurumu + ")";
+            }
+            else
+            {
+                Sorgula("update FATURA_EARSIV set DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
+                    "@DURUMKODU", resultKuyruk.Data.DurumKodu, "@SVCMESSAGE", resultKuyruk.Data.DurumAciklama, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
+                mesaj = "Başarılı. (" + resultKuyruk.Data.DurumKodu + " / " + resultKuyruk.Data.DurumAciklama + ")";
+            }
+            EFaturaGenelIslemler.BelgeKuyrukBilgisiSilKuyrukGUID("0", dataKuyruk[0]["KUYRUK_GUID"].ToString());
+            GonderilecekleriGetir();
+            GonderilenleriGetir();
+            MessageBox.Show(row["GIBEVRAKNO"] + " : " + mesaj, "Bilgi");
         }
 
         #endregion

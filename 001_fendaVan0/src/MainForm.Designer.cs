@@ -329,7 +329,7 @@ namespace fendaVan._0
             this.pnlAyarlar.Controls.Add(Dugme(this.btnAyarKaydet, "Ayarları Kaydet", this.btnEarsivAyarKaydet_Click), 2, 12);
             pnlGuncelleme.Controls.Add(this.pnlAyarlar);
             //
-            // the to-send and incoming pages' second tool rows
+            // the to-send, sent and incoming pages' second tool rows
             //
             this.flpGonderilecek3 = new System.Windows.Forms.FlowLayoutPanel();
             this.tbGibNo = new System.Windows.Forms.TextBox();
@@ -352,6 +352,12 @@ namespace fendaVan._0
             this.flpGelen3.AutoSize = true;
             this.flpGelen3.Controls.Add(Dugme(this.btnGelenDurumKontrolu, "Durum Kontrolü", this.btnGelenDurumKontrolu_Click));
             this.tpGelen.Controls.Add(this.flpGelen3);
+            this.flpGonderilen3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnKuyrukDurumKontrolu = new System.Windows.Forms.Button();
+            this.flpGonderilen3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpGonderilen3.AutoSize = true;
+            this.flpGonderilen3.Controls.Add(Dugme(this.btnKuyrukDurumKontrolu, "Kuyruk Durum Kontrolü", this.btnKuyrukDurumKontrolu_Click));
+            this.tpGonderilen.Controls.Add(this.flpGonderilen3);
             //
             // MainForm
             //
@@ -518,5 +524,7 @@ namespace fendaVan._0
         private System.Windows.Forms.CheckBox chbSeciliDizaynKullan;
         private System.Windows.Forms.FlowLayoutPanel flpGelen3;
         private System.Windows.Forms.Button btnGelenDurumKontrolu;
+        private System.Windows.Forms.FlowLayoutPanel flpGonderilen3;
+        private System.Windows.Forms.Button btnKuyrukDurumKontrolu;
     }
 }

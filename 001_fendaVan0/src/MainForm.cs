@@ -217,7 +217,7 @@ namespace fendaVan._0
                 MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : _faturaBootstrapper.FaturaGonder(gonderilecek, 1, 1);
+            var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : FaturaGonderVeyaDuzenle(row, gonderilecek);
             if (!gonder.IsSuccessfull)
             {
                 MessageBox.Show(gonder.ErrorMessage, "Web Service Hatası");
@@ -231,6 +231,7 @@ namespace fendaVan._0
                 "GONDERIMTARIHI = @GONDERIMTARIHI, SENARYO = @SENARYO, ISARSIV = @ISARSIV where P_ID = @P_ID",
                 "@EVRAKNO", row["EVRAKNO"].ToString(), "@E_FATURAGUID", xmlSonucu.UUID, "@GIBEVRAKNO", faturaNo, "@GONDEREN", Genel.JalbetroKullaniciAdi,
                 "@GONDERIMTARIHI", DateTime.Now, "@SENARYO", Genel.EArsiv ? "EARSIVFATURA" : cbSenaryo.Text, "@ISARSIV", Genel.EArsiv ? 1 : 0, "@P_ID", pId);
+            KuyrukBilgisiKaydet(xmlSonucu.UUID, faturaNo);
             GonderilecekleriGetir();
             GonderilenleriGetir();
             _earsivIslemleri.EarsivFaturaListesiYenile();

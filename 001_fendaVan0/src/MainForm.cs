@@ -69,6 +69,8 @@ namespace fendaVan._0
             if (!duzeltme.sonuc)
                 MessageBox.Show(duzeltme.exception, "Veritabanı Güncelleme");
             EFaturaGenelIslemler.Irsaliye_Tablolari_Doldur();
+            if (!AyarlariSetle())
+                return;
             _earsivIslemleri.EArsivAyarTablolariAc();
             _earsivIslemleri.EarsivFaturaListesiYenile();
             tbVergiNo.Text = Genel.firmaVergiNo;
@@ -290,7 +292,7 @@ namespace fendaVan._0
                 MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
                 return null;
             }
-            var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : _faturaBootstrapper.FaturaGonder(gonderilecek, 1, 1);
+            var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : FaturaGonderVeyaDuzenle(row, gonderilecek);
             if (!gonder.IsSuccessfull)
             {
                 LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderilemedi", gonder.ErrorMessage ?? string.Empty);
@@ -305,6 +307,7 @@ namespace fendaVan._0
                 "GONDERIMTARIHI = @GONDERIMTARIHI, SENARYO = @SENARYO, ISARSIV = @ISARSIV where P_ID = @P_ID",
                 "@EVRAKNO", row["EVRAKNO"].ToString(), "@E_FATURAGUID", xmlSonucu.UUID, "@GIBEVRAKNO", faturaNo, "@GONDEREN", Genel.JalbetroKullaniciAdi,
                 "@GONDERIMTARIHI", DateTime.Now, "@SENARYO", Genel.EArsiv ? "EARSIVFATURA" : cbSenaryo.Text, "@ISARSIV", Genel.EArsiv ? 1 : 0, "@P_ID", pId);
+            KuyrukBilgisiKaydet(xmlSonucu.UUID, faturaNo);
             LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderildi", null);
             return faturaNo;
         }
@@ -317,7 +320,7 @@ namespace fendaVan._0
             var xmlSonucu = XmlOlustur(row, string.Empty, string.Empty);
             if (!xmlSonucu.IsGecerli)
                 throw new Exception(xmlSonucu.HataAciklamasi);
-            return EFaturaGenelIslemler.TransformXMLToHTML(xmlSonucu.UBLXmlString, XsltGetir(row));
+            return EFaturaGenelIslemler.TransformXMLToHTML(xmlSonucu.UBLXmlString, OnizlemeXslt(row));
         }
 
         private void btnOnizleHtml_Click(object sender, EventArgs e)

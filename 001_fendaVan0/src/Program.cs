@@ -148,6 +148,12 @@ namespace fendaVan._0
                     e_FaturaForm = new MainForm();
                 }
 
+                // Windows' GDI drawing ignores a colour's alpha, so the designers' Color.Transparent button
+                // texts and grid column headers show there in white; Mono honours the alpha and draws
+                // nothing, so under Mono they get the opaque colour that Windows draws.
+                if (Type.GetType("Mono.Runtime") != null)
+                    SaydamYazilariOpakYap((Control)eSMMFaturaForm ?? (Control)eMMFaturaForm ?? (Control)eIrsaliyeFaturaForm ?? (Control)eArsivSablonFaturaForm ?? e_FaturaForm);
+
                 Genel.CalisanEmodulAdi = eModulTipi.ToString();
 
                 bool Olusturuldu;
@@ -232,6 +238,17 @@ namespace fendaVan._0
                 MessageBox.Show(hata.AllMessages("\r\nInnerException: "));
                 Application.Exit();
             }
+        }
+
+        static void SaydamYazilariOpakYap(Control kontrol)
+        {
+            if (kontrol.ForeColor.A == 0)
+                kontrol.ForeColor = System.Drawing.Color.FromArgb(255, kontrol.ForeColor);
+            DataGridView grid = kontrol as DataGridView;
+            if (grid != null && grid.ColumnHeadersDefaultCellStyle.ForeColor.A == 0)
+                grid.ColumnHeadersDefaultCellStyle.ForeColor = System.Drawing.Color.FromArgb(255, grid.ColumnHeadersDefaultCellStyle.ForeColor);
+            foreach (Control alt in kontrol.Controls)
+                SaydamYazilariOpakYap(alt);
         }
 
     }

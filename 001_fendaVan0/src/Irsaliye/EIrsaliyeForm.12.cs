@@ -522,6 +522,7 @@ namespace fendaVan._0.Irsaliye
             this.dgGelenBelgeler.CellMouseMove += new DataGridViewCellMouseEventHandler(this.dgGelenBelgeler_CellMouseMove);
             this.dgGelenBelgeler.CellPainting += new DataGridViewCellPaintingEventHandler(this.dgGelenBelgeler_CellPainting);
             this.GelenSec.DataPropertyName = "GelenSec";
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.GelenSec.FlatStyle = FlatStyle.Flat;
             this.GelenSec.HeaderText = "    ";
             this.GelenSec.MinimumWidth = 6;
@@ -914,6 +915,7 @@ namespace fendaVan._0.Irsaliye
             this.dgYanitBelgeler.CellPainting += new DataGridViewCellPaintingEventHandler(this.dgYanitBelgeler_CellPainting);
             // YanitSec
             this.YanitSec.DataPropertyName = "YanitSec";
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.YanitSec.FlatStyle = FlatStyle.Flat;
             this.YanitSec.HeaderText = "    ";
             this.YanitSec.MinimumWidth = 6;

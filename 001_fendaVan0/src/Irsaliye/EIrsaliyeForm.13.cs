@@ -353,6 +353,7 @@ namespace fendaVan._0.Irsaliye
             // SorgulaSec
             // 
             this.SorgulaSec.DataPropertyName = "SorgulaSec";
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.SorgulaSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.SorgulaSec.HeaderText = "    ";
             this.SorgulaSec.MinimumWidth = 6;
@@ -924,6 +925,7 @@ namespace fendaVan._0.Irsaliye
             // GonderilecekSec
             // 
             this.GonderilecekSec.DataPropertyName = "GonderilecekSec";
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.GonderilecekSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.GonderilecekSec.HeaderText = "    ";
             this.GonderilecekSec.MinimumWidth = 6;

@@ -328,6 +328,7 @@ namespace fendaVan._0.Irsaliye
             //OnayBekleyenSec
             //
             this.OnayBekleyenSec.DataPropertyName = "OnayBekleyenSec";
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.OnayBekleyenSec.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.OnayBekleyenSec.HeaderText = "    ";
             this.OnayBekleyenSec.MinimumWidth = 6;
@@ -866,6 +867,7 @@ namespace fendaVan._0.Irsaliye
             //GonderilenSec
             //
             this.GonderilenSec.DataPropertyName = "GonderilenSec";
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.GonderilenSec.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.GonderilenSec.HeaderText = "    ";
             this.GonderilenSec.MinimumWidth = 6;

@@ -403,6 +403,7 @@ namespace fendaVan._0.Mm
             // 
             this.GonderilecekSec.DataPropertyName = "GonderilecekSec";
             this.GonderilecekSec.FillWeight = 36.27114F;
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.GonderilecekSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.GonderilecekSec.HeaderText = "    ";
             this.GonderilecekSec.MinimumWidth = 6;
@@ -1179,6 +1180,7 @@ namespace fendaVan._0.Mm
             // 
             this.GonderilenSec.DataPropertyName = "GonderilenSec";
             this.GonderilenSec.FillWeight = 36F;
+            // Popup (as on Windows) throws in Mono's DataGridViewCheckBoxCell, which draws every style alike: Flat here.
             this.GonderilenSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.GonderilenSec.HeaderText = "    ";
             this.GonderilenSec.MinimumWidth = 6;

@@ -109,7 +109,7 @@ namespace UBLJalbetroImport_UBL2._1
                 Genel.HataMesajiGoster("Faturanın cari kartı bulunamadı, önce cari kartı seçiniz !...");
                 return false;
             }
-            if (Genel.ticariConn.TablodanRowOku("select P_ID from FATURA where P_ID = '" + faturaGuid.Replace("'", "''") + "'", Genel.ConnType) != null)
+            if (Genel.ticariConn.TablodanDataTableOku("select P_ID from FATURA where P_ID = @P_ID", Genel.ConnType, new System.Collections.Generic.Dictionary<string, object> { { "@P_ID", faturaGuid } }).Rows.Count > 0)
             {
                 Genel.HataMesajiGoster("Bu fatura daha önce kaydedilmiş !...");
                 return false;

@@ -51,8 +51,8 @@ namespace UBL_Xml
 
                 adim = "Para birimi";
                 DataRow fatura = z.FaturaRow;
-                DataRow dovizcin = z.JalbetroGenelConnection.TablodanRowOku(
-                    "select * from dovizcin where Kod = " + Alan(fatura, "DOVIZC").ToIntTry(0), z.ConnType);
+                DataRow dovizcin = z.JalbetroGenelConnection.TablodanDataTableOku(
+                    "select * from dovizcin where Kod = @Kod", z.ConnType, new Dictionary<string, object> { { "@Kod", Alan(fatura, "DOVIZC").ToIntTry(0) } }).Rows.Cast<DataRow>().FirstOrDefault();
                 z.JalbetroParaBirim = dovizcin != null ? Alan(dovizcin, "Dovizcinsi") : Alan(z.ZirvegenelDovizCinsiRow, "Dovizcinsi");
                 string paraBirimi = string.IsNullOrEmpty(z.JalbetroParaBirim) ? "" : z.DovizKoduGetir(z.JalbetroParaBirim);
                 if (string.IsNullOrEmpty(paraBirimi) || paraBirimi == "TL")

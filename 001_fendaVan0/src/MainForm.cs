@@ -603,7 +603,10 @@ namespace fendaVan._0
 
         private void btnKKUpdate_Click(object sender, EventArgs e)
         {
-            new InvUserUpdateW.KKUpdateForm(this).ShowDialog();
+            var baglanti = new System.Data.SqlClient.SqlConnectionStringBuilder(Genel.FinansmanConn_Str);
+            var kkForm = new InvUserUpdateW.KKUpdateForm(this);
+            if (kkForm.KontrolBaslat(baglanti.DataSource, baglanti.UserID, baglanti.Password, ""))
+                kkForm.Close();
         }
 
         private void btnGuncellemeBilgi_Click(object sender, EventArgs e)

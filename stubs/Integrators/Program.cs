@@ -10,6 +10,7 @@
 // (queued, then delivered/accepted one second later, then the receiver's answer), delivers invoices,
 // despatch advices and replies addressed to the other known mailbox, renders HTML (the document's
 // embedded XSLT, or a plain page) and PDF (wkhtmltopdf), and keeps credit balances.
+// On either port a GET of /canli/newUserPkListxml.zip gives the registered-user list made from the mailboxes it holds.
 // Accounts: user demo / demo123 = tax number 1234567801; user demo2 / demo123 = tax number 9876543201.
 // Usage: dotnet Integrators.dll [dorlariaPort (8701)] [kolaySoftPort (8702)] [dataDir (run/integrators)] [--parent PID]
 // With --parent it ends when that process (e.g. the test run that started it) has ended.
@@ -44,7 +45,7 @@ namespace Integrators
                 var p = System.Diagnostics.Process.GetProcessById(int.Parse(args[parent + 1]));
                 new System.Threading.Thread(() => { p.WaitForExit(); Environment.Exit(0); }) { IsBackground = true }.Start();
             }
-            var store = new Store(Arg(2, Path.Combine("run", "integrators")));
+            store = new Store(Arg(2, Path.Combine("run", "integrators")));
             var dorlaria = new Dorlaria(store);
             var kolay = new KolaySoft(store);
             var l1 = Listen(Arg(0, "8701"));
@@ -53,6 +54,8 @@ namespace Integrators
             Task.WaitAll(Serve(l1, dorlaria.Handle), Serve(l2, kolay.Handle));
             return 0;
         }
+
+        static Store store;
 
         static HttpListener Listen(string port)
         {
@@ -75,6 +78,15 @@ namespace Integrators
 
         static void Answer(HttpListenerContext ctx, Handler handler)
         {
+            if (ctx.Request.HttpMethod == "GET" && ctx.Request.Url.AbsolutePath == "/canli/newUserPkListxml.zip")
+            {
+                var zip = store.UserListZip();
+                ctx.Response.ContentType = "application/zip";
+                ctx.Response.ContentLength64 = zip.Length;
+                ctx.Response.OutputStream.Write(zip, 0, zip.Length);
+                ctx.Response.Close();
+                return;
+            }
             XElement reply;
             int status = 200;
             // Answers in the SOAP version of the request: 1.1 as the services speak it; 1.2 because Mono's WCF

@@ -293,6 +293,29 @@ namespace Integrators
             finally { try { Directory.Delete(tmp, true); } catch { } }
         }
 
+        // ---------------------------------------------------------------- the registered-user list
+
+        /// <summary>The registered-user list (newUserPkListxml.zip) as the program's KKUpdateForm reads it: every mailbox
+        /// held here with its tax number, title and GB/PK aliases for invoices and despatch advices (none deleted).</summary>
+        public byte[] UserListZip()
+        {
+            XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
+            var list = new XElement("UserList", new XAttribute(XNamespace.Xmlns + "xsi", xsi.NamespaceName),
+                Accounts.Select(a => new XElement("User", new XElement("Identifier", a.Vkn), new XElement("Title", a.Title), new XElement("Type", "Özel"),
+                    new XElement("FirstCreationTime", a.Since.ToString("s")),
+                    new XElement("Documents", new[] { "Invoice", "DespatchAdvice" }.Select(type => new XElement("Document", new XAttribute("type", type),
+                        new[] { a.GbAlias, a.PkAlias }.Select(alias => new XElement("Alias", new XElement("Name", alias), new XElement("CreationTime", a.Since.ToString("s")),
+                            new XElement("DeletionTime", new XAttribute(xsi + "nil", "true"))))))))));
+            var xml = Encoding.UTF8.GetBytes(list.ToString(SaveOptions.DisableFormatting));
+            using (var ms = new MemoryStream())
+            {
+                using (var zip = new System.IO.Compression.ZipArchive(ms, System.IO.Compression.ZipArchiveMode.Create, true))
+                using (var entry = zip.CreateEntry("newUserPkList.xml").Open())
+                    entry.Write(xml, 0, xml.Length);
+                return ms.ToArray();
+            }
+        }
+
         // ---------------------------------------------------------------- the last number of a prefix
 
         public Doc LastOf(string vkn, IEnumerable<string> kinds, string prefix) =>

@@ -88,7 +88,7 @@ namespace InvUserUpdateW
                     this.label1.Text = "Kayıtlı kullanıcı listesi kontrol ediliyor !...";
                     this.label1.Refresh();
                     this.Refresh();
-                    string listUrl = "http://203.0.113.10:8181/canli/newUserPkListxml.zip";
+                    string listUrl = new IniFile(Genel.CalismaKlasoru + @"\Ayar.ini").Read("KKListeAdresi", "eDonusum");
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(listUrl);
                     request.ContentType = "application/octet-stream";
                     request.Method = "GET";

@@ -375,7 +375,8 @@ namespace Integrators
             if (d == null) return O("return", F("id", id), F("msg", "Belge bulunamadı: " + id));
             if (d.Cancelled) return O("return", F("id", id), F("msg", "Belge zaten iptal edilmiş."));
             store.Change(() => { d.Cancelled = true; d.CancelNote = c.Str("Note"); });
-            return O("return", F("id", id), F("msg", "Belge iptal edildi."));
+            // a cancel that went through carries no msg: the clients read any msg as the reason it failed
+            return O("return", F("id", id));
         }
 
         XElement Objection(Account a, XElement o)

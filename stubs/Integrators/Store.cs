@@ -70,6 +70,8 @@ namespace Integrators
         {
             new Account { Id = new Guid("6f1c2a4e-0001-4d6b-9a51-1234567801aa"), User = "demo", Password = "demo123", Vkn = "1234567801", Title = "DEMO YAZILIM TİCARET A.Ş.", GbAlias = "urn:mail:defaultgb@demo.example", PkAlias = "urn:mail:defaultpk@demo.example" },
             new Account { Id = new Guid("6f1c2a4e-0002-4d6b-9a51-9876543201aa"), User = "demo2", Password = "demo123", Vkn = "9876543201", Title = "ALICI GIDA SANAYİ LTD. ŞTİ.", GbAlias = "urn:mail:defaultgb@alici.example", PkAlias = "urn:mail:defaultpk@alici.example" },
+            // the self-employed issuer of the seed's e-SMM settings (a person: TCKN)
+            new Account { Id = new Guid("6f1c2a4e-0003-4d6b-9a51-234567891380"), User = "smm", Password = "demo123", Vkn = "23456789138", Title = "AYŞE DEMİR", GbAlias = "urn:mail:defaultgb@smm.example", PkAlias = "urn:mail:defaultpk@smm.example" },
         };
         public readonly Dictionary<string, List<(string Name, byte[] Content)>> Xslts = new Dictionary<string, List<(string, byte[])>>();
 

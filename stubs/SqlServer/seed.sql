@@ -7,7 +7,7 @@ CREATE TABLE FirmalarListesi (Klavuz nvarchar(30), SubeKodu nvarchar(5), Adi nva
   vergino nvarchar(20), vergidairesi nvarchar(50), MukellefTuru smallint, adres nvarchar(200), Cadde nvarchar(50), Bulvar nvarchar(50),
   Mahellekoy nvarchar(50), Dkn nvarchar(10), Ikn nvarchar(10), Ada_Parsel_No nvarchar(30), semt nvarchar(50), sehir nvarchar(50), pk nvarchar(10),
   tel nvarchar(20), fax nvarchar(20), alankodu nvarchar(5), alankodufax nvarchar(5), email nvarchar(100), web nvarchar(100), kureh nvarchar(30), gmorid nvarchar(30))
-INSERT INTO FirmalarListesi VALUES ('DEMO', '1', N'DEMO TİCARET A.Ş.', N'DEMO TİCARET A.Ş.', '', '1234567801', N'Kadıköy', 1, N'Moda Cad. No:1', N'Moda', '',
+INSERT INTO FirmalarListesi VALUES ('DEMO', '1', N'DEMO TİCARET A.Ş.', '', '', '1234567801', N'Kadıköy', 1, N'Moda Cad. No:1', N'Moda', '',
   N'Caferağa', '1', '2', '', N'Kadıköy', N'İstanbul', '34710', '2165550101', '2165550102', '216', '216', 'info@demo.example', 'www.demo.example', 'E', 'G')
 CREATE TABLE dovizcin (Kod smallint, Dovizcinsi nvarchar(10), Aciklama nvarchar(50))
 INSERT INTO dovizcin VALUES (1, 'TL', N'Türk Lirası')
@@ -25,7 +25,7 @@ INSERT INTO PARABIRIMI VALUES ('USD', 'US Dollar')
 INSERT INTO PARABIRIMI VALUES ('EUR', 'Euro')
 INSERT INTO PARABIRIMI VALUES ('GBP', 'Pound Sterling')
 CREATE TABLE tbSmmAyar (Kullanici_id int, Form nvarchar(50), ini ntext)
-INSERT INTO tbSmmAyar VALUES (0, 'Tayarlardialog', N'tckimlikno=12345678901
+INSERT INTO tbSmmAyar VALUES (0, 'Tayarlardialog', N'tckimlikno=23456789138
 vergidairesi=Kadıköy
 adres=Moda Cad. No:3
 muhil=İstanbul
@@ -48,10 +48,12 @@ INSERT INTO smmbilgi VALUES (1, N'Mali Müşavirlik Hizmeti')
 CREATE TABLE smmdetay (Firmakodu nvarchar(30), AyIndex datetime, Sno int, BurutUcret float, KDV float, TOPLAM float, Stopaj float, Fon float,
   NetUcret float, yil smallint, Arti int, Makbuzno nvarchar(20), Sube smallint, Tevkifat float, TevkifatKodu nvarchar(10), TevkifatOrani float, StopajKodu nvarchar(10))
 INSERT INTO smmdetay VALUES ('DEMO', '2026-12-10 00:00:00.000', 1, 1000, 200, 1200, 200, 0, 1000, 2026, 1, 'SMM2026000000001', 1, 0, '', 0, '022')
+INSERT INTO smmdetay VALUES ('DEMO', '2026-12-11 00:00:00.000', 2, 2000, 400, 2400, 400, 0, 2000, 2026, 2, 'SMM2026000000002', 1, 0, '', 0, '022')
 CREATE TABLE smmdetayek (Id int IDENTITY(1,1) NOT NULL, yil smallint NULL, Arti int NULL, Sube smallint NULL, P_Id uniqueidentifier NULL, GibEvrakNo nvarchar(16) NULL,
   AliciVtckn nvarchar(100) NULL, AliciUnvan nvarchar(100) NULL, GondericiVtckn nvarchar(100) NULL, DurumKodu nvarchar(10) NULL, DurumAciklama nvarchar(500) NULL,
   CevapDurumKodu nvarchar(10) NULL, CevapDurumAciklama nvarchar(500) NULL, EPOSTA_GONDERILDI tinyint NULL, CONSTRAINT PK_smmdetayek PRIMARY KEY (Id))
 INSERT INTO smmdetayek (yil, Arti, Sube, P_Id) VALUES (2026, 1, 1, '6F9619FF-8B86-D011-B42D-00C04FC964FF')
+INSERT INTO smmdetayek (yil, Arti, Sube, P_Id) VALUES (2026, 2, 1, '6F9619FF-8B86-D011-B42D-00C04FC96500')
 GO
 USE DEMO_2026
 GO
@@ -59,6 +61,8 @@ CREATE TABLE MUSTAHSIL (P_ID nvarchar(80), EVRAKNO nvarchar(20), EVRAKTAR dateti
   MALCINSI nvarchar(100), MIKTAR float, BIRIM nvarchar(10), BRFTL float, TUTARTL float, STOPAJY float, STOPAJTL float, BORSATESCILTL float, SGKPRIMTL float, MERAFONUTL float)
 INSERT INTO MUSTAHSIL VALUES ('6F1C2A3B-0004-4000-8000-000000000004', 'MMS2026000000001', '2026-12-11 00:00:00.000', 2, N'Ahmet Yılmaz', '12345678901',
   N'Buğday', 1000, 'KGM', 10, 10000, 2, 200, 20, 100, 0)
+INSERT INTO MUSTAHSIL VALUES ('6F1C2A3B-0005-4000-8000-000000000005', 'MMS2026000000002', '2026-12-12 00:00:00.000', 2, N'Ahmet Yılmaz', '12345678901',
+  N'Arpa', 500, 'KGM', 8, 4000, 2, 80, 8, 40, 0)
 GO
 USE DEMO_2026T
 GO

@@ -140,8 +140,8 @@ namespace fendaVan._0.Mm
         }
 
         /// <summary>
-        /// Writes a voucher's status to its FATURA_EK row; with an ETTN the row is also marked as
-        /// sent, which moves the voucher to the sent list.
+        /// Writes a voucher's status to its FATURA_EK row, with the ETTN when it is sent; a final
+        /// (successful) status marks the row as sent, which moves the voucher to the sent list.
         /// </summary>
         private bool DurumYaz(string pId, string gibEvrakNo, string durumKodu, string durumAciklama, string gonderilenEttn = null)
         {
@@ -151,9 +151,12 @@ namespace fendaVan._0.Mm
             ek.DURUMKODU = durumKodu;
             ek.HATAMESAJI = durumAciklama;
             ek.KONTROLZAMANI = DateTime.Now;
-            if (gonderilenEttn != null)
+            if (durumKodu == ((int)fendaVan._0.Enums.DurumKodlari.MmDurumKodlari.Basarili).ToString())
             {
                 ek.GONDERILDI = 1;
+            }
+            if (gonderilenEttn != null)
+            {
                 ek.E_FATURAGUID = gonderilenEttn;
                 ek.GONDERIMTARIHI = DateTime.Now;
                 ek.GONDEREN = Genel.JalbetroKullaniciAdi;
@@ -163,7 +166,7 @@ namespace fendaVan._0.Mm
 
         private void Excel(DataGridView grid, string baslik)
         {
-            using (var dialog = new SaveFileDialog { Filter = "Excel Dosyaları (*.xls)|*.xls", FileName = baslik })
+            using (var dialog = new SaveFileDialog { Filter = "Excel Dosyaları (*.xlsx)|*.xlsx", FileName = baslik + ".xlsx" })
                 if (dialog.ShowDialog() == DialogResult.OK)
                     ExcelOperation.CreateExcelList(grid, dialog.FileName, baslik);
         }
@@ -196,7 +199,10 @@ namespace fendaVan._0.Mm
                     MessageBox.Show("Gönderilecek belge bulunamadı.");
                     return;
                 }
-                if (!string.IsNullOrWhiteSpace(model.DurumKodu))
+                // Only a voucher with no status or a faulty one (11111) is sent; the faulty one is
+                // corrected under its official number.
+                var duzeltme = model.DurumKodu == 11111.ToString();
+                if (!string.IsNullOrWhiteSpace(model.DurumKodu) && !duzeltme)
                 {
                     MessageBox.Show(model.EvrakNo + " numaralı belge daha önceden gönderilmiştir.");
                     return;
@@ -218,23 +224,32 @@ namespace fendaVan._0.Mm
                     MessageBox.Show(model.EvrakNo + " numaralı belgenin evrak numarası ön ek ve yıl ile başlamalıdır.");
                     return;
                 }
-                var onEk = model.EvrakNo.Substring(0, 7);
-                var sonNumara = _mmBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk }, sira, secilenler.Count);
-                if (!sonNumara.IsSuccessfull)
+                var sessionId = string.Empty;
+                if (duzeltme)
                 {
-                    MessageBox.Show(sonNumara.ErrorMessage, "Web Service Hatası");
-                    return;
+                    model.EvrakNo = model.GibEvrakNo;
                 }
-                var evrakNo = Genel.FaturaNoUret(sonNumara.Data.EvrakNo, onEk);
-                if (Genel.MM_GIBNO_GONDER && model.EvrakNo != evrakNo)
+                else
                 {
-                    MessageBox.Show("Gönderilmek istenen makbuza ait numara :" + model.EvrakNo + "\nServise gönderilecek makbuza ait numara ise " + evrakNo + " olmalıdır. \n\nEvrak numarasını kontrol ediniz!", "Dikkat :");
-                    return;
+                    var onEk = model.EvrakNo.Substring(0, 7);
+                    var sonNumara = _mmBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk }, sira, secilenler.Count);
+                    if (!sonNumara.IsSuccessfull)
+                    {
+                        MessageBox.Show(sonNumara.ErrorMessage, "Web Service Hatası");
+                        return;
+                    }
+                    sessionId = sonNumara.Data.SessionId;
+                    var evrakNo = Genel.FaturaNoUret(sonNumara.Data.EvrakNo, onEk);
+                    if (Genel.MM_GIBNO_GONDER && model.EvrakNo != evrakNo)
+                    {
+                        MessageBox.Show("Gönderilmek istenen makbuza ait numara :" + model.EvrakNo + "\nServise gönderilecek makbuza ait numara ise " + evrakNo + " olmalıdır. \n\nEvrak numarasını kontrol ediniz!", "Dikkat :");
+                        return;
+                    }
+                    model.EvrakNo = evrakNo;
                 }
-                model.EvrakNo = evrakNo;
                 model.Xslt = xslt;
                 model.Kullanici = Genel.JalbetroKullaniciAdi;
-                var dokuman = _mmBootstrapper.MmDokumaniOlustur(new DokumanRequest { eMmModel = model, SessionId = sonNumara.Data.SessionId }, sira, secilenler.Count);
+                var dokuman = _mmBootstrapper.MmDokumaniOlustur(new DokumanRequest { eMmModel = model, SessionId = sessionId }, sira, secilenler.Count);
                 if (!dokuman.IsSuccessfull)
                 {
                     MessageBox.Show(model.EvrakNo + " numaralı evrağın xml'i oluşturulamadı. " + dokuman.ErrorMessage);
@@ -245,7 +260,20 @@ namespace fendaVan._0.Mm
                     "Alıcı vkn_tckn....: " + model.VergiNo + Environment.NewLine + "Makbuz tutarı.....: " + model.GenelToplam.ToString("0.00") + Environment.NewLine +
                     "Cari Unvanı.......: " + model.Unvan) == DialogResult.No)
                     return;
-                var gonderim = _mmBootstrapper.MmGonder(new GonderilecekRequest { SessionId = sonNumara.Data.SessionId, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman }, sira, secilenler.Count);
+                var gonderim = _mmBootstrapper.MmKontrol(new GonderilecekRequest { SessionId = sessionId, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman });
+                if (!gonderim.IsSuccessfull)
+                {
+                    MessageBox.Show(gonderim.ErrorMessage, "Web Service Hatası");
+                    return;
+                }
+                if (duzeltme)
+                {
+                    gonderim = _mmBootstrapper.MmDuzenle(new GonderilecekRequest { SessionId = sessionId, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman }, sira, secilenler.Count);
+                }
+                else
+                {
+                    gonderim = _mmBootstrapper.MmGonder(new GonderilecekRequest { SessionId = sessionId, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman }, sira, secilenler.Count);
+                }
                 if (!gonderim.IsSuccessfull)
                 {
                     MessageBox.Show(gonderim.ErrorMessage, "Web Service Hatası");
@@ -302,12 +330,19 @@ namespace fendaVan._0.Mm
             LoadData();
         }
 
-        private void btnGonderilecekExcel_Click(object sender, EventArgs e) { Excel(dgGonderilecekBelgeler, "Gönderilecek Müstahsil Makbuzları"); }
+        private void btnGonderilecekExcel_Click(object sender, EventArgs e)
+        {
+            Excel(dgGonderilecekBelgeler, "Gönderilecek Müstahsil Makbuzları");
+        }
 
         private void btnGonderilecekXml_Click(object sender, EventArgs e)
         {
             var secilenler = Secilenler(dgGonderilecekBelgeler, "GonderilecekSec").ToList();
-            if (secilenler.Count == 0) { MessageBox.Show("Belge(ler) seçilmelidir."); return; }
+            if (secilenler.Count == 0)
+            {
+                MessageBox.Show("Belge(ler) seçilmelidir.");
+                return;
+            }
             using (var dialog = new FolderBrowserDialog())
             {
                 if (dialog.ShowDialog() != DialogResult.OK) return;
@@ -316,7 +351,11 @@ namespace fendaVan._0.Mm
                     var model = _mmBusiness.MmGetirByPId(row.Cells["GonderilecekP_Id"].Value.ToString());
                     model.Xslt = SeciliXslt();
                     var xml = _mmBootstrapper.MmXmlDokumaniOlustur(new DokumanRequest { eMmModel = model });
-                    if (!xml.IsSuccessfull) { MessageBox.Show(xml.ErrorMessage); return; }
+                    if (!xml.IsSuccessfull)
+                    {
+                        MessageBox.Show(xml.ErrorMessage);
+                        return;
+                    }
                     FileOperation.SaveXmlFile(System.Text.Encoding.UTF8.GetBytes(xml.Data), model.ETTN, dialog.SelectedPath);
                 }
             }
@@ -332,7 +371,11 @@ namespace fendaVan._0.Mm
                 if (model == null) continue;
                 model.Xslt = xslt;
                 var xml = _mmBootstrapper.MmXmlDokumaniOlustur(new DokumanRequest { eMmModel = model });
-                if (!xml.IsSuccessfull) { MessageBox.Show(xml.ErrorMessage); continue; }
+                if (!xml.IsSuccessfull)
+                {
+                    MessageBox.Show(xml.ErrorMessage);
+                    continue;
+                }
                 FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(xslt, xml.Data), model.ETTN, viewPath);
                 liste.Add(model);
             }
@@ -348,7 +391,11 @@ namespace fendaVan._0.Mm
 
         private void btnGonderilecekPdfGoster_Click(object sender, EventArgs e)
         {
-            if (!Secilenler(dgGonderilecekBelgeler, "GonderilecekSec").Any()) { MessageBox.Show("Belge(ler) seçilmelidir."); return; }
+            if (!Secilenler(dgGonderilecekBelgeler, "GonderilecekSec").Any())
+            {
+                MessageBox.Show("Belge(ler) seçilmelidir.");
+                return;
+            }
             if (bwGonderilecekBelgePdfHazirla.IsBusy) return;
             GonderilecekBelgelerPdfKaydetList = new List<eMmModel>();
             frmProgress = new ProgressBarForm();
@@ -384,7 +431,11 @@ namespace fendaVan._0.Mm
 
         private void btnGonderilecekPdf_Click(object sender, EventArgs e)
         {
-            if (!Secilenler(dgGonderilecekBelgeler, "GonderilecekSec").Any()) { MessageBox.Show("Belge(ler) seçilmelidir."); return; }
+            if (!Secilenler(dgGonderilecekBelgeler, "GonderilecekSec").Any())
+            {
+                MessageBox.Show("Belge(ler) seçilmelidir.");
+                return;
+            }
             if (bwGonderilecekBelgePdfKaydet.IsBusy) return;
             GonderilecekBelgelerPdfKaydetList = new List<eMmModel>();
             frmProgress = new ProgressBarForm();
@@ -422,9 +473,17 @@ namespace fendaVan._0.Mm
         private void EPostaGonder(DataGridView grid, string secKolonu, string pIdKolonu, Enums.BelgeDurumBilgisi durum)
         {
             var row = Secilenler(grid, secKolonu).FirstOrDefault();
-            if (row == null) { MessageBox.Show("Belge seçilmelidir."); return; }
+            if (row == null)
+            {
+                MessageBox.Show("Belge seçilmelidir.");
+                return;
+            }
             var model = _mmBusiness.MmGetirByPId(row.Cells[pIdKolonu].Value.ToString());
-            if (model == null) { MessageBox.Show("Belge bulunamadı."); return; }
+            if (model == null)
+            {
+                MessageBox.Show("Belge bulunamadı.");
+                return;
+            }
             model.Xslt = SeciliXslt();
             var form = new EPostaForm(model.EvrakNo + " numaralı müstahsil makbuzu", viewPath, Modul.Mm, durum, model, model.P_Id, null, null, _mmBootstrapper);
             form.ShowDialog();
@@ -465,11 +524,15 @@ namespace fendaVan._0.Mm
                 new PdfViewForm(Modul.MM, "html", liste, Enums.Modultipi.Giden, Enums.YanitTipi.AsilBelge).ShowDialog();
         }
 
-        private List<eMmModel> GonderilenIndir(bool CiktiTipiHtml)
+        private List<eMmModel> GonderilenIndir(bool CiktiTipiHtml, BackgroundWorker worker = null)
         {
             var liste = new List<eMmModel>();
             var secilenler = Secilenler(dgGonderilenBelgeler, "GonderilenSec").ToList();
-            if (secilenler.Count == 0) { MessageBox.Show("Belge(ler) seçilmelidir."); return liste; }
+            if (secilenler.Count == 0)
+            {
+                MessageBox.Show("Belge(ler) seçilmelidir.");
+                return liste;
+            }
             ViewPathExists();
             foreach (var row in secilenler)
             {
@@ -477,10 +540,15 @@ namespace fendaVan._0.Mm
                 if (model == null) continue;
                 var istek = new BelgeIndirRequest { Ettn = model.ETTN, GibEvrakNo = model.GibEvrakNo, CiktiTipi = CiktiTipiHtml ? Enums.CiktiTipi.HTML : Enums.CiktiTipi.PDF };
                 var indir = CiktiTipiHtml ? _mmBootstrapper.MmHtmlIndir(istek) : _mmBootstrapper.MmPdfIndir(istek);
-                if (!indir.IsSuccessfull) { MessageBox.Show(indir.ErrorMessage, "Web Service Hatası"); continue; }
+                if (!indir.IsSuccessfull)
+                {
+                    MessageBox.Show(indir.ErrorMessage, "Web Service Hatası");
+                    continue;
+                }
                 if (CiktiTipiHtml) FileOperation.SaveHtmlFile(indir.Data.Dokuman, model.ETTN, viewPath);
                 else FileOperation.SavePdfFile(indir.Data.Dokuman, model.ETTN, viewPath);
                 liste.Add(model);
+                worker?.ReportProgress(liste.Count - 1);
             }
             return liste;
         }
@@ -489,19 +557,30 @@ namespace fendaVan._0.Mm
         {
             if (bwGonderilenBelgePdfHazirla.IsBusy) return;
             GonderilenBelgelerPdfKaydetList = new List<eMmModel>();
+            frmProgress = new ProgressBarForm();
+            ProgressText = "Pdf(ler) hazırlanıyor.. ";
             bwGonderilenBelgePdfHazirla.RunWorkerAsync();
+            frmProgress.ShowDialog();
         }
 
         private void bwGonderilenBelgePdfHazirla_DoWork(object sender, DoWorkEventArgs e)
         {
-            Invoke(new MethodInvoker(() => GonderilenBelgelerPdfKaydetList = GonderilenIndir(false)));
+            Invoke(new MethodInvoker(() => GonderilenBelgelerPdfKaydetList = GonderilenIndir(false, (BackgroundWorker)sender)));
             GonderilenBelgelerPdfKaydetListCount = GonderilenBelgelerPdfKaydetList.Count;
         }
 
-        private void bwGonderilenBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
+        private void bwGonderilenBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            if (frmProgress == null) return;
+            var toplam = Secilenler(dgGonderilenBelgeler, "GonderilenSec").Count();
+            frmProgress.ProgressMaxValue = toplam;
+            frmProgress.ProgressValue = e.ProgressPercentage + 1;
+            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1) + "/" + toplam;
+        }
 
         private void bwGonderilenBelgePdfHazirla_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            frmProgress?.Close();
             if (GonderilenBelgelerPdfKaydetSecili)
             {
                 GonderilenBelgelerPdfKaydetSecili = false;
@@ -519,13 +598,20 @@ namespace fendaVan._0.Mm
         {
             if (bwGonderilenBelgePdfHazirla.IsBusy) return;
             GonderilenBelgelerPdfKaydetSecili = true;
+            frmProgress = new ProgressBarForm();
+            ProgressText = "Pdf(ler) kaydediliyor.. ";
             bwGonderilenBelgePdfHazirla.RunWorkerAsync();
+            frmProgress.ShowDialog();
         }
 
         private void btnXmlIndir_Click(object sender, EventArgs e)
         {
             var secilenler = Secilenler(dgGonderilenBelgeler, "GonderilenSec").ToList();
-            if (secilenler.Count == 0) { MessageBox.Show("Belge(ler) seçilmelidir."); return; }
+            if (secilenler.Count == 0)
+            {
+                MessageBox.Show("Belge(ler) seçilmelidir.");
+                return;
+            }
             using (var dialog = new FolderBrowserDialog())
             {
                 if (dialog.ShowDialog() != DialogResult.OK) return;
@@ -533,20 +619,30 @@ namespace fendaVan._0.Mm
                 {
                     var model = _mmBusiness.MmGetirByPId(row.Cells["GonderilenP_Id"].Value.ToString());
                     var xml = _mmBootstrapper.MmXmlIndir(new BelgeIndirRequest { Ettn = model.ETTN, GibEvrakNo = model.GibEvrakNo, CiktiTipi = Enums.CiktiTipi.XML });
-                    if (!xml.IsSuccessfull) { MessageBox.Show(xml.ErrorMessage, "Web Service Hatası"); return; }
+                    if (!xml.IsSuccessfull)
+                    {
+                        MessageBox.Show(xml.ErrorMessage, "Web Service Hatası");
+                        return;
+                    }
                     FileOperation.SaveXmlFile(xml.Data.Dokuman, model.GibEvrakNo, dialog.SelectedPath);
                 }
             }
         }
 
-        private void btnGonderilenExcel_Click(object sender, EventArgs e) { Excel(dgGonderilenBelgeler, "Gönderilen Müstahsil Makbuzları"); }
+        private void btnGonderilenExcel_Click(object sender, EventArgs e)
+        {
+            Excel(dgGonderilenBelgeler, "Gönderilen Müstahsil Makbuzları");
+        }
 
         private void btnGonderilenEpostaGonder_Click(object sender, EventArgs e)
         {
             EPostaGonder(dgGonderilenBelgeler, "GonderilenSec", "GonderilenP_Id", Enums.BelgeDurumBilgisi.Gonderilen);
         }
 
-        private void btnGonderilenKontorSatinAl_Click(object sender, EventArgs e) { btnGonderilecekKontorSatinAl_Click(sender, e); }
+        private void btnGonderilenKontorSatinAl_Click(object sender, EventArgs e)
+        {
+            btnGonderilecekKontorSatinAl_Click(sender, e);
+        }
 
         private void btnBelgeIptalEt_Click(object sender, EventArgs e)
         {
@@ -597,8 +693,15 @@ namespace fendaVan._0.Mm
 
         #region Grid cosmetics
 
-        private void dgGonderilecekBelgeler_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) { DurumRengi(dgGonderilecekBelgeler, "GonderilecekDurumKodu", e); }
-        private void dgGonderilenBelgeler_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) { DurumRengi(dgGonderilenBelgeler, "GonderilenDurumKodu", e); }
+        private void dgGonderilecekBelgeler_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DurumRengi(dgGonderilecekBelgeler, "GonderilecekDurumKodu", e);
+        }
+
+        private void dgGonderilenBelgeler_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DurumRengi(dgGonderilenBelgeler, "GonderilenDurumKodu", e);
+        }
 
         private void DurumRengi(DataGridView grid, string kolon, DataGridViewCellFormattingEventArgs e)
         {
@@ -609,8 +712,15 @@ namespace fendaVan._0.Mm
                 : durum == 9999.ToString() ? Color.LightYellow : e.CellStyle.BackColor;
         }
 
-        private void dgGonderilecekBelgeler_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e) { SatirSec(dgGonderilecekBelgeler, e); }
-        private void dgGonderilenBelgeler_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e) { SatirSec(dgGonderilenBelgeler, e); }
+        private void dgGonderilecekBelgeler_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            SatirSec(dgGonderilecekBelgeler, e);
+        }
+
+        private void dgGonderilenBelgeler_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            SatirSec(dgGonderilenBelgeler, e);
+        }
 
         private void SatirSec(DataGridView grid, DataGridViewCellMouseEventArgs e)
         {
@@ -644,8 +754,31 @@ namespace fendaVan._0.Mm
             if (cozum != null) toolTipEMm.SetToolTip(dgGonderilecekBelgeler, cozum.CozumAciklama);
         }
 
-        private void dgGonderilecekBelgeler_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
-        private void dgGonderilenBelgeler_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
+        private void dgGonderilecekBelgeler_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            // Only the header cell of the first column repositions the select-all checkbox.
+            if (e.RowIndex == -1 && e.ColumnIndex == 0)
+                ResetCheckBoxLocation(dgGonderilecekBelgeler, checkboxGonderilecek, e.ColumnIndex, e.RowIndex);
+        }
+
+        private void dgGonderilenBelgeler_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex == -1 && e.ColumnIndex == 0)
+                ResetCheckBoxLocation(dgGonderilenBelgeler, checkboxGonderilen, e.ColumnIndex, e.RowIndex);
+        }
+
+        /// <summary>
+        /// Centers the checkbox in the header cell, plus 1 pixel.
+        /// </summary>
+        private void ResetCheckBoxLocation(DataGridView dataGridView, CheckBox checkBox, int ColumnIndex, int RowIndex)
+        {
+            Rectangle rect = dataGridView.GetCellDisplayRectangle(ColumnIndex, RowIndex, true);
+
+            Point p = new Point();
+            p.X = rect.Location.X + (rect.Width - checkBox.Width) / 2 + 1;
+            p.Y = rect.Location.Y + (rect.Height - checkBox.Height) / 2 + 1;
+            checkBox.Location = p;
+        }
 
         private void dgGonderilecekBelgeler_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {

@@ -27,7 +27,7 @@ namespace fendaVan._0.Mm.Business
                 "'TRY' as ParaBirimi, fe.DURUMKODU as DurumKodu, fe.HATAMESAJI as DurumAciklama, (ISNULL(fe.DURUMKODU, '') + ' ' + ISNULL(fe.HATAMESAJI, '')) as DurumDetayi, " +
                 "fe.GIBEVRAKNO as GibEvrakNo, fe.GONDERIMTARIHI as GonderimTarihi, fe.KONTROLZAMANI as SonKontrolTarihi, ISNULL(fe.GIBDK, 0) as GibDk, " +
                 "CASE fe.EPOSTA_GONDERILDI WHEN 1 THEN 'Gönderildi' ELSE 'Gönderilmedi' end as EpostaGonderildi, " +
-                "CONVERT(decimal(18, 2), m.TUTARTL) as GenelToplam, CONVERT(decimal(18, 2), m.TUTARTL - m.STOPAJTL - m.BORSATESCILTL - m.SGKPRIMTL - m.MERAFONUTL) as NetToplam, " +
+                "CONVERT(decimal(18, 2), m.TUTARTL - m.STOPAJTL - m.BORSATESCILTL - m.SGKPRIMTL - m.MERAFONUTL) as GenelToplam, CONVERT(decimal(18, 2), m.TUTARTL) as NetToplam, " +
                 "CONVERT(decimal(18, 2), m.STOPAJTL) as StopajToplami, CONVERT(decimal(18, 2), m.BORSATESCILTL) as BorsaTescilToplami, " +
                 "CONVERT(decimal(18, 2), m.SGKPRIMTL) as SgkPrimKesintiToplami, CONVERT(decimal(18, 2), m.MERAFONUTL) as MeraFonuToplami " +
                 "from (select P_ID, MAX(EVRAKNO) as EVRAKNO, MAX(EVRAKTAR) as EVRAKTAR, MAX(CARIREF) as CARIREF, MAX(CARIADI) as CARIADI, MAX(VERGINO) as VERGINO, " +

@@ -140,11 +140,19 @@ namespace Integrators
             var (p, xml, error) = Open(a, sd);
             var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            // a batch (several documents in one package): each is checked and kept on its own, under the package's queue
+            var parts = error != null ? new List<(Parsed, byte[])>() : Store.Split(xml).Select(x => (Store.Parse(x), x)).ToList();
+            if (parts.Count > 1) (p, xml) = parts[0];
+            var errors = error != null ? new List<string> { error } : parts.SelectMany(x => store.CheckSend("D", a, x.Item1)).ToList();
             if (errors.Count > 0)
             {
                 queue.Error = string.Join(" ", errors);
                 return O("return", F("id", queue.Id), F("msg", queue.Error), F("hash", sd?.Str("hash")));
+            }
+            foreach (var (pp, px) in parts.Skip(1))
+            {
+                var dp = store.Add("D", pp.Kind, pp, px);
+                store.Change(() => dp.EnvelopeUuid = queue.Id);
             }
             if (p.Kind == "Receipt") p.ReferenceUuid = store.Query(x => x.Integrator == "D" && x.Kind == "Despatch" && (x.Uuid == p.ReferenceUuid || x.Id == p.ReferenceUuid)).FirstOrDefault()?.Uuid ?? p.ReferenceUuid;
             var d = store.Add("D", p.Kind, p, xml);

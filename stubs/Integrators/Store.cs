@@ -136,6 +136,25 @@ namespace Integrators
 
         static readonly string[] DocRoots = { "Invoice", "DespatchAdvice", "ReceiptAdvice", "CreditNote", "SelfEmployedReceipt", "NonTaxPayerInvoice", "ApplicationResponse", "eArsivVeri" };
 
+        /// <summary>A package holding several documents (a batch), as one package per document; any other as it is.</summary>
+        public static List<byte[]> Split(byte[] xml)
+        {
+            XDocument all;
+            try { all = XDocument.Load(new MemoryStream(xml)); }
+            catch (Exception) { return new List<byte[]> { xml }; }
+            bool Top(XElement e) => DocRoots.Contains(e.Name.LocalName) && !e.Ancestors().Any(x => DocRoots.Contains(x.Name.LocalName));
+            var count = all.Root.DescendantsAndSelf().Count(Top);
+            if (count < 2) return new List<byte[]> { xml };
+            return Enumerable.Range(0, count).Select(i =>
+            {
+                var one = new XDocument(all);
+                one.Root.DescendantsAndSelf().Where(Top).Where((e, j) => j != i).ToList().ForEach(e => e.Remove());
+                var ms = new MemoryStream();
+                one.Save(ms);
+                return ms.ToArray();
+            }).ToList();
+        }
+
         public static Parsed Parse(byte[] xml)
         {
             var p = new Parsed();

@@ -232,7 +232,8 @@ namespace fendaVan._0.Mm
                 else
                 {
                     var onEk = model.EvrakNo.Substring(0, 7);
-                    var sonNumara = _mmBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk }, sira, secilenler.Count);
+                    // In a batch the integrator is asked for the first number only; the rest follow it.
+                    var sonNumara = _mmBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk, TopluGonderim = secilenler.Count > 1, TopluGonderimSiraNo = sira - 1 }, sira, secilenler.Count);
                     if (!sonNumara.IsSuccessfull)
                     {
                         MessageBox.Show(sonNumara.ErrorMessage, "Web Service Hatası");
@@ -424,7 +425,7 @@ namespace fendaVan._0.Mm
 
         private void bwGonderilecekBelgePdfHazirla_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            frmProgress?.Close();
+            Invoke(new MethodInvoker(() => frmProgress?.Close()));
             if (GonderilecekBelgelerPdfKaydetList.Count > 0)
                 new PdfViewForm(Modul.MM, "pdf", GonderilecekBelgelerPdfKaydetList, Enums.Modultipi.Giden, Enums.YanitTipi.AsilBelge).ShowDialog();
         }
@@ -457,7 +458,7 @@ namespace fendaVan._0.Mm
 
         private void bwGonderilecekBelgePdfKaydet_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            frmProgress?.Close();
+            Invoke(new MethodInvoker(() => frmProgress?.Close()));
             if (GonderilecekPdfKaydetSeciliCount == 0) return;
             using (var dialog = new FolderBrowserDialog())
                 if (dialog.ShowDialog() == DialogResult.OK)
@@ -580,7 +581,7 @@ namespace fendaVan._0.Mm
 
         private void bwGonderilenBelgePdfHazirla_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            frmProgress?.Close();
+            Invoke(new MethodInvoker(() => frmProgress?.Close()));
             if (GonderilenBelgelerPdfKaydetSecili)
             {
                 GonderilenBelgelerPdfKaydetSecili = false;

@@ -196,7 +196,9 @@ namespace fendaVan._0.Mm.Business
 
         public int MmEPostaGonderimDurumuKaydet(string pID, bool deger)
         {
-            return ticariConn.KomutCalistir("update FATURA_EK set EPOSTA_GONDERILDI = @DEGER where P_ID = @P_ID", Genel.ConnType,
+            // A voucher not sent yet has no FATURA_EK row: its row is made with the e-mail state.
+            return ticariConn.KomutCalistir("if exists (select * from FATURA_EK where P_ID = @P_ID) update FATURA_EK set EPOSTA_GONDERILDI = @DEGER where P_ID = @P_ID " +
+                "else insert into FATURA_EK (P_ID, EPOSTA_GONDERILDI) values (@P_ID, @DEGER)", Genel.ConnType,
                 new Dictionary<string, object> { { "@DEGER", deger ? 1 : 0 }, { "@P_ID", pID } });
         }
 

@@ -486,7 +486,19 @@ namespace fendaVan._0.Mm
                 return;
             }
             model.Xslt = SeciliXslt();
-            var form = new EPostaForm(model.EvrakNo + " numaralı müstahsil makbuzu", viewPath, Modul.Mm, durum, model, model.P_Id, null, null, _mmBootstrapper);
+            // A voucher not sent yet goes out as its own XML and the PDF made from it; a sent one is downloaded.
+            string xml = null;
+            if (durum == Enums.BelgeDurumBilgisi.Gonderilecek)
+            {
+                var xmlResponse = _mmBootstrapper.MmXmlDokumaniOlustur(new DokumanRequest { eMmModel = model });
+                if (!xmlResponse.IsSuccessfull)
+                {
+                    MessageBox.Show(xmlResponse.ErrorMessage);
+                    return;
+                }
+                xml = xmlResponse.Data;
+            }
+            var form = new EPostaForm(model.EvrakNo + " numaralı müstahsil makbuzu", viewPath, Modul.Mm, durum, model, model.P_Id, xml, xml == null ? null : model.Xslt, _mmBootstrapper);
             form.ShowDialog();
             LoadData();
         }

@@ -252,6 +252,12 @@ namespace EDonusum.Tests
                 var ek = p.Calistir(() => new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId(veriTabani, pId));
                 Assert.Equal("9999", ek.DurumKodu);
                 Assert.False(string.IsNullOrEmpty(ek.GibEvrakNo));
+
+                // the integrator has delivered it: the window's status query writes the final state back
+                Thread.Sleep(1500);
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
+                p.Tikla("btnGonderilecekDurumKontrolu_Click");
+                Assert.True(p.Bekle(() => new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId(veriTabani, pId).DurumKodu == "14000"), "no final state; " + p);
             }
         }
 
@@ -270,6 +276,13 @@ namespace EDonusum.Tests
                 var ek = p.Calistir(() => new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId));
                 Assert.Equal("9999", ek.DURUMKODU);
                 Assert.False(string.IsNullOrEmpty(ek.GIBEVRAKNO));
+
+                // the integrator has delivered it: the window's status query writes the final state back and moves it to the sent list
+                Thread.Sleep(1500);
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
+                p.Tikla("btnGonderilecekDurumKontrolu_Click");
+                Assert.True(p.Bekle(() => new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId).GONDERILDI == 1), "not moved to the sent list; " + p);
+                Assert.Equal("14000", p.Calistir(() => new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId)).DURUMKODU);
             }
         }
 

@@ -245,6 +245,8 @@ namespace EDonusum.Tests
                 var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
                 var veriTabani = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekVeriTabani");
 
+                // a Dorlaria e-SMM built earlier in this process (ServiceLayerTests) leaves its batch list, which would queue this KolaySoft send as Dorlaria's
+                fendaVan._0.Smm.Dorlaria.Document.ESmmDorlariaDocument._dorlariaSmmList = null;
                 p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
                 p.Tikla("btnBelgeGonder_Click");
 

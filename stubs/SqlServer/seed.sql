@@ -7,7 +7,7 @@ CREATE TABLE FirmalarListesi (Klavuz nvarchar(30), SubeKodu nvarchar(5), Adi nva
   vergino nvarchar(20), vergidairesi nvarchar(50), MukellefTuru smallint, adres nvarchar(200), Cadde nvarchar(50), Bulvar nvarchar(50),
   Mahellekoy nvarchar(50), Dkn nvarchar(10), Ikn nvarchar(10), Ada_Parsel_No nvarchar(30), semt nvarchar(50), sehir nvarchar(50), pk nvarchar(10),
   tel nvarchar(20), fax nvarchar(20), alankodu nvarchar(5), alankodufax nvarchar(5), email nvarchar(100), web nvarchar(100), kureh nvarchar(30), gmorid nvarchar(30))
-INSERT INTO FirmalarListesi VALUES ('DEMO', '1', N'DEMO TİCARET A.Ş.', N'DEMO TİCARET A.Ş.', '', '1234567801', N'Kadıköy', 1, N'Moda Cad. No:1', N'Moda', '',
+INSERT INTO FirmalarListesi VALUES ('DEMO', '1', N'DEMO TİCARET A.Ş.', '', '', '1234567801', N'Kadıköy', 1, N'Moda Cad. No:1', N'Moda', '',
   N'Caferağa', '1', '2', '', N'Kadıköy', N'İstanbul', '34710', '2165550101', '2165550102', '216', '216', 'info@demo.example', 'www.demo.example', 'E', 'G')
 CREATE TABLE dovizcin (Kod smallint, Dovizcinsi nvarchar(10), Aciklama nvarchar(50))
 INSERT INTO dovizcin VALUES (1, 'TL', N'Türk Lirası')
@@ -25,7 +25,7 @@ INSERT INTO PARABIRIMI VALUES ('USD', 'US Dollar')
 INSERT INTO PARABIRIMI VALUES ('EUR', 'Euro')
 INSERT INTO PARABIRIMI VALUES ('GBP', 'Pound Sterling')
 CREATE TABLE tbSmmAyar (Kullanici_id int, Form nvarchar(50), ini ntext)
-INSERT INTO tbSmmAyar VALUES (0, 'Tayarlardialog', N'tckimlikno=12345678901
+INSERT INTO tbSmmAyar VALUES (0, 'Tayarlardialog', N'tckimlikno=23456789138
 vergidairesi=Kadıköy
 adres=Moda Cad. No:3
 muhil=İstanbul

@@ -245,6 +245,8 @@ namespace EDonusum.Tests
                 var pId = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekP_Id");
                 var veriTabani = Hucre(p, "dgGonderilecekBelgeler", "GonderilecekVeriTabani");
 
+                // a Dorlaria e-SMM built earlier in this process (ServiceLayerTests) leaves its batch list, which would queue this KolaySoft send as Dorlaria's
+                fendaVan._0.Smm.Dorlaria.Document.ESmmDorlariaDocument._dorlariaSmmList = null;
                 p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
                 p.Tikla("btnBelgeGonder_Click");
 
@@ -252,6 +254,12 @@ namespace EDonusum.Tests
                 var ek = p.Calistir(() => new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId(veriTabani, pId));
                 Assert.Equal("9999", ek.DurumKodu);
                 Assert.False(string.IsNullOrEmpty(ek.GibEvrakNo));
+
+                // the integrator has delivered it: the window's status query writes the final state back
+                Thread.Sleep(1500);
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
+                p.Tikla("btnGonderilecekDurumKontrolu_Click");
+                Assert.True(p.Bekle(() => new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId(veriTabani, pId).DurumKodu == "14000"), "no final state; " + p);
             }
         }
 
@@ -270,6 +278,13 @@ namespace EDonusum.Tests
                 var ek = p.Calistir(() => new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId));
                 Assert.Equal("9999", ek.DURUMKODU);
                 Assert.False(string.IsNullOrEmpty(ek.GIBEVRAKNO));
+
+                // the integrator has delivered it: the window's status query writes the final state back and moves it to the sent list
+                Thread.Sleep(1500);
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec");
+                p.Tikla("btnGonderilecekDurumKontrolu_Click");
+                Assert.True(p.Bekle(() => new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId).GONDERILDI == 1), "not moved to the sent list; " + p);
+                Assert.Equal("14000", p.Calistir(() => new fendaVan._0.Mm.Business.MmBusiness().MmDetayEkGetirFromPId(pId)).DURUMKODU);
             }
         }
 

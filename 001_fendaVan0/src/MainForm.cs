@@ -121,7 +121,7 @@ namespace fendaVan._0
         {
             dgGonderilecek.DataSource = Sorgula("select F.P_ID, F.CARIP_ID, F.EVRAKNO, F.EVRAKTAR, F.CARIADI, F.GENELTOPLAM, F.DOVIZC, C.VERGINO, C.TCNO " +
                 "from FATURA F left join CARIGEN C on C.REF = F.CARIREF where ISNULL(F.IPTAL,0) = 0 and " + (Genel.EArsiv ? "F.EARSIV" : "F.EFATURA") + " = 1 " +
-                "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) order by F.EVRAKTAR",
+                "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) and not exists (select 1 from FATURA_EK K where K.P_ID = F.P_ID and K.GONDERILDI = 1) order by F.EVRAKTAR",
                 "@BAS", dtBaslangic.Value.Date, "@BIT", dtBitis.Value.Date.AddDays(1));
         }
 
@@ -471,8 +471,13 @@ namespace fendaVan._0
                 MessageBox.Show(iptal.ErrorMessage, "Web Service Hatası");
                 return;
             }
+            Sorgula("update FATURA_EARSIV set DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, ZDK = @ZDK, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
+                "@DURUMKODU", ((int)DurumKodlari.ArsivFaturaDurumKodlari.Iptal).ToString(), "@SVCMESSAGE", DurumAciklamalari.SmmDurumAciklamalari.Iptal,
+                "@ZDK", (int)ZdkEnum.Iptal, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
             if (xml.IsSuccessfull && !string.IsNullOrEmpty(row["EPOSTA"].ToString()))
                 _earsivIslemleri.Fatura_IptalMailGonder_EArsiv(xml.Data.Dokuman, row);
+            GonderilenleriGetir();
+            _earsivIslemleri.EarsivFaturaListesiYenile();
             MessageBox.Show(row["GIBEVRAKNO"] + " numaralı e-Arşiv fatura iptal edilmiştir.");
         }
 

@@ -49,9 +49,25 @@ namespace fendaVan._0._2k5k
             }
             new GuncellemeForm().DbUpdate();
             EFaturaGenelIslemler.Irsaliye_Tablolari_Doldur();
+            // With no stored user name, this is first-time setup, as in the other module windows.
+            if (string.IsNullOrWhiteSpace(Genel.KullaniciAdi) && !string.IsNullOrWhiteSpace(Genel.firmaVergiNo))
+            {
+                var ilk = _2k5kBootstrapper.IlkKullaniciBilgileriniGetir(new IlkKullaniciRequest { VergiNo = Genel.firmaVergiNo });
+                IlkKullaniciResponse bilgi = ilk.IsSuccessfull && ilk.Data != null ? ilk.Data : new IlkKullaniciResponse();
+                if (new YeniKullaniciAyarlar(bilgi.KullaniciAdi ?? string.Empty, bilgi.GondericiBirimi ?? string.Empty, bilgi.PostaKutusu ?? string.Empty, Genel.EDonusumModul).ShowDialog() == DialogResult.Cancel)
+                {
+                    Application.Exit();
+                    return;
+                }
+            }
             EFLISANSBIL ayar = _2k5kBusiness.EArsiv2k5kAyarlariniGetir();
             if (ayar != null && !string.IsNullOrWhiteSpace(ayar.EARSIV2K5K_FONEKI))
                 tbOnEk.Text = ayar.EARSIV2K5K_FONEKI.Trim() + Genel.CalismaYili;
+            if (ayar != null)
+            {
+                tbKullanici.Text = ayar.EARSIV2K5K_USER;
+                tbSifre.Text = ayar.EARSIV2K5K_USER_SIFRE;
+            }
             dgSubeler.DataSource = _2k5kBusiness.EArsiv2k5kSubeleriGetir();
             btnListele_Click(sender, e);
         }
@@ -68,17 +84,28 @@ namespace fendaVan._0._2k5k
         }
 
         /// <summary>
-        /// Builds the selected invoice under the next number and sends it, or (Düzenle) sends it again
-        /// as an edit.
+        /// The selected row's invoice as it is now in the database; null (with a message) when there is none.
+        /// </summary>
+        private DataRow FaturaGetir(DataGridView dg)
+        {
+            DataRow row = SeciliSatir(dg);
+            DataTable fatura = row == null ? null : _2k5kBusiness.FaturaGetirByPId(row["P_ID"].ToString());
+            if (fatura == null || fatura.Rows.Count == 0)
+            {
+                MessageBox.Show("Fatura seçiniz.");
+                return null;
+            }
+            return fatura.Rows[0];
+        }
+
+        /// <summary>
+        /// Builds the selected invoice under the next number and sends it.
         /// </summary>
         private void btnBelgeGonder_Click(object sender, EventArgs e)
         {
-            DataRow row = SeciliSatir(dgGonderilecek);
+            DataRow row = FaturaGetir(dgGonderilecek);
             if (row == null)
-            {
-                MessageBox.Show("Gönderilecek fatura seçiniz.");
                 return;
-            }
             string onEk = tbOnEk.Text.Trim();
             if (onEk.Length != 7)
             {
@@ -109,15 +136,52 @@ namespace fendaVan._0._2k5k
                 MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            var gonder = sender == btnDuzenle ? _2k5kBootstrapper.EArsiv2k5kDuzenle(gonderilecek) : _2k5kBootstrapper.Gonder(gonderilecek);
+            var gonder = _2k5kBootstrapper.Gonder(gonderilecek);
             if (!gonder.IsSuccessfull)
             {
                 MessageBox.Show(gonder.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            _2k5kBusiness.Earsiv2k5kGidenFaturaDurumuGuncelle(row["P_ID"].ToString(), faturaNo, xmlSonucu.EArsivGonderimTuru, Genel.firmaMailBoxGb, xmlSonucu.AliciPostaKutusu, xmlSonucu.VknTckn);
+            _2k5kBusiness.Earsiv2k5kGidenFaturaDurumuGuncelle(row["P_ID"].ToString(), faturaNo, xmlSonucu.EArsivGonderimTuru, Genel.firmaMailBoxGb, xmlSonucu.AliciPostaKutusu, xmlSonucu.VknTckn, xmlSonucu.UUID);
             btnListele_Click(sender, e);
             MessageBox.Show(faturaNo + " numaralı fatura gönderilmiştir.");
+        }
+
+        /// <summary>
+        /// Corrects a sent invoice: builds it again under its GİB number and sends it as an edit.
+        /// </summary>
+        private void btnDuzenle_Click(object sender, EventArgs e)
+        {
+            DataRow row = FaturaGetir(dgGonderilen);
+            if (row == null)
+                return;
+            string faturaNo = row["GIBEVRAKNO"].ToString();
+            string xslt = cbXslt.SelectedItem == null ? string.Empty : _2k5kBootstrapper.DefaultContent(((XsltResponse)cbXslt.SelectedItem).Dokuman).Data;
+            var xmlSonucu = new UBL21XML(Genel.ConnType, Genel.FirmaKlavuzAdi, Genel.CalismaYili, row["P_ID"].ToString(), row["CARIP_ID"].ToString(), Genel.FinansmanConn_Str)
+                .UBLXmlOlustur_12(faturaNo, "TEMELFATURA", true, string.Empty, xslt, cbXslt.Text);
+            if (!xmlSonucu.IsGecerli)
+            {
+                MessageBox.Show(faturaNo + " numaralı faturanın xml'i oluşturulamadı. " + xmlSonucu.HataAciklamasi);
+                return;
+            }
+            var dokuman = _2k5kBootstrapper.EArsiv2k5kDokumaniOlustur(new DokumanRequest { UblXmlSonucu = xmlSonucu, SessionId = string.Empty },
+                new SmsValidation { SMSReferenceCode = tbSmsReferans.Text.Trim(), SMSVerificationCode = tbSmsKodu.Text.Trim() });
+            var gonderilecek = new GonderilecekRequest { SessionId = string.Empty, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman };
+            var kontrol = _2k5kBootstrapper.EArsiv2k5kKontrol(gonderilecek);
+            if (!kontrol.IsSuccessfull)
+            {
+                MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
+                return;
+            }
+            var duzenle = _2k5kBootstrapper.EArsiv2k5kDuzenle(gonderilecek);
+            if (!duzenle.IsSuccessfull)
+            {
+                MessageBox.Show(duzenle.ErrorMessage, "Web Service Hatası");
+                return;
+            }
+            _2k5kBusiness.Earsiv2k5kGidenFaturaDurumuGuncelle(row["P_ID"].ToString(), faturaNo, xmlSonucu.EArsivGonderimTuru, Genel.firmaMailBoxGb, xmlSonucu.AliciPostaKutusu, xmlSonucu.VknTckn, xmlSonucu.UUID);
+            btnListele_Click(sender, e);
+            MessageBox.Show(faturaNo + " numaralı fatura düzenlenmiştir.");
         }
 
         private void btnXmlIndir_Click(object sender, EventArgs e)
@@ -174,6 +238,42 @@ namespace fendaVan._0._2k5k
                 return;
             _2k5kBusiness.EArsiv2k5kOnekEkle(new EFATURASUBEONEKI { ONEKI = tbOnEk.Text.Trim().Substring(0, 3), FATURANO = tbOnEk.Text.Trim() + "000000000", SUBENO = sube.SUBENO, LASTDATE = DateTime.Today });
             dgSubeler_SelectionChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Updates each listed prefix's last number and date from the integrator.
+        /// </summary>
+        private void btnOnEkKontrolEt_Click(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow satir in dgOnEk.Rows)
+            {
+                var onEk = (EFATURASUBEONEKI)satir.DataBoundItem;
+                var sonNumara = _2k5kBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk.ONEKI.Trim() + Genel.CalismaYili });
+                if (!sonNumara.IsSuccessfull)
+                {
+                    MessageBox.Show(sonNumara.ErrorMessage, "Web Service Hatası");
+                    return;
+                }
+                _2k5kBusiness.EArsiv2k5kOnekDuzenle(new EFATURASUBEONEKI { REF = onEk.REF, ONEKI = onEk.ONEKI, FATURANO = sonNumara.Data.EvrakNo, LASTDATE = sonNumara.Data.Tarih });
+            }
+            dgSubeler_SelectionChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Keeps one settings record: inserted when none exists, updated otherwise.
+        /// </summary>
+        private void btnAyarKaydet_Click(object sender, EventArgs e)
+        {
+            EFLISANSBIL ayar = _2k5kBusiness.EArsiv2k5kAyarlariniGetir();
+            bool yeni = ayar == null;
+            ayar = ayar ?? new EFLISANSBIL();
+            ayar.EARSIV2K5K_USER = tbKullanici.Text.Trim();
+            ayar.EARSIV2K5K_USER_SIFRE = tbSifre.Text;
+            ayar.EARSIV2K5K_FONEKI = tbOnEk.Text.Trim().Length >= 3 ? tbOnEk.Text.Trim().Substring(0, 3) : ayar.EARSIV2K5K_FONEKI;
+            ayar.EARSIV2K5K_XSLT = cbXslt.Text;
+            int sonuc = yeni ? _2k5kBusiness.EArsiv2k5kAyarKaydet(ayar) : _2k5kBusiness.EArsiv2k5kAyarDuzenle(ayar);
+            if (sonuc > 0)
+                MessageBox.Show("Ayarlar başarı ile kaydedilmiştir.");
         }
 
         private void btnOnEkSil_Click(object sender, EventArgs e)

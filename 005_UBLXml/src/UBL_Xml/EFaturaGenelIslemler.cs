@@ -495,14 +495,14 @@ namespace UBL_Xml
         }
 
         /// <summary>
-        /// The e-Arşiv list of the main form: re-reads the grid's FATURA_EARSIV rows.
+        /// The e-Arşiv list of the main form: re-reads the grid's FATURA_EARSIV rows of e-Arşiv invoices (ISARSIV 1).
         /// </summary>
         public static void EarsivFaturaListesiYenile()
         {
             if (Genel.eArsivFaturaGrid == null)
                 return;
             Genel.eArsivFaturaGrid.DataSource = Genel.ticariConn.TablodanDataTableOku(
-                "select E.*, F.EVRAKNO, F.EVRAKTAR, F.CARIADI, F.GENELTOPLAM from FATURA_EARSIV E inner join FATURA F on F.P_ID = E.P_ID order by F.EVRAKTAR desc", Genel.ConnType);
+                "select E.*, F.EVRAKNO, F.EVRAKTAR, F.CARIADI, F.GENELTOPLAM from FATURA_EARSIV E inner join FATURA F on F.P_ID = E.P_ID where E.ISARSIV = 1 order by F.EVRAKTAR desc", Genel.ConnType);
         }
 
         #endregion

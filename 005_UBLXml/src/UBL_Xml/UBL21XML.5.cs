@@ -243,6 +243,12 @@ namespace UBL_Xml
                         invoice.Note.Add(new cbc.Note { PrimitiveValue = kolon.ColumnName + " : " + z.Fatura_BaslikEkRow[kolon] });
 
                 adim = "Ek belgeler";
+                if (!string.IsNullOrEmpty(xsltIcerik))
+                {
+                    invoice.AdditionalDocumentReference.Add(EkBelgeOlustur(invoice.UUID.PrimitiveValue, "XSLT",
+                        (string.IsNullOrEmpty(xsltAdi) ? "dizayn" : xsltAdi) + ".xslt", "application/xml", Encoding.UTF8.GetBytes(xsltIcerik)));
+                    sonuc.EklenenXsltAdi = xsltAdi;
+                }
                 if (eArsiv)
                 {
                     string gonderimSekli = Alan(z.EArsivRow, "GONDERIMSEKLI");
@@ -258,12 +264,6 @@ namespace UBL_Xml
                     string webAdresi = Alan(z.EArsivRow, "WEBADRESI");
                     if (!string.IsNullOrEmpty(webAdresi))
                         invoice.Note.Add(new cbc.Note { PrimitiveValue = "İnternet satışı : " + webAdresi + " " + Alan(z.EArsivRow, "ODEMESEKLI") + " " + Alan(z.EArsivRow, "ODEMETARIHI") });
-                }
-                if (!string.IsNullOrEmpty(xsltIcerik))
-                {
-                    invoice.AdditionalDocumentReference.Add(EkBelgeOlustur(invoice.UUID.PrimitiveValue, "XSLT",
-                        (string.IsNullOrEmpty(xsltAdi) ? "dizayn" : xsltAdi) + ".xslt", "application/xml", Encoding.UTF8.GetBytes(xsltIcerik)));
-                    sonuc.EklenenXsltAdi = xsltAdi;
                 }
                 foreach (DataRow ek in Satirlar(z.CariEfatura_EkBelge))
                 {

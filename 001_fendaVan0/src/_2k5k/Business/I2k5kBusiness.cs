@@ -27,10 +27,10 @@ namespace fendaVan._0._2k5k.Business
         int EArsiv2k5kOnekDuzenle(EFATURASUBEONEKI EARSIV2K5Konek);
         int EArsiv2k5kOnekSil(int id);
         /// <summary>
-        /// Returns whether the sent invoice's record was updated with its document number, send
-        /// type and mailbox details.
+        /// Returns whether the sent invoice's record was updated with its document number, ETTN,
+        /// send type and mailbox details.
         /// </summary>
-        bool Earsiv2k5kGidenFaturaDurumuGuncelle(string p_Id, string evrakNo, string gonderimTuru, string firmaMailBoxGb, string aliciPostaKutusu, string vknTckn);
+        bool Earsiv2k5kGidenFaturaDurumuGuncelle(string p_Id, string evrakNo, string gonderimTuru, string firmaMailBoxGb, string aliciPostaKutusu, string vknTckn, string ettn);
         /// <summary>
         /// Separate save and edit for first-time setup, kept apart from the regular settings save
         /// and edit.

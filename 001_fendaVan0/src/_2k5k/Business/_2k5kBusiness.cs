@@ -58,7 +58,7 @@ namespace fendaVan._0._2k5k.Business
 
         public DataTable GonderilecekFaturalariGetir(DateTime baslangicTarihi, DateTime bitisTarihi, string yerelEvrakNo = "", string gibEvrakNo = "", string cariUnvan = "", string subeKodu = "")
         {
-            return FaturalariGetir("and ISNULL(fe.GONDERILDI, 0) = 0", baslangicTarihi, bitisTarihi, yerelEvrakNo, gibEvrakNo, cariUnvan, subeKodu);
+            return FaturalariGetir("and ISNULL(fe.GONDERILDI, 0) = 0 and not exists (select 1 from FATURA_EARSIV e where e.P_ID = f.P_ID and e.GONDERILDI = 1)", baslangicTarihi, bitisTarihi, yerelEvrakNo, gibEvrakNo, cariUnvan, subeKodu);
         }
 
         public DataTable GidenFaturalariGetir(DateTime baslangicTarihi, DateTime bitisTarihi, string yerelEvrakNo = "", string gibEvrakNo = "", string cariUnvan = "", string subeKodu = "")
@@ -71,14 +71,14 @@ namespace fendaVan._0._2k5k.Business
             return ticariConn.TablodanDataTableOku(FaturaQuery() + "where f.P_ID = @P_ID", Genel.ConnType, new Dictionary<string, object> { { "@P_ID", p_Id } });
         }
 
-        public bool Earsiv2k5kGidenFaturaDurumuGuncelle(string p_Id, string evrakNo, string gonderimTuru, string firmaMailBoxGb, string aliciPostaKutusu, string vknTckn)
+        public bool Earsiv2k5kGidenFaturaDurumuGuncelle(string p_Id, string evrakNo, string gonderimTuru, string firmaMailBoxGb, string aliciPostaKutusu, string vknTckn, string ettn)
         {
-            string kolonlar = "GIBEVRAKNO = @GIBEVRAKNO, GONDERIMTURU = @GONDERIMTURU, SENDMAILBOX = @SENDMAILBOX, DESTMAILBOX = @DESTMAILBOX, VKN_TCKN = @VKN_TCKN, " +
+            string kolonlar = "GIBEVRAKNO = @GIBEVRAKNO, E_FATURAGUID = @E_FATURAGUID, GONDERIMTURU = @GONDERIMTURU, SENDMAILBOX = @SENDMAILBOX, DESTMAILBOX = @DESTMAILBOX, VKN_TCKN = @VKN_TCKN, " +
                 "GONDERILDI = 1, GONDERIMTARIHI = @TARIH, ISARSIV = 1";
             return ticariConn.KomutCalistir("if exists (select * from FATURA_EK where P_ID = @P_ID) update FATURA_EK set " + kolonlar + " where P_ID = @P_ID " +
-                "else insert into FATURA_EK (P_ID, GIBEVRAKNO, GONDERIMTURU, SENDMAILBOX, DESTMAILBOX, VKN_TCKN, GONDERILDI, GONDERIMTARIHI, ISARSIV) " +
-                "values (@P_ID, @GIBEVRAKNO, @GONDERIMTURU, @SENDMAILBOX, @DESTMAILBOX, @VKN_TCKN, 1, @TARIH, 1)", Genel.ConnType,
-                new Dictionary<string, object> { { "@P_ID", p_Id }, { "@GIBEVRAKNO", evrakNo }, { "@GONDERIMTURU", gonderimTuru }, { "@SENDMAILBOX", firmaMailBoxGb },
+                "else insert into FATURA_EK (P_ID, GIBEVRAKNO, E_FATURAGUID, GONDERIMTURU, SENDMAILBOX, DESTMAILBOX, VKN_TCKN, GONDERILDI, GONDERIMTARIHI, ISARSIV) " +
+                "values (@P_ID, @GIBEVRAKNO, @E_FATURAGUID, @GONDERIMTURU, @SENDMAILBOX, @DESTMAILBOX, @VKN_TCKN, 1, @TARIH, 1)", Genel.ConnType,
+                new Dictionary<string, object> { { "@P_ID", p_Id }, { "@GIBEVRAKNO", evrakNo }, { "@E_FATURAGUID", ettn }, { "@GONDERIMTURU", gonderimTuru }, { "@SENDMAILBOX", firmaMailBoxGb },
                     { "@DESTMAILBOX", aliciPostaKutusu }, { "@VKN_TCKN", vknTckn }, { "@TARIH", DateTime.Now } }) > 0;
         }
 

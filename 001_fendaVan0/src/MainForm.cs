@@ -497,9 +497,18 @@ namespace fendaVan._0
             MessageBox.Show(itiraz.IsSuccessfull ? "İtiraz bildirilmiştir." : itiraz.ErrorMessage);
         }
 
+        /// <summary>
+        /// Adds a row to the table itself: under Mono, BindingSource.AddNew leaves the DataView's new row pending and not
+        /// current (the save's EndEdit does not commit it) and the grid lists it a second time once it is committed.
+        /// </summary>
         private void btnSatirEkle_Click(object sender, EventArgs e)
         {
-            (sender == btnOkcSatirEkle ? Genel.OkcBilgiBs : sender == btnInternetSatisSatirEkle ? Genel.InternetSaleBs : Genel.KargoBs).AddNew();
+            BindingSource bs = sender == btnOkcSatirEkle ? Genel.OkcBilgiBs : sender == btnInternetSatisSatirEkle ? Genel.InternetSaleBs : Genel.KargoBs;
+            bs.EndEdit();
+            DataTable tablo = ((DataView)bs.List).Table;
+            tablo.Rows.Add(tablo.NewRow());
+            bs.ResetBindings(false);
+            bs.Position = bs.Count - 1;
         }
 
         private void btnOkcKaydet_Click(object sender, EventArgs e)

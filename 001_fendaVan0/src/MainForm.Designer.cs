@@ -81,6 +81,11 @@ namespace fendaVan._0
             this.btnXsltYukle = new System.Windows.Forms.Button();
             this.btnKKUpdate = new System.Windows.Forms.Button();
             this.btnGuncellemeBilgi = new System.Windows.Forms.Button();
+            this.tbGibEvrakNo = new System.Windows.Forms.TextBox();
+            this.btnGibNoEsle = new System.Windows.Forms.Button();
+            this.btnArsivDuzenle = new System.Windows.Forms.Button();
+            this.btnKuyrukDurumu = new System.Windows.Forms.Button();
+            this.btnOnEkKontrolEt = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.rgvEarsivFatura)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton22)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radRichTextEditor1)).BeginInit();
@@ -146,7 +151,8 @@ namespace fendaVan._0
             //
             Sayfa(this.tpGonderilecek, this.dgGonderilecek, Etiket("Başlangıç"), this.dtBaslangic, Etiket("Bitiş"), this.dtBitis, this.cbSenaryo,
                 Dugme(this.btnListele, "Listele", this.btnListele_Click), Dugme(this.btnBelgeGonder, "Belge Gönder", this.btnBelgeGonder_Click),
-                Dugme(this.btnOnizleHtml, "Html Göster", this.btnOnizleHtml_Click), Dugme(this.btnOnizlePdf, "Pdf Göster", this.btnOnizlePdf_Click));
+                Dugme(this.btnOnizleHtml, "Html Göster", this.btnOnizleHtml_Click), Dugme(this.btnOnizlePdf, "Pdf Göster", this.btnOnizlePdf_Click),
+                Etiket("Gib No"), this.tbGibEvrakNo, Dugme(this.btnGibNoEsle, "Gib No ile Eşle", this.btnGibNoEsle_Click));
             Sayfa(this.tpGonderilen, this.dgGonderilen, Dugme(this.btnDurumKontrolu, "Durum Kontrolü", this.btnDurumKontrolu_Click),
                 Dugme(this.btnGonderilenXml, "Xml İndir", this.btnGonderilenXml_Click), Dugme(this.btnGonderilenHtml, "Html Göster", this.btnGonderilenXml_Click),
                 Dugme(this.btnGonderilenPdf, "Pdf Göster", this.btnGonderilenPdf_Click), Dugme(this.btnLog, "Log", this.btnLog_Click));
@@ -156,7 +162,8 @@ namespace fendaVan._0
             Sayfa(this.tpEArsiv, this.rgvEarsivFatura, Dugme(this.btnEarsivYenile, "Yenile", this.btnEarsivYenile_Click), Dugme(this.btnEarsivBilgi, "e-Arşiv Bilgileri", this.btnEarsivBilgi_Click),
                 Etiket("Alıcı e-posta"), this.tbAliciMailAdresi, Etiket("Konu"), this.tbMailKonusu, Etiket("Açıklama"), this.tbMailAciklama,
                 Dugme(this.btnMailGonder, "Mail Gönder", this.btnMailGonder_Click), this.radButton22, Dugme(this.btnIptal, "İptal Et", this.btnIptal_Click),
-                this.cbItirazTuru, Dugme(this.btnItiraz, "İtiraz Et", this.btnItiraz_Click));
+                this.cbItirazTuru, Dugme(this.btnItiraz, "İtiraz Et", this.btnItiraz_Click),
+                Dugme(this.btnArsivDuzenle, "Düzenle", this.btnArsivDuzenle_Click), Dugme(this.btnKuyrukDurumu, "Kuyruk Durumu", this.btnKuyrukDurumu_Click));
             System.Windows.Forms.TableLayoutPanel tlpAyar = new System.Windows.Forms.TableLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, ColumnCount = 1, RowCount = 3 };
             foreach (System.Windows.Forms.DataGridView dg in new[] { this.dgvOkcBilgi, this.dgwInternetSale, this.dgwKargoInfo })
             {
@@ -175,7 +182,8 @@ namespace fendaVan._0
                 Dugme(this.btnEtiketler, "Posta Kutuları", this.btnEtiketler_Click), Dugme(this.btnSonNumara, "Son Numara", this.btnSonNumara_Click),
                 Dugme(this.btnKontor, "Kontör", this.btnKontor_Click), this.lblKontor, Dugme(this.btnPortal, "Portal", this.btnPortal_Click),
                 this.cbXslt, Dugme(this.btnXsltListesi, "Dizaynlar", this.btnXsltListesi_Click), Dugme(this.btnXsltYukle, "Dizayn Yükle", this.btnXsltYukle_Click),
-                Dugme(this.btnKKUpdate, "Kayıtlı Kullanıcı Listesi", this.btnKKUpdate_Click), Dugme(this.btnGuncellemeBilgi, "Sürüm Notları", this.btnGuncellemeBilgi_Click));
+                Dugme(this.btnKKUpdate, "Kayıtlı Kullanıcı Listesi", this.btnKKUpdate_Click), Dugme(this.btnGuncellemeBilgi, "Sürüm Notları", this.btnGuncellemeBilgi_Click),
+                Dugme(this.btnOnEkKontrolEt, "Önek Kontrol Et", this.btnOnEkKontrolEt_Click));
             //
             // MainForm
             //
@@ -184,6 +192,7 @@ namespace fendaVan._0
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.MainForm_IlkKurulum);
             ((System.ComponentModel.ISupportInitialize)(this.rgvEarsivFatura)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton22)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radRichTextEditor1)).EndInit();
@@ -288,5 +297,10 @@ namespace fendaVan._0
         private System.Windows.Forms.Button btnXsltYukle;
         private System.Windows.Forms.Button btnKKUpdate;
         private System.Windows.Forms.Button btnGuncellemeBilgi;
+        private System.Windows.Forms.TextBox tbGibEvrakNo;
+        private System.Windows.Forms.Button btnGibNoEsle;
+        private System.Windows.Forms.Button btnArsivDuzenle;
+        private System.Windows.Forms.Button btnKuyrukDurumu;
+        private System.Windows.Forms.Button btnOnEkKontrolEt;
     }
 }

@@ -147,11 +147,12 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// The local design (002) for the invoice's tax number and currency.
+        /// The integrator design picked in the list (SeciliDizayn), else the local design (002) for the invoice's tax
+        /// number and currency.
         /// </summary>
-        private static string XsltGetir(DataRow row)
+        private string XsltGetir(DataRow row)
         {
-            return TorneLio.TorneLio.XsltVer(Genel.firmaVergiNo, row["DOVIZC"].ToString().ToInt() == 0 ? "TRY" : "DVZ",
+            return SeciliDizayn() ?? TorneLio.TorneLio.XsltVer(Genel.firmaVergiNo, row["DOVIZC"].ToString().ToInt() == 0 ? "TRY" : "DVZ",
                 Genel.EArsiv ? "EArsiv" : "EFatura", Genel.ticariConn, Genel.ConnType);
         }
 
@@ -229,6 +230,8 @@ namespace fendaVan._0
                 "GONDERIMTARIHI = @GONDERIMTARIHI, SENARYO = @SENARYO, ISARSIV = @ISARSIV where P_ID = @P_ID",
                 "@EVRAKNO", row["EVRAKNO"].ToString(), "@E_FATURAGUID", xmlSonucu.UUID, "@GIBEVRAKNO", faturaNo, "@GONDEREN", Genel.JalbetroKullaniciAdi,
                 "@GONDERIMTARIHI", DateTime.Now, "@SENARYO", Genel.EArsiv ? "EARSIVFATURA" : cbSenaryo.Text, "@ISARSIV", Genel.EArsiv ? 1 : 0, "@P_ID", pId);
+            if (Genel.EArsiv)
+                ArsivKuyrugaEkle(pId, xmlSonucu.UUID, faturaNo);
             GonderilecekleriGetir();
             GonderilenleriGetir();
             _earsivIslemleri.EarsivFaturaListesiYenile();

@@ -140,11 +140,19 @@ namespace Integrators
             var (p, xml, error) = Open(a, sd);
             var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            // A document sent again under an ETTN the account holds (not cancelled, not answered) is an edit of it.
+            var old = p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null).FirstOrDefault();
+            var errors = error != null ? new List<string> { error } : old != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             if (errors.Count > 0)
             {
                 queue.Error = string.Join(" ", errors);
                 return O("return", F("id", queue.Id), F("msg", queue.Error), F("hash", sd?.Str("hash")));
+            }
+            if (old != null)
+            {
+                store.Change(() => { old.Id = p.Id; old.IssueDate = p.IssueDate; old.Payable = p.Payable ?? 0; old.ReceiverVkn = p.ReceiverVkn; old.ReceiverTitle = p.ReceiverTitle; old.Created = DateTime.Now; old.EnvelopeUuid = queue.Id; });
+                store.Replace(old, xml);
+                return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
             }
             if (p.Kind == "Receipt") p.ReferenceUuid = store.Query(x => x.Integrator == "D" && x.Kind == "Despatch" && (x.Uuid == p.ReferenceUuid || x.Id == p.ReferenceUuid)).FirstOrDefault()?.Uuid ?? p.ReferenceUuid;
             var d = store.Add("D", p.Kind, p, xml);

@@ -148,7 +148,7 @@ namespace fendaVan._0._2k5k
         }
 
         /// <summary>
-        /// Corrects a sent invoice: builds it again under its GİB number and sends it as an edit.
+        /// Corrects a sent invoice: builds it again under its GİB number and ETTN and sends it as an edit.
         /// </summary>
         private void btnDuzenle_Click(object sender, EventArgs e)
         {
@@ -164,6 +164,9 @@ namespace fendaVan._0._2k5k
                 MessageBox.Show(faturaNo + " numaralı faturanın xml'i oluşturulamadı. " + xmlSonucu.HataAciklamasi);
                 return;
             }
+            // an edit of the sent document: it keeps its ETTN
+            xmlSonucu.FaturaInvoice.UUID.PrimitiveValue = xmlSonucu.UUID = row["E_FATURAGUID"].ToString();
+            xmlSonucu.UBLXmlString = xmlSonucu.SendXml = UBLFaturaCreate.InvoiceToXmlString(xmlSonucu.FaturaInvoice);
             var dokuman = _2k5kBootstrapper.EArsiv2k5kDokumaniOlustur(new DokumanRequest { UblXmlSonucu = xmlSonucu, SessionId = string.Empty },
                 new SmsValidation { SMSReferenceCode = tbSmsReferans.Text.Trim(), SMSVerificationCode = tbSmsKodu.Text.Trim() });
             var gonderilecek = new GonderilecekRequest { SessionId = string.Empty, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman };

@@ -140,8 +140,7 @@ namespace Integrators
             var (p, xml, error) = Open(a, sd);
             var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
-            // A document sent again under an ETTN the account holds (not cancelled, not answered) is an edit of it.
-            var old = p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null).FirstOrDefault();
+            var old = Held(a, p);
             var errors = error != null ? new List<string> { error } : old != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             if (errors.Count > 0)
             {
@@ -161,10 +160,14 @@ namespace Integrators
             return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
         }
 
+        /// <summary>A document sent again under an ETTN the account holds (not cancelled, not answered) is an edit of it.</summary>
+        Doc Held(Account a, Parsed p) =>
+            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null).FirstOrDefault();
+
         IEnumerable<object> Validate(Account a, XElement sd)
         {
             var (p, _, error) = Open(a, sd);
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            var errors = error != null ? new List<string> { error } : Held(a, p) != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             return List(new[] { O("ServiceDocumentValidationData", O("Validations", errors.Select(e => O("ServiceValidationItemData", F("Description", e), F("Diagram", ""))))) });
         }
 
@@ -383,7 +386,8 @@ namespace Integrators
             if (d == null) return O("return", F("id", id), F("msg", "Belge bulunamadı: " + id));
             if (d.Cancelled) return O("return", F("id", id), F("msg", "Belge zaten iptal edilmiş."));
             store.Change(() => { d.Cancelled = true; d.CancelNote = c.Str("Note"); });
-            return O("return", F("id", id), F("msg", "Belge iptal edildi."));
+            // an e-Arşiv cancel that went through answers nothing (the client reads any answer as its failure)
+            return kind == "EArchive" ? null : O("return", F("id", id), F("msg", "Belge iptal edildi."));
         }
 
         XElement Objection(Account a, XElement o)

@@ -140,7 +140,7 @@ namespace Integrators
             var (p, xml, error) = Open(a, sd);
             var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
-            var old = Held(a, p);
+            var old = Held(a, p, xml);
             var errors = error != null ? new List<string> { error } : old != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             if (errors.Count > 0)
             {
@@ -160,14 +160,16 @@ namespace Integrators
             return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
         }
 
-        /// <summary>A document sent again under an ETTN the account holds (not cancelled, not answered) is an edit of it.</summary>
-        Doc Held(Account a, Parsed p) =>
-            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null).FirstOrDefault();
+        /// <summary>A document sent again under an ETTN the account holds (not cancelled, not answered) with other content
+        /// is an edit of it; the same content again is a repeat, refused.</summary>
+        Doc Held(Account a, Parsed p, byte[] xml) =>
+            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null
+                && !store.Xml(x).SequenceEqual(xml)).FirstOrDefault();
 
         IEnumerable<object> Validate(Account a, XElement sd)
         {
-            var (p, _, error) = Open(a, sd);
-            var errors = error != null ? new List<string> { error } : Held(a, p) != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
+            var (p, xml, error) = Open(a, sd);
+            var errors = error != null ? new List<string> { error } : Held(a, p, xml) != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             return List(new[] { O("ServiceDocumentValidationData", O("Validations", errors.Select(e => O("ServiceValidationItemData", F("Description", e), F("Diagram", ""))))) });
         }
 

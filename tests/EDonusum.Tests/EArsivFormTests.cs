@@ -145,6 +145,9 @@ namespace EDonusum.Tests
 
         static void Sil(string pId)
         {
+            var ettn = Satir("select E_FATURAGUID from FATURA_EARSIV where P_ID = '" + pId + "'")?["E_FATURAGUID"].ToString();
+            if (ettn != null)
+                Calistir("delete from DEMO_GENEL..BelgeGonderimKuyruk where ETTN = '" + ettn + "'");
             foreach (var tablo in new[] { "FATURA_EARSIV", "FATURA_EK", "FATURA_ALT", "FATURA" })
                 Calistir("delete from " + tablo + " where P_ID = '" + pId + "'");
         }

@@ -197,8 +197,8 @@ namespace fendaVan._0._2k5k
             // dtBaslangic
             //
             this.dtBaslangic.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtBaslangic.Width = 100;
             this.dtBaslangic.Name = "dtBaslangic";
+            this.dtBaslangic.Width = 100;
             //
             // lblBitis
             //
@@ -210,8 +210,8 @@ namespace fendaVan._0._2k5k
             // dtBitis
             //
             this.dtBitis.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtBitis.Width = 100;
             this.dtBitis.Name = "dtBitis";
+            this.dtBitis.Width = 100;
             //
             // btnListele
             //
@@ -223,8 +223,8 @@ namespace fendaVan._0._2k5k
             // cbXslt
             //
             this.cbXslt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbXslt.Width = 180;
             this.cbXslt.Name = "cbXslt";
+            this.cbXslt.Width = 180;
             //
             // btnXsltListesi
             //
@@ -328,8 +328,8 @@ namespace fendaVan._0._2k5k
             //
             // tbSifre
             //
-            this.tbSifre.PasswordChar = '*';
             this.tbSifre.Name = "tbSifre";
+            this.tbSifre.PasswordChar = '*';
             //
             // btnAyarKaydet
             //
@@ -366,8 +366,8 @@ namespace fendaVan._0._2k5k
             //
             // _2k5kWinForm
             //
-            this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Controls.Add(this.tcMain);
+            this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Name = "_2k5kWinForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this._2k5kWinForm_Load);

@@ -124,7 +124,7 @@ namespace fendaVan._0
         {
             dgGonderilecek.DataSource = Sorgula("select F.P_ID, F.CARIP_ID, F.EVRAKNO, F.EVRAKTAR, F.CARIADI, F.GENELTOPLAM, F.DOVIZC, C.VERGINO, C.TCNO " +
                 "from FATURA F left join CARIGEN C on C.REF = F.CARIREF where ISNULL(F.IPTAL,0) = 0 and " + (Genel.EArsiv ? "F.EARSIV" : "F.EFATURA") + " = 1 " +
-                "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) order by F.EVRAKTAR",
+                "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) and not exists (select 1 from FATURA_EK K where K.P_ID = F.P_ID and K.GONDERILDI = 1) order by F.EVRAKTAR",
                 "@BAS", dtBaslangic.Value.Date, "@BIT", dtBitis.Value.Date.AddDays(1));
             foreach (DataGridViewColumn kolon in dgGonderilecek.Columns)
                 kolon.ReadOnly = kolon != colSec;
@@ -308,6 +308,8 @@ namespace fendaVan._0
                 "@EVRAKNO", row["EVRAKNO"].ToString(), "@E_FATURAGUID", xmlSonucu.UUID, "@GIBEVRAKNO", faturaNo, "@GONDEREN", Genel.JalbetroKullaniciAdi,
                 "@GONDERIMTARIHI", DateTime.Now, "@SENARYO", Genel.EArsiv ? "EARSIVFATURA" : cbSenaryo.Text, "@ISARSIV", Genel.EArsiv ? 1 : 0, "@P_ID", pId);
             KuyrukBilgisiKaydet(xmlSonucu.UUID, faturaNo);
+            if (Genel.EArsiv)
+                ArsivKuyrugaEkle(pId, xmlSonucu.UUID, faturaNo);
             LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderildi", null);
             return faturaNo;
         }
@@ -556,8 +558,13 @@ namespace fendaVan._0
                 MessageBox.Show(iptal.ErrorMessage, "Web Service Hatası");
                 return;
             }
+            Sorgula("update FATURA_EARSIV set DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, ZDK = @ZDK, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
+                "@DURUMKODU", ((int)DurumKodlari.ArsivFaturaDurumKodlari.Iptal).ToString(), "@SVCMESSAGE", DurumAciklamalari.SmmDurumAciklamalari.Iptal,
+                "@ZDK", (int)ZdkEnum.Iptal, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
             if (xml.IsSuccessfull && !string.IsNullOrEmpty(row["EPOSTA"].ToString()))
                 _earsivIslemleri.Fatura_IptalMailGonder_EArsiv(xml.Data.Dokuman, row);
+            GonderilenleriGetir();
+            _earsivIslemleri.EarsivFaturaListesiYenile();
             MessageBox.Show(row["GIBEVRAKNO"] + " numaralı e-Arşiv fatura iptal edilmiştir.");
         }
 
@@ -577,9 +584,18 @@ namespace fendaVan._0
             MessageBox.Show(itiraz.IsSuccessfull ? "İtiraz bildirilmiştir." : itiraz.ErrorMessage);
         }
 
+        /// <summary>
+        /// Adds a row to the table itself: under Mono, BindingSource.AddNew leaves the DataView's new row pending and not
+        /// current (the save's EndEdit does not commit it) and the grid lists it a second time once it is committed.
+        /// </summary>
         private void btnSatirEkle_Click(object sender, EventArgs e)
         {
-            (sender == btnOkcSatirEkle ? Genel.OkcBilgiBs : sender == btnInternetSatisSatirEkle ? Genel.InternetSaleBs : Genel.KargoBs).AddNew();
+            BindingSource bs = sender == btnOkcSatirEkle ? Genel.OkcBilgiBs : sender == btnInternetSatisSatirEkle ? Genel.InternetSaleBs : Genel.KargoBs;
+            bs.EndEdit();
+            DataTable tablo = ((DataView)bs.List).Table;
+            tablo.Rows.Add(tablo.NewRow());
+            bs.ResetBindings(false);
+            bs.Position = bs.Count - 1;
         }
 
         private void btnOkcKaydet_Click(object sender, EventArgs e)

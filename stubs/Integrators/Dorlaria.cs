@@ -143,11 +143,18 @@ namespace Integrators
             // a batch (several documents in one package): each is checked and kept on its own, under the package's queue
             var parts = error != null ? new List<(Parsed, byte[])>() : Store.Split(xml).Select(x => (Store.Parse(x), x)).ToList();
             if (parts.Count > 1) (p, xml) = parts[0];
-            var errors = error != null ? new List<string> { error } : parts.SelectMany(x => store.CheckSend("D", a, x.Item1)).ToList();
+            var old = Held(a, p, xml);
+            var errors = error != null ? new List<string> { error } : old != null ? new List<string>(p.Errors) : parts.SelectMany(x => store.CheckSend("D", a, x.Item1)).ToList();
             if (errors.Count > 0)
             {
                 queue.Error = string.Join(" ", errors);
                 return O("return", F("id", queue.Id), F("msg", queue.Error), F("hash", sd?.Str("hash")));
+            }
+            if (old != null)
+            {
+                store.Change(() => { old.Id = p.Id; old.IssueDate = p.IssueDate; old.Payable = p.Payable ?? 0; old.ReceiverVkn = p.ReceiverVkn; old.ReceiverTitle = p.ReceiverTitle; old.Created = DateTime.Now; old.EnvelopeUuid = queue.Id; });
+                store.Replace(old, xml);
+                return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
             }
             foreach (var (pp, px) in parts.Skip(1))
             {
@@ -161,10 +168,16 @@ namespace Integrators
             return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
         }
 
+        /// <summary>A document sent again under an ETTN the account holds (not cancelled, not answered) with other content
+        /// is an edit of it; the same content again is a repeat, refused.</summary>
+        Doc Held(Account a, Parsed p, byte[] xml) =>
+            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null
+                && !store.Xml(x).SequenceEqual(xml)).FirstOrDefault();
+
         IEnumerable<object> Validate(Account a, XElement sd)
         {
-            var (p, _, error) = Open(a, sd);
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            var (p, xml, error) = Open(a, sd);
+            var errors = error != null ? new List<string> { error } : Held(a, p, xml) != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             return List(new[] { O("ServiceDocumentValidationData", O("Validations", errors.Select(e => O("ServiceValidationItemData", F("Description", e), F("Diagram", ""))))) });
         }
 

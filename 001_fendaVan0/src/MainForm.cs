@@ -123,7 +123,7 @@ namespace fendaVan._0
         private void GonderilecekleriGetir()
         {
             dgGonderilecek.DataSource = Sorgula("select F.P_ID, F.CARIP_ID, F.EVRAKNO, F.EVRAKTAR, F.CARIADI, F.GENELTOPLAM, F.DOVIZC, C.VERGINO, C.TCNO " +
-                "from FATURA F left join CARIGEN C on C.REF = F.CARIREF where ISNULL(F.IPTAL,0) = 0 and " + (Genel.EArsiv ? "F.EARSIV" : "F.EFATURA") + " = 1 " +
+                "from FATURA F left join CARIGEN C on C.REF = F.CARIREF where ISNULL(F.IPTAL,0) = 0 and F.AORS = 'S' and " + (Genel.EArsiv ? "F.EARSIV" : "F.EFATURA") + " = 1 " +
                 "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) and not exists (select 1 from FATURA_EK K where K.P_ID = F.P_ID and K.GONDERILDI = 1) order by F.EVRAKTAR",
                 "@BAS", dtBaslangic.Value.Date, "@BIT", dtBitis.Value.Date.AddDays(1));
             foreach (DataGridViewColumn kolon in dgGonderilecek.Columns)

@@ -1,3 +1,4 @@
+// Stand-in for Dorlaria's Firmbox and credit SOAP services (part of the integrators' stand-in, see Program.cs).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

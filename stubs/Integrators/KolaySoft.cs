@@ -1,3 +1,4 @@
+// Stand-in for KolaySoft's invoice, e-archive, voucher, despatch and user SOAP services (part of the integrators' stand-in, see Program.cs).
 using System;
 using System.Collections.Generic;
 using System.Globalization;

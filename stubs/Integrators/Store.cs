@@ -1,3 +1,4 @@
+// The integrators' stand-in's store: the accounts, and the documents sent to either integrator, kept under the data folder.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): SQL Server's catalog views (sysobjects, INFORMATION_SCHEMA, ...) over SQLite.
 namespace SqlServerStandIn;
 
 /// <summary>The SQL Server catalog views the program queries, as SQLite subqueries over

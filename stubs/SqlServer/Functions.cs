@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): SQL Server's built-in T-SQL functions, on SQLite.
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Text;

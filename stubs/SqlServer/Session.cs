@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): the server's databases and one client session running T-SQL batches on SQLite.
 using System.Text;
 using Microsoft.Data.Sqlite;
 

@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): SQL Server's T-SQL statements (DDL, DML, control flow, cursors) run on SQLite.
 using System.Text;
 using Microsoft.Data.Sqlite;
 

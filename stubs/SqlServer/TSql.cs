@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): SQL Server's T-SQL language, its tokens and statement parser.
 using System.Text;
 
 namespace SqlServerStandIn;

@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): SQL Server's TDS 7.4 wire protocol, as Mono's SqlClient speaks it.
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;

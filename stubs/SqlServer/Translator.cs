@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): SQL Server's T-SQL expressions and queries, translated into SQLite SQL.
 using System.Text;
 
 namespace SqlServerStandIn;

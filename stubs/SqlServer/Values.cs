@@ -1,3 +1,4 @@
+// SQL Server stand-in (see Program.cs): SQL Server's column types and values, as kept in SQLite.
 using System.Globalization;
 using System.Text.RegularExpressions;
 

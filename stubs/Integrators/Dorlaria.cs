@@ -58,7 +58,10 @@ namespace Integrators
                     }
                 case "getInvoiceFromDate": return List(ByDate(acc, b, new[] { "Invoice" }, false));
                 case "getDespatchAdviceFromDate": return List(ByDate(acc, b, new[] { "Despatch" }, true));
-                case "getResponseCustomData": return List(Enumerable.Empty<XElement>());
+                case "getResponseCustomData": // the data of the answer held for the document: Incoming, one the account sent; Submitted, one it received
+                    return List(store.Query(d => d.Integrator == "D" && d.Uuid == b.Str("id") && d.ReplyCode != null && (b.Str("position") == "Incoming" ? d.SenderVkn : d.ReceiverVkn) == acc.Vkn)
+                        .SelectMany(d => new[] { ("RESPONSE_CODE", d.ReplyCode), ("RESPONSE_ID", d.ReplyUuid), ("RESPONSE_NOTE", d.ReplyNote) }).Where(x => x.Item2 != null)
+                        .Select(x => O("ResponseCustomDataInfo", F("AttributeValue", x.Item1), F("ItemValue", x.Item2))));
                 case "getReceiptAdvices": return List(Receipts(acc, b.Str("despatchId")).Select(r => O("ReceiptAdviceDataInfo",
                         F("Id", r.Uuid), F("IssueDate", Day(r.IssueDate)), F("ReceivedDate", r.Created), F("EnvelopeId", r.EnvelopeUuid),
                         F("UserTitle", r.SenderTitle), F("UserTaxIdentification", r.SenderVkn))));
@@ -69,8 +72,8 @@ namespace Integrators
                 case "objectionEArchive": return R(Objection(acc, b.Child("objection")));
                 case "getLastDocumentData": return R(LastDocument(acc, b.Str("contentType"), b.Str("year"), b.Str("serial")));
                 case "getUserFromTaxId": return List(Users(b.Str("taxId")));
-                case "GetAccountSerialAliasInfo": return R(O("return", F("EInvoiceSerial", "FTR"), F("EArchiveSerial", "ARS"), F("EDespatchSerial", "IRS"),
-                        F("ECreditNoteSerial", "MMK"), F("ESelfEmployedReceiptSerial", "SMM"), F("EInvoicePostboxAlias", acc.PkAlias), F("EInvoiceSenderAlias", acc.GbAlias)));
+                case "GetAccountSerialAliasInfo": return R(O("return", F("EInvoiceSerial", acc.Serials["Invoice"]), F("EArchiveSerial", acc.Serials["EArchive"]), F("EDespatchSerial", acc.Serials["Despatch"]),
+                        F("ECreditNoteSerial", acc.Serials["MM"]), F("ESelfEmployedReceiptSerial", acc.Serials["SMM"]), F("EInvoicePostboxAlias", acc.PkAlias), F("EInvoiceSenderAlias", acc.GbAlias)));
                 case "getAccountDocumentSerial":
                     lock (store.Xslts)
                         return R(O("return", O("CustomSerials", store.Xslts.Keys.Where(k => k.StartsWith("D:" + acc.Vkn + ":") && !k.EndsWith(":")).ToList().Select(k => O("CustomSerialDataInfo", F("Code", k.Split(':')[2]), F("Description", k.Split(':')[2]))))));

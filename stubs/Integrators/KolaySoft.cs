@@ -317,9 +317,8 @@ namespace Integrators
 
         XElement Prefixes(Call c, string[] kinds)
         {
-            var defaults = new Dictionary<string, string> { ["Invoice"] = "FTR", ["EArchive"] = "ARS", ["Despatch"] = "IRS", ["Receipt"] = "IYA", ["MM"] = "MMK", ["SMM"] = "SMM" };
             var used = store.Query(d => d.Integrator == "K" && kinds.Contains(d.Kind) && d.SenderVkn == c.A.Vkn && d.Id != null && d.Id.Length >= 3).Select(d => d.Id.Substring(0, 3));
-            var list = new[] { defaults[kinds[0]] }.Concat(used).Distinct();
+            var list = new[] { c.A.Serials[kinds[0]] }.Concat(used).Distinct();
             return Result(c, list.Select(p => O("documents", new XAttribute("record", 0), F("reserved1", p))));
         }
 

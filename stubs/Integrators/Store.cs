@@ -17,7 +17,7 @@ namespace Integrators
     public class Account
     {
         public string User, Password, Vkn, Title, GbAlias, PkAlias;
-        public Dictionary<string, string> Serials;  // the account's document serial (prefix) per Doc.Kind
+        public Dictionary<string, string> Serials => Store.Serials[User];
         public Guid Id;
         public int TotalCredit = 1000;
         public DateTime Since = new DateTime(DateTime.Today.Year, 1, 1);
@@ -70,10 +70,14 @@ namespace Integrators
         readonly List<Doc> docs;
         public readonly List<Account> Accounts = new List<Account>
         {
-            new Account { Id = new Guid("6f1c2a4e-0001-4d6b-9a51-1234567801aa"), User = "demo", Password = "demo123", Vkn = "1234567801", Title = "DEMO YAZILIM TİCARET A.Ş.", GbAlias = "urn:mail:defaultgb@demo.example", PkAlias = "urn:mail:defaultpk@demo.example",
-                Serials = new Dictionary<string, string> { ["Invoice"] = "FTR", ["EArchive"] = "ARS", ["Despatch"] = "IRS", ["Receipt"] = "IYA", ["MM"] = "MMK", ["SMM"] = "SMM" } },
-            new Account { Id = new Guid("6f1c2a4e-0002-4d6b-9a51-9876543201aa"), User = "demo2", Password = "demo123", Vkn = "9876543201", Title = "ALICI GIDA SANAYİ LTD. ŞTİ.", GbAlias = "urn:mail:defaultgb@alici.example", PkAlias = "urn:mail:defaultpk@alici.example",
-                Serials = new Dictionary<string, string> { ["Invoice"] = "ALF", ["EArchive"] = "ALA", ["Despatch"] = "ALI", ["Receipt"] = "ALY", ["MM"] = "ALM", ["SMM"] = "ALS" } },
+            new Account { Id = new Guid("6f1c2a4e-0001-4d6b-9a51-1234567801aa"), User = "demo", Password = "demo123", Vkn = "1234567801", Title = "DEMO YAZILIM TİCARET A.Ş.", GbAlias = "urn:mail:defaultgb@demo.example", PkAlias = "urn:mail:defaultpk@demo.example" },
+            new Account { Id = new Guid("6f1c2a4e-0002-4d6b-9a51-9876543201aa"), User = "demo2", Password = "demo123", Vkn = "9876543201", Title = "ALICI GIDA SANAYİ LTD. ŞTİ.", GbAlias = "urn:mail:defaultgb@alici.example", PkAlias = "urn:mail:defaultpk@alici.example" },
+        };
+        /// <summary>Each account's document serial (prefix) per Doc.Kind, by user.</summary>
+        public static readonly Dictionary<string, Dictionary<string, string>> Serials = new Dictionary<string, Dictionary<string, string>>
+        {
+            ["demo"] = new Dictionary<string, string> { ["Invoice"] = "FTR", ["EArchive"] = "ARS", ["Despatch"] = "IRS", ["Receipt"] = "IYA", ["MM"] = "MMK", ["SMM"] = "SMM" },
+            ["demo2"] = new Dictionary<string, string> { ["Invoice"] = "ALF", ["EArchive"] = "ALA", ["Despatch"] = "ALI", ["Receipt"] = "ALY", ["MM"] = "ALM", ["SMM"] = "ALS" },
         };
         public readonly Dictionary<string, List<(string Name, byte[] Content)>> Xslts = new Dictionary<string, List<(string, byte[])>>();
 

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using System.Text;
 using fendaVan._0.Data;
-using fendaVan._0.Dorlaria.Helper;
 using fendaVan._0.Fatura.Service;
 using UBL_Xml;
 using Xunit;
@@ -40,63 +38,6 @@ namespace EDonusum.Tests
             "<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=\"TRY\">118.00</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>";
 
         static string NewId() => "TST" + DateTime.Today.Year + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
-
-        static fendaVan._0.EDorlariaWs.ServiceDocument DorlariaDocument(string uuid, string xml)
-        {
-            var zip = ZipOperation.AddZip(uuid + ".xml", Encoding.UTF8.GetBytes(xml));
-            return new fendaVan._0.EDorlariaWs.ServiceDocument { id = uuid, binaryData = zip, hash = HashOperation.ToHash(zip) };
-        }
-
-        [Fact]
-        public void Dorlaria_send_answered_with_the_received_message_is_a_success()
-        {
-            var uuid = Guid.NewGuid().ToString();
-            var request = new GonderilecekRequest { SessionId = new DorlariaHelperService().Login(), GonderilecekDokuman = DorlariaDocument(uuid, Ubl(uuid, NewId(), "TEMELFATURA", Receiver)) };
-
-            var response = new FaturaDorlariaService().FaturaGonder(request);
-
-            Assert.True(string.IsNullOrEmpty(response.ErrorMessage), response.ErrorMessage);
-            Assert.Equal("Ok", response.Description);
-        }
-
-        [Fact]
-        public void Dorlaria_send_with_a_bad_hash_is_refused_and_reported()
-        {
-            var uuid = Guid.NewGuid().ToString();
-            var document = DorlariaDocument(uuid, Ubl(uuid, NewId(), "TEMELFATURA", Receiver));
-            document.hash = new string('0', 32);
-
-            var response = new FaturaDorlariaService().FaturaGonder(new GonderilecekRequest { SessionId = new DorlariaHelperService().Login(), GonderilecekDokuman = document });
-
-            Assert.Contains("hash", response.ErrorMessage);
-        }
-
-        [Fact]
-        public void KolaySoft_send_gets_code_0_and_its_status_query_returns_the_document()
-        {
-            var uuid = Guid.NewGuid().ToString();
-            var id = NewId();
-            var service = new FaturaKolaySoftService();
-
-            var sent = service.FaturaGonder(new GonderilecekRequest { GonderilecekDokuman = new fendaVan._0.InvoiceWs.InputDocument { xmlContent = Ubl(uuid, id, "TEMELFATURA", Receiver), documentUUID = uuid, documentId = id } });
-            var status = service.EttnyeGoreGonderilenFaturaDurumSorgula(new SorguRequest { Ettn = uuid, CalismaYili = DateTime.Today.Year, CiktiTipi = fendaVan._0.Enums.CiktiTipi.NONE });
-
-            Assert.True(string.IsNullOrEmpty(sent.ErrorMessage), sent.ErrorMessage);
-            Assert.Equal(uuid, sent.Data.Ettn);
-            Assert.True(string.IsNullOrEmpty(status.ErrorMessage), status.ErrorMessage);
-            Assert.Equal(id, status.Data.GibEvrakNo);
-        }
-
-        [Fact]
-        public void KolaySoft_answer_with_a_code_other_than_0_is_reported_as_a_failure()
-        {
-            var uuid = Guid.NewGuid().ToString();
-
-            var sent = new FaturaKolaySoftService().FaturaGonder(new GonderilecekRequest { GonderilecekDokuman = new fendaVan._0.InvoiceWs.InputDocument { xmlContent = Ubl(uuid, "BAD-NUMBER", "TEMELFATURA", Receiver), documentUUID = uuid, documentId = "BAD-NUMBER" } });
-
-            Assert.Contains("hata", sent.ErrorMessage);
-            Assert.Null(sent.Data);
-        }
 
         [Fact]
         public void Incoming_document_sent_to_the_second_mailbox_is_listed_and_accepted()

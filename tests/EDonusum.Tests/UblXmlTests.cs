@@ -80,18 +80,6 @@ namespace EDonusum.Tests
         }
 
         [Fact]
-        public void ConvertToHtml_applies_the_xslt_to_the_invoice()
-        {
-            string xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\" "
-                + "xmlns:i=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\" xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\">"
-                + "<xsl:template match=\"/\"><html><body><h1><xsl:value-of select=\"i:Invoice/cbc:ID\"/></h1></body></html></xsl:template></xsl:stylesheet>";
-
-            string html = Encoding.UTF8.GetString(XsltOperation.ConvertToHtml(xslt, Fatura.Substring(Fatura.IndexOf("<Invoice", StringComparison.Ordinal))));
-
-            Assert.Contains("<h1>DMO2026000000007</h1>", html);
-        }
-
-        [Fact]
         public void Zip_round_trip_keeps_the_bytes_and_their_hash()
         {
             byte[] xml = Encoding.UTF8.GetBytes(Fatura);

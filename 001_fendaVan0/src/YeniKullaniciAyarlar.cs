@@ -260,6 +260,7 @@ namespace fendaVan._0
                         {
                             using (GbOrPkListSec gbLsit = new GbOrPkListSec(response.Data))
                             {
+                                gbLsit.ShowDialog();
                                 if (gbLsit.DialogResult == DialogResult.OK)
                                     txtGondericiBirimi.Text = gbLsit.SecilenUSer;
                             }
@@ -305,6 +306,7 @@ namespace fendaVan._0
                         {
                             using (GbOrPkListSec gbLsit = new GbOrPkListSec(responsePk.Data))
                             {
+                                gbLsit.ShowDialog();
                                 if (gbLsit.DialogResult == DialogResult.OK)
                                     txtPostaKutusu.Text = gbLsit.SecilenUSer;
                             }

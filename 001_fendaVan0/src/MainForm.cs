@@ -421,7 +421,7 @@ namespace fendaVan._0
             EFATURA_GELEN fatura = SeciliGelen();
             if (fatura == null)
                 return;
-            using (var aktarim = new UBLJalbetroImport_UBL2._1.Fatura_Import { UblXmlString = GelenXml(fatura) })
+            using (var aktarim = new UBLJalbetroImport_UBL2._1.Fatura_Import { UblXmlString = GelenXml(fatura), FaturaGuid = fatura.E_FATURAGUID })
             {
                 aktarim.FaturaBilgisiDoldur(fatura.E_FATURAGUID);
                 aktarim.ShowDialog();

@@ -22,6 +22,7 @@ namespace fendaVan._0.Birimler
             comboBoxColumn.DataSource = _olcuBirimiService.UblOlcuBirimleriniGetir();
             comboBoxColumn.DisplayMember = "DETAY";
             comboBoxColumn.ValueMember = "KODU";
+            EslemeKombo.Bagla(dgBirimEsle);
             Control.CheckForIllegalCrossThreadCalls = false;
             dgBirimEsle.AutoGenerateColumns = false;
         }

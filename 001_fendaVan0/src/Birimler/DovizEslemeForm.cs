@@ -22,6 +22,7 @@ namespace fendaVan._0.Birimler
             comboBoxColumn.DataSource = _paraBirimiService.UblParaBirimleriniGetir();
             comboBoxColumn.DisplayMember = "DETAY";
             comboBoxColumn.ValueMember = "KODU";
+            EslemeKombo.Bagla(dgDovizEsle);
             Control.CheckForIllegalCrossThreadCalls = false;
             dgDovizEsle.AutoGenerateColumns = false;
         }

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Extensions;
+using fendaVan._0.Birimler;
+using UBL_Xml;
+using Xunit;
+
+namespace EDonusum.Tests
+{
+    /// <summary>The unit mapping window (BirimEslemeForm) on the SQL Server stand-in's seed, through its own handlers.</summary>
+    public class EslemeTests
+    {
+        [Fact]
+        public void A_unit_picked_in_the_mapping_grid_is_saved_as_its_code()
+        {
+            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
+            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
+            var klasor = Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "2", "0", "Dorlaria", "", "1", "0", "", "", "", "" });
+            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
+            Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
+            // the program's own tables (UNITCODELIST with its first mappings), as its start-up creates them
+            foreach (var komut in XDocument.Load(Path.Combine(klasor, "eDonusum", "References", "zirvegenel.xml")).Root.Elements("Komut"))
+                Genel.genelConn.KomutCalistir(komut.Value, Genel.ConnType);
+            void Cagir(Form form, string handler) =>
+                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, System.EventArgs.Empty });
+            try
+            {
+                using (var form = new BirimEslemeForm())
+                {
+                    Cagir(form, "BirimEslemeForm_Load");
+                    var satir = ((DataGridView)form.Controls.Find("dgBirimEsle", true)[0]).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ZIRVEBIRIM"].Value == "KG");
+                    // what Mono's combo cell keeps when "LTR Litre" is picked: the item's text, not its KODU
+                    satir.Cells["UNITCODE"].Value = "LTR Litre";
+                    Cagir(form, "btnKaydetKapat_Click");
+                }
+
+                var kayit = Genel.genelConn.TablodanRowOku("select UNITCODE, CODENAME from UNITCODELIST where ZIRVEBIRIM = 'KG'", Genel.ConnType);
+                Assert.Equal("LTR", kayit["UNITCODE"]);
+                Assert.Equal("LTR Litre", kayit["CODENAME"]);
+            }
+            finally
+            {
+                Genel.genelConn.KomutCalistir("update UNITCODELIST set UNITCODE = @K where ZIRVEBIRIM = @Z", Genel.ConnType, new Dictionary<string, object> { { "@K", "KGM" }, { "@Z", "KG" } });
+            }
+        }
+    }
+}

@@ -144,11 +144,26 @@ namespace Integrators
             var (p, xml, error) = Open(a, sd);
             var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            // a batch (several documents in one package): each is checked and kept on its own, under the package's queue
+            var parts = error != null ? new List<(Parsed, byte[])>() : Store.Split(xml).Select(x => (Store.Parse(x), x)).ToList();
+            if (parts.Count > 1) (p, xml) = parts[0];
+            var old = Held(a, p, xml);
+            var errors = error != null ? new List<string> { error } : old != null ? new List<string>(p.Errors) : parts.SelectMany(x => store.CheckSend("D", a, x.Item1)).ToList();
             if (errors.Count > 0)
             {
                 queue.Error = string.Join(" ", errors);
                 return O("return", F("id", queue.Id), F("msg", queue.Error), F("hash", sd?.Str("hash")));
+            }
+            if (old != null)
+            {
+                store.Change(() => { old.Id = p.Id; old.IssueDate = p.IssueDate; old.Payable = p.Payable ?? 0; old.ReceiverVkn = p.ReceiverVkn; old.ReceiverTitle = p.ReceiverTitle; old.Created = DateTime.Now; old.EnvelopeUuid = queue.Id; });
+                store.Replace(old, xml);
+                return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
+            }
+            foreach (var (pp, px) in parts.Skip(1))
+            {
+                var dp = store.Add("D", pp.Kind, pp, px);
+                store.Change(() => dp.EnvelopeUuid = queue.Id);
             }
             if (p.Kind == "Receipt") p.ReferenceUuid = store.Query(x => x.Integrator == "D" && x.Kind == "Despatch" && (x.Uuid == p.ReferenceUuid || x.Id == p.ReferenceUuid)).FirstOrDefault()?.Uuid ?? p.ReferenceUuid;
             var d = store.Add("D", p.Kind, p, xml);
@@ -157,10 +172,16 @@ namespace Integrators
             return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
         }
 
+        /// <summary>A document sent again under an ETTN the account holds (not cancelled, not answered) with other content
+        /// is an edit of it; the same content again is a repeat, refused.</summary>
+        Doc Held(Account a, Parsed p, byte[] xml) =>
+            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null
+                && !store.Xml(x).SequenceEqual(xml)).FirstOrDefault();
+
         IEnumerable<object> Validate(Account a, XElement sd)
         {
-            var (p, _, error) = Open(a, sd);
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            var (p, xml, error) = Open(a, sd);
+            var errors = error != null ? new List<string> { error } : Held(a, p, xml) != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             return List(new[] { O("ServiceDocumentValidationData", O("Validations", errors.Select(e => O("ServiceValidationItemData", F("Description", e), F("Diagram", ""))))) });
         }
 
@@ -182,7 +203,7 @@ namespace Integrators
                 ?? (type == "ReceiptAdvice" ? Receipts(a, id).LastOrDefault() : null);
             if (d != null && type == "SelfEmployedReceipt")
                 return Doc("return", d.Uuid, Zip(d.Uuid + ".pdf", SmmPdf(d)));
-            return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", store.Xml(d)));
+            return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", Store.Ubl(store.Xml(d))));
         }
 
         /// <summary>An e-SMM comes back (as UBL and as "HTML") as its PDF, the receipt's data embedded in it as a file
@@ -379,7 +400,8 @@ namespace Integrators
             if (d == null) return O("return", F("id", id), F("msg", "Belge bulunamadı: " + id));
             if (d.Cancelled) return O("return", F("id", id), F("msg", "Belge zaten iptal edilmiş."));
             store.Change(() => { d.Cancelled = true; d.CancelNote = c.Str("Note"); });
-            return O("return", F("id", id), F("msg", "Belge iptal edildi."));
+            // a cancel that went through carries no msg: the clients read any msg as the reason it failed
+            return O("return", F("id", id));
         }
 
         XElement Objection(Account a, XElement o)

@@ -72,6 +72,8 @@ namespace Integrators
         {
             new Account { Id = new Guid("6f1c2a4e-0001-4d6b-9a51-1234567801aa"), User = "demo", Password = "demo123", Vkn = "1234567801", Title = "DEMO YAZILIM TİCARET A.Ş.", GbAlias = "urn:mail:defaultgb@demo.example", PkAlias = "urn:mail:defaultpk@demo.example" },
             new Account { Id = new Guid("6f1c2a4e-0002-4d6b-9a51-9876543201aa"), User = "demo2", Password = "demo123", Vkn = "9876543201", Title = "ALICI GIDA SANAYİ LTD. ŞTİ.", GbAlias = "urn:mail:defaultgb@alici.example", PkAlias = "urn:mail:defaultpk@alici.example" },
+            // the self-employed issuer of the seed's e-SMM settings (a person: TCKN)
+            new Account { Id = new Guid("6f1c2a4e-0003-4d6b-9a51-234567891380"), User = "smm", Password = "demo123", Vkn = "23456789138", Title = "AYŞE DEMİR", GbAlias = "urn:mail:defaultgb@smm.example", PkAlias = "urn:mail:defaultpk@smm.example" },
         };
         /// <summary>Each account's document serial (prefix) per Doc.Kind, by user.</summary>
         public static readonly Dictionary<string, Dictionary<string, string>> Serials = new Dictionary<string, Dictionary<string, string>>
@@ -141,6 +143,25 @@ namespace Integrators
         // ---------------------------------------------------------------- reading a document
 
         static readonly string[] DocRoots = { "Invoice", "DespatchAdvice", "ReceiptAdvice", "CreditNote", "SelfEmployedReceipt", "NonTaxPayerInvoice", "ApplicationResponse", "eArsivVeri" };
+
+        /// <summary>A package holding several documents (a batch), as one package per document; any other as it is.</summary>
+        public static List<byte[]> Split(byte[] xml)
+        {
+            XDocument all;
+            try { all = XDocument.Load(new MemoryStream(xml)); }
+            catch (Exception) { return new List<byte[]> { xml }; }
+            bool Top(XElement e) => DocRoots.Contains(e.Name.LocalName) && !e.Ancestors().Any(x => DocRoots.Contains(x.Name.LocalName));
+            var count = all.Root.DescendantsAndSelf().Count(Top);
+            if (count < 2) return new List<byte[]> { xml };
+            return Enumerable.Range(0, count).Select(i =>
+            {
+                var one = new XDocument(all);
+                one.Root.DescendantsAndSelf().Where(Top).Where((e, j) => j != i).ToList().ForEach(e => e.Remove());
+                var ms = new MemoryStream();
+                one.Save(ms);
+                return ms.ToArray();
+            }).ToList();
+        }
 
         public static Parsed Parse(byte[] xml)
         {
@@ -245,9 +266,43 @@ namespace Integrators
 
         // ---------------------------------------------------------------- showing a document
 
+        static readonly XNamespace UblInvoice = "urn:oasis:names:specification:ubl:schema:xsd:Invoice-2",
+            Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+
+        /// <summary>The fields of an invoice in Dorlaria's exchange format that UBL-TR has no place for, or has elsewhere or under other names
+        /// (a party's Alias is Dorlaria's too).</summary>
+        static readonly string[] DorlariaOnly = { "ContentType", "UUID", "ID", "AccountDetailCode", "TransactionType", "TransactionSerial", "TransactionNumber", "TransactionDate",
+            "TransactionUserId", "GIBSerial", "DocumentDate", "DocumentTime", "ProfileID", "CopyIndicator" };
+
+        /// <summary>The UBL-TR invoice that a Dorlaria exchange document (DorlariaDocument/Invoices/Invoice) carries: its number (ID, or
+        /// TransactionSerial and TransactionNumber), its date and time from DocumentDate and DocumentTime, its other fields under the UBL
+        /// namespaces (a field with parts in cac, a value in cbc). Any other document comes back as it is.</summary>
+        public static byte[] Ubl(byte[] xml)
+        {
+            XElement root;
+            try { root = XDocument.Load(new MemoryStream(xml)).Root; }
+            catch (XmlException) { return xml; }
+            var inv = root.Name.LocalName == "DorlariaDocument" ? root.Child("Invoices").Child("Invoice") : null;
+            if (inv == null) return xml;
+            XElement Alan(XElement e) => e.HasElements
+                ? new XElement(Cac + e.Name.LocalName, e.Attributes().Where(a => !a.IsNamespaceDeclaration), e.Elements().Where(c => c.Name.LocalName != "Alias").Select(Alan))
+                : new XElement(Cbc + e.Name.LocalName, e.Attributes().Where(a => !a.IsNamespaceDeclaration), e.Value);
+            var saat = inv.Str("DocumentTime");
+            var ubl = new XElement(UblInvoice + "Invoice", new XAttribute(XNamespace.Xmlns + "cac", Cac.NamespaceName), new XAttribute(XNamespace.Xmlns + "cbc", Cbc.NamespaceName),
+                new XElement(Cbc + "UBLVersionID", "2.1"), new XElement(Cbc + "CustomizationID", "TR1.2"), new XElement(Cbc + "ProfileID", inv.Str("ProfileID")),
+                new XElement(Cbc + "ID", inv.Str("ID") ?? Number(inv.Str("TransactionSerial"), inv.Str("TransactionNumber"))), new XElement(Cbc + "CopyIndicator", inv.Str("CopyIndicator") ?? "false"),
+                new XElement(Cbc + "UUID", inv.Str("UUID")), new XElement(Cbc + "IssueDate", inv.Str("DocumentDate")?.Split('T')[0]),
+                saat == null || saat.Length < 8 ? null : new XElement(Cbc + "IssueTime", saat.Substring(0, 8)),
+                inv.Elements().Where(e => !DorlariaOnly.Contains(e.Name.LocalName)).Select(Alan));
+            var ms = new MemoryStream();
+            using (var w = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false), Indent = true }))
+                new XDocument(ubl).Save(w);
+            return ms.ToArray();
+        }
+
         public string Html(Doc d)
         {
-            var xml = Xml(d);
+            var xml = Ubl(Xml(d));
             var p = Parse(xml);
             if (p.Xslt != null)
             {
@@ -299,6 +354,29 @@ namespace Integrators
                 return File.ReadAllBytes(pdf);
             }
             finally { try { Directory.Delete(tmp, true); } catch { } }
+        }
+
+        // ---------------------------------------------------------------- the registered-user list
+
+        /// <summary>The registered-user list (newUserPkListxml.zip) as the program's KKUpdateForm reads it: every mailbox
+        /// held here with its tax number, title and GB/PK aliases for invoices and despatch advices (none deleted).</summary>
+        public byte[] UserListZip()
+        {
+            XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
+            var list = new XElement("UserList", new XAttribute(XNamespace.Xmlns + "xsi", xsi.NamespaceName),
+                Accounts.Select(a => new XElement("User", new XElement("Identifier", a.Vkn), new XElement("Title", a.Title), new XElement("Type", "Özel"),
+                    new XElement("FirstCreationTime", a.Since.ToString("s")),
+                    new XElement("Documents", new[] { "Invoice", "DespatchAdvice" }.Select(type => new XElement("Document", new XAttribute("type", type),
+                        new[] { a.GbAlias, a.PkAlias }.Select(alias => new XElement("Alias", new XElement("Name", alias), new XElement("CreationTime", a.Since.ToString("s")),
+                            new XElement("DeletionTime", new XAttribute(xsi + "nil", "true"))))))))));
+            var xml = Encoding.UTF8.GetBytes(list.ToString(SaveOptions.DisableFormatting));
+            using (var ms = new MemoryStream())
+            {
+                using (var zip = new System.IO.Compression.ZipArchive(ms, System.IO.Compression.ZipArchiveMode.Create, true))
+                using (var entry = zip.CreateEntry("newUserPkList.xml").Open())
+                    entry.Write(xml, 0, xml.Length);
+                return ms.ToArray();
+            }
         }
 
         // ---------------------------------------------------------------- the last number of a prefix

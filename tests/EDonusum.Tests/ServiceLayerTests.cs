@@ -162,7 +162,7 @@ namespace EDonusum.Tests
                 var model = business.MmGetirByPId(pid);
                 var kontrol = business.MmDokumanKontrol(model);
                 Assert.True(kontrol.IsSuccessfull, kontrol.ErrorMessage);
-                Assert.Equal(968m, model.NetToplam);
+                Assert.Equal(968m, model.GenelToplam);
                 var servis = new MmServiceBootstrapper();
                 var sonNumara = servis.SonNumarayiGetir(new OnEkRequest { OnEk = "MMK2026" }, 1, 1);
                 model.EvrakNo = Numara(sonNumara, "MMK2026");

@@ -80,6 +80,7 @@ namespace Integrators
         {
             ["demo"] = new Dictionary<string, string> { ["Invoice"] = "FTR", ["EArchive"] = "ARS", ["Despatch"] = "IRS", ["Receipt"] = "IYA", ["MM"] = "MMK", ["SMM"] = "SMM" },
             ["demo2"] = new Dictionary<string, string> { ["Invoice"] = "ALF", ["EArchive"] = "ALA", ["Despatch"] = "ALI", ["Receipt"] = "ALY", ["MM"] = "ALM", ["SMM"] = "ALS" },
+            ["smm"] = new Dictionary<string, string> { ["Invoice"] = "AYF", ["EArchive"] = "AYA", ["Despatch"] = "AYI", ["Receipt"] = "AYY", ["MM"] = "AYM", ["SMM"] = "SMM" },
         };
         public readonly Dictionary<string, List<(string Name, byte[] Content)>> Xslts = new Dictionary<string, List<(string, byte[])>>();
 

@@ -1,3 +1,4 @@
+// The integrators' stand-in's store: the accounts, and the documents sent to either integrator, kept under the data folder.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -16,6 +17,7 @@ namespace Integrators
     public class Account
     {
         public string User, Password, Vkn, Title, GbAlias, PkAlias;
+        public Dictionary<string, string> Serials => Store.Serials[User];
         public Guid Id;
         public int TotalCredit = 1000;
         public DateTime Since = new DateTime(DateTime.Today.Year, 1, 1);
@@ -72,6 +74,13 @@ namespace Integrators
             new Account { Id = new Guid("6f1c2a4e-0002-4d6b-9a51-9876543201aa"), User = "demo2", Password = "demo123", Vkn = "9876543201", Title = "ALICI GIDA SANAYİ LTD. ŞTİ.", GbAlias = "urn:mail:defaultgb@alici.example", PkAlias = "urn:mail:defaultpk@alici.example" },
             // the self-employed issuer of the seed's e-SMM settings (a person: TCKN)
             new Account { Id = new Guid("6f1c2a4e-0003-4d6b-9a51-234567891380"), User = "smm", Password = "demo123", Vkn = "23456789138", Title = "AYŞE DEMİR", GbAlias = "urn:mail:defaultgb@smm.example", PkAlias = "urn:mail:defaultpk@smm.example" },
+        };
+        /// <summary>Each account's document serial (prefix) per Doc.Kind, by user.</summary>
+        public static readonly Dictionary<string, Dictionary<string, string>> Serials = new Dictionary<string, Dictionary<string, string>>
+        {
+            ["demo"] = new Dictionary<string, string> { ["Invoice"] = "FTR", ["EArchive"] = "ARS", ["Despatch"] = "IRS", ["Receipt"] = "IYA", ["MM"] = "MMK", ["SMM"] = "SMM" },
+            ["demo2"] = new Dictionary<string, string> { ["Invoice"] = "ALF", ["EArchive"] = "ALA", ["Despatch"] = "ALI", ["Receipt"] = "ALY", ["MM"] = "ALM", ["SMM"] = "ALS" },
+            ["smm"] = new Dictionary<string, string> { ["Invoice"] = "AYF", ["EArchive"] = "AYA", ["Despatch"] = "AYI", ["Receipt"] = "AYY", ["MM"] = "AYM", ["SMM"] = "SMM" },
         };
         public readonly Dictionary<string, List<(string Name, byte[] Content)>> Xslts = new Dictionary<string, List<(string, byte[])>>();
 

@@ -92,8 +92,10 @@ namespace Integrators
             docs = File.Exists(state) ? JsonSerializer.Deserialize<List<Doc>>(File.ReadAllText(state)) : new List<Doc>();
         }
 
+        // a user logs in by its name, or as the first-run settings build it, "tx:<tax number>:br:<branch code>",
+        // where the branch code is the account's name
         public Account Login(string user, string password) =>
-            Accounts.FirstOrDefault(a => a.User == user && a.Password == password);
+            Accounts.FirstOrDefault(a => (a.User == user || "tx:" + a.Vkn + ":br:" + a.User == user) && a.Password == password);
 
         public Account ByVkn(string vkn) => Accounts.FirstOrDefault(a => a.Vkn == vkn);
 

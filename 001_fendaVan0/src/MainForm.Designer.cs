@@ -23,6 +23,7 @@ namespace fendaVan._0
             this.tpEArsivAyar = new System.Windows.Forms.TabPage();
             this.tpAyarlar = new System.Windows.Forms.TabPage();
             this.dgGonderilecek = new System.Windows.Forms.DataGridView();
+            this.colSec = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.dgGonderilen = new System.Windows.Forms.DataGridView();
             this.dgGelen = new System.Windows.Forms.DataGridView();
             this.rgvEarsivFatura = new Telerik.WinControls.UI.RadGridView();
@@ -81,6 +82,8 @@ namespace fendaVan._0
             this.btnXsltYukle = new System.Windows.Forms.Button();
             this.btnKKUpdate = new System.Windows.Forms.Button();
             this.btnGuncellemeBilgi = new System.Windows.Forms.Button();
+            this.btnArsivDuzenle = new System.Windows.Forms.Button();
+            this.btnKuyrukDurumu = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.rgvEarsivFatura)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton22)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radRichTextEditor1)).BeginInit();
@@ -106,6 +109,11 @@ namespace fendaVan._0
                 dg.AllowUserToAddRows = false;
                 dg.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             }
+            this.colSec.Name = "Sec";
+            this.colSec.HeaderText = "Seç";
+            this.colSec.Width = 40;
+            this.dgGonderilecek.Columns.Add(this.colSec);
+            this.dgGonderilecek.ReadOnly = false;
             this.rgvEarsivFatura.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rgvEarsivFatura.ReadOnly = true;
             this.dgGuncelleme.Dock = System.Windows.Forms.DockStyle.Left;
@@ -156,7 +164,8 @@ namespace fendaVan._0
             Sayfa(this.tpEArsiv, this.rgvEarsivFatura, Dugme(this.btnEarsivYenile, "Yenile", this.btnEarsivYenile_Click), Dugme(this.btnEarsivBilgi, "e-Arşiv Bilgileri", this.btnEarsivBilgi_Click),
                 Etiket("Alıcı e-posta"), this.tbAliciMailAdresi, Etiket("Konu"), this.tbMailKonusu, Etiket("Açıklama"), this.tbMailAciklama,
                 Dugme(this.btnMailGonder, "Mail Gönder", this.btnMailGonder_Click), this.radButton22, Dugme(this.btnIptal, "İptal Et", this.btnIptal_Click),
-                this.cbItirazTuru, Dugme(this.btnItiraz, "İtiraz Et", this.btnItiraz_Click));
+                this.cbItirazTuru, Dugme(this.btnItiraz, "İtiraz Et", this.btnItiraz_Click),
+                Dugme(this.btnArsivDuzenle, "Düzenle", this.btnArsivDuzenle_Click), Dugme(this.btnKuyrukDurumu, "Kuyruk Durumu", this.btnKuyrukDurumu_Click));
             System.Windows.Forms.TableLayoutPanel tlpAyar = new System.Windows.Forms.TableLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, ColumnCount = 1, RowCount = 3 };
             foreach (System.Windows.Forms.DataGridView dg in new[] { this.dgvOkcBilgi, this.dgwInternetSale, this.dgwKargoInfo })
             {
@@ -176,6 +185,188 @@ namespace fendaVan._0
                 Dugme(this.btnKontor, "Kontör", this.btnKontor_Click), this.lblKontor, Dugme(this.btnPortal, "Portal", this.btnPortal_Click),
                 this.cbXslt, Dugme(this.btnXsltListesi, "Dizaynlar", this.btnXsltListesi_Click), Dugme(this.btnXsltYukle, "Dizayn Yükle", this.btnXsltYukle_Click),
                 Dugme(this.btnKKUpdate, "Kayıtlı Kullanıcı Listesi", this.btnKKUpdate_Click), Dugme(this.btnGuncellemeBilgi, "Sürüm Notları", this.btnGuncellemeBilgi_Click));
+            //
+            // pnlAyarlar: the EF_LISANSBIL settings (Genel.FormAyarBilgileri)
+            //
+            this.pnlAyarlar = new System.Windows.Forms.TableLayoutPanel();
+            this.tbAyarKullaniciAdi = new System.Windows.Forms.TextBox();
+            this.tbAyarSifre = new System.Windows.Forms.TextBox();
+            this.tbAyarFonEki = new System.Windows.Forms.TextBox();
+            this.dtAyarEntegratorTarihi = new System.Windows.Forms.DateTimePicker();
+            this.tbAyarEArsivKullanici = new System.Windows.Forms.TextBox();
+            this.tbAyarEArsivSifre = new System.Windows.Forms.TextBox();
+            this.tbAyarEArsivFonEki = new System.Windows.Forms.TextBox();
+            this.gbAyarGonderimTuru = new System.Windows.Forms.GroupBox();
+            this.rbAyarElektronik = new System.Windows.Forms.RadioButton();
+            this.rbAyarKagit = new System.Windows.Forms.RadioButton();
+            this.tbAyarFirmaMailBoxGb = new System.Windows.Forms.TextBox();
+            this.tbAyarFirmaMailBox = new System.Windows.Forms.TextBox();
+            this.tbAyarPostbox = new System.Windows.Forms.TextBox();
+            this.tbAyarDpRumuzu = new System.Windows.Forms.TextBox();
+            this.tbAyarMuafiyet = new System.Windows.Forms.TextBox();
+            this.tbAyarDipnot = new System.Windows.Forms.TextBox();
+            this.tbAyarMailHost = new System.Windows.Forms.TextBox();
+            this.tbAyarMailPort = new System.Windows.Forms.TextBox();
+            this.tbAyarMailKullanici = new System.Windows.Forms.TextBox();
+            this.tbAyarMailSifre = new System.Windows.Forms.TextBox();
+            this.tbAyarMailAdresi = new System.Windows.Forms.TextBox();
+            this.tbAyarDriveKullanici = new System.Windows.Forms.TextBox();
+            this.tbAyarDriveSifre = new System.Windows.Forms.TextBox();
+            this.flpAyarSecenekler = new System.Windows.Forms.FlowLayoutPanel();
+            this.chbAyarEvnoEsitle = new System.Windows.Forms.CheckBox();
+            this.chbAyarNotXslt = new System.Windows.Forms.CheckBox();
+            this.chbAyarMailSSL = new System.Windows.Forms.CheckBox();
+            this.chbAyarEvNoProgramdan = new System.Windows.Forms.CheckBox();
+            this.chbAyarIrsYerineGecer = new System.Windows.Forms.CheckBox();
+            this.chbAyarKargoBilgisi = new System.Windows.Forms.CheckBox();
+            this.chbAyarWebBilgisi = new System.Windows.Forms.CheckBox();
+            this.chbAyarYaziylaDvz = new System.Windows.Forms.CheckBox();
+            this.chbAyarSatirBirlestir = new System.Windows.Forms.CheckBox();
+            this.chbAyarOzelkod1 = new System.Windows.Forms.CheckBox();
+            this.chbAyarOzelkod2 = new System.Windows.Forms.CheckBox();
+            this.chbAyarDepartman = new System.Windows.Forms.CheckBox();
+            this.chbAyarOnayAl = new System.Windows.Forms.CheckBox();
+            this.chbAyarCariSubeAdresi = new System.Windows.Forms.CheckBox();
+            this.chbAyarSeriKullan = new System.Windows.Forms.CheckBox();
+            this.chbAyarEArsivStokKodu = new System.Windows.Forms.CheckBox();
+            this.chbAyarStokKodu = new System.Windows.Forms.CheckBox();
+            this.chbAyarCariBakiye = new System.Windows.Forms.CheckBox();
+            this.chbAyarCariSubeBayiNo = new System.Windows.Forms.CheckBox();
+            this.chbAyarDriveKaydet = new System.Windows.Forms.CheckBox();
+            this.btnOnEkEkle = new System.Windows.Forms.Button();
+            this.btnOnEkKontrolEt = new System.Windows.Forms.Button();
+            this.btnAyarKaydet = new System.Windows.Forms.Button();
+            this.pnlAyarlar.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnlAyarlar.Width = 600;
+            this.pnlAyarlar.AutoScroll = true;
+            this.pnlAyarlar.ColumnCount = 4;
+            this.tbAyarSifre.PasswordChar = '*';
+            this.tbAyarFonEki.MaxLength = 3;
+            this.tbAyarFonEki.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.dtAyarEntegratorTarihi.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtAyarEntegratorTarihi.Width = 100;
+            this.tbAyarEArsivSifre.PasswordChar = '*';
+            this.tbAyarEArsivFonEki.MaxLength = 3;
+            this.tbAyarEArsivFonEki.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.gbAyarGonderimTuru.Size = new System.Drawing.Size(180, 40);
+            this.gbAyarGonderimTuru.Controls.Add(this.rbAyarElektronik);
+            this.gbAyarGonderimTuru.Controls.Add(this.rbAyarKagit);
+            this.rbAyarElektronik.Text = "Elektronik";
+            this.rbAyarElektronik.Tag = "0";
+            this.rbAyarElektronik.AutoSize = true;
+            this.rbAyarElektronik.Location = new System.Drawing.Point(6, 14);
+            this.rbAyarKagit.Text = "Kağıt";
+            this.rbAyarKagit.Tag = "1";
+            this.rbAyarKagit.AutoSize = true;
+            this.rbAyarKagit.Location = new System.Drawing.Point(100, 14);
+            this.tbAyarMailSifre.PasswordChar = '*';
+            this.tbAyarDriveSifre.PasswordChar = '*';
+            this.flpAyarSecenekler.Size = new System.Drawing.Size(580, 215);
+            this.chbAyarEvnoEsitle.Text = "Evrak no eşitle";
+            this.chbAyarNotXslt.Text = "Not xslt'de";
+            this.chbAyarMailSSL.Text = "Mail SSL kullan";
+            this.chbAyarEvNoProgramdan.Text = "Evrak no olmasın";
+            this.chbAyarIrsYerineGecer.Text = "İrsaliye yerine geçer";
+            this.chbAyarKargoBilgisi.Text = "Kargo bilgisi yaz";
+            this.chbAyarWebBilgisi.Text = "Web bilgisi yaz";
+            this.chbAyarYaziylaDvz.Text = "Yazıyla döviz";
+            this.chbAyarSatirBirlestir.Text = "Satır birleştir";
+            this.chbAyarOzelkod1.Text = "Özel kod 1 ile birleştir";
+            this.chbAyarOzelkod2.Text = "Özel kod 2 ile birleştir";
+            this.chbAyarDepartman.Text = "Departman ile birleştir";
+            this.chbAyarOnayAl.Text = "Gönderimden önce onay al";
+            this.chbAyarCariSubeAdresi.Text = "Cari şube adresi kullan";
+            this.chbAyarSeriKullan.Text = "Seri kullan";
+            this.chbAyarEArsivStokKodu.Text = "e-Arşiv stok kodu gönder";
+            this.chbAyarStokKodu.Text = "Stok kodu gönder";
+            this.chbAyarCariBakiye.Text = "Cari bakiye yaz";
+            this.chbAyarCariSubeBayiNo.Text = "Cari şube kodu bayi no";
+            this.chbAyarDriveKaydet.Text = "Drive'a kaydet";
+            foreach (System.Windows.Forms.CheckBox chb in new[] { this.chbAyarEvnoEsitle, this.chbAyarNotXslt, this.chbAyarMailSSL, this.chbAyarEvNoProgramdan, this.chbAyarIrsYerineGecer,
+                this.chbAyarKargoBilgisi, this.chbAyarWebBilgisi, this.chbAyarYaziylaDvz, this.chbAyarSatirBirlestir, this.chbAyarOzelkod1, this.chbAyarOzelkod2, this.chbAyarDepartman,
+                this.chbAyarOnayAl, this.chbAyarCariSubeAdresi, this.chbAyarSeriKullan, this.chbAyarEArsivStokKodu, this.chbAyarStokKodu, this.chbAyarCariBakiye, this.chbAyarCariSubeBayiNo, this.chbAyarDriveKaydet })
+            {
+                chb.Width = 185;
+                this.flpAyarSecenekler.Controls.Add(chb);
+            }
+            this.pnlAyarlar.Controls.Add(Etiket("Kullanıcı Adı"), 0, 0);
+            this.pnlAyarlar.Controls.Add(this.tbAyarKullaniciAdi, 1, 0);
+            this.pnlAyarlar.Controls.Add(Etiket("Şifre"), 2, 0);
+            this.pnlAyarlar.Controls.Add(this.tbAyarSifre, 3, 0);
+            this.pnlAyarlar.Controls.Add(Etiket("e-Fatura Ön Eki"), 0, 1);
+            this.pnlAyarlar.Controls.Add(this.tbAyarFonEki, 1, 1);
+            this.pnlAyarlar.Controls.Add(Etiket("Entegratör Tarihi"), 2, 1);
+            this.pnlAyarlar.Controls.Add(this.dtAyarEntegratorTarihi, 3, 1);
+            this.pnlAyarlar.Controls.Add(Etiket("e-Arşiv Kullanıcı"), 0, 2);
+            this.pnlAyarlar.Controls.Add(this.tbAyarEArsivKullanici, 1, 2);
+            this.pnlAyarlar.Controls.Add(Etiket("e-Arşiv Şifre"), 2, 2);
+            this.pnlAyarlar.Controls.Add(this.tbAyarEArsivSifre, 3, 2);
+            this.pnlAyarlar.Controls.Add(Etiket("e-Arşiv Ön Eki"), 0, 3);
+            this.pnlAyarlar.Controls.Add(this.tbAyarEArsivFonEki, 1, 3);
+            this.pnlAyarlar.Controls.Add(Etiket("Gönderim Türü"), 2, 3);
+            this.pnlAyarlar.Controls.Add(this.gbAyarGonderimTuru, 3, 3);
+            this.pnlAyarlar.Controls.Add(Etiket("Gönderici Birim"), 0, 4);
+            this.pnlAyarlar.Controls.Add(this.tbAyarFirmaMailBoxGb, 1, 4);
+            this.pnlAyarlar.Controls.Add(Etiket("Posta Kutusu"), 2, 4);
+            this.pnlAyarlar.Controls.Add(this.tbAyarFirmaMailBox, 3, 4);
+            this.pnlAyarlar.Controls.Add(Etiket("Postbox"), 0, 5);
+            this.pnlAyarlar.Controls.Add(this.tbAyarPostbox, 1, 5);
+            this.pnlAyarlar.Controls.Add(Etiket("DP Rumuzu"), 2, 5);
+            this.pnlAyarlar.Controls.Add(this.tbAyarDpRumuzu, 3, 5);
+            this.pnlAyarlar.Controls.Add(Etiket("Muafiyet Açıklaması"), 0, 6);
+            this.pnlAyarlar.Controls.Add(this.tbAyarMuafiyet, 1, 6);
+            this.pnlAyarlar.Controls.Add(Etiket("Dipnot"), 2, 6);
+            this.pnlAyarlar.Controls.Add(this.tbAyarDipnot, 3, 6);
+            this.pnlAyarlar.Controls.Add(Etiket("Mail Host"), 0, 7);
+            this.pnlAyarlar.Controls.Add(this.tbAyarMailHost, 1, 7);
+            this.pnlAyarlar.Controls.Add(Etiket("Mail Port"), 2, 7);
+            this.pnlAyarlar.Controls.Add(this.tbAyarMailPort, 3, 7);
+            this.pnlAyarlar.Controls.Add(Etiket("Mail Kullanıcı"), 0, 8);
+            this.pnlAyarlar.Controls.Add(this.tbAyarMailKullanici, 1, 8);
+            this.pnlAyarlar.Controls.Add(Etiket("Mail Şifre"), 2, 8);
+            this.pnlAyarlar.Controls.Add(this.tbAyarMailSifre, 3, 8);
+            this.pnlAyarlar.Controls.Add(Etiket("Mail Adresi"), 0, 9);
+            this.pnlAyarlar.Controls.Add(this.tbAyarMailAdresi, 1, 9);
+            this.pnlAyarlar.Controls.Add(Etiket("Drive Kullanıcı"), 0, 10);
+            this.pnlAyarlar.Controls.Add(this.tbAyarDriveKullanici, 1, 10);
+            this.pnlAyarlar.Controls.Add(Etiket("Drive Şifre"), 2, 10);
+            this.pnlAyarlar.Controls.Add(this.tbAyarDriveSifre, 3, 10);
+            this.pnlAyarlar.Controls.Add(this.flpAyarSecenekler, 0, 11);
+            this.pnlAyarlar.SetColumnSpan(this.flpAyarSecenekler, 4);
+            this.pnlAyarlar.Controls.Add(Dugme(this.btnOnEkEkle, "Önek Ekle", this.btnOnEkEkle_Click), 0, 12);
+            this.pnlAyarlar.Controls.Add(Dugme(this.btnOnEkKontrolEt, "Önek Kontrol Et", this.btnOnEkKontrolEt_Click), 1, 12);
+            this.pnlAyarlar.Controls.Add(Dugme(this.btnAyarKaydet, "Ayarları Kaydet", this.btnEarsivAyarKaydet_Click), 2, 12);
+            pnlGuncelleme.Controls.Add(this.pnlAyarlar);
+            //
+            // the to-send, sent and incoming pages' second tool rows
+            //
+            this.flpGonderilecek3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.tbGibNo = new System.Windows.Forms.TextBox();
+            this.btnGibNoEsle = new System.Windows.Forms.Button();
+            this.chbSeciliDizaynKullan = new System.Windows.Forms.CheckBox();
+            this.flpGelen3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnGelenDurumKontrolu = new System.Windows.Forms.Button();
+            this.flpGonderilecek3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpGonderilecek3.AutoSize = true;
+            this.tbGibNo.MaxLength = 16;
+            this.tbGibNo.Width = 140;
+            this.chbSeciliDizaynKullan.Text = "Seçili dizaynı kullan (Ayarlar)";
+            this.chbSeciliDizaynKullan.AutoSize = true;
+            this.flpGonderilecek3.Controls.Add(Etiket("GİB No"));
+            this.flpGonderilecek3.Controls.Add(this.tbGibNo);
+            this.flpGonderilecek3.Controls.Add(Dugme(this.btnGibNoEsle, "GİB No ile Eşle", this.btnGibNoEsle_Click));
+            this.flpGonderilecek3.Controls.Add(this.chbSeciliDizaynKullan);
+            this.tpGonderilecek.Controls.Add(this.flpGonderilecek3);
+            this.flpGelen3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpGelen3.AutoSize = true;
+            this.flpGelen3.Controls.Add(Dugme(this.btnGelenDurumKontrolu, "Durum Kontrolü", this.btnGelenDurumKontrolu_Click));
+            this.tpGelen.Controls.Add(this.flpGelen3);
+            this.flpGonderilen3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnKuyrukDurumKontrolu = new System.Windows.Forms.Button();
+            this.flpGonderilen3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpGonderilen3.AutoSize = true;
+            this.flpGonderilen3.Controls.Add(Dugme(this.btnKuyrukDurumKontrolu, "Kuyruk Durum Kontrolü", this.btnKuyrukDurumKontrolu_Click));
+            this.tpGonderilen.Controls.Add(this.flpGonderilen3);
             //
             // MainForm
             //
@@ -230,6 +421,7 @@ namespace fendaVan._0
         private System.Windows.Forms.TabPage tpEArsivAyar;
         private System.Windows.Forms.TabPage tpAyarlar;
         private System.Windows.Forms.DataGridView dgGonderilecek;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn colSec;
         private System.Windows.Forms.DataGridView dgGonderilen;
         private System.Windows.Forms.DataGridView dgGelen;
         internal Telerik.WinControls.UI.RadGridView rgvEarsivFatura;
@@ -288,5 +480,63 @@ namespace fendaVan._0
         private System.Windows.Forms.Button btnXsltYukle;
         private System.Windows.Forms.Button btnKKUpdate;
         private System.Windows.Forms.Button btnGuncellemeBilgi;
+        private System.Windows.Forms.TableLayoutPanel pnlAyarlar;
+        private System.Windows.Forms.TextBox tbAyarKullaniciAdi;
+        private System.Windows.Forms.TextBox tbAyarSifre;
+        private System.Windows.Forms.TextBox tbAyarFonEki;
+        private System.Windows.Forms.DateTimePicker dtAyarEntegratorTarihi;
+        private System.Windows.Forms.TextBox tbAyarEArsivKullanici;
+        private System.Windows.Forms.TextBox tbAyarEArsivSifre;
+        private System.Windows.Forms.TextBox tbAyarEArsivFonEki;
+        private System.Windows.Forms.GroupBox gbAyarGonderimTuru;
+        private System.Windows.Forms.RadioButton rbAyarElektronik;
+        private System.Windows.Forms.RadioButton rbAyarKagit;
+        private System.Windows.Forms.TextBox tbAyarFirmaMailBoxGb;
+        private System.Windows.Forms.TextBox tbAyarFirmaMailBox;
+        private System.Windows.Forms.TextBox tbAyarPostbox;
+        private System.Windows.Forms.TextBox tbAyarDpRumuzu;
+        private System.Windows.Forms.TextBox tbAyarMuafiyet;
+        private System.Windows.Forms.TextBox tbAyarDipnot;
+        private System.Windows.Forms.TextBox tbAyarMailHost;
+        private System.Windows.Forms.TextBox tbAyarMailPort;
+        private System.Windows.Forms.TextBox tbAyarMailKullanici;
+        private System.Windows.Forms.TextBox tbAyarMailSifre;
+        private System.Windows.Forms.TextBox tbAyarMailAdresi;
+        private System.Windows.Forms.TextBox tbAyarDriveKullanici;
+        private System.Windows.Forms.TextBox tbAyarDriveSifre;
+        private System.Windows.Forms.FlowLayoutPanel flpAyarSecenekler;
+        private System.Windows.Forms.CheckBox chbAyarEvnoEsitle;
+        private System.Windows.Forms.CheckBox chbAyarNotXslt;
+        private System.Windows.Forms.CheckBox chbAyarMailSSL;
+        private System.Windows.Forms.CheckBox chbAyarEvNoProgramdan;
+        private System.Windows.Forms.CheckBox chbAyarIrsYerineGecer;
+        private System.Windows.Forms.CheckBox chbAyarKargoBilgisi;
+        private System.Windows.Forms.CheckBox chbAyarWebBilgisi;
+        private System.Windows.Forms.CheckBox chbAyarYaziylaDvz;
+        private System.Windows.Forms.CheckBox chbAyarSatirBirlestir;
+        private System.Windows.Forms.CheckBox chbAyarOzelkod1;
+        private System.Windows.Forms.CheckBox chbAyarOzelkod2;
+        private System.Windows.Forms.CheckBox chbAyarDepartman;
+        private System.Windows.Forms.CheckBox chbAyarOnayAl;
+        private System.Windows.Forms.CheckBox chbAyarCariSubeAdresi;
+        private System.Windows.Forms.CheckBox chbAyarSeriKullan;
+        private System.Windows.Forms.CheckBox chbAyarEArsivStokKodu;
+        private System.Windows.Forms.CheckBox chbAyarStokKodu;
+        private System.Windows.Forms.CheckBox chbAyarCariBakiye;
+        private System.Windows.Forms.CheckBox chbAyarCariSubeBayiNo;
+        private System.Windows.Forms.CheckBox chbAyarDriveKaydet;
+        private System.Windows.Forms.Button btnOnEkEkle;
+        private System.Windows.Forms.Button btnOnEkKontrolEt;
+        private System.Windows.Forms.Button btnAyarKaydet;
+        private System.Windows.Forms.FlowLayoutPanel flpGonderilecek3;
+        private System.Windows.Forms.TextBox tbGibNo;
+        private System.Windows.Forms.Button btnGibNoEsle;
+        private System.Windows.Forms.CheckBox chbSeciliDizaynKullan;
+        private System.Windows.Forms.FlowLayoutPanel flpGelen3;
+        private System.Windows.Forms.Button btnGelenDurumKontrolu;
+        private System.Windows.Forms.FlowLayoutPanel flpGonderilen3;
+        private System.Windows.Forms.Button btnKuyrukDurumKontrolu;
+        private System.Windows.Forms.Button btnArsivDuzenle;
+        private System.Windows.Forms.Button btnKuyrukDurumu;
     }
 }

@@ -36,6 +36,7 @@ namespace fendaVan._0
         {
             Application.CurrentCulture = new CultureInfo("tr-TR");
             InitializeComponent();
+            Genel.Main_Form = this;
             _faturaBootstrapper = new FaturaServiceBootstrapper();
             _arsivFaturaBootstrapper = new ArsivFaturaServiceBootstrapper();
             _earsivIslemleri = new EarsivIslemleri(this);
@@ -68,6 +69,8 @@ namespace fendaVan._0
             if (!duzeltme.sonuc)
                 MessageBox.Show(duzeltme.exception, "Veritabanı Güncelleme");
             EFaturaGenelIslemler.Irsaliye_Tablolari_Doldur();
+            if (!AyarlariSetle())
+                return;
             _earsivIslemleri.EArsivAyarTablolariAc();
             _earsivIslemleri.EarsivFaturaListesiYenile();
             tbVergiNo.Text = Genel.firmaVergiNo;
@@ -120,9 +123,11 @@ namespace fendaVan._0
         private void GonderilecekleriGetir()
         {
             dgGonderilecek.DataSource = Sorgula("select F.P_ID, F.CARIP_ID, F.EVRAKNO, F.EVRAKTAR, F.CARIADI, F.GENELTOPLAM, F.DOVIZC, C.VERGINO, C.TCNO " +
-                "from FATURA F left join CARIGEN C on C.REF = F.CARIREF where ISNULL(F.IPTAL,0) = 0 and " + (Genel.EArsiv ? "F.EARSIV" : "F.EFATURA") + " = 1 " +
-                "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) order by F.EVRAKTAR",
+                "from FATURA F left join CARIGEN C on C.REF = F.CARIREF where ISNULL(F.IPTAL,0) = 0 and F.AORS = 'S' and " + (Genel.EArsiv ? "F.EARSIV" : "F.EFATURA") + " = 1 " +
+                "and F.EVRAKTAR >= @BAS and F.EVRAKTAR < @BIT and not exists (select 1 from FATURA_EARSIV E where E.P_ID = F.P_ID and E.GONDERILDI = 1) and not exists (select 1 from FATURA_EK K where K.P_ID = F.P_ID and K.GONDERILDI = 1) order by F.EVRAKTAR",
                 "@BAS", dtBaslangic.Value.Date, "@BIT", dtBitis.Value.Date.AddDays(1));
+            foreach (DataGridViewColumn kolon in dgGonderilecek.Columns)
+                kolon.ReadOnly = kolon != colSec;
         }
 
         private void GonderilenleriGetir()
@@ -151,7 +156,7 @@ namespace fendaVan._0
         /// </summary>
         private static string XsltGetir(DataRow row)
         {
-            return TorneLio.TorneLio.XsltVer(Genel.firmaVergiNo, row["DOVIZC"].ToString().ToInt() == 0 ? "TRY" : "DVZ",
+            return TorneLio.TorneLio.XsltVer(Genel.firmaVergiNo, row["DOVIZC"].ToString().ToInt() <= 1 ? "TRY" : "DVZ",
                 Genel.EArsiv ? "EArsiv" : "EFatura", Genel.ticariConn, Genel.ConnType);
         }
 
@@ -161,36 +166,108 @@ namespace fendaVan._0
                 .UBLXmlOlustur_12(faturaNo, cbSenaryo.Text, Genel.EArsiv, aliciPostaKutusu, XsltGetir(row), "general.xslt");
         }
 
+        /// <summary>
+        /// Sends each ticked invoice (the current one when none is ticked) in date and number order,
+        /// as the module windows send theirs; the first failure stops the rest.
+        /// </summary>
         private void btnBelgeGonder_Click(object sender, EventArgs e)
         {
-            DataRow row = SeciliSatir(dgGonderilecek);
-            if (row == null)
-            {
-                MessageBox.Show("Gönderilecek fatura seçiniz.");
-                return;
-            }
             string onEk = tbOnEk.Text.Trim();
             if (onEk.Length != 7)
             {
                 MessageBox.Show("Şube için fatura öneki tanımlanmalıdır (ör. ABC" + Genel.CalismaYili + ").");
                 return;
             }
+            List<DataRow> satirlar = dgGonderilecek.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["Sec"].Value is bool && (bool)x.Cells["Sec"].Value)
+                .Select(x => ((DataRowView)x.DataBoundItem).Row).OrderBy(x => x["EVRAKTAR"]).ThenBy(x => x["EVRAKNO"].ToString()).ToList();
+            if (satirlar.Count == 0 && SeciliSatir(dgGonderilecek) != null)
+                satirlar.Add(SeciliSatir(dgGonderilecek));
+            if (satirlar.Count == 0)
+            {
+                MessageBox.Show("Gönderilecek fatura seçiniz.");
+                return;
+            }
+            List<string> gonderilenler = new List<string>();
+            foreach (DataRow row in satirlar)
+            {
+                string faturaNo = FaturaGonder(row, onEk);
+                if (faturaNo == null)
+                    break;
+                gonderilenler.Add(faturaNo);
+            }
+            GonderilecekleriGetir();
+            GonderilenleriGetir();
+            _earsivIslemleri.EarsivFaturaListesiYenile();
+            if (gonderilenler.Count > 0)
+                MessageBox.Show(string.Join(", ", gonderilenler) + " numaralı fatura gönderilmiştir.");
+        }
+
+        /// <summary>
+        /// The receiver's mailbox (PK) label: Dorlaria's user query gives the sender-unit (GB) label, so its
+        /// postbox labels of the tax number are read, picked in PostaKutusuAl when there are several.
+        /// </summary>
+        private string AliciPostaKutusuGetir(string vergiNo, string etiket)
+        {
+            if (Genel.EntegratorSirket != EntegratorSirket.Dorlaria)
+                return etiket;
+            var postaKutulari = _faturaBootstrapper.PostaKutusuEtiketListesiniGetir(new EtiketRequest { VergiNo = vergiNo });
+            if (!postaKutulari.IsSuccessfull || postaKutulari.Data.Count == 0)
+            {
+                MessageBox.Show(postaKutulari.ErrorMessage, "Web Service Hatası");
+                return null;
+            }
+            if (postaKutulari.Data.Count == 1)
+                return postaKutulari.Data[0].Etiket;
+            Genel.SecilenAlias = string.Empty;
+            new PostaKutusuAl(postaKutulari.Data.Select(x => x.Etiket).ToList()).ShowDialog();
+            return string.IsNullOrEmpty(Genel.SecilenAlias) ? null : Genel.SecilenAlias;
+        }
+
+        /// <summary>
+        /// One row of EFATURA_LOG (002) for an invoice that was sent or whose status was queried; a null error is a success.
+        /// </summary>
+        private static void LogYaz(DataRow row, string ettn, string gibEvrakNo, string islem, string aciklama, string hata)
+        {
+            TorneLio.UBL21DuzeltmeIslemleri.LogKaydi_Ekle(Genel.ConnType, Genel.ticariConn, new TorneLio.LogInfo
+            {
+                Fatura_UUID = ettn ?? string.Empty,
+                Faturap_id = row["P_ID"].ToString(),
+                Fatura_Evrakno = row["EVRAKNO"].ToString(),
+                GibEvrakno = gibEvrakNo ?? string.Empty,
+                Islem = islem,
+                IslemAciklamasi = aciklama.Left(100),
+                HataMesaji = hata?.Left(500),
+                IslemSonucu = hata == null ? "BASARILI" : "HATALI",
+                Kullanici = Genel.JalbetroKullaniciAdi,
+                Aors = "S",
+                FaturaTuru = Genel.EArsiv ? TorneLio.FaturaTuru.e_Arsiv : TorneLio.FaturaTuru.e_Fatura,
+            });
+        }
+
+        /// <summary>
+        /// Sends one invoice and records it in FATURA_EARSIV; returns its number, or null after showing why it was not sent.
+        /// </summary>
+        private string FaturaGonder(DataRow row, string onEk)
+        {
             string aliciPostaKutusu = string.Empty;
             if (!Genel.EArsiv)
             {
-                var kullanici = _faturaBootstrapper.KullaniciSorgula(new KullaniciSorguRequest { VergiNo = (row["VERGINO"].ToString() + row["TCNO"].ToString()).Trim() });
+                string vergiNo = (row["VERGINO"].ToString() + row["TCNO"].ToString()).Trim();
+                var kullanici = _faturaBootstrapper.KullaniciSorgula(new KullaniciSorguRequest { VergiNo = vergiNo });
                 if (!kullanici.IsSuccessfull)
                 {
                     MessageBox.Show(kullanici.ErrorMessage, "Web Service Hatası");
-                    return;
+                    return null;
                 }
-                aliciPostaKutusu = kullanici.Data.Etiket;
+                aliciPostaKutusu = AliciPostaKutusuGetir(vergiNo, kullanici.Data.Etiket);
+                if (aliciPostaKutusu == null)
+                    return null;
             }
             var sonNumara = Genel.EArsiv ? _arsivFaturaBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk }) : _faturaBootstrapper.SonNumarayiGetir(new OnEkRequest { OnEk = onEk });
             if (!sonNumara.IsSuccessfull)
             {
                 MessageBox.Show(sonNumara.ErrorMessage, "Web Service Hatası");
-                return;
+                return null;
             }
             string sessionId = sonNumara.Data.SessionId ?? string.Empty;
             string faturaNo = Genel.FaturaNoUret(sonNumara.Data.EvrakNo, onEk);
@@ -199,27 +276,28 @@ namespace fendaVan._0
             if (!xmlSonucu.IsGecerli)
             {
                 MessageBox.Show(row["EVRAKNO"] + " numaralı faturanın xml'i oluşturulamadı. " + xmlSonucu.HataAciklamasi);
-                return;
+                return null;
             }
             var dokumanRequest = new DokumanRequest { UblXmlSonucu = xmlSonucu, SessionId = sessionId };
             var dokuman = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaDokumaniOlustur(dokumanRequest, 1, 1) : _faturaBootstrapper.FaturaDokumaniOlustur(dokumanRequest, 1, 1);
             if (!dokuman.IsSuccessfull)
             {
                 MessageBox.Show(dokuman.ErrorMessage);
-                return;
+                return null;
             }
             var gonderilecek = new GonderilecekRequest { SessionId = sessionId, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman };
             var kontrol = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaKontrol(gonderilecek) : _faturaBootstrapper.FaturaKontrol(gonderilecek);
             if (!kontrol.IsSuccessfull)
             {
                 MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
-                return;
+                return null;
             }
-            var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : _faturaBootstrapper.FaturaGonder(gonderilecek, 1, 1);
+            var gonder = Genel.EArsiv ? _arsivFaturaBootstrapper.ArsivFaturaGonder(gonderilecek, 1, 1) : FaturaGonderVeyaDuzenle(row, gonderilecek);
             if (!gonder.IsSuccessfull)
             {
+                LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderilemedi", gonder.ErrorMessage ?? string.Empty);
                 MessageBox.Show(gonder.ErrorMessage, "Web Service Hatası");
-                return;
+                return null;
             }
 
             string pId = row["P_ID"].ToString();
@@ -229,10 +307,11 @@ namespace fendaVan._0
                 "GONDERIMTARIHI = @GONDERIMTARIHI, SENARYO = @SENARYO, ISARSIV = @ISARSIV where P_ID = @P_ID",
                 "@EVRAKNO", row["EVRAKNO"].ToString(), "@E_FATURAGUID", xmlSonucu.UUID, "@GIBEVRAKNO", faturaNo, "@GONDEREN", Genel.JalbetroKullaniciAdi,
                 "@GONDERIMTARIHI", DateTime.Now, "@SENARYO", Genel.EArsiv ? "EARSIVFATURA" : cbSenaryo.Text, "@ISARSIV", Genel.EArsiv ? 1 : 0, "@P_ID", pId);
-            GonderilecekleriGetir();
-            GonderilenleriGetir();
-            _earsivIslemleri.EarsivFaturaListesiYenile();
-            MessageBox.Show(faturaNo + " numaralı fatura gönderilmiştir.");
+            KuyrukBilgisiKaydet(xmlSonucu.UUID, faturaNo);
+            if (Genel.EArsiv)
+                ArsivKuyrugaEkle(pId, xmlSonucu.UUID, faturaNo);
+            LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderildi", null);
+            return faturaNo;
         }
 
         /// <summary>
@@ -243,7 +322,7 @@ namespace fendaVan._0
             var xmlSonucu = XmlOlustur(row, string.Empty, string.Empty);
             if (!xmlSonucu.IsGecerli)
                 throw new Exception(xmlSonucu.HataAciklamasi);
-            return EFaturaGenelIslemler.TransformXMLToHTML(xmlSonucu.UBLXmlString, XsltGetir(row));
+            return EFaturaGenelIslemler.TransformXMLToHTML(xmlSonucu.UBLXmlString, OnizlemeXslt(row));
         }
 
         private void btnOnizleHtml_Click(object sender, EventArgs e)
@@ -283,9 +362,11 @@ namespace fendaVan._0
             var durum = Genel.EArsiv ? _arsivFaturaBootstrapper.EttnyeGoreArsivFaturaSorgula(sorgu) : _faturaBootstrapper.EttnyeGoreGonderilenFaturaDurumSorgula(sorgu);
             if (!durum.IsSuccessfull)
             {
+                LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", "Durum sorgulanamadı", durum.ErrorMessage ?? string.Empty);
                 MessageBox.Show(durum.ErrorMessage, "Web Service Hatası");
                 return;
             }
+            LogYaz(row, sorgu.Ettn, sorgu.GibEvrakNo, "DURUMSORGULAMA", durum.Data.DurumKodu + " " + durum.Data.DurumAciklama, null);
             Sorgula("update FATURA_EARSIV set DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
                 "@DURUMKODU", durum.Data.DurumKodu, "@SVCMESSAGE", durum.Data.DurumAciklama, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
             GonderilenleriGetir();
@@ -393,6 +474,10 @@ namespace fendaVan._0
                 MessageBox.Show(appRessSonuc.HataAciklamasi);
                 return;
             }
+            appRessSonuc.Yanit = yanit;
+            appRessSonuc.ReferenceUUID = fatura.E_FATURAGUID;
+            appRessSonuc.YanitMesaji = tbRedSebebi.Text;
+            appRessSonuc.KullaniciAdi = Genel.KullaniciAdi;
             var oturum = _faturaBootstrapper.YanitSonNumarayiGetir(new OnEkRequest { OnEk = tbOnEk.Text.Trim() });
             var dokuman = _faturaBootstrapper.FaturaYanitDokumaniOlustur(new DokumanRequest { AppRessSonucu = appRessSonuc });
             var sonuc = _faturaBootstrapper.FaturaYanitiGonder(new GonderilecekYanitRequest { GonderilecekDokuman = dokuman.Data.GonderilecekDokuman, Yanit = yanit, SessionId = oturum.Data?.SessionId });
@@ -421,12 +506,14 @@ namespace fendaVan._0
             EFATURA_GELEN fatura = SeciliGelen();
             if (fatura == null)
                 return;
-            using (var aktarim = new UBLJalbetroImport_UBL2._1.Fatura_Import { UblXmlString = GelenXml(fatura) })
+            using (var aktarim = new UBLJalbetroImport_UBL2._1.Fatura_Import { UblXmlString = GelenXml(fatura), FaturaGuid = fatura.E_FATURAGUID })
             {
                 aktarim.FaturaBilgisiDoldur(fatura.E_FATURAGUID);
                 aktarim.ShowDialog();
             }
-            _faturaBootstrapper.GelenFaturaKayitlariniBildir(new List<string> { fatura.E_FATURAGUID });
+            // Kaydet closes the import form without a DialogResult: the saved FATURA row tells.
+            if (Sorgula("select P_ID from FATURA where P_ID = @P_ID", "@P_ID", fatura.E_FATURAGUID).Rows.Count > 0)
+                _faturaBootstrapper.GelenFaturaKayitlariniBildir(new List<string> { fatura.E_FATURAGUID });
         }
 
         #endregion
@@ -471,8 +558,13 @@ namespace fendaVan._0
                 MessageBox.Show(iptal.ErrorMessage, "Web Service Hatası");
                 return;
             }
+            Sorgula("update FATURA_EARSIV set DURUMKODU = @DURUMKODU, SVCMESSAGE = @SVCMESSAGE, ZDK = @ZDK, KONTROLZAMANI = @KONTROLZAMANI where P_ID = @P_ID",
+                "@DURUMKODU", ((int)DurumKodlari.ArsivFaturaDurumKodlari.Iptal).ToString(), "@SVCMESSAGE", DurumAciklamalari.SmmDurumAciklamalari.Iptal,
+                "@ZDK", (int)ZdkEnum.Iptal, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
             if (xml.IsSuccessfull && !string.IsNullOrEmpty(row["EPOSTA"].ToString()))
                 _earsivIslemleri.Fatura_IptalMailGonder_EArsiv(xml.Data.Dokuman, row);
+            GonderilenleriGetir();
+            _earsivIslemleri.EarsivFaturaListesiYenile();
             MessageBox.Show(row["GIBEVRAKNO"] + " numaralı e-Arşiv fatura iptal edilmiştir.");
         }
 
@@ -492,9 +584,18 @@ namespace fendaVan._0
             MessageBox.Show(itiraz.IsSuccessfull ? "İtiraz bildirilmiştir." : itiraz.ErrorMessage);
         }
 
+        /// <summary>
+        /// Adds a row to the table itself: under Mono, BindingSource.AddNew leaves the DataView's new row pending and not
+        /// current (the save's EndEdit does not commit it) and the grid lists it a second time once it is committed.
+        /// </summary>
         private void btnSatirEkle_Click(object sender, EventArgs e)
         {
-            (sender == btnOkcSatirEkle ? Genel.OkcBilgiBs : sender == btnInternetSatisSatirEkle ? Genel.InternetSaleBs : Genel.KargoBs).AddNew();
+            BindingSource bs = sender == btnOkcSatirEkle ? Genel.OkcBilgiBs : sender == btnInternetSatisSatirEkle ? Genel.InternetSaleBs : Genel.KargoBs;
+            bs.EndEdit();
+            DataTable tablo = ((DataView)bs.List).Table;
+            tablo.Rows.Add(tablo.NewRow());
+            bs.ResetBindings(false);
+            bs.Position = bs.Count - 1;
         }
 
         private void btnOkcKaydet_Click(object sender, EventArgs e)
@@ -548,7 +649,10 @@ namespace fendaVan._0
                 MessageBox.Show(etiketler.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            if (new PostaKutusuAl(etiketler.Data.Select(x => x.Etiket).ToList()).ShowDialog() == DialogResult.OK)
+            // PostaKutusuAl closes without a DialogResult and leaves its choice in Genel.SecilenAlias.
+            Genel.SecilenAlias = string.Empty;
+            new PostaKutusuAl(etiketler.Data.Select(x => x.Etiket).ToList()).ShowDialog();
+            if (!string.IsNullOrEmpty(Genel.SecilenAlias))
                 tbEtiket.Text = Genel.SecilenAlias;
         }
 
@@ -567,7 +671,7 @@ namespace fendaVan._0
                 MessageBox.Show(kontor.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            lblKontor.Text = "Toplam Kontör : " + kontor.Data.ToplamKontor.ToString("0.##") + "   Kullanılan Kontör : " + kontor.Data.HarcananKontor.ToString("0.##") + "   Kalan Kontör : " + kontor.Data.KalanKontor.ToString("0.##");
+            lblKontor.Text = Genel.KalanKontor = "Toplam Kontör : " + kontor.Data.ToplamKontor.ToString("0.##") + "   Kullanılan Kontör : " + kontor.Data.HarcananKontor.ToString("0.##") + "   Kalan Kontör : " + kontor.Data.KalanKontor.ToString("0.##");
             var hareketler = Genel.EArsiv ? _arsivFaturaBootstrapper.KontorHareketleriniGetir(kontor) : _faturaBootstrapper.KontorHareketleriniGetir(kontor);
             if (hareketler.IsSuccessfull)
                 new KontorGecmisi(hareketler.Data.KontorYuklemeGecmisi ?? new List<KontorYuklemeGecmisi>()).ShowDialog();
@@ -603,7 +707,10 @@ namespace fendaVan._0
 
         private void btnKKUpdate_Click(object sender, EventArgs e)
         {
-            new InvUserUpdateW.KKUpdateForm(this).ShowDialog();
+            var baglanti = new System.Data.SqlClient.SqlConnectionStringBuilder(Genel.FinansmanConn_Str);
+            var kkForm = new InvUserUpdateW.KKUpdateForm(this);
+            if (kkForm.KontrolBaslat(baglanti.DataSource, baglanti.UserID, baglanti.Password, ""))
+                kkForm.Close();
         }
 
         private void btnGuncellemeBilgi_Click(object sender, EventArgs e)

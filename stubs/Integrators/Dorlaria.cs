@@ -1,3 +1,4 @@
+// Stand-in for Dorlaria's Firmbox and credit SOAP services (part of the integrators' stand-in, see Program.cs).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -57,7 +58,10 @@ namespace Integrators
                     }
                 case "getInvoiceFromDate": return List(ByDate(acc, b, new[] { "Invoice" }, false));
                 case "getDespatchAdviceFromDate": return List(ByDate(acc, b, new[] { "Despatch" }, true));
-                case "getResponseCustomData": return List(Enumerable.Empty<XElement>());
+                case "getResponseCustomData": // the data of the answer held for the document: Incoming, one the account sent; Submitted, one it received
+                    return List(store.Query(d => d.Integrator == "D" && d.Uuid == b.Str("id") && d.ReplyCode != null && (b.Str("position") == "Incoming" ? d.SenderVkn : d.ReceiverVkn) == acc.Vkn)
+                        .SelectMany(d => new[] { ("RESPONSE_CODE", d.ReplyCode), ("RESPONSE_ID", d.ReplyUuid), ("RESPONSE_NOTE", d.ReplyNote) }).Where(x => x.Item2 != null)
+                        .Select(x => O("ResponseCustomDataInfo", F("AttributeValue", x.Item1), F("ItemValue", x.Item2))));
                 case "getReceiptAdvices": return List(Receipts(acc, b.Str("despatchId")).Select(r => O("ReceiptAdviceDataInfo",
                         F("Id", r.Uuid), F("IssueDate", Day(r.IssueDate)), F("ReceivedDate", r.Created), F("EnvelopeId", r.EnvelopeUuid),
                         F("UserTitle", r.SenderTitle), F("UserTaxIdentification", r.SenderVkn))));
@@ -68,8 +72,8 @@ namespace Integrators
                 case "objectionEArchive": return R(Objection(acc, b.Child("objection")));
                 case "getLastDocumentData": return R(LastDocument(acc, b.Str("contentType"), b.Str("year"), b.Str("serial")));
                 case "getUserFromTaxId": return List(Users(b.Str("taxId")));
-                case "GetAccountSerialAliasInfo": return R(O("return", F("EInvoiceSerial", "FTR"), F("EArchiveSerial", "ARS"), F("EDespatchSerial", "IRS"),
-                        F("ECreditNoteSerial", "MMK"), F("ESelfEmployedReceiptSerial", "SMM"), F("EInvoicePostboxAlias", acc.PkAlias), F("EInvoiceSenderAlias", acc.GbAlias)));
+                case "GetAccountSerialAliasInfo": return R(O("return", F("EInvoiceSerial", acc.Serials["Invoice"]), F("EArchiveSerial", acc.Serials["EArchive"]), F("EDespatchSerial", acc.Serials["Despatch"]),
+                        F("ECreditNoteSerial", acc.Serials["MM"]), F("ESelfEmployedReceiptSerial", acc.Serials["SMM"]), F("EInvoicePostboxAlias", acc.PkAlias), F("EInvoiceSenderAlias", acc.GbAlias)));
                 case "getAccountDocumentSerial":
                     lock (store.Xslts)
                         return R(O("return", O("CustomSerials", store.Xslts.Keys.Where(k => k.StartsWith("D:" + acc.Vkn + ":") && !k.EndsWith(":")).ToList().Select(k => O("CustomSerialDataInfo", F("Code", k.Split(':')[2]), F("Description", k.Split(':')[2]))))));
@@ -140,49 +144,44 @@ namespace Integrators
             var (p, xml, error) = Open(a, sd);
             var queue = new Queue { Id = Guid.NewGuid().ToString(), Vkn = a.Vkn, Date = DateTime.Now, DocUuid = p?.Uuid ?? sd?.Str("id") };
             queues[queue.Id] = queue;
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
-            // a batch send packs several documents into one package: each is checked and kept on its own
-            var parts = error != null ? new List<(Parsed, byte[])>() : Split(xml).Select(x => (Store.Parse(x), x)).ToList();
-            if (parts.Count > 1) errors = parts.SelectMany(x => store.CheckSend("D", a, x.Item1)).Concat(parts.GroupBy(x => x.Item1.Uuid).Where(g => g.Count() > 1).Select(g => "Pakette aynı ETTN birden çok kez var: " + g.Key)).ToList();
+            // a batch (several documents in one package): each is checked and kept on its own, under the package's queue
+            var parts = error != null ? new List<(Parsed, byte[])>() : Store.Split(xml).Select(x => (Store.Parse(x), x)).ToList();
+            if (parts.Count > 1) (p, xml) = parts[0];
+            var old = Held(a, p, xml);
+            var errors = error != null ? new List<string> { error } : old != null ? new List<string>(p.Errors) : parts.SelectMany(x => store.CheckSend("D", a, x.Item1)).ToList();
             if (errors.Count > 0)
             {
                 queue.Error = string.Join(" ", errors);
                 return O("return", F("id", queue.Id), F("msg", queue.Error), F("hash", sd?.Str("hash")));
             }
-            foreach (var (part, partXml) in parts)
+            if (old != null)
             {
-                if (part.Kind == "Receipt") part.ReferenceUuid = store.Query(x => x.Integrator == "D" && x.Kind == "Despatch" && (x.Uuid == part.ReferenceUuid || x.Id == part.ReferenceUuid)).FirstOrDefault()?.Uuid ?? part.ReferenceUuid;
-                var d = store.Add("D", part.Kind, part, partXml);
-                store.Change(() => d.EnvelopeUuid = queue.Id);
-                if (part.Kind == "Receipt") ApplyReply(part.ReferenceUuid, "RECEIPT", d.Uuid, null);
+                store.Change(() => { old.Id = p.Id; old.IssueDate = p.IssueDate; old.Payable = p.Payable ?? 0; old.ReceiverVkn = p.ReceiverVkn; old.ReceiverTitle = p.ReceiverTitle; old.Created = DateTime.Now; old.EnvelopeUuid = queue.Id; });
+                store.Replace(old, xml);
+                return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
             }
+            foreach (var (pp, px) in parts.Skip(1))
+            {
+                var dp = store.Add("D", pp.Kind, pp, px);
+                store.Change(() => dp.EnvelopeUuid = queue.Id);
+            }
+            if (p.Kind == "Receipt") p.ReferenceUuid = store.Query(x => x.Integrator == "D" && x.Kind == "Despatch" && (x.Uuid == p.ReferenceUuid || x.Id == p.ReferenceUuid)).FirstOrDefault()?.Uuid ?? p.ReferenceUuid;
+            var d = store.Add("D", p.Kind, p, xml);
+            store.Change(() => d.EnvelopeUuid = queue.Id);
+            if (p.Kind == "Receipt") ApplyReply(p.ReferenceUuid, "RECEIPT", d.Uuid, null);
             return O("return", F("id", queue.Id), F("msg", Received), F("hash", sd.Str("hash")));
         }
 
-        /// <summary>One package per document: a package whose list element (e.g. DespatchAdvices) holds several documents
-        /// is copied once per document, the list keeping only that one.</summary>
-        static List<byte[]> Split(byte[] xml)
-        {
-            var doc = XDocument.Load(new MemoryStream(xml));
-            var list = doc.Root.Elements().FirstOrDefault(e => e.Elements().Count() > 1 && e.Elements().All(c => c.Name == e.Elements().First().Name && e.Name.LocalName == c.Name.LocalName + "s"));
-            if (list == null) return new List<byte[]> { xml };
-            var count = list.Elements().Count();
-            var listPath = doc.Root.Elements().ToList().IndexOf(list);
-            return Enumerable.Range(0, count).Select(i =>
-            {
-                var copy = new XDocument(doc);
-                var items = copy.Root.Elements().ElementAt(listPath).Elements().ToList();
-                for (int j = 0; j < count; j++) if (j != i) items[j].Remove();
-                var ms = new MemoryStream();
-                copy.Save(ms);
-                return ms.ToArray();
-            }).ToList();
-        }
+        /// <summary>A document sent again under an ETTN the account holds (not cancelled, not answered) with other content
+        /// is an edit of it; the same content again is a repeat, refused.</summary>
+        Doc Held(Account a, Parsed p, byte[] xml) =>
+            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null
+                && !store.Xml(x).SequenceEqual(xml)).FirstOrDefault();
 
         IEnumerable<object> Validate(Account a, XElement sd)
         {
-            var (p, _, error) = Open(a, sd);
-            var errors = error != null ? new List<string> { error } : store.CheckSend("D", a, p);
+            var (p, xml, error) = Open(a, sd);
+            var errors = error != null ? new List<string> { error } : Held(a, p, xml) != null ? new List<string>(p.Errors) : store.CheckSend("D", a, p);
             return List(new[] { O("ServiceDocumentValidationData", O("Validations", errors.Select(e => O("ServiceValidationItemData", F("Description", e), F("Diagram", ""))))) });
         }
 
@@ -205,8 +204,8 @@ namespace Integrators
             if (d != null && type == "SelfEmployedReceipt")
                 return Doc("return", d.Uuid, Zip(d.Uuid + ".pdf", SmmPdf(d)));
             if (d != null && type == "DespatchAdvice")
-                return Doc("return", d.Uuid, Zip(d.Uuid + ".xml", Ubl(store.Xml(d))));
-            return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", store.Xml(d)));
+                return Doc("return", d.Uuid, Zip(d.Uuid + ".xml", UblDespatch(store.Xml(d))));
+            return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".xml", Store.Ubl(store.Xml(d))));
         }
 
         static readonly XNamespace Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
@@ -214,7 +213,7 @@ namespace Integrators
         /// <summary>A despatch advice as UBL-TR, as downloadUBLTR gives it: the package's document in the UBL namespaces (an element
         /// holding elements is cac, any other cbc), its DocumentDate/DocumentTime as IssueDate/IssueTime, without Dorlaria's own
         /// transaction fields. A document that is not in Dorlaria's format comes back as it is.</summary>
-        static byte[] Ubl(byte[] xml)
+        static byte[] UblDespatch(byte[] xml)
         {
             var da = XDocument.Load(new MemoryStream(xml)).Root.Desc("DespatchAdvice");
             if (da == null) return xml;
@@ -436,7 +435,8 @@ namespace Integrators
             if (d == null) return O("return", F("id", id), F("msg", "Belge bulunamadı: " + id));
             if (d.Cancelled) return O("return", F("id", id), F("msg", "Belge zaten iptal edilmiş."));
             store.Change(() => { d.Cancelled = true; d.CancelNote = c.Str("Note"); });
-            return O("return", F("id", id), F("msg", "Belge iptal edildi."));
+            // a cancel that went through carries no msg: the clients read any msg as the reason it failed
+            return O("return", F("id", id));
         }
 
         XElement Objection(Account a, XElement o)

@@ -10,7 +10,9 @@
 // (queued, then delivered/accepted one second later, then the receiver's answer), delivers invoices,
 // despatch advices and replies addressed to the other known mailbox, renders HTML (the document's
 // embedded XSLT, or a plain page) and PDF (wkhtmltopdf), and keeps credit balances.
+// On either port a GET of /canli/newUserPkListxml.zip gives the registered-user list made from the mailboxes it holds.
 // Accounts: user demo / demo123 = tax number 1234567801; user demo2 / demo123 = tax number 9876543201.
+// User smm / demo123 = TCKN 23456789138: the e-SMM issuer (a person) that the seed's e-SMM settings carry.
 // Usage: dotnet Integrators.dll [dorlariaPort (8701)] [kolaySoftPort (8702)] [dataDir (run/integrators)] [--parent PID]
 // With --parent it ends when that process (e.g. the test run that started it) has ended.
 using System;
@@ -44,7 +46,7 @@ namespace Integrators
                 var p = System.Diagnostics.Process.GetProcessById(int.Parse(args[parent + 1]));
                 new System.Threading.Thread(() => { p.WaitForExit(); Environment.Exit(0); }) { IsBackground = true }.Start();
             }
-            var store = new Store(Arg(2, Path.Combine("run", "integrators")));
+            store = new Store(Arg(2, Path.Combine("run", "integrators")));
             var dorlaria = new Dorlaria(store);
             var kolay = new KolaySoft(store);
             var l1 = Listen(Arg(0, "8701"));
@@ -53,6 +55,8 @@ namespace Integrators
             Task.WaitAll(Serve(l1, dorlaria.Handle), Serve(l2, kolay.Handle));
             return 0;
         }
+
+        static Store store;
 
         static HttpListener Listen(string port)
         {
@@ -75,6 +79,15 @@ namespace Integrators
 
         static void Answer(HttpListenerContext ctx, Handler handler)
         {
+            if (ctx.Request.HttpMethod == "GET" && ctx.Request.Url.AbsolutePath == "/canli/newUserPkListxml.zip")
+            {
+                var zip = store.UserListZip();
+                ctx.Response.ContentType = "application/zip";
+                ctx.Response.ContentLength64 = zip.Length;
+                ctx.Response.OutputStream.Write(zip, 0, zip.Length);
+                ctx.Response.Close();
+                return;
+            }
             XElement reply;
             int status = 200;
             // Answers in the SOAP version of the request: 1.1 as the services speak it; 1.2 because Mono's WCF

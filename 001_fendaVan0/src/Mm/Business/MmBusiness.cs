@@ -27,7 +27,7 @@ namespace fendaVan._0.Mm.Business
                 "'TRY' as ParaBirimi, fe.DURUMKODU as DurumKodu, fe.HATAMESAJI as DurumAciklama, (ISNULL(fe.DURUMKODU, '') + ' ' + ISNULL(fe.HATAMESAJI, '')) as DurumDetayi, " +
                 "fe.GIBEVRAKNO as GibEvrakNo, fe.GONDERIMTARIHI as GonderimTarihi, fe.KONTROLZAMANI as SonKontrolTarihi, ISNULL(fe.GIBDK, 0) as GibDk, " +
                 "CASE fe.EPOSTA_GONDERILDI WHEN 1 THEN 'Gönderildi' ELSE 'Gönderilmedi' end as EpostaGonderildi, " +
-                "CONVERT(decimal(18, 2), m.TUTARTL) as GenelToplam, CONVERT(decimal(18, 2), m.TUTARTL - m.STOPAJTL - m.BORSATESCILTL - m.SGKPRIMTL - m.MERAFONUTL) as NetToplam, " +
+                "CONVERT(decimal(18, 2), m.TUTARTL - m.STOPAJTL - m.BORSATESCILTL - m.SGKPRIMTL - m.MERAFONUTL) as GenelToplam, CONVERT(decimal(18, 2), m.TUTARTL) as NetToplam, " +
                 "CONVERT(decimal(18, 2), m.STOPAJTL) as StopajToplami, CONVERT(decimal(18, 2), m.BORSATESCILTL) as BorsaTescilToplami, " +
                 "CONVERT(decimal(18, 2), m.SGKPRIMTL) as SgkPrimKesintiToplami, CONVERT(decimal(18, 2), m.MERAFONUTL) as MeraFonuToplami " +
                 "from (select P_ID, MAX(EVRAKNO) as EVRAKNO, MAX(EVRAKTAR) as EVRAKTAR, MAX(CARIREF) as CARIREF, MAX(CARIADI) as CARIADI, MAX(VERGINO) as VERGINO, " +
@@ -196,7 +196,9 @@ namespace fendaVan._0.Mm.Business
 
         public int MmEPostaGonderimDurumuKaydet(string pID, bool deger)
         {
-            return ticariConn.KomutCalistir("update FATURA_EK set EPOSTA_GONDERILDI = @DEGER where P_ID = @P_ID", Genel.ConnType,
+            // A voucher not sent yet has no FATURA_EK row: its row is made with the e-mail state.
+            return ticariConn.KomutCalistir("if exists (select * from FATURA_EK where P_ID = @P_ID) update FATURA_EK set EPOSTA_GONDERILDI = @DEGER where P_ID = @P_ID " +
+                "else insert into FATURA_EK (P_ID, EPOSTA_GONDERILDI) values (@P_ID, @DEGER)", Genel.ConnType,
                 new Dictionary<string, object> { { "@DEGER", deger ? 1 : 0 }, { "@P_ID", pID } });
         }
 

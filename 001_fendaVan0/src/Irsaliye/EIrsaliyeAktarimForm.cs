@@ -62,6 +62,7 @@ namespace fendaVan._0.Irsaliye
             }
             var irsaliye = new IRSALIYE
             {
+                P_ID = gelen.P_ID,
                 EVRAKTAR = Convert.ToDateTime(_irsaliye.IssueDate),
                 EVRAKNO = _irsaliye.ID?.Text,
                 CARIADI = _irsaliye.DespatchSupplierParty?.Party?.PartyName?.Name,

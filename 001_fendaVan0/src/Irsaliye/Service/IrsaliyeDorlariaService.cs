@@ -473,6 +473,7 @@ namespace fendaVan._0.Irsaliye.Service
                 DurumKodu = serviceResult.Status.Code.IrsaliyeDurumKodu(),
                 DurumAciklama = !string.IsNullOrWhiteSpace(serviceResult.Status.Description) ? serviceResult.Status.Description.ToUpper() : "",
                 Ettn = serviceResult.UUID,
+                SistemOlusturmaTarihi = serviceResult.IssueDate,
                 GondericiVtckn = sorguRequest.GondericiVtckn,
                 AliciUnvan = sorguRequest.AliciUnvan,
                 AliciVtckn = sorguRequest.AliciVtckn

@@ -150,7 +150,8 @@ namespace fendaVan._0
 
                 // Windows' GDI drawing ignores a colour's alpha, so the designers' Color.Transparent button
                 // texts and grid column headers show there in white; Mono honours the alpha and draws
-                // nothing, so under Mono they get the opaque colour that Windows draws.
+                // nothing, so under Mono they get the opaque colour that Windows draws. Likewise the tab pages'
+                // ActiveCaptionText, black on Windows and white under Mono.
                 if (Type.GetType("Mono.Runtime") != null)
                     SaydamYazilariOpakYap((Control)eSMMFaturaForm ?? (Control)eMMFaturaForm ?? (Control)eIrsaliyeFaturaForm ?? (Control)eArsivSablonFaturaForm ?? e_FaturaForm);
 
@@ -244,6 +245,8 @@ namespace fendaVan._0
         {
             if (kontrol.ForeColor.A == 0)
                 kontrol.ForeColor = System.Drawing.Color.FromArgb(255, kontrol.ForeColor);
+            else if (kontrol.ForeColor == System.Drawing.SystemColors.ActiveCaptionText)
+                kontrol.ForeColor = System.Drawing.Color.Black;
             DataGridView grid = kontrol as DataGridView;
             if (grid != null && grid.ColumnHeadersDefaultCellStyle.ForeColor.A == 0)
                 grid.ColumnHeadersDefaultCellStyle.ForeColor = System.Drawing.Color.FromArgb(255, grid.ColumnHeadersDefaultCellStyle.ForeColor);

@@ -167,7 +167,7 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// Sends each ticked invoice (the current one when none is ticked) in date and number order,
+        /// Sends each ticked invoice in date and number order,
         /// as the module windows send theirs; the first failure stops the rest.
         /// </summary>
         private void btnBelgeGonder_Click(object sender, EventArgs e)
@@ -180,8 +180,6 @@ namespace fendaVan._0
             }
             List<DataRow> satirlar = dgGonderilecek.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["Sec"].Value is bool && (bool)x.Cells["Sec"].Value)
                 .Select(x => ((DataRowView)x.DataBoundItem).Row).OrderBy(x => x["EVRAKTAR"]).ThenBy(x => x["EVRAKNO"].ToString()).ToList();
-            if (satirlar.Count == 0 && SeciliSatir(dgGonderilecek) != null)
-                satirlar.Add(SeciliSatir(dgGonderilecek));
             if (satirlar.Count == 0)
             {
                 MessageBox.Show("Gönderilecek fatura seçiniz.");

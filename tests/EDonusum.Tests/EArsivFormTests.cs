@@ -91,6 +91,8 @@ namespace EDonusum.Tests
             {
                 var dg = Alan<DataGridView>(grid);
                 dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.Cells["P_ID"].Value.ToString() == pId).Cells["EVRAKNO"];
+                if (dg.Columns.Contains("Sec"))
+                    dg.CurrentRow.Cells["Sec"].Value = true;
             }));
 
             /// <summary>Runs a handler as its button would and returns the first message it shows.</summary>

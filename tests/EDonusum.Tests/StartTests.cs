@@ -231,6 +231,8 @@ namespace EDonusum.Tests
         {
             var dg = Alan<DataGridView>(p.Form, grid);
             dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => r.Cells["P_ID"].Value.ToString() == pId).Cells["EVRAKNO"];
+            if (dg.Columns.Contains("Sec"))
+                dg.CurrentRow.Cells["Sec"].Value = true;
             return 0;
         });
 

@@ -221,7 +221,7 @@ static class Values
             {
                 case ColKind.Int: case ColKind.BigInt: case ColKind.SmallInt: case ColKind.TinyInt:
                     return v is long ? v : Convert.ToInt64(Coerce(v, "bigint"), Inv);
-                case ColKind.Bit: return Convert.ToDouble(Num(v, "bit"), Inv) != 0;
+                case ColKind.Bit: return (long)Coerce(v, "bit") != 0;
                 case ColKind.Decimal: return (decimal)Convert.ToDouble(Num(v, "decimal"), Inv);
                 case ColKind.Float: return Convert.ToDouble(Num(v, "float"), Inv);
                 case ColKind.DateTime: return ToDate(v);

@@ -49,6 +49,13 @@ namespace fendaVan._0._2k5k
             }
             new GuncellemeForm().DbUpdate();
             EFaturaGenelIslemler.Irsaliye_Tablolari_Doldur();
+            // The stored 2000/5000 account replaces the ini's, as the other module windows take theirs.
+            EFLISANSBIL kayitliAyar = _2k5kBusiness.EArsiv2k5kAyarlariniGetir();
+            if (kayitliAyar != null && !string.IsNullOrWhiteSpace(kayitliAyar.EARSIV2K5K_USER))
+            {
+                Genel.KullaniciAdi = kayitliAyar.EARSIV2K5K_USER;
+                Genel.KullaniciSifresi = kayitliAyar.EARSIV2K5K_USER_SIFRE;
+            }
             // With no stored user name, this is first-time setup, as in the other module windows.
             if (string.IsNullOrWhiteSpace(Genel.KullaniciAdi) && !string.IsNullOrWhiteSpace(Genel.firmaVergiNo))
             {

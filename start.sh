@@ -27,4 +27,4 @@ dotnet build 001_fendaVan0/001_fendaVan0.csproj -v q -nologo >run/logs/fendaVan0
 #  8 MusteriNo  9 ConnectionTuru (1 SqlClient)  10 OzelHesapDonemi (1/0)  11-12 its first and last day (dd.MM.yyyy)
 #  13-14 unused  15 SubeNo
 args=(DEMO 2026 ADMIN "$root/run/Calisma" "$modul" "$earsiv" "$entegrator" M-100 1 0 "" "" "" "" 1)
-MONO_IOMAP=all exec xvfb-run -a -s "-screen 0 1280x800x24" mono 001_fendaVan0/bin/Debug/net48/fendaVan0.exe "${args[@]}"
+MONO_IOMAP=all exec xvfb-run -a -s "-screen 0 1280x1024x24" mono 001_fendaVan0/bin/Debug/net48/fendaVan0.exe "${args[@]}"

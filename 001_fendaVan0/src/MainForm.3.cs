@@ -1,3 +1,4 @@
+using fendaVan._0.ArsivFatura.Service;
 using fendaVan._0.Data;
 using fendaVan._0.Enums;
 using fendaVan._0.Fatura.Data;
@@ -344,16 +345,17 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// Keeps the integrator's queue of a sent e-Fatura (Dorlaria answers with one) in
-        /// BelgeGonderimKuyruk, as the e-İrsaliye window does, for the queue status check.
+        /// Keeps the integrator's queue of a sent e-Fatura or e-Arşiv invoice (Dorlaria answers with one) in
+        /// BelgeGonderimKuyruk (module 0 or 1), as the e-İrsaliye window does, for the queue status check.
         /// </summary>
         private void KuyrukBilgisiKaydet(string ettn, string faturaNo)
         {
-            if (Genel.EArsiv || FaturaDorlariaService._dorlariaBelgeKuyrukResponse == null)
+            var kuyruk = Genel.EArsiv ? ArsivFaturaDorlariaService._dorlariaBelgeKuyrukResponse : FaturaDorlariaService._dorlariaBelgeKuyrukResponse;
+            if (kuyruk == null)
                 return;
-            EFaturaGenelIslemler.BelgeKuyrukBilgisiEkle(FaturaDorlariaService._dorlariaBelgeKuyrukResponse.Hash, FaturaDorlariaService._dorlariaBelgeKuyrukResponse.Mesaj,
-                FaturaDorlariaService._dorlariaBelgeKuyrukResponse.KuyrukGuid, Convert.ToByte(0), new Dictionary<string, string[]> { { ettn, new[] { ettn, faturaNo, "0" } } });
-            FaturaDorlariaService._dorlariaBelgeKuyrukResponse = null;
+            EFaturaGenelIslemler.BelgeKuyrukBilgisiEkle(kuyruk.Hash, kuyruk.Mesaj, kuyruk.KuyrukGuid, Convert.ToByte(Genel.EArsiv ? 1 : 0),
+                new Dictionary<string, string[]> { { ettn, new[] { ettn, faturaNo, "0" } } });
+            FaturaDorlariaService._dorlariaBelgeKuyrukResponse = ArsivFaturaDorlariaService._dorlariaBelgeKuyrukResponse = null;
         }
 
         /// <summary>
@@ -379,7 +381,7 @@ namespace fendaVan._0
         #region Gönderilen
 
         /// <summary>
-        /// The integrator's queue of the selected sent e-Fatura, as the e-İrsaliye window checks
+        /// The integrator's queue of the selected sent invoice, as the e-İrsaliye window checks
         /// its queued documents: still queued, or done; a document the queue reports failed goes
         /// back to the to-send list with its error (it is then sent as an edit).
         /// </summary>
@@ -388,13 +390,15 @@ namespace fendaVan._0
             DataRow row = SeciliSatir(dgGonderilen);
             if (row == null)
                 return;
-            DataRow[] dataKuyruk = EFaturaGenelIslemler.BelgeKuyrukBilgisiGetir("0", row["E_FATURAGUID"].ToString());
+            string modul = Genel.EArsiv ? "1" : "0";
+            DataRow[] dataKuyruk = EFaturaGenelIslemler.BelgeKuyrukBilgisiGetir(modul, row["E_FATURAGUID"].ToString());
             if (dataKuyruk.Length == 0)
             {
                 MessageBox.Show(row["GIBEVRAKNO"] + " numaralı fatura kuyrukta değildir.");
                 return;
             }
-            var resultKuyruk = _faturaBootstrapper.KuyrukDurumSorgula(new SorguRequest { Ettn = dataKuyruk[0]["KUYRUK_GUID"].ToString() });
+            var sorgu = new SorguRequest { Ettn = dataKuyruk[0]["KUYRUK_GUID"].ToString() };
+            var resultKuyruk = Genel.EArsiv ? _arsivFaturaBootstrapper.KuyrukDurumSorgula(sorgu) : _faturaBootstrapper.KuyrukDurumSorgula(sorgu);
             if (!resultKuyruk.IsSuccessfull)
             {
                 MessageBox.Show(resultKuyruk.ErrorMessage, "Web Service Hatası");
@@ -405,12 +409,13 @@ namespace fendaVan._0
                 MessageBox.Show(row["GIBEVRAKNO"] + " numaralı fatura kuyrukta beklemektedir. (" + resultKuyruk.Data.DurumKodu + " / " + resultKuyruk.Data.DurumAciklama + ")");
                 return;
             }
-            var hatalarResponse = _faturaBootstrapper.KuyrukDurumHataSorgula(new KuyrukSorguRequest
+            var hataSorgu = new KuyrukSorguRequest
             {
                 QueueId = dataKuyruk[0]["KUYRUK_GUID"].ToString(),
                 BaslangicTarihi = Convert.ToDateTime(dataKuyruk[0]["ISLEM_TARIHI"]).AddDays(-2),
                 BitisTarihi = Convert.ToDateTime(dataKuyruk[0]["ISLEM_TARIHI"]).AddDays(2)
-            });
+            };
+            var hatalarResponse = Genel.EArsiv ? _arsivFaturaBootstrapper.KuyrukDurumHataSorgula(hataSorgu) : _faturaBootstrapper.KuyrukDurumHataSorgula(hataSorgu);
             string mesaj;
             if (hatalarResponse.IsSuccessfull && string.Equals(hatalarResponse.Data.HataliEvrakUUID, row["E_FATURAGUID"].ToString(), StringComparison.OrdinalIgnoreCase))
             {
@@ -424,7 +429,7 @@ namespace fendaVan._0
                     "@DURUMKODU", resultKuyruk.Data.DurumKodu, "@SVCMESSAGE", resultKuyruk.Data.DurumAciklama, "@KONTROLZAMANI", DateTime.Now, "@P_ID", row["P_ID"].ToString());
                 mesaj = "Başarılı. (" + resultKuyruk.Data.DurumKodu + " / " + resultKuyruk.Data.DurumAciklama + ")";
             }
-            EFaturaGenelIslemler.BelgeKuyrukBilgisiSilKuyrukGUID("0", dataKuyruk[0]["KUYRUK_GUID"].ToString());
+            EFaturaGenelIslemler.BelgeKuyrukBilgisiSilKuyrukGUID(modul, dataKuyruk[0]["KUYRUK_GUID"].ToString());
             GonderilecekleriGetir();
             GonderilenleriGetir();
             MessageBox.Show(row["GIBEVRAKNO"] + " : " + mesaj, "Bilgi");

@@ -83,7 +83,6 @@ namespace fendaVan._0
             this.btnKKUpdate = new System.Windows.Forms.Button();
             this.btnGuncellemeBilgi = new System.Windows.Forms.Button();
             this.btnArsivDuzenle = new System.Windows.Forms.Button();
-            this.btnKuyrukDurumu = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.rgvEarsivFatura)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton22)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radRichTextEditor1)).BeginInit();
@@ -165,7 +164,7 @@ namespace fendaVan._0
                 Etiket("Alıcı e-posta"), this.tbAliciMailAdresi, Etiket("Konu"), this.tbMailKonusu, Etiket("Açıklama"), this.tbMailAciklama,
                 Dugme(this.btnMailGonder, "Mail Gönder", this.btnMailGonder_Click), this.radButton22, Dugme(this.btnIptal, "İptal Et", this.btnIptal_Click),
                 this.cbItirazTuru, Dugme(this.btnItiraz, "İtiraz Et", this.btnItiraz_Click),
-                Dugme(this.btnArsivDuzenle, "Düzenle", this.btnArsivDuzenle_Click), Dugme(this.btnKuyrukDurumu, "Kuyruk Durumu", this.btnKuyrukDurumu_Click));
+                Dugme(this.btnArsivDuzenle, "Düzenle", this.btnArsivDuzenle_Click));
             System.Windows.Forms.TableLayoutPanel tlpAyar = new System.Windows.Forms.TableLayoutPanel { Dock = System.Windows.Forms.DockStyle.Fill, ColumnCount = 1, RowCount = 3 };
             foreach (System.Windows.Forms.DataGridView dg in new[] { this.dgvOkcBilgi, this.dgwInternetSale, this.dgwKargoInfo })
             {
@@ -537,6 +536,5 @@ namespace fendaVan._0
         private System.Windows.Forms.FlowLayoutPanel flpGonderilen3;
         private System.Windows.Forms.Button btnKuyrukDurumKontrolu;
         private System.Windows.Forms.Button btnArsivDuzenle;
-        private System.Windows.Forms.Button btnKuyrukDurumu;
     }
 }

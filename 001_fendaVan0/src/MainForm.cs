@@ -306,8 +306,6 @@ namespace fendaVan._0
                 "@EVRAKNO", row["EVRAKNO"].ToString(), "@E_FATURAGUID", xmlSonucu.UUID, "@GIBEVRAKNO", faturaNo, "@GONDEREN", Genel.JalbetroKullaniciAdi,
                 "@GONDERIMTARIHI", DateTime.Now, "@SENARYO", Genel.EArsiv ? "EARSIVFATURA" : cbSenaryo.Text, "@ISARSIV", Genel.EArsiv ? 1 : 0, "@P_ID", pId);
             KuyrukBilgisiKaydet(xmlSonucu.UUID, faturaNo);
-            if (Genel.EArsiv)
-                ArsivKuyrugaEkle(pId, xmlSonucu.UUID, faturaNo);
             LogYaz(row, xmlSonucu.UUID, faturaNo, "GONDERIM", "Fatura gönderildi", null);
             return faturaNo;
         }

@@ -330,6 +330,8 @@ public partial class Fatura_Import : Form
         if (dataRowView2 != null)
         {
             DataRow row = dataRowView2.Row;
+            IcerikSatir["STOKP_ID"] = row["P_ID"].ToString();
+            IcerikSatir["STOKREF"] = row["REF"].ToString();
             IcerikSatir["STK"] = row["STK"].ToString();
             // An existing name on the invoice line is kept. The stock card's name is used only
             // when the line has none.

@@ -48,6 +48,7 @@ namespace UBLJalbetroImport_UBL2._1
             if (Genel.sdaStokgen == null)
                 Genel.sdaStokgen = new SqlDataAdapter("select * from STOKGEN", (SqlConnection)Genel.ticariConn);
             Stokgen = Genel.JalbetroTicariDataset.Tables["Stokgen"] ?? Genel.JalbetroTicariDataset.Tables.Add("Stokgen");
+            Stokgen.Clear();
             Giderler = Genel.ticariConn.TablodanDataTableOku("select * from GIDERGEN", Genel.ConnType);
             EFStoklar = Genel.ticariConn.TablodanDataTableOku("select * from EF_STOKLAR", Genel.ConnType);
             UnitCodeList = Genel.genelConn.TablodanDataTableOku("select * from UNITCODELIST", Genel.ConnType);

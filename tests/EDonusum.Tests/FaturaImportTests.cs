@@ -201,6 +201,45 @@ namespace EDonusum.Tests
         }
 
         [Fact]
+        public void A_stock_card_picked_by_hand_is_saved_with_its_STOKREF_and_matches_the_suppliers_next_invoice()
+        {
+            Baglan();
+            string no = "ALC" + DateTime.Now.ToString("yyMMddHHmmssfff"), guid = GelenFatura(no), no2 = no + "2", guid2 = GelenFatura(no2);
+            bool kaydedildi = false;
+            object kodu = null;
+            var mesajlar = Modalsiz(() =>
+            {
+                using (var form = new Fatura_Import { UblXmlString = Fatura(no, "Defter " + no, no) })
+                {
+                    form.FaturaBilgisiDoldur(guid);
+                    form.Show();
+                    // The invoice's first line, then the card STK002 in the picker, as the user clicks them, and the picker's Aktar.
+                    foreach (var ad in new[] { "radGridView1", "dgwStokgen" })
+                    {
+                        var kontrol = form.Controls.Find(ad, true)[0];
+                        var izgara = kontrol as DataGridView ?? (DataGridView)kontrol.Controls[0];
+                        var satir = izgara.Rows.Cast<DataGridViewRow>().First(r => ad == "radGridView1" || ((DataRowView)r.DataBoundItem)["STK"].Equals("STK002"));
+                        izgara.CurrentCell = satir.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    }
+                    typeof(Fatura_Import).GetMethod("btnAktar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    kaydedildi = form.FaturaKaydet(guid);
+                }
+                // The supplier's next invoice: the same item ID under another name.
+                using (var form = new Fatura_Import { UblXmlString = Fatura(no2, "Kareli Defter A4", no) })
+                {
+                    form.FaturaBilgisiDoldur(guid2);
+                    kodu = form.FaturaIcerik.Rows[0]["STK"];
+                }
+            });
+
+            Assert.Empty(mesajlar);
+            Assert.True(kaydedildi);
+            DataRow kalem = Satirlar(guid)[0];
+            Assert.Equal(new object[] { "STK002", "6F1C2A3B-0022-4000-8000-000000000022", 2 }, new object[] { kalem["STK"], kalem["STOKP_ID"], Convert.ToInt32(kalem["STOKREF"]) });
+            Assert.Equal("STK002", kodu);
+        }
+
+        [Fact]
         public void An_invoice_already_saved_is_not_saved_again()
         {
             Baglan();

@@ -22,6 +22,7 @@ namespace fendaVan._0.Mm
         private List<eMmModel> gonderilecekList;
         private List<eMmModel> gonderilenList;
         private List<eMmModel> GonderilecekBelgelerPdfKaydetList;
+        private string PdfKaydetPath;
 
         #region Load
 
@@ -162,6 +163,32 @@ namespace fendaVan._0.Mm
                 ek.GONDEREN = Genel.JalbetroKullaniciAdi;
             }
             return _mmBusiness.MmDetayEkDuzenle(ek) > 0;
+        }
+
+        /// <summary>
+        /// Uploads a voucher's PDF to Drive; a failure is only shown, sending goes on.
+        /// </summary>
+        private void DriveYukle(eMmModel model)
+        {
+            var pdf = _mmBootstrapper.MmPdfIndir(new BelgeIndirRequest { Ettn = model.ETTN, GibEvrakNo = model.GibEvrakNo, CiktiTipi = Enums.CiktiTipi.PDF });
+            if (!pdf.IsSuccessfull)
+            {
+                MessageBox.Show(pdf.ErrorMessage, "Web Service Hatası");
+                return;
+            }
+            var yukle = EFaturaGenelIslemler.EDonusumDosyaYukle(new ElmeMex.Models.Dosya.EModulPayLoad
+            {
+                Dosya = pdf.Data.Dokuman,
+                GondericiVtckn = Genel.firmaVergiNo,
+                GonderilenVtckn = model.VergiNo,
+                Etiket = model.GibEvrakNo,
+                Modul = ElmeMex.Models.Enum.Modul.EFatura_EArsivFatura_EMm,
+                ModulTipi = ElmeMex.Models.Enum.ModulTipi.Giden,
+                FaturaNo = model.GibEvrakNo,
+                Tarih = model.EvrakTarihi
+            });
+            if (!yukle.IsSuccessfull)
+                MessageBox.Show(yukle.ErrorMessage + "\nMakbuz gönderim, alım işlemleriniz için sorun teşkil etmemektedir.", "Jalbetro-Drive ile ilgili bir sorun oluştu.");
         }
 
         private void Excel(DataGridView grid, string baslik)
@@ -313,7 +340,11 @@ namespace fendaVan._0.Mm
                     MessageBox.Show(sorgu.ErrorMessage, "Web Service Hatası");
                     return;
                 }
-                DurumYaz(pId, sorgu.Data.GibEvrakNo, fendaVan._0.Enums.DurumBilgisi.MmDurumKodu(sorgu.Data.DurumKodu), sorgu.Data.DurumAciklama);
+                var durumKodu = fendaVan._0.Enums.DurumBilgisi.MmDurumKodu(sorgu.Data.DurumKodu);
+                DurumYaz(pId, sorgu.Data.GibEvrakNo, durumKodu, sorgu.Data.DurumAciklama);
+                // A voucher that reaches its final status has its PDF kept on Drive when Drive saving is on.
+                if (model != null && durumKodu == ((int)fendaVan._0.Enums.DurumKodlari.MmDurumKodlari.Basarili).ToString() && Genel.DriveKaydet && !string.IsNullOrWhiteSpace(Genel.DriveKullaniciAdi) && !string.IsNullOrWhiteSpace(Genel.DriveSifre))
+                    DriveYukle(model);
             }
             LoadData();
         }
@@ -438,6 +469,12 @@ namespace fendaVan._0.Mm
                 return;
             }
             if (bwGonderilecekBelgePdfKaydet.IsBusy) return;
+            // The folder is asked for here, on the window's thread, before the worker starts.
+            using (var dialog = new FolderBrowserDialog())
+            {
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                PdfKaydetPath = dialog.SelectedPath;
+            }
             GonderilecekBelgelerPdfKaydetList = new List<eMmModel>();
             frmProgress = new ProgressBarForm();
             ProgressText = "Pdf(ler) kaydediliyor.. ";
@@ -460,10 +497,8 @@ namespace fendaVan._0.Mm
         {
             Invoke(new MethodInvoker(() => frmProgress?.Close()));
             if (GonderilecekPdfKaydetSeciliCount == 0) return;
-            using (var dialog = new FolderBrowserDialog())
-                if (dialog.ShowDialog() == DialogResult.OK)
-                    foreach (var model in GonderilecekBelgelerPdfKaydetList)
-                        File.Copy(FileOperation.ViewPdfFile(model.ETTN, viewPath), Path.Combine(dialog.SelectedPath, model.EvrakNo + ".pdf"), true);
+            foreach (var model in GonderilecekBelgelerPdfKaydetList)
+                File.Copy(FileOperation.ViewPdfFile(model.ETTN, viewPath), Path.Combine(PdfKaydetPath, model.EvrakNo + ".pdf"), true);
         }
 
         private void btnGonderilecekEpostaGonder_Click(object sender, EventArgs e)
@@ -473,33 +508,37 @@ namespace fendaVan._0.Mm
 
         private void EPostaGonder(DataGridView grid, string secKolonu, string pIdKolonu, Enums.BelgeDurumBilgisi durum)
         {
-            var row = Secilenler(grid, secKolonu).FirstOrDefault();
-            if (row == null)
+            var secilenler = Secilenler(grid, secKolonu).ToList();
+            if (secilenler.Count == 0)
             {
                 MessageBox.Show("Belge seçilmelidir.");
                 return;
             }
-            var model = _mmBusiness.MmGetirByPId(row.Cells[pIdKolonu].Value.ToString());
-            if (model == null)
+            // One e-mail dialog per ticked voucher, one after another.
+            foreach (var row in secilenler)
             {
-                MessageBox.Show("Belge bulunamadı.");
-                return;
-            }
-            model.Xslt = SeciliXslt();
-            // A voucher not sent yet goes out as its own XML and the PDF made from it; a sent one is downloaded.
-            string xml = null;
-            if (durum == Enums.BelgeDurumBilgisi.Gonderilecek)
-            {
-                var xmlResponse = _mmBootstrapper.MmXmlDokumaniOlustur(new DokumanRequest { eMmModel = model });
-                if (!xmlResponse.IsSuccessfull)
+                var model = _mmBusiness.MmGetirByPId(row.Cells[pIdKolonu].Value.ToString());
+                if (model == null)
                 {
-                    MessageBox.Show(xmlResponse.ErrorMessage);
-                    return;
+                    MessageBox.Show("Belge bulunamadı.");
+                    continue;
                 }
-                xml = xmlResponse.Data;
+                model.Xslt = SeciliXslt();
+                // A voucher not sent yet goes out as its own XML and the PDF made from it; a sent one is downloaded.
+                string xml = null;
+                if (durum == Enums.BelgeDurumBilgisi.Gonderilecek)
+                {
+                    var xmlResponse = _mmBootstrapper.MmXmlDokumaniOlustur(new DokumanRequest { eMmModel = model });
+                    if (!xmlResponse.IsSuccessfull)
+                    {
+                        MessageBox.Show(xmlResponse.ErrorMessage);
+                        continue;
+                    }
+                    xml = xmlResponse.Data;
+                }
+                var form = new EPostaForm(model.EvrakNo + " numaralı müstahsil makbuzu", viewPath, Modul.Mm, durum, model, model.P_Id, xml, xml == null ? null : model.Xslt, _mmBootstrapper);
+                form.ShowDialog();
             }
-            var form = new EPostaForm(model.EvrakNo + " numaralı müstahsil makbuzu", viewPath, Modul.Mm, durum, model, model.P_Id, xml, xml == null ? null : model.Xslt, _mmBootstrapper);
-            form.ShowDialog();
             LoadData();
         }
 
@@ -597,10 +636,8 @@ namespace fendaVan._0.Mm
             if (GonderilenBelgelerPdfKaydetSecili)
             {
                 GonderilenBelgelerPdfKaydetSecili = false;
-                using (var dialog = new FolderBrowserDialog())
-                    if (dialog.ShowDialog() == DialogResult.OK)
-                        foreach (var model in GonderilenBelgelerPdfKaydetList)
-                            File.Copy(FileOperation.ViewPdfFile(model.ETTN, viewPath), Path.Combine(dialog.SelectedPath, model.GibEvrakNo + ".pdf"), true);
+                foreach (var model in GonderilenBelgelerPdfKaydetList)
+                    File.Copy(FileOperation.ViewPdfFile(model.ETTN, viewPath), Path.Combine(PdfKaydetPath, model.GibEvrakNo + ".pdf"), true);
                 return;
             }
             if (GonderilenBelgelerPdfKaydetListCount > 0)
@@ -610,6 +647,12 @@ namespace fendaVan._0.Mm
         private void btnGonderilenPdf_Click(object sender, EventArgs e)
         {
             if (bwGonderilenBelgePdfHazirla.IsBusy) return;
+            // The folder is asked for here, on the window's thread, before the worker starts.
+            using (var dialog = new FolderBrowserDialog())
+            {
+                if (dialog.ShowDialog() != DialogResult.OK) return;
+                PdfKaydetPath = dialog.SelectedPath;
+            }
             GonderilenBelgelerPdfKaydetSecili = true;
             frmProgress = new ProgressBarForm();
             ProgressText = "Pdf(ler) kaydediliyor.. ";

@@ -59,7 +59,7 @@ namespace Integrators
                 case "getInvoiceFromDate": return List(ByDate(acc, b, new[] { "Invoice" }, false));
                 case "getDespatchAdviceFromDate": return List(ByDate(acc, b, new[] { "Despatch" }, true));
                 case "getResponseCustomData": // the data of the answer held for the document: Incoming, one the account sent; Submitted, one it received
-                    return List(store.Query(d => d.Integrator == "D" && d.Uuid == b.Str("id") && d.ReplyCode != null && (b.Str("position") == "Incoming" ? d.SenderVkn : d.ReceiverVkn) == acc.Vkn)
+                    return List(store.Query(d => d.Integrator == "D" && d.Uuid == b.Str("id") && d.ReplyCode != null && acc.Holds(b.Str("position") == "Incoming" ? d.SenderVkn : d.ReceiverVkn))
                         .SelectMany(d => new[] { ("RESPONSE_CODE", d.ReplyCode), ("RESPONSE_ID", d.ReplyUuid), ("RESPONSE_NOTE", d.ReplyNote) }).Where(x => x.Item2 != null)
                         .Select(x => O("ResponseCustomDataInfo", F("AttributeValue", x.Item1), F("ItemValue", x.Item2))));
                 case "getReceiptAdvices": return List(Receipts(acc, b.Str("despatchId")).Select(r => O("ReceiptAdviceDataInfo",
@@ -111,7 +111,7 @@ namespace Integrators
 
         /// <summary>Documents the account sent (Submitted) or received (Incoming).</summary>
         List<Doc> Visible(Account a, string position, IEnumerable<string> kinds) =>
-            store.Query(d => d.Integrator == "D" && kinds.Contains(d.Kind) && (position == "Incoming" ? d.ReceiverVkn == a.Vkn : d.SenderVkn == a.Vkn));
+            store.Query(d => d.Integrator == "D" && kinds.Contains(d.Kind) && (position == "Incoming" ? a.Holds(d.ReceiverVkn) : a.Holds(d.SenderVkn)));
 
         // ------------------------------------------------------------------ sending
 
@@ -175,7 +175,7 @@ namespace Integrators
         /// <summary>A document sent again under an ETTN the account holds (not cancelled, not answered) with other content
         /// is an edit of it; the same content again is a repeat, refused.</summary>
         Doc Held(Account a, Parsed p, byte[] xml) =>
-            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && x.SenderVkn == a.Vkn && !x.Cancelled && x.ReplyCode == null
+            p?.Uuid == null ? null : store.Query(x => x.Integrator == "D" && x.Uuid == p.Uuid && a.Holds(x.SenderVkn) && !x.Cancelled && x.ReplyCode == null
                 && !store.Xml(x).SequenceEqual(xml)).FirstOrDefault();
 
         IEnumerable<object> Validate(Account a, XElement sd)
@@ -242,7 +242,7 @@ namespace Integrators
 
         XElement HtmlOf(Account a, string id, string position, string contentType)
         {
-            var d = store.Query(x => x.Integrator == "D" && x.Uuid == id && (position == "Incoming" ? x.ReceiverVkn == a.Vkn : x.SenderVkn == a.Vkn)).FirstOrDefault();
+            var d = store.Query(x => x.Integrator == "D" && x.Uuid == id && (position == "Incoming" ? a.Holds(x.ReceiverVkn) : a.Holds(x.SenderVkn))).FirstOrDefault();
             if (d != null && contentType == "DCESelfEmployedReceipt") return Doc("return", d.Uuid, Zip(d.Uuid + ".pdf", SmmPdf(d)));
             return d == null ? null : Doc("return", d.Uuid, Zip(d.Uuid + ".html", Encoding.UTF8.GetBytes(store.Html(d))));
         }
@@ -268,13 +268,13 @@ namespace Integrators
             "</table></body></html></xsl:template></xsl:stylesheet>";
 
         List<Doc> Receipts(Account a, string despatchUuid) =>
-            store.Query(d => d.Integrator == "D" && d.Kind == "Receipt" && d.ReferenceUuid == despatchUuid && (d.SenderVkn == a.Vkn || d.ReceiverVkn == a.Vkn));
+            store.Query(d => d.Integrator == "D" && d.Kind == "Receipt" && d.ReferenceUuid == despatchUuid && (a.Holds(d.SenderVkn) || a.Holds(d.ReceiverVkn)));
 
         XElement ReceiptData(Account a, string position, string despatchId)
         {
             // the program asks by the despatch advice's ETTN or by the receipt advice's own (the reply ETTN of a status query)
             var r = Receipts(a, despatchId).LastOrDefault()
-                ?? store.Query(d => d.Integrator == "D" && d.Kind == "Receipt" && d.Uuid == despatchId && (d.SenderVkn == a.Vkn || d.ReceiverVkn == a.Vkn)).FirstOrDefault();
+                ?? store.Query(d => d.Integrator == "D" && d.Kind == "Receipt" && d.Uuid == despatchId && (a.Holds(d.SenderVkn) || a.Holds(d.ReceiverVkn))).FirstOrDefault();
             return r == null ? null : Doc("return", r.Uuid, Zip(r.Uuid + ".xml", store.Xml(r)));
         }
 
@@ -326,7 +326,7 @@ namespace Integrators
 
         XElement DataInfo(Account a, Doc d, bool despatch)
         {
-            var incoming = d.ReceiverVkn == a.Vkn && d.SenderVkn != a.Vkn;
+            var incoming = a.Holds(d.ReceiverVkn) && !a.Holds(d.SenderVkn);
             var other = incoming ? store.ByVkn(d.SenderVkn) : store.ByVkn(d.ReceiverVkn);
             var serial = d.Id != null && d.Id.Length == 16 ? d.Id.Substring(0, 7) : d.Id;
             var serialNo = d.Id != null && d.Id.Length == 16 && int.TryParse(d.Id.Substring(7), out var n) ? n : 0;
@@ -374,7 +374,7 @@ namespace Integrators
         XElement DespatchResponse(Account a, XElement r)
         {
             var uuid = r.Str("DespatchUUID");
-            var despatch = store.Query(d => d.Integrator == "D" && d.Kind == "Despatch" && d.Uuid == uuid && d.ReceiverVkn == a.Vkn).FirstOrDefault();
+            var despatch = store.Query(d => d.Integrator == "D" && d.Kind == "Despatch" && d.Uuid == uuid && a.Holds(d.ReceiverVkn)).FirstOrDefault();
             if (despatch == null) return O("return", F("id", uuid), F("msg", "İrsaliye bulunamadı: " + uuid));
             if (despatch.ReplyCode != null) return O("return", F("id", uuid), F("msg", "Bu irsaliyeye daha önce yanıt verilmiş."));
             var responseUuid = r.Str("ResponseUUID") ?? Guid.NewGuid().ToString();
@@ -412,7 +412,7 @@ namespace Integrators
             var done = new List<string>();
             foreach (var (id, note) in items)
             {
-                var inv = store.Query(d => d.Integrator == "D" && d.Kind == "Invoice" && d.Uuid == id && d.ReceiverVkn == a.Vkn).FirstOrDefault();
+                var inv = store.Query(d => d.Integrator == "D" && d.Kind == "Invoice" && d.Uuid == id && a.Holds(d.ReceiverVkn)).FirstOrDefault();
                 if (inv == null) return O("return", F("id", id), F("msg", "Fatura bulunamadı: " + id));
                 if (inv.Profile != "TICARIFATURA") return O("return", F("id", id), F("msg", "Yalnızca ticari faturaya yanıt verilebilir: " + id));
                 if (inv.ReplyCode != null) return O("return", F("id", id), F("msg", "Bu faturaya daha önce yanıt verilmiş: " + id));
@@ -446,14 +446,15 @@ namespace Integrators
             var d = Visible(a, "Submitted", new[] { kind }).FirstOrDefault(x => x.Uuid == id);
             if (d == null) return O("return", F("id", id), F("msg", "Belge bulunamadı: " + id));
             store.Change(() => { d.Objected = true; d.ReplyNote = o.Str("ObjectionMethod") + " " + o.Str("ObjectionDocumentId") + " " + o.Str("Note"); });
-            return O("return", F("id", id), F("msg", "İtiraz kaydedildi."));
+            // an objection that went through carries an empty msg: the client reads a non-empty one as the reason it failed
+            return O("return", F("id", id), F("msg", ""));
         }
 
         XElement LastDocument(Account a, string contentType, string year, string serial)
         {
             var kind = Kinds.TryGetValue(contentType ?? "", out var k) ? k : "Invoice";
             var kinds = kind == "Invoice" || kind == "EArchive" ? new[] { "Invoice", "EArchive" } : new[] { kind };
-            var d = store.LastOf(a.Vkn, kinds, serial + year);
+            var d = store.LastOf(a, kinds, serial + year);
             if (d == null) return null;
             return O("return", F("GIBSerial", d.Id.Substring(0, 7)), F("GIBSerialId", int.Parse(d.Id.Substring(7))), F("IssueDate", Day(d.IssueDate)));
         }
@@ -486,7 +487,7 @@ namespace Integrators
             if (b.Str("hash") != expected) error = O("Exception", F("ExceptionType", "SecurityException"), F("Message", "İmza (hash) doğrulanamadı."));
             else if (a == null) error = O("Exception", F("ExceptionType", "NotFoundException"), F("Message", vkn + " vergi numaralı hesap bulunamadı."));
             if (error != null) return new object[] { O("return", F("ResponseType", "Error"), error) };
-            var used = store.Used("D", vkn);
+            var used = store.Used("D", a);
             if (op == "GetCreditInfo")
                 return new object[] { O("return", F("ResponseType", "Success"), F("TotalCredit", (decimal)a.TotalCredit), F("AvailableAmount", (decimal)(a.TotalCredit - used)), F("TotalConsumption", (decimal)used)) };
             if (op == "GetCreditPackages")

@@ -161,7 +161,7 @@ namespace Integrators
             var p = Store.Parse(Encoding.UTF8.GetBytes(xml ?? ""));
             var errors = new List<string>(p.Errors);
             if (p.Kind != null && p.Kind != kind) errors.Add("Belge türü (" + p.Kind + ") bu servise uygun değil (" + kind + ").");
-            if (p.SenderVkn != null && p.SenderVkn != c.A.Vkn) errors.Add("Gönderici VKN/TCKN (" + p.SenderVkn + ") kullanıcının VKN'si (" + c.A.Vkn + ") değil.");
+            if (p.SenderVkn != null && !c.A.Holds(p.SenderVkn)) errors.Add("Gönderici VKN/TCKN (" + p.SenderVkn + ") kullanıcının VKN'si (" + c.A.Vkn + ") değil.");
             return errors.Count == 0 ? Ent("return", "0", "Belge geçerli.") : Ent("return", "1", "Belge geçersiz.", string.Join(" ", errors));
         }
 
@@ -178,9 +178,9 @@ namespace Integrators
                 {
                     old = store.Find("K", p.Uuid ?? input.Str("documentUUID") ?? "");
                     errors = new List<string>(p.Errors);
-                    if (old == null || old.SenderVkn != c.A.Vkn) errors.Add("Güncellenecek belge bulunamadı: " + p.Uuid);
+                    if (old == null || !c.A.Holds(old.SenderVkn)) errors.Add("Güncellenecek belge bulunamadı: " + p.Uuid);
                     else if (old.Cancelled || old.ReplyCode != null) errors.Add("Yanıtlanmış ya da iptal edilmiş belge güncellenemez: " + p.Uuid);
-                    if (p.SenderVkn != null && p.SenderVkn != c.A.Vkn) errors.Add("Gönderici VKN/TCKN (" + p.SenderVkn + ") kullanıcının VKN'si (" + c.A.Vkn + ") değil.");
+                    if (p.SenderVkn != null && !c.A.Holds(p.SenderVkn)) errors.Add("Gönderici VKN/TCKN (" + p.SenderVkn + ") kullanıcının VKN'si (" + c.A.Vkn + ") değil.");
                 }
                 else errors = store.CheckSend("K", c.A, p);
                 if (p.Kind != null && p.Kind != kind) errors.Add("Belge türü (" + p.Kind + ") bu işleme uygun değil (" + kind + ").");
@@ -190,7 +190,7 @@ namespace Integrators
                 if (errors.Count == 0 && (kind == "AppResponse" || kind == "Receipt"))
                 {
                     var refKind = kind == "AppResponse" ? "Invoice" : "Despatch";
-                    target = store.Query(d => d.Integrator == "K" && d.Kind == refKind && (d.Uuid == p.ReferenceUuid || d.Id == p.ReferenceUuid) && d.ReceiverVkn == c.A.Vkn).FirstOrDefault();
+                    target = store.Query(d => d.Integrator == "K" && d.Kind == refKind && (d.Uuid == p.ReferenceUuid || d.Id == p.ReferenceUuid) && c.A.Holds(d.ReceiverVkn)).FirstOrDefault();
                     if (target == null) errors.Add("Yanıtlanan belge gelen kutusunda bulunamadı: " + p.ReferenceUuid);
                     else if (target.ReplyCode != null) errors.Add("Bu belgeye daha önce yanıt verilmiş: " + p.ReferenceUuid);
                     else if (kind == "AppResponse" && target.Profile != "TICARIFATURA") errors.Add("Yalnızca ticari faturaya yanıt verilebilir.");
@@ -215,7 +215,7 @@ namespace Integrators
 
         XElement Cancel(Call c, string uuid, string reason, string[] kinds)
         {
-            var d = store.Query(x => x.Integrator == "K" && kinds.Contains(x.Kind) && x.Uuid == uuid && x.SenderVkn == c.A.Vkn).FirstOrDefault();
+            var d = store.Query(x => x.Integrator == "K" && kinds.Contains(x.Kind) && x.Uuid == uuid && c.A.Holds(x.SenderVkn)).FirstOrDefault();
             if (d == null) return Ent("return", "1", "Belge bulunamadı.", uuid);
             if (d.Cancelled) return Ent("return", "1", "Belge zaten iptal edilmiş.", uuid);
             store.Change(() => { d.Cancelled = true; d.CancelNote = reason; });
@@ -224,7 +224,7 @@ namespace Integrators
 
         XElement Objection(Call c, string uuid, string note, string[] kinds)
         {
-            var d = store.Query(x => x.Integrator == "K" && kinds.Contains(x.Kind) && x.Uuid == uuid && x.SenderVkn == c.A.Vkn).FirstOrDefault();
+            var d = store.Query(x => x.Integrator == "K" && kinds.Contains(x.Kind) && x.Uuid == uuid && c.A.Holds(x.SenderVkn)).FirstOrDefault();
             if (d == null) return Ent("return", "1", "Belge bulunamadı.", uuid);
             store.Change(() => { d.Objected = true; d.ReplyNote = note; });
             return Ent("return", "0", "İtiraz kaydedildi.");
@@ -281,7 +281,7 @@ namespace Integrators
         {
             var type = c.B.Str("paramType");
             var value = c.B.Str("parameter");
-            var docs = store.Query(d => d.Integrator == "K" && kinds.Contains(d.Kind) && (inbox ? d.ReceiverVkn == c.A.Vkn : d.SenderVkn == c.A.Vkn)
+            var docs = store.Query(d => d.Integrator == "K" && kinds.Contains(d.Kind) && (inbox ? c.A.Holds(d.ReceiverVkn) : c.A.Holds(d.SenderVkn))
                 && (type == "Document_ID" ? d.Id == value : d.Uuid == value)
                 && (string.IsNullOrEmpty(fiscalYear) || fiscalYear == "0" || (d.IssueDate ?? "").StartsWith(fiscalYear)));
             if (docs.Count == 0) return Result(c, new XElement[0], value + " için belge bulunamadı.");
@@ -295,14 +295,14 @@ namespace Integrators
             if (!DateTime.TryParse(b.Str("endDate"), CultureInfo.InvariantCulture, DateTimeStyles.None, out var to)) to = DateTime.MaxValue;
             long.TryParse(b.Str("minRecordId"), out var min);
             var skipTaken = b.Str("takenFromEntegrator") == "NO";
-            var docs = store.Query(d => d.Integrator == "K" && d.Kind == kind && d.ReceiverVkn == c.A.Vkn && d.RecordId > min && !(skipTaken && d.Taken))
+            var docs = store.Query(d => d.Integrator == "K" && d.Kind == kind && c.A.Holds(d.ReceiverVkn) && d.RecordId > min && !(skipTaken && d.Taken))
                 .Where(d => { var t = byIssueDate ? DateTime.ParseExact(d.IssueDate, Day, CultureInfo.InvariantCulture) : d.Created; return t >= from && t <= to; });
             return Result(c, docs.Select(d => DocEl(d, b.Str("withXML"))));
         }
 
         XElement Taken(Call c, List<string> uuids)
         {
-            var docs = store.Query(d => d.Integrator == "K" && d.ReceiverVkn == c.A.Vkn && uuids.Contains(d.Uuid));
+            var docs = store.Query(d => d.Integrator == "K" && c.A.Holds(d.ReceiverVkn) && uuids.Contains(d.Uuid));
             store.Change(() => docs.ForEach(d => d.Taken = true));
             return Result(c, new XElement[0], docs.Count == uuids.Count ? null : "Bazı belgeler bulunamadı.");
         }
@@ -310,15 +310,15 @@ namespace Integrators
         XElement Last(Call c, string[] kinds)
         {
             var vkn = c.B.Str("source_id");
-            if (vkn != c.A.Vkn) return Result(c, new XElement[0], "source_id kullanıcının VKN'si değil.");
-            var docs = c.B.Children("documentIdPrefix").Select(x => store.LastOf(vkn, kinds, x.Value)).Where(d => d != null && d.Integrator == "K")
+            if (!c.A.Holds(vkn)) return Result(c, new XElement[0], "source_id kullanıcının VKN'si değil.");
+            var docs = c.B.Children("documentIdPrefix").Select(x => store.LastOf(c.A, kinds, x.Value)).Where(d => d != null && d.Integrator == "K")
                 .Select(d => O("documents", new XAttribute("record", 0), F("document_uuid", d.Uuid), F("document_id", d.Id), F("document_issue_date", d.IssueDate)));
             return Result(c, docs);
         }
 
         XElement Prefixes(Call c, string[] kinds)
         {
-            var used = store.Query(d => d.Integrator == "K" && kinds.Contains(d.Kind) && d.SenderVkn == c.A.Vkn && d.Id != null && d.Id.Length >= 3).Select(d => d.Id.Substring(0, 3));
+            var used = store.Query(d => d.Integrator == "K" && kinds.Contains(d.Kind) && c.A.Holds(d.SenderVkn) && d.Id != null && d.Id.Length >= 3).Select(d => d.Id.Substring(0, 3));
             var list = new[] { c.A.Serials[kinds[0]] }.Concat(used).Distinct();
             return Result(c, list.Select(p => O("documents", new XAttribute("record", 0), F("reserved1", p))));
         }
@@ -338,15 +338,15 @@ namespace Integrators
 
         XElement CreditInfo(Account a, string vkn)
         {
-            if (vkn != a.Vkn) return O("return", F("code", 1), F("explanation", vkn + " bu kullanıcının VKN'si değil."), F("totalCredit", 0), F("remainCredit", 0));
-            return O("return", F("code", 0), F("explanation", "Başarılı"), F("totalCredit", a.TotalCredit), F("remainCredit", a.TotalCredit - store.Used("K", vkn)));
+            if (!a.Holds(vkn)) return O("return", F("code", 1), F("explanation", vkn + " bu kullanıcının VKN'si değil."), F("totalCredit", 0), F("remainCredit", 0));
+            return O("return", F("code", 0), F("explanation", "Başarılı"), F("totalCredit", a.TotalCredit), F("remainCredit", a.TotalCredit - store.Used("K", a)));
         }
 
         IEnumerable<object> CreditActions(Account a, string vkn)
         {
-            if (vkn != a.Vkn) return Enumerable.Empty<object>();
+            if (!a.Holds(vkn)) return Enumerable.Empty<object>();
             return new object[] { O("return", F("purchase_date", a.Since.ToString(Day)), F("expire_date", a.Since.AddYears(2).ToString(Day)),
-                F("purchase_count", a.TotalCredit), F("consideredCount", store.Used("K", vkn)), F("credit_unit", 1)) };
+                F("purchase_count", a.TotalCredit), F("consideredCount", store.Used("K", a)), F("credit_unit", 1)) };
         }
 
         XElement XsltList(Call c, string kind)

@@ -11,8 +11,8 @@
 // despatch advices and replies addressed to the other known mailbox, renders HTML (the document's
 // embedded XSLT, or a plain page) and PDF (wkhtmltopdf), and keeps credit balances.
 // On either port a GET of /canli/newUserPkListxml.zip gives the registered-user list made from the mailboxes it holds.
-// Accounts: user demo / demo123 = tax number 1234567801; user demo2 / demo123 = tax number 9876543201.
-// User smm / demo123 = TCKN 23456789138: the e-SMM issuer (a person) that the seed's e-SMM settings carry.
+// Accounts: user demo / demo123 = tax number 1234567801, and TCKN 23456789138 (the e-SMM issuer that the seed's
+// e-SMM settings carry: a sole proprietor's VKN and TCKN are one taxpayer); user demo2 / demo123 = tax number 9876543201.
 // Usage: dotnet Integrators.dll [dorlariaPort (8701)] [kolaySoftPort (8702)] [dataDir (run/integrators)] [--parent PID]
 // With --parent it ends when that process (e.g. the test run that started it) has ended.
 using System;

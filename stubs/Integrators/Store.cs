@@ -17,6 +17,9 @@ namespace Integrators
     public class Account
     {
         public string User, Password, Vkn, Title, GbAlias, PkAlias;
+        /// <summary>A sole proprietor's TCKN: the same taxpayer as the VKN, under which it sends too (e-SMM).</summary>
+        public string Tckn;
+        public bool Holds(string id) => id == Vkn || id != null && id == Tckn;
         public Dictionary<string, string> Serials => Store.Serials[User];
         public Guid Id;
         public int TotalCredit = 1000;
@@ -70,17 +73,14 @@ namespace Integrators
         readonly List<Doc> docs;
         public readonly List<Account> Accounts = new List<Account>
         {
-            new Account { Id = new Guid("6f1c2a4e-0001-4d6b-9a51-1234567801aa"), User = "demo", Password = "demo123", Vkn = "1234567801", Title = "DEMO YAZILIM TİCARET A.Ş.", GbAlias = "urn:mail:defaultgb@demo.example", PkAlias = "urn:mail:defaultpk@demo.example" },
+            new Account { Id = new Guid("6f1c2a4e-0001-4d6b-9a51-1234567801aa"), User = "demo", Password = "demo123", Vkn = "1234567801", Tckn = "23456789138", Title = "DEMO YAZILIM TİCARET A.Ş.", GbAlias = "urn:mail:defaultgb@demo.example", PkAlias = "urn:mail:defaultpk@demo.example" },
             new Account { Id = new Guid("6f1c2a4e-0002-4d6b-9a51-9876543201aa"), User = "demo2", Password = "demo123", Vkn = "9876543201", Title = "ALICI GIDA SANAYİ LTD. ŞTİ.", GbAlias = "urn:mail:defaultgb@alici.example", PkAlias = "urn:mail:defaultpk@alici.example" },
-            // the self-employed issuer of the seed's e-SMM settings (a person: TCKN)
-            new Account { Id = new Guid("6f1c2a4e-0003-4d6b-9a51-234567891380"), User = "smm", Password = "demo123", Vkn = "23456789138", Title = "AYŞE DEMİR", GbAlias = "urn:mail:defaultgb@smm.example", PkAlias = "urn:mail:defaultpk@smm.example" },
         };
         /// <summary>Each account's document serial (prefix) per Doc.Kind, by user.</summary>
         public static readonly Dictionary<string, Dictionary<string, string>> Serials = new Dictionary<string, Dictionary<string, string>>
         {
             ["demo"] = new Dictionary<string, string> { ["Invoice"] = "FTR", ["EArchive"] = "ARS", ["Despatch"] = "IRS", ["Receipt"] = "IYA", ["MM"] = "MMK", ["SMM"] = "SMM" },
             ["demo2"] = new Dictionary<string, string> { ["Invoice"] = "ALF", ["EArchive"] = "ALA", ["Despatch"] = "ALI", ["Receipt"] = "ALY", ["MM"] = "ALM", ["SMM"] = "ALS" },
-            ["smm"] = new Dictionary<string, string> { ["Invoice"] = "AYF", ["EArchive"] = "AYA", ["Despatch"] = "AYI", ["Receipt"] = "AYY", ["MM"] = "AYM", ["SMM"] = "SMM" },
         };
         public readonly Dictionary<string, List<(string Name, byte[] Content)>> Xslts = new Dictionary<string, List<(string, byte[])>>();
 
@@ -97,7 +97,7 @@ namespace Integrators
         public Account Login(string user, string password) =>
             Accounts.FirstOrDefault(a => (a.User == user || "tx:" + a.Vkn + ":br:" + a.User == user) && a.Password == password);
 
-        public Account ByVkn(string vkn) => Accounts.FirstOrDefault(a => a.Vkn == vkn);
+        public Account ByVkn(string vkn) => Accounts.FirstOrDefault(a => a.Holds(vkn));
 
         public List<Doc> Query(Func<Doc, bool> where)
         {
@@ -138,8 +138,8 @@ namespace Integrators
 
         public byte[] Xml(Doc d) => File.ReadAllBytes(Path.Combine(dir, d.File));
 
-        /// <summary>Credits used at one integrator: one per document the tax number sent there (replies included).</summary>
-        public int Used(string integrator, string vkn) => Query(d => d.Integrator == integrator && d.SenderVkn == vkn).Count;
+        /// <summary>Credits used at one integrator: one per document the account sent there (replies included).</summary>
+        public int Used(string integrator, Account a) => Query(d => d.Integrator == integrator && a.Holds(d.SenderVkn)).Count;
 
         public static bool Queued(Doc d) => DateTime.Now - d.Created < QueueTime;
 
@@ -261,9 +261,9 @@ namespace Integrators
         public List<string> CheckSend(string integrator, Account a, Parsed p)
         {
             var errors = new List<string>(p.Errors);
-            if (p.SenderVkn != null && p.SenderVkn != a.Vkn) errors.Add("Gönderici VKN/TCKN (" + p.SenderVkn + ") oturumun VKN'si (" + a.Vkn + ") değil.");
+            if (p.SenderVkn != null && !a.Holds(p.SenderVkn)) errors.Add("Gönderici VKN/TCKN (" + p.SenderVkn + ") oturumun VKN'si (" + a.Vkn + ") değil.");
             if (p.Uuid != null && Find(integrator, p.Uuid) != null) errors.Add("Bu ETTN ile daha önce belge gönderilmiş: " + p.Uuid);
-            if (Used(integrator, a.Vkn) >= a.TotalCredit) errors.Add("Kontör bakiyesi yetersiz.");
+            if (Used(integrator, a) >= a.TotalCredit) errors.Add("Kontör bakiyesi yetersiz.");
             return errors;
         }
 
@@ -384,8 +384,8 @@ namespace Integrators
 
         // ---------------------------------------------------------------- the last number of a prefix
 
-        public Doc LastOf(string vkn, IEnumerable<string> kinds, string prefix) =>
-            Query(d => d.SenderVkn == vkn && kinds.Contains(d.Kind) && d.Id != null && d.Id.StartsWith(prefix))
+        public Doc LastOf(Account a, IEnumerable<string> kinds, string prefix) =>
+            Query(d => a.Holds(d.SenderVkn) && kinds.Contains(d.Kind) && d.Id != null && d.Id.StartsWith(prefix))
                 .OrderBy(d => d.Id, StringComparer.Ordinal).LastOrDefault();
     }
 }

@@ -59,6 +59,45 @@ namespace EDonusum.Tests
             }
         }
 
+        [Fact]
+        public void Partly_rejected_sent_waybill_stays_sent()
+        {
+            const string pId = "6F1C2A3B-0003-4000-8000-000000000003";
+            using (var p = new Pencere())
+            {
+                // the receiver is a registered e-İrsaliye user (the ERP's list), so the sent waybill waits for its reply
+                if (EFaturaGenelIslemler.EIrsaliyeEtiketleriniGetir("9876543201").Count == 0)
+                    Extensions.DbConnectionExtensions.KomutCalistir(Genel.genelConn, "insert into EFATURA_FIRMALAR (STA, VERGINO, ALIAS, IRSALIYEMI) values (@STA, @VERGINO, @ALIAS, 1)", Genel.ConnType,
+                        new Dictionary<string, object> { { "@STA", "ALICI SANAYİ A.Ş." }, { "@VERGINO", "9876543201" }, { "@ALIAS", "urn:mail:defaultpk@alici.example" } });
+                // a waybill another test left queued at KolaySoft holds every send back: set back to unsent, as the window does a failed queue's
+                foreach (var kuyruk in EFaturaGenelIslemler.KuyruktaBelgeVarmi("2"))
+                {
+                    new IrsaliyeBusiness().IrsaliyeEkGonderilmediDurumunaGetir(kuyruk["ETTN"].ToString());
+                    EFaturaGenelIslemler.BelgeKuyrukBilgisiSilKuyrukGUID("2", kuyruk["KUYRUK_GUID"].ToString());
+                }
+                p.Tikla("btnGonderilecekFiltrele_Click");
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec", "GonderilecekP_Id", pId);
+                p.Tikla("btnBelgeGonder_Click");
+                Assert.True(p.MesajVar("başarı ile gönderildi"), p.ToString());
+                Thread.Sleep(1500);
+                p.Sec("dgGonderilecekBelgeler", "GonderilecekSec", "GonderilecekP_Id", pId);
+                p.Tikla("btnGonderilecekDurumKontrolu_Click");
+                Assert.True(p.Bekle(() => p.Satir("dgOnayBekleyenBelgeler", "OnayBekleyenP_Id", pId) >= 0), p.ToString());
+
+                // the receiver takes 10.5 and rejects 2 of the line
+                using (var c = new fendaVan._0.EDorlariaWs.FirmboxSoapClient())
+                    c.sendDespatchResponse(c.login("demo2", "demo123", "1.0", false), new fendaVan._0.EDorlariaWs.DespatchResponseDataInfo { DespatchUUID = pId, Lines = new[] {
+                        new fendaVan._0.EDorlariaWs.DespatchResponseLineDataInfo { DespatchId = 1, ReceivedQuantity = new fendaVan._0.EDorlariaWs.DespatchResponseLineQuantity { unitCode = "C62", Value = 10.5m },
+                            RejectedQuantity = new fendaVan._0.EDorlariaWs.DespatchResponseLineQuantity { unitCode = "C62", Value = 2 } } } });
+                p.Sec("dgOnayBekleyenBelgeler", "OnayBekleyenSec", "OnayBekleyenP_Id", pId);
+                p.Tikla("btnOnayBekleyenDurumKontrolu_Click");
+
+                Assert.True(p.Bekle(() => new IrsaliyeBusiness().IrsaliyeDetayEkGetirFromPId(pId).ZDK == (int)ZdkEnum.KismiReddedildi), p.ToString());
+                Assert.Equal(1, p.Calistir(() => new IrsaliyeBusiness().IrsaliyeDetayEkGetirFromPId(pId).GONDERILDI));
+                Assert.Equal(-1, p.Calistir(() => p.Satir("dgGonderilecekBelgeler", "GonderilecekP_Id", pId)));
+            }
+        }
+
         /// <summary>The second mailbox sends the seeded waybill, its parties swapped and dated today, to the company;
         /// the window lists it from the integrator and saves it among the received ones.</summary>
         static string TakeIn(Pencere p)

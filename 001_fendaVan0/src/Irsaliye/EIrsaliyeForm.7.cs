@@ -415,10 +415,10 @@ namespace fendaVan._0.Irsaliye
                     belgeDetay.KONTROLZAMANI = DateTime.Now;
                     belgeDetay.ZDK = (int?)zdk;
                     belgeDetay.DURUMKODU = zdk.GetDescription();
-                    // GONDERILDI becomes 1 only for Kabul, KabulIptal and Red. Every other code
-                    // that reaches this point stores 0.
+                    // GONDERILDI becomes 1 only for Kabul, KabulIptal, Red and KismiReddedildi.
+                    // Every other code that reaches this point stores 0.
                     belgeDetay.GONDERILDI =
-                        zdk == ZdkEnum.Kabul || zdk == ZdkEnum.KabulIptal || zdk == ZdkEnum.Red ? 1 : 0;
+                        zdk == ZdkEnum.Kabul || zdk == ZdkEnum.KabulIptal || zdk == ZdkEnum.Red || zdk == ZdkEnum.KismiReddedildi ? 1 : 0;
                     belgeDetay.ZARFGUID = durumSorgula.Data.ZarfEttn;
                     if (_irsaliyeBusiness.IrsaliyeDetayEkDuzenle(belgeDetay) <= 0)
                     {

@@ -753,8 +753,8 @@ namespace fendaVan._0.Irsaliye.Service
 
             var toplamTutar = 0.0;
             var paraBirimi = "TRY";
-            // The total is the sum of unit PriceAmount over lines that carry a price. Quantity is
-            // not applied. The currency comes from the first such line. With no priced lines, the
+            // The total is the sum of unit PriceAmount times DeliveredQuantity over lines that carry
+            // a price. The currency comes from the first such line. With no priced lines, the
             // total is 0 and the currency is TRY.
             if (irsaliyeDocument.DespatchLine.Any(x => x.Shipment != null &&
             x.Shipment.GoodsItem != null &&
@@ -766,7 +766,7 @@ namespace fendaVan._0.Irsaliye.Service
             x.Shipment.GoodsItem != null &&
             x.Shipment.GoodsItem.InvoiceLine != null &&
             x.Shipment.GoodsItem.InvoiceLine.Price != null &&
-            x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount != null).Sum(x => x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount.Text);
+            x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount != null).Sum(x => x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount.Text * x.DeliveredQuantity.Text);
                 paraBirimi = irsaliyeDocument.DespatchLine.FirstOrDefault(x => x.Shipment != null &&
             x.Shipment.GoodsItem != null &&
             x.Shipment.GoodsItem.InvoiceLine != null &&

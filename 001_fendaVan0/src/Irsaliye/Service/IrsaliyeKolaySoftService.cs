@@ -1196,12 +1196,12 @@ namespace fendaVan._0.Irsaliye.Service
 
             double priceAmount = 0;
             string currencyCode = "TRY";
-            // The total is the sum of unit prices on lines that carry one, not price times
-            // quantity. The currency comes from the first priced line. With no priced lines, the
+            // The total is the sum of unit price times delivered quantity on lines that carry a
+            // price. The currency comes from the first priced line. With no priced lines, the
             // total stays 0 in TRY.
             if (despatchAdvice.DespatchLine.Any(x => x.Shipment != null && x.Shipment.GoodsItem != null && x.Shipment.GoodsItem.InvoiceLine != null && x.Shipment.GoodsItem.InvoiceLine.Price != null && x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount != null))
             {
-                priceAmount = (double)despatchAdvice.DespatchLine.Where(x => x.Shipment != null && x.Shipment.GoodsItem != null && x.Shipment.GoodsItem.InvoiceLine != null && x.Shipment.GoodsItem.InvoiceLine.Price != null && x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount != null).Sum(x => x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount.Text);
+                priceAmount = (double)despatchAdvice.DespatchLine.Where(x => x.Shipment != null && x.Shipment.GoodsItem != null && x.Shipment.GoodsItem.InvoiceLine != null && x.Shipment.GoodsItem.InvoiceLine.Price != null && x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount != null).Sum(x => x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount.Text * x.DeliveredQuantity.Text);
                 currencyCode = despatchAdvice.DespatchLine.FirstOrDefault(x => x.Shipment != null && x.Shipment.GoodsItem != null && x.Shipment.GoodsItem.InvoiceLine != null && x.Shipment.GoodsItem.InvoiceLine.Price != null && x.Shipment.GoodsItem.InvoiceLine.Price.PriceAmount != null).Shipment.GoodsItem.InvoiceLine.Price.PriceAmount.CurrencyID;
             }
 

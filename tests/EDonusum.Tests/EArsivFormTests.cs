@@ -25,17 +25,14 @@ namespace EDonusum.Tests
 
         public EArsivFormTests()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
-            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
+            StandIns.Integrators();
         }
 
         /// <summary>What Program.Main sets before it creates the module's window.</summary>
         static void Baslat(string modul, string eArsiv, string entegrator)
         {
-            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-earsiv-" + Guid.NewGuid().ToString("N"));
-            Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
-            var ayar = Path.Combine(klasor, "Ayar.ini");
-            File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
+            var klasor = StandIns.CalismaKlasoru("earsiv");
             WindowsFormsSynchronizationContext.AutoInstall = false;
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
             EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, modul, eArsiv, entegrator, "M-100", "1", "0", "", "", "", "", "1" });
@@ -43,13 +40,6 @@ namespace EDonusum.Tests
             Genel.CalismaKlasoru = Genel.parametreler["CalismaKlasoru"];
             Genel.FirmaKlavuzAdi = Genel.parametreler["KlavuzAdi"];
             Genel.SubeNo = Genel.parametreler["SubeNo"];
-        }
-
-        static void Kopyala(string kaynak, string hedef)
-        {
-            Directory.CreateDirectory(hedef);
-            foreach (var f in Directory.GetFiles(kaynak)) File.Copy(f, Path.Combine(hedef, Path.GetFileName(f)));
-            foreach (var d in Directory.GetDirectories(kaynak)) Kopyala(d, Path.Combine(hedef, Path.GetFileName(d)));
         }
 
         /// <summary>A form on its own STA thread with a message loop, its message boxes answered and recorded.</summary>

@@ -29,8 +29,8 @@ namespace EDonusum.Tests
 
         public EFaturaFormTests()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
-            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
+            StandIns.Integrators();
         }
 
         static string Kdv(string matrah) =>
@@ -81,22 +81,12 @@ namespace EDonusum.Tests
             return uuid;
         }
 
-        static void Kopyala(string kaynak, string hedef)
-        {
-            Directory.CreateDirectory(hedef);
-            foreach (var f in Directory.GetFiles(kaynak)) File.Copy(f, Path.Combine(hedef, Path.GetFileName(f)));
-            foreach (var d in Directory.GetDirectories(kaynak)) Kopyala(d, Path.Combine(hedef, Path.GetFileName(d)));
-        }
-
         /// <summary>Starts MainForm as Program.Main does (parameters, Mono's settings, a copy of the sample working folder), lists the
         /// incoming invoices, selects the one given and runs a handler on the window's thread as its button would; a watcher answers
         /// the message boxes (returned) and saves the import form that opens, as its Kaydet button would.</summary>
         static List<string> Calistir(string entegrator, string ettn, string handler)
         {
-            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-efatura-" + Guid.NewGuid().ToString("N"));
-            Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
-            var ayar = Path.Combine(klasor, "Ayar.ini");
-            File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
+            var klasor = StandIns.CalismaKlasoru("efatura");
             EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "0", "0", entegrator, "M-100", "1", "0", "", "", "", "", "1" });
             WindowsFormsSynchronizationContext.AutoInstall = false;
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");

@@ -24,8 +24,8 @@ namespace EDonusum.Tests
 
         public EIrsaliyeFormTests()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
-            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
+            StandIns.Integrators();
         }
 
         [Fact]
@@ -137,10 +137,7 @@ namespace EDonusum.Tests
 
             public Pencere()
             {
-                var klasor = Path.Combine(Path.GetTempPath(), "edonusum-irsaliye-" + Guid.NewGuid().ToString("N"));
-                Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
-                var ayar = Path.Combine(klasor, "Ayar.ini");
-                File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
+                var klasor = StandIns.CalismaKlasoru("irsaliye");
                 WindowsFormsSynchronizationContext.AutoInstall = false;
                 CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
                 Genel.Entegrator = "Jalbetro";
@@ -182,13 +179,6 @@ namespace EDonusum.Tests
                 Assert.True(hazir.WaitOne(Wait), "not shown");
                 // the load thread is done with the form's one connection once its loader is hidden
                 Assert.True(Bekle(() => !((PictureBox)Alan(form, "picLoaderGonderilecek")).Visible && ((DataGridView)Alan(form, "dgGonderilecekBelgeler")).DataSource != null), ToString());
-            }
-
-            static void Kopyala(string kaynak, string hedef)
-            {
-                Directory.CreateDirectory(hedef);
-                foreach (var f in Directory.GetFiles(kaynak)) File.Copy(f, Path.Combine(hedef, Path.GetFileName(f)));
-                foreach (var d in Directory.GetDirectories(kaynak)) Kopyala(d, Path.Combine(hedef, Path.GetFileName(d)));
             }
 
             static object Alan(object o, string ad) => o.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);

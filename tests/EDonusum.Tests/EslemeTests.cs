@@ -19,7 +19,7 @@ namespace EDonusum.Tests
         [Fact]
         public void A_unit_picked_in_the_mapping_grid_is_saved_as_its_code()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
             WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
             var klasor = Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");

@@ -66,7 +66,7 @@ namespace EDonusum.Tests
         /// <summary>Connects as the program does (parameters, Ayar.ini, SqlClient connections) and runs its schema scripts.</summary>
         internal static void Baglan()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
             EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", CalismaKlasoru, "2", "0", "Dorlaria", "M-100", "1", "0", "", "", "", "" });
             Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
             Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);

@@ -21,15 +21,10 @@ namespace EDonusum.Tests
         [Fact]
         public void The_2000_5000_window_starts_with_the_account_its_first_run_settings_stored()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
-            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-ilkkurulum-" + Guid.NewGuid().ToString("N"));
-            foreach (var d in Directory.GetDirectories(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), "*", SearchOption.AllDirectories))
-                Directory.CreateDirectory(d.Replace(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor));
-            foreach (var f in Directory.GetFiles(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), "*", SearchOption.AllDirectories))
-                File.Copy(f, f.Replace(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor));
+            StandIns.SqlServer();
+            var klasor = StandIns.CalismaKlasoru("ilkkurulum");
             var ini = Path.Combine(klasor, "Ayar.ini");
-            var metin = Regex.Replace(File.ReadAllText(ini), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName());
-            File.WriteAllText(ini, Regex.Replace(metin, "(?m)^KullaniciAdi=[^\r\n]*", "KullaniciAdi="));
+            File.WriteAllText(ini, Regex.Replace(File.ReadAllText(ini), "(?m)^KullaniciAdi=[^\r\n]*", "KullaniciAdi="));
             WindowsFormsSynchronizationContext.AutoInstall = false;
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
             EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "5", "0", "Dorlaria", "M-100", "1", "0", "", "", "", "", "1" });

@@ -16,7 +16,7 @@ namespace EDonusum.Tests
 
         public IntegratorsTests()
         {
-            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + System.IO.Path.Combine(System.IO.Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + System.Diagnostics.Process.GetCurrentProcess().Id);
+            StandIns.Integrators();
             LogIn("demo", Sender);
         }
 

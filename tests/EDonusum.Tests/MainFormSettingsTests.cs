@@ -20,23 +20,15 @@ namespace EDonusum.Tests
 
         public MainFormSettingsTests()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
-            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
+            StandIns.Integrators();
         }
 
         /// <summary>Starts MainForm as Program.Main does (on its own STA thread, the ERP's parameters, a copy of the sample
         /// working folder), runs is_ on it once it is shown, answering its message boxes with OK, and closes it.</summary>
         static void Pencere(Action<Form> is_)
         {
-            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-ayar-" + Guid.NewGuid().ToString("N"));
-            foreach (var f in Directory.GetFiles(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), "*", SearchOption.AllDirectories))
-            {
-                var hedef = Path.Combine(klasor, f.Substring(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma").Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(hedef));
-                File.Copy(f, hedef);
-            }
-            var ayar = Path.Combine(klasor, "Ayar.ini");
-            File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
+            var klasor = StandIns.CalismaKlasoru("ayar");
             EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "0", "0", "KolaySoft", "M-100", "1", "0", "", "", "", "", "1" });
             WindowsFormsSynchronizationContext.AutoInstall = false;
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");

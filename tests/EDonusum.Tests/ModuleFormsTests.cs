@@ -22,18 +22,14 @@ namespace EDonusum.Tests
 
         public ModuleFormsTests()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
-            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
+            StandIns.Integrators();
         }
 
         /// <summary>Program.Main's start for one module: the start parameters, the caption, then the window.</summary>
         static T Start<T>(string modul, string caption) where T : Form
         {
-            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-forms-" + Guid.NewGuid().ToString("N"));
-            Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
-            // the data folder (zirvedata) is on this computer, as the ERP writes it on the server
-            var ayar = Path.Combine(klasor, "Ayar.ini");
-            File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
+            var klasor = StandIns.CalismaKlasoru("forms");
             Genel.Entegrator = "Jalbetro";
             WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
             Genel.VersiyonNo = "1.1.02.1107/1000";
@@ -94,13 +90,6 @@ namespace EDonusum.Tests
                 lisans.MUSTAHSIL_ENTEGRATORDATE = new DateTime(2026, 1, 1);
                 if (yeni) mm.MmAyarKaydet(lisans); else mm.MmAyarDuzenle(lisans);
             }
-        }
-
-        static void Kopyala(string kaynak, string hedef)
-        {
-            Directory.CreateDirectory(hedef);
-            foreach (var f in Directory.GetFiles(kaynak)) File.Copy(f, Path.Combine(hedef, Path.GetFileName(f)));
-            foreach (var d in Directory.GetDirectories(kaynak)) Kopyala(d, Path.Combine(hedef, Path.GetFileName(d)));
         }
 
         /// <summary>Runs a form on its own STA thread with a message loop, answering its message boxes.</summary>

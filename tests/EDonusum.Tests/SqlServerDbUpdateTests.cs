@@ -18,7 +18,7 @@ namespace EDonusum.Tests
         public void DbUpdate_creates_the_programs_tables_on_empty_databases()
         {
             var root = StandIns.Root;
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(root, "run", "SqlServer") + "\" --parent " + System.Diagnostics.Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
             var work = Path.Combine(Path.GetTempPath(), "dbupdate-" + Guid.NewGuid().ToString("N"));
             var refs = Path.Combine(work, "eDonusum", "References");
             Directory.CreateDirectory(refs);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 // The program keeps its state in static classes (UBL_Xml.Genel), so the test classes run one after another.
@@ -53,6 +54,30 @@ namespace EDonusum.Tests
                 }
                 if (!PortOpen(port)) throw new TimeoutException(name + " stand-in did not open port " + port);
             }
+        }
+
+        /// <summary>The SQL Server stand-in on the seeded databases of run/SqlServer.</summary>
+        public static void SqlServer() => Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
+
+        /// <summary>The integrators' stand-in, with a data folder of its own.</summary>
+        public static void Integrators() => Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+
+        /// <summary>A copy of the sample working folder (001_fendaVan0/Calisma) in the temp folder, its company data folder
+        /// (zirvedata) on this computer, as start.sh makes run/Calisma.</summary>
+        public static string CalismaKlasoru(string ad)
+        {
+            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-" + ad + "-" + Guid.NewGuid().ToString("N"));
+            Kopyala(Path.Combine(Root, "001_fendaVan0", "Calisma"), klasor);
+            var ayar = Path.Combine(klasor, "Ayar.ini");
+            File.WriteAllText(ayar, Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
+            return klasor;
+        }
+
+        static void Kopyala(string kaynak, string hedef)
+        {
+            Directory.CreateDirectory(hedef);
+            foreach (var f in Directory.GetFiles(kaynak)) File.Copy(f, Path.Combine(hedef, Path.GetFileName(f)));
+            foreach (var d in Directory.GetDirectories(kaynak)) Kopyala(d, Path.Combine(hedef, Path.GetFileName(d)));
         }
 
         static bool PortOpen(int port)

@@ -28,8 +28,8 @@ namespace EDonusum.Tests
 
         public StartTests()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + Process.GetCurrentProcess().Id);
-            StandIns.Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
+            StandIns.Integrators();
             StandIns.Ensure("Smtp", 2525, "--data run/smtp --parent " + Process.GetCurrentProcess().Id);
         }
 
@@ -37,19 +37,8 @@ namespace EDonusum.Tests
         /// sample working folder.</summary>
         static string[] Parametreler(string modul, string eArsiv, string entegrator = "KolaySoft")
         {
-            var klasor = Path.Combine(Path.GetTempPath(), "edonusum-start-" + Guid.NewGuid().ToString("N"));
-            Kopyala(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma"), klasor);
-            // the company data folder (zirvedata) is on this computer
-            var ayar = Path.Combine(klasor, "Ayar.ini");
-            File.WriteAllText(ayar, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
+            var klasor = StandIns.CalismaKlasoru("start");
             return new[] { "DEMO", "2026", "ADMIN", klasor, modul, eArsiv, entegrator, "M-100", "1", "0", "", "", "", "", "1" };
-        }
-
-        static void Kopyala(string kaynak, string hedef)
-        {
-            Directory.CreateDirectory(hedef);
-            foreach (var f in Directory.GetFiles(kaynak)) File.Copy(f, Path.Combine(hedef, Path.GetFileName(f)));
-            foreach (var d in Directory.GetDirectories(kaynak)) Kopyala(d, Path.Combine(hedef, Path.GetFileName(d)));
         }
 
         static T Alan<T>(Form form, string ad) => (T)form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);

@@ -159,7 +159,7 @@ namespace EDonusum.Tests
         /// </summary>
         static void Baglan()
         {
-            StandIns.Ensure("SqlServer", 1433, "1433 \"" + Path.Combine(StandIns.Root, "run", "SqlServer") + "\" --parent " + System.Diagnostics.Process.GetCurrentProcess().Id);
+            StandIns.SqlServer();
             EFaturaGenelIslemler.GenelParametreleriAta(Parametreler("Dorlaria"));
             Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
             Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);

@@ -125,33 +125,7 @@ namespace fendaVan._0._2k5k
                 MessageBox.Show(sonNumara.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            string faturaNo = Genel.FaturaNoUret(sonNumara.Data.EvrakNo, onEk);
-            string xslt = cbXslt.SelectedItem == null ? string.Empty : _2k5kBootstrapper.DefaultContent(((XsltResponse)cbXslt.SelectedItem).Dokuman).Data;
-            var xmlSonucu = new UBL21XML(Genel.ConnType, Genel.FirmaKlavuzAdi, Genel.CalismaYili, row["P_ID"].ToString(), row["CARIP_ID"].ToString(), Genel.FinansmanConn_Str)
-                .UBLXmlOlustur_12(faturaNo, "TEMELFATURA", true, string.Empty, xslt, cbXslt.Text);
-            if (!xmlSonucu.IsGecerli)
-            {
-                MessageBox.Show(row["EVRAKNO"] + " numaralı faturanın xml'i oluşturulamadı. " + xmlSonucu.HataAciklamasi);
-                return;
-            }
-            var dokuman = _2k5kBootstrapper.EArsiv2k5kDokumaniOlustur(new DokumanRequest { UblXmlSonucu = xmlSonucu, SessionId = sonNumara.Data.SessionId },
-                new SmsValidation { SMSReferenceCode = tbSmsReferans.Text.Trim(), SMSVerificationCode = tbSmsKodu.Text.Trim() });
-            var gonderilecek = new GonderilecekRequest { SessionId = sonNumara.Data.SessionId ?? string.Empty, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman };
-            var kontrol = _2k5kBootstrapper.EArsiv2k5kKontrol(gonderilecek);
-            if (!kontrol.IsSuccessfull)
-            {
-                MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
-                return;
-            }
-            var gonder = _2k5kBootstrapper.Gonder(gonderilecek);
-            if (!gonder.IsSuccessfull)
-            {
-                MessageBox.Show(gonder.ErrorMessage, "Web Service Hatası");
-                return;
-            }
-            _2k5kBusiness.Earsiv2k5kGidenFaturaDurumuGuncelle(row["P_ID"].ToString(), faturaNo, xmlSonucu.EArsivGonderimTuru, Genel.firmaMailBoxGb, xmlSonucu.AliciPostaKutusu, xmlSonucu.VknTckn, xmlSonucu.UUID);
-            btnListele_Click(sender, e);
-            MessageBox.Show(faturaNo + " numaralı fatura gönderilmiştir.");
+            BelgeGonder(row, Genel.FaturaNoUret(sonNumara.Data.EvrakNo, onEk), sonNumara.Data.SessionId, null);
         }
 
         /// <summary>
@@ -162,36 +136,46 @@ namespace fendaVan._0._2k5k
             DataRow row = FaturaGetir(dgGonderilen);
             if (row == null)
                 return;
-            string faturaNo = row["GIBEVRAKNO"].ToString();
+            BelgeGonder(row, row["GIBEVRAKNO"].ToString(), string.Empty, row["E_FATURAGUID"].ToString());
+        }
+
+        /// <summary>
+        /// Builds the invoice under faturaNo and sends it; given the ETTN of the sent invoice (Düzenle), as an edit of it.
+        /// </summary>
+        private void BelgeGonder(DataRow row, string faturaNo, string sessionId, string ettn)
+        {
             string xslt = cbXslt.SelectedItem == null ? string.Empty : _2k5kBootstrapper.DefaultContent(((XsltResponse)cbXslt.SelectedItem).Dokuman).Data;
             var xmlSonucu = new UBL21XML(Genel.ConnType, Genel.FirmaKlavuzAdi, Genel.CalismaYili, row["P_ID"].ToString(), row["CARIP_ID"].ToString(), Genel.FinansmanConn_Str)
                 .UBLXmlOlustur_12(faturaNo, "TEMELFATURA", true, string.Empty, xslt, cbXslt.Text);
             if (!xmlSonucu.IsGecerli)
             {
-                MessageBox.Show(faturaNo + " numaralı faturanın xml'i oluşturulamadı. " + xmlSonucu.HataAciklamasi);
+                MessageBox.Show((ettn == null ? row["EVRAKNO"].ToString() : faturaNo) + " numaralı faturanın xml'i oluşturulamadı. " + xmlSonucu.HataAciklamasi);
                 return;
             }
-            // an edit of the sent document: it keeps its ETTN
-            xmlSonucu.FaturaInvoice.UUID.PrimitiveValue = xmlSonucu.UUID = row["E_FATURAGUID"].ToString();
-            xmlSonucu.UBLXmlString = xmlSonucu.SendXml = UBLFaturaCreate.InvoiceToXmlString(xmlSonucu.FaturaInvoice);
-            var dokuman = _2k5kBootstrapper.EArsiv2k5kDokumaniOlustur(new DokumanRequest { UblXmlSonucu = xmlSonucu, SessionId = string.Empty },
+            if (ettn != null)
+            {
+                // an edit of the sent document: it keeps its ETTN
+                xmlSonucu.FaturaInvoice.UUID.PrimitiveValue = xmlSonucu.UUID = ettn;
+                xmlSonucu.UBLXmlString = xmlSonucu.SendXml = UBLFaturaCreate.InvoiceToXmlString(xmlSonucu.FaturaInvoice);
+            }
+            var dokuman = _2k5kBootstrapper.EArsiv2k5kDokumaniOlustur(new DokumanRequest { UblXmlSonucu = xmlSonucu, SessionId = sessionId },
                 new SmsValidation { SMSReferenceCode = tbSmsReferans.Text.Trim(), SMSVerificationCode = tbSmsKodu.Text.Trim() });
-            var gonderilecek = new GonderilecekRequest { SessionId = string.Empty, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman };
+            var gonderilecek = new GonderilecekRequest { SessionId = sessionId ?? string.Empty, GonderilecekDokuman = dokuman.Data.GonderilecekDokuman };
             var kontrol = _2k5kBootstrapper.EArsiv2k5kKontrol(gonderilecek);
             if (!kontrol.IsSuccessfull)
             {
                 MessageBox.Show(kontrol.ErrorMessage, "Web Service Hatası");
                 return;
             }
-            var duzenle = _2k5kBootstrapper.EArsiv2k5kDuzenle(gonderilecek);
-            if (!duzenle.IsSuccessfull)
+            var gonder = ettn == null ? _2k5kBootstrapper.Gonder(gonderilecek) : _2k5kBootstrapper.EArsiv2k5kDuzenle(gonderilecek);
+            if (!gonder.IsSuccessfull)
             {
-                MessageBox.Show(duzenle.ErrorMessage, "Web Service Hatası");
+                MessageBox.Show(gonder.ErrorMessage, "Web Service Hatası");
                 return;
             }
             _2k5kBusiness.Earsiv2k5kGidenFaturaDurumuGuncelle(row["P_ID"].ToString(), faturaNo, xmlSonucu.EArsivGonderimTuru, Genel.firmaMailBoxGb, xmlSonucu.AliciPostaKutusu, xmlSonucu.VknTckn, xmlSonucu.UUID);
-            btnListele_Click(sender, e);
-            MessageBox.Show(faturaNo + " numaralı fatura düzenlenmiştir.");
+            btnListele_Click(this, EventArgs.Empty);
+            MessageBox.Show(faturaNo + (ettn == null ? " numaralı fatura gönderilmiştir." : " numaralı fatura düzenlenmiştir."));
         }
 
         private void btnXmlIndir_Click(object sender, EventArgs e)

@@ -621,6 +621,7 @@ namespace fendaVan._0.ArsivFatura.Service
                 result.ErrorMessage = eslemeRequest.GibEvrakNo + " numaralı belge alıcı bilgisi bulunamadı.";
                 return result;
             }
+            result.Data = new EslemeResponse();
             if (invoice.AccountingCustomerParty.Party.Person != null)
             {
                 result.Data.VergiNo = invoice.AccountingCustomerParty.Party.PartyIdentification.FirstOrDefault(x => x.ID.schemeID == "TCKN").ID.Text;
@@ -632,8 +633,8 @@ namespace fendaVan._0.ArsivFatura.Service
                 result.Data.Unvan = invoice.AccountingCustomerParty.Party.PartyName.Name;
             }
             result.Data.Ettn = invoice.UUID;
-            result.Data.ToplamTutar = (double)invoice.LegalMonetaryTotal.PayableAmount.Value;
-            result.Data.OdenecekTutar = (double)invoice.LegalMonetaryTotal.LineExtensionAmount.Value;
+            result.Data.ToplamTutar = (double)invoice.LegalMonetaryTotal.LineExtensionAmount.Value;
+            result.Data.OdenecekTutar = (double)invoice.LegalMonetaryTotal.PayableAmount.Value;
             result.Data.MakbuzNo = invoice.ID.Text;
             result.Data.BelgeTarihi = invoice.DocumentDate.ToString("yyyy-MM-dd");
 

@@ -80,6 +80,8 @@ namespace fendaVan._0.Birimler
         {
             foreach (DataGridViewRow row in dgBirimEsle.Rows)
             {
+                if (row.Cells["UNITCODE"].Value == null)
+                    continue;
                 if (row.Cells["REF"].Value != null && (int)row.Cells["REF"].Value != 0)
                 {
                     if (_olcuBirimiService.EslesmisKodListesindenSil((int)row.Cells["REF"].Value) <= 0)

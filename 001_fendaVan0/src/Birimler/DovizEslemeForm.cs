@@ -78,6 +78,8 @@ namespace fendaVan._0.Birimler
         {
             foreach (DataGridViewRow row in dgDovizEsle.Rows)
             {
+                if (row.Cells["CURRENCYCODE"].Value == null)
+                    continue;
                 if (row.Cells["REF"].Value != null && (int)row.Cells["REF"].Value != 0)
                 {
                     if (_paraBirimiService.EslesmisKodListesindenSil((int)row.Cells["REF"].Value) <= 0)

@@ -239,10 +239,9 @@ namespace fendaVan._0.Dorlaria.Converter
                 return result;
             }
 
-            // A party gets a PartyTaxScheme only when the tax scheme carries a name. This check
-            // reads TaxScheme.Name.PrimitiveValue with no null guards, so a PartyTaxScheme must
-            // have a TaxScheme with a Name element before this branch can be evaluated.
-            if (party.PartyTaxScheme != null && !string.IsNullOrEmpty(party.PartyTaxScheme.TaxScheme.Name.PrimitiveValue.ToString()))
+            // A party gets a PartyTaxScheme only when the tax scheme carries a name. A missing
+            // TaxScheme or Name element counts as no name.
+            if (party.PartyTaxScheme != null && party.PartyTaxScheme.TaxScheme != null && party.PartyTaxScheme.TaxScheme.Name != null && !string.IsNullOrEmpty(party.PartyTaxScheme.TaxScheme.Name.PrimitiveValue))
             {
                 // This branch copies the tax scheme, along with every other field.
                 result = new BasePartyType
@@ -866,10 +865,11 @@ namespace fendaVan._0.Dorlaria.Converter
                 result.IssueDate = documentReference.IssueDate.PrimitiveValue.AsDateTime;
             }
 
-            // This loop writes into result.DocumentDescription, which the initializer above does
-            // not set. The model must supply the array, sized at least to the source count.
+            // This loop writes into result.DocumentDescription, which is allocated here at the
+            // source count.
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1115,6 +1115,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1738,16 +1739,23 @@ namespace fendaVan._0.Dorlaria.Converter
                 return result;
             }
 
-            // Only StreetName is taken from the source. CitySubdivisionName and CityName are set
-            // to empty strings, and Country to a Country whose Name is empty, whatever the source
-            // holds. These members are therefore always non-null in the output, unlike in the
-            // other address mappers, where a missing value becomes null.
+            // Every address member is taken from the source, as in the other address mappers,
+            // where a missing value becomes null.
             result = new BasePostalAddressType
             {
+                BuildingName = (address.BuildingName != null && !string.IsNullOrWhiteSpace(address.BuildingName.PrimitiveValue)) ? address.BuildingName.PrimitiveValue : null,
+                BuildingNumber = (address.BuildingNumber != null && !string.IsNullOrWhiteSpace(address.BuildingNumber.PrimitiveValue)) ? address.BuildingNumber.PrimitiveValue : null,
+                CityName = (address.CityName != null && !string.IsNullOrWhiteSpace(address.CityName.PrimitiveValue)) ? address.CityName.PrimitiveValue : null,
+                CitySubdivisionName = (address.CitySubdivisionName != null && !string.IsNullOrWhiteSpace(address.CitySubdivisionName.PrimitiveValue)) ? address.CitySubdivisionName.PrimitiveValue : null,
+                PostalZone = (address.PostalZone != null && !string.IsNullOrWhiteSpace(address.PostalZone.PrimitiveValue)) ? address.PostalZone.PrimitiveValue : null,
+                Region = (address.Region != null && !string.IsNullOrWhiteSpace(address.Region.PrimitiveValue)) ? address.Region.PrimitiveValue : null,
+                Room = (address.Room != null && !string.IsNullOrWhiteSpace(address.Room.PrimitiveValue)) ? address.Room.PrimitiveValue : null,
                 StreetName = (address.StreetName != null && !string.IsNullOrWhiteSpace(address.StreetName.PrimitiveValue)) ? address.StreetName.PrimitiveValue : null,
-                CitySubdivisionName = "",
-                CityName = "",
-                Country = new Country { Name = "" }
+                Country = Country(address.Country),
+                BlockName = (address.BlockName != null && !string.IsNullOrWhiteSpace(address.BlockName.PrimitiveValue)) ? address.BlockName.PrimitiveValue : null,
+                District = (address.District != null && !string.IsNullOrWhiteSpace(address.District.PrimitiveValue)) ? address.District.PrimitiveValue : null,
+                Postbox = (address.Postbox != null && !string.IsNullOrWhiteSpace(address.Postbox.PrimitiveValue)) ? address.Postbox.PrimitiveValue : null,
+                ID = ID(address.ID)
             };
 
             return result;
@@ -1864,6 +1872,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1918,6 +1927,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -2752,8 +2762,8 @@ namespace fendaVan._0.Dorlaria.Converter
         }
 
         /// <summary>
-        /// Maps a delivery. Its address goes through DeliveryAddress, which keeps only the street
-        /// name from the source. DeliveryTerms must be a non-null collection because of ToList.
+        /// Maps a delivery. Its address goes through DeliveryAddress, which copies every address
+        /// member from the source. DeliveryTerms must be a non-null collection because of ToList.
         /// </summary>
         public Delivery Delivery(cac.Delivery delivery)
         {

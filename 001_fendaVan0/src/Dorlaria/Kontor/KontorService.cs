@@ -42,7 +42,9 @@ namespace fendaVan._0.Dorlaria.Kontor
 
             if (response.ResponseType != ResponseType.Success || response.Exception != null)
             {
-                if (response.Exception.InnerExcepiton != null)
+                if (response.Exception == null)
+                    result.ErrorMessage = "Servis hata döndürdü: " + response.ResponseType;
+                else if (response.Exception.InnerExcepiton != null)
                     result.ErrorMessage = response.Exception.GetAllMessages();
                 else
                     result.ErrorMessage = response.Exception.ExceptionType + " " + response.Exception.Message;
@@ -65,6 +67,13 @@ namespace fendaVan._0.Dorlaria.Kontor
         {
             var result = new ResponseInfo<KontorResponse>();
             var date = DateTime.Now;
+            if (kontorResponse.Data == null)
+            {
+                result.ErrorMessage = kontorResponse.ErrorMessage ?? "Kontör bilgisi bulunamadı.";
+
+                return result;
+            }
+
             var hashCode = _helper.KontorIcinHashKoduOlustur(kontorResponse.Data.VergiNo, date);
 
             GetCreditPackagesResponse response;
@@ -84,7 +93,9 @@ namespace fendaVan._0.Dorlaria.Kontor
 
             if (response.ResponseType != ResponseType.Success || response.Exception != null)
             {
-                if (response.Exception.InnerExcepiton != null)
+                if (response.Exception == null)
+                    result.ErrorMessage = "Servis hata döndürdü: " + response.ResponseType;
+                else if (response.Exception.InnerExcepiton != null)
                     result.ErrorMessage = response.Exception.GetAllMessages();
                 else
                     result.ErrorMessage = response.Exception.ExceptionType + " " + response.Exception.Message;

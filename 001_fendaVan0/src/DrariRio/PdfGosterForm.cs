@@ -20,9 +20,17 @@ namespace DrariRio
                 if (isFile)
                 {
                     if (!string.IsNullOrEmpty(PdfUri))
-                        radPdfViewer1.LoadDocument(PdfUri);
-                    else
-                        radPdfViewer1.LoadDocument(pdfUri.ToStream());
+                    {
+                        documentStream = new MemoryStream(File.ReadAllBytes(PdfUri));
+                        radPdfViewer1.LoadDocument(documentStream);
+                    }
+                }
+                else
+                {
+                    documentStream = new MemoryStream();
+                    pdfUri.ToStream().CopyTo(documentStream);
+                    documentStream.Seek(0, SeekOrigin.Begin);
+                    radPdfViewer1.LoadDocument(documentStream);
                 }
             }
             else if (docType == "HTML")

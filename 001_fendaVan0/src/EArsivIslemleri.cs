@@ -155,9 +155,9 @@ namespace fendaVan._0
         }
         internal void EArsivFaturaBilgileriniGoster()
         {
-            // DataBoundItem is cast straight to DataRowView, so a grid with no current row throws
-            // here rather than reaching the null check.
-            var row = ((DataRowView)mainF.rgvEarsivFatura.CurrentRow.DataBoundItem);
+            // DataBoundItem is cast straight to DataRowView. A grid with no current row gives null,
+            // which the check below skips.
+            var row = mainF.rgvEarsivFatura.CurrentRow != null ? ((DataRowView)mainF.rgvEarsivFatura.CurrentRow.DataBoundItem) : null;
             if (row != null)
             {
                 DataRow dataRow = row.Row;

@@ -392,11 +392,15 @@ namespace fendaVan._0
             }
             else
             {
-                // With no reply recorded, the dispatch note is marked as answered with a reply
-                // date 9 days after system creation. For example, creation on day 0 gives day 9.
-                zdk = UBL_Xml.ZdkEnum.Kabul1310;
-                IrsaliyeDetayEk.CEVAPGELDIMI = true;
-                IrsaliyeDetayEk.CEVAPTARIHI = gibReponse.Data.SistemOlusturmaTarihi.AddDays(9);
+                // With no reply recorded, once more than 9 days have passed since system creation,
+                // the dispatch note is marked as answered with a reply date 9 days after system
+                // creation. For example, creation on day 0 gives day 9.
+                if (gibReponse.Data.SistemOlusturmaTarihi.AddDays(9) < DateTime.Now)
+                {
+                    zdk = UBL_Xml.ZdkEnum.Kabul1310;
+                    IrsaliyeDetayEk.CEVAPGELDIMI = true;
+                    IrsaliyeDetayEk.CEVAPTARIHI = gibReponse.Data.SistemOlusturmaTarihi.AddDays(9);
+                }
             }
             // This is the single write of the detail ek record. Line quantities from a partial
             // rejection have already been written at this point and stay written if this update

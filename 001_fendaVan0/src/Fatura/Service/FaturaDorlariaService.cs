@@ -10,6 +10,7 @@ using fendaVan._0.Dorlaria.Kontor;
 using Extensions;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using UBL_Xml;
@@ -213,7 +214,7 @@ namespace fendaVan._0.Fatura.Service
                 ParaBirimi = invoiceDataInfo.InvoiceCurrencyCode,
                 GondericiEtiket = invoiceDataInfo.UserAlias,
                 Dokuman = ZipOperation.UnZipByte(documents.binaryData),
-                GenelToplam = invoiceDataInfo.Summary.PayableAmount > 0 ? Double.Parse(invoiceDataInfo.Summary.PayableAmount.ToString("0.0000").SifirlariTemizle().Replace(".", ",")) : 0
+                GenelToplam = invoiceDataInfo.Summary.PayableAmount > 0 ? Double.Parse(invoiceDataInfo.Summary.PayableAmount.ToString("0.0000").SifirlariTemizle().Replace(".", ","), new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." }) : 0
             };
 
             // For sent invoices the envelope status only overrides the displayed status. The
@@ -834,12 +835,11 @@ namespace fendaVan._0.Fatura.Service
                     }
                     else if (x.Alias.Substring(x.Alias.ToString().IndexOf("@") - 2, 2) == "gb")
                     {
-                        // For an alias already marked "gb", the first element of the array is
-                        // stored rather than the current one. Duplicates are filtered by label
-                        // text.
-                        model.Etiket = serviceResult[0].Alias;
+                        // For an alias already marked "gb", the current alias is stored as is.
+                        // Duplicates are filtered by label text.
+                        model.Etiket = x.Alias;
                         model.EtiketTuru = EtiketTuru.GB;
-                        if (result.Data.Where(p => p.Etiket == serviceResult[0].Alias).Count() == 0)
+                        if (result.Data.Where(p => p.Etiket == x.Alias).Count() == 0)
                             result.Data.Add(model);
                     }
                 }

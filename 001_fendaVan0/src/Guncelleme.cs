@@ -87,7 +87,7 @@ namespace fendaVan._0
                 Directory.CreateDirectory(Genel.CalismaKlasoru + @"\kurulum");
                 DirectorySecurity ds = Directory.GetAccessControl(Genel.CalismaKlasoru + @"\kurulum" );
                 SecurityIdentifier everyone = new SecurityIdentifier( WellKnownSidType.WorldSid , null );
-                ds.AddAccessRule( new FileSystemAccessRule( everyone , FileSystemRights.ReadData | FileSystemRights.WriteData | FileSystemRights.AppendData | FileSystemRights.ReadExtendedAttributes | FileSystemRights.WriteExtendedAttributes | FileSystemRights.ExecuteFile | FileSystemRights.ReadAttributes | FileSystemRights.WriteAttributes | FileSystemRights.Delete | FileSystemRights.ReadPermissions | FileSystemRights.Synchronize , InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit , PropagationFlags.None , AccessControlType.Allow ) );
+                ds.AddAccessRule( new FileSystemAccessRule( everyone , FileSystemRights.ReadData | FileSystemRights.ReadExtendedAttributes | FileSystemRights.ExecuteFile | FileSystemRights.ReadAttributes | FileSystemRights.ReadPermissions | FileSystemRights.Synchronize , InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit , PropagationFlags.None , AccessControlType.Allow ) );
                 Directory.SetAccessControl( Genel.CalismaKlasoru + @"\kurulum" , ds );
             }
 
@@ -221,9 +221,9 @@ namespace fendaVan._0
                     DbConnectionExtensions.KomutCalistir(Genel.genelConn, item.Value, Genel.ConnType);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message);
+                throw;
             }
         }
         private void TicariDbRun()
@@ -237,9 +237,9 @@ namespace fendaVan._0
                     DbConnectionExtensions.KomutCalistir(Genel.ticariConn, item.Value, Genel.ConnType);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message);
+                throw;
             }
         }
         private void FirmaGenelDbRun()
@@ -253,9 +253,9 @@ namespace fendaVan._0
                     DbConnectionExtensions.KomutCalistir(Genel.firmaGenelConn, item.Value, Genel.ConnType);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.Message);
+                throw;
             }
         }
 

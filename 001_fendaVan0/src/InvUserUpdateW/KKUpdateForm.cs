@@ -250,7 +250,7 @@ namespace InvUserUpdateW
             builder.DataSource = sqlAdi;
             if (!string.IsNullOrEmpty(port))
             {
-                builder.DataSource = sqlAdi + ":" + port;
+                builder.DataSource = sqlAdi + "," + port;
             }
             builder.InitialCatalog = string.Format("{0}", "zirvegenel");
             builder.UserID = sqlKullanici;

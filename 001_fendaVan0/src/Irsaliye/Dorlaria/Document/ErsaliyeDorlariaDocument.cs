@@ -76,11 +76,9 @@ namespace fendaVan._0.Irsaliye.Dorlaria.Document
             }
             #endregion
 
-            // A call with current == 1 starts a fresh batch; any other value appends to the list
-            // left by the previous call. If the first call of a run passes a value other than 1,
-            // the static list is still null and Add throws; otherwise notes from an earlier run
-            // are carried into this document.
-            if (current == 1)
+            // A call with current of 1 or less, or with no list yet, starts a fresh batch; any
+            // greater value appends to the list left by the previous call.
+            if (current <= 1 || _dorlariaDespatchAdviceList == null)
                 _dorlariaDespatchAdviceList = new List<DespatchAdvice>();
 
             // Each call returns a document holding every advice gathered so far in the batch, not
@@ -413,24 +411,18 @@ namespace fendaVan._0.Irsaliye.Dorlaria.Document
                     }
                 };
 
-                // For an 11-digit carrier ID this replaces the whole stage array. The plate stage
-                // built above is then discarded, and only the driver person is kept.
+                // For an 11-digit carrier ID the driver person is added to the plate stage built
+                // above.
                 if (irsaliyeModel.TasiyiciVergiNo.Length == 11)
                 {
-                    shipment.ShipmentStage = new[]
+                    shipment.ShipmentStage[0].Person = new[]
                     {
-                        new ShipmentStage
-                    {
-                        Person=new[]
+                        new Person
                         {
-                            new Person
-                            {
-                                FirstName = irsaliyeModel.TasiyiciUnvan.FirstName(),
-                                FamilyName = irsaliyeModel.TasiyiciUnvan.FamilyName(),
-                                NationalityID = irsaliyeModel.TasiyiciVergiNo
-                            }
+                            FirstName = irsaliyeModel.TasiyiciUnvan.FirstName(),
+                            FamilyName = irsaliyeModel.TasiyiciUnvan.FamilyName(),
+                            NationalityID = irsaliyeModel.TasiyiciVergiNo
                         }
-                    }
                     };
                 }
             }

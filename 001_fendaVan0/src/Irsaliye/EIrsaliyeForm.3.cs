@@ -529,7 +529,10 @@ namespace fendaVan._0.Irsaliye
             // This writes the current user into the caller's model before the document is built.
             eIrsaliyeModel.Kullanici = Genel.JalbetroKullaniciAdi;
             var irsaliyeXml = new ResponseInfo<string>();
-            irsaliyeXml.Data = _irsaliyeBootstrapper.IrsaliyeXmlDokumaniOlustur(new DokumanRequest() { eIrsaliyeModel = eIrsaliyeModel }).Data;
+            var dokumanResponse = _irsaliyeBootstrapper.IrsaliyeXmlDokumaniOlustur(new DokumanRequest() { eIrsaliyeModel = eIrsaliyeModel });
+            irsaliyeXml.IsSuccessfull = dokumanResponse.IsSuccessfull;
+            irsaliyeXml.ErrorMessage = dokumanResponse.ErrorMessage;
+            irsaliyeXml.Data = dokumanResponse.Data;
             return irsaliyeXml;
         }
 

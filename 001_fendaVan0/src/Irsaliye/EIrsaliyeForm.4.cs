@@ -244,8 +244,8 @@ namespace fendaVan._0.Irsaliye
                 return response;
             }
             // Each emptiness check is followed by a format check that calls Trim, Contains or Any
-            // on the same field without a null guard, so a null field only reaches its message
-            // when the field holds a string.
+            // on the same field, treating a null field as empty, so a null field reaches only its
+            // emptiness message.
             if (string.IsNullOrWhiteSpace(ebisModel.BetonMiktari))
             {
                 errorMessage += "Ebis beton miktari bilgisi boş olamaz.\r\n";
@@ -255,12 +255,12 @@ namespace fendaVan._0.Irsaliye
                 errorMessage += "Ebis beton dayanım sınıfı boş olamaz.\r\n";
             }
             /*Ebis beton dayanım sınıfı en fazla 5 harf olacak şekilde düzenlenmelidir.*/
-            if (ebisModel.BetonDayanimSinifi.Trim().Length > 5)
+            if ((ebisModel.BetonDayanimSinifi ?? string.Empty).Trim().Length > 5)
             {
                 errorMessage += "Ebis beton dayanım sınıfı en fazla 5 harf olabilir.\r\n";
             }
             /*Ebis beton dayanım sınıfı en fazla 5 harf olacak şekilde düzenlenmelidir.*/
-            if (ebisModel.BetonDayanimSinifi.Trim().Length > 5)
+            if ((ebisModel.BetonDayanimSinifi ?? string.Empty).Trim().Length > 5)
             {
                 errorMessage += "Ebis beton dayanım sınıfı en fazla 5 harf olabilir.\r\n";
             }
@@ -269,7 +269,7 @@ namespace fendaVan._0.Irsaliye
                 errorMessage += "Ebis kıvam sınıfı boş olamaz.\r\n";
             }
             /*Ebis kıvam sınıfı en fazla 2 karakter olmalıdır.*/
-            if (ebisModel.KivamSinifi.Trim().Length > 2)
+            if ((ebisModel.KivamSinifi ?? string.Empty).Trim().Length > 2)
             {
                 errorMessage += "Ebis kıvam sınıfı S1, S2, S3, S4 yada S5 değerlerinden bir tanesi olacak en fazla 2 harf olabilir.\r\n";
             }
@@ -278,7 +278,7 @@ namespace fendaVan._0.Irsaliye
                 errorMessage += "Ebis yoğunluk sınıfı boş olamaz.\r\n";
             }
             /*Yoğunluk sınıfı tek bir harf olmalıdır.*/
-            if (ebisModel.YogunlukSinifi.Trim().Length > 1)
+            if ((ebisModel.YogunlukSinifi ?? string.Empty).Trim().Length > 1)
             {
                 errorMessage += "Ebis yoğunluk sınıfı A, H veya N karakterlerinden bir tanesi olacak şekilde tek bir harf olmalıdır.\r\n";
             }
@@ -287,12 +287,12 @@ namespace fendaVan._0.Irsaliye
                 errorMessage += "Ebis klorür içeriği sınıfı boş olamaz.\r\n";
             }
             /*Klorür içeriği sınıfında ondalık belirtilirken “,” (virgül) kullanılmalıdır.*/
-            if (ebisModel.KlorurIcerigiSinifi.Contains("."))
+            if ((ebisModel.KlorurIcerigiSinifi ?? string.Empty).Contains("."))
             {
                 errorMessage += "Ebis klorür içeriği sınıfında ondalık belirtilirken “,” (virgül) kullanılmalıdır.\r\n";
             }
             /*Klorür içeriği sınıfı içerisinde harf bulunmamalıdır.Yalnız sayıal değer bulunmalıdır.*/
-            if (ebisModel.KlorurIcerigiSinifi.Any(char.IsLetter))
+            if ((ebisModel.KlorurIcerigiSinifi ?? string.Empty).Any(char.IsLetter))
             {
                 errorMessage += "Ebis klorür içeriği sınıfında sadece rakamsal değer olmalıdır.\r\n";
             }
@@ -301,7 +301,7 @@ namespace fendaVan._0.Irsaliye
                 errorMessage += "Ebis su çimento oranı boş olamaz.\r\n";
             }
             /*Su çimento oranında ondalık belirtilirken “,” (virgül) kullanılmalıdır.*/
-            if (ebisModel.SuCimentoOrani.Contains("."))
+            if ((ebisModel.SuCimentoOrani ?? string.Empty).Contains("."))
             {
                 errorMessage += "Ebis su çimento oranında ondalık belirtilirken “,” (virgül) kullanılmalıdır.\r\n";
             }
@@ -310,7 +310,7 @@ namespace fendaVan._0.Irsaliye
                 errorMessage += "Ebis araç plaka bilgisi boş olamaz.\r\n";
             }
             /*Araç plaka en fazla 10 harf olacak şekilde düzenlenmelidir.*/
-            if (ebisModel.AracPlaka.Trim().Length > 10)
+            if ((ebisModel.AracPlaka ?? string.Empty).Trim().Length > 10)
             {
                 errorMessage += "Ebis araç plaka uzunluğu en fazla 10 harf olmalıdır.\r\n";
             }
@@ -319,7 +319,7 @@ namespace fendaVan._0.Irsaliye
                 errorMessage += "Ebis 7/28 dayanım gelişim oranı boş olamaz.\r\n";
             }
             /*7/28 dayanım gelişim oranında ondalık belirtilirken “,” (virgül) kullanılmalıdır.*/
-            if (ebisModel.DayanimGelisimOrani.Contains("."))
+            if ((ebisModel.DayanimGelisimOrani ?? string.Empty).Contains("."))
             {
                 errorMessage += "Ebis 7/28 dayanım gelişim oranında ondalık belirtilirken “,” (virgül) kullanılmalıdır.\r\n";
             }
@@ -327,13 +327,13 @@ namespace fendaVan._0.Irsaliye
             {
                 errorMessage += "Ebis Agreganın en büyük tane taş büyüklüğünü bilgisi boş olamaz.\r\n";
             }
-            if (ebisModel.AgrenaninEnBuyukTaneBuyuklugu.Contains("."))
+            if ((ebisModel.AgrenaninEnBuyukTaneBuyuklugu ?? string.Empty).Contains("."))
             {
                 errorMessage += "Ebis Agreganın en büyük tane taş büyüklüğü bilgisinde ondalık belirtilirken “,” (virgül) kullanılmalıdır.\r\n";
             }
             // Any lowercase "m" anywhere is rejected, so "22mm" and "22 m" both fail; an uppercase
             // "MM" is not caught by this check.
-            if (ebisModel.AgrenaninEnBuyukTaneBuyuklugu.Contains("m"))
+            if ((ebisModel.AgrenaninEnBuyukTaneBuyuklugu ?? string.Empty).Contains("m"))
             {
                 errorMessage += "Ebis Agreganın en büyük tane taş büyüklüğü bilgisinde mm birimi yazılmamalıdır.\r\n";
             }
@@ -491,10 +491,10 @@ namespace fendaVan._0.Irsaliye
         /// </summary>
         private void bwGonderilecekBelgePdfHazirla_DoWork(object sender, DoWorkEventArgs e)
         {
-            ResponseInfo<string> defaultxsltResponse = DefaultXsltGetir();
+            ResponseInfo<string> defaultxsltResponse = (ResponseInfo<string>)Invoke(new Func<ResponseInfo<string>>(DefaultXsltGetir));
             if (!defaultxsltResponse.IsSuccessfull)
             {
-                frmProgress.Close();
+                Invoke(new Action(() => frmProgress.Close()));
                 MessageBox.Show(defaultxsltResponse.ErrorMessage);
                 return;
             }
@@ -509,7 +509,7 @@ namespace fendaVan._0.Irsaliye
                 eIrsaliyeModel irsaliye = _irsaliyeBusiness.IrsaliyeGetirByPId(item.Cells["GonderilecekP_Id"].Value.ToString());
                 if (irsaliye == null)
                 {
-                    frmProgress.Close();
+                    Invoke(new Action(() => frmProgress.Close()));
                     MessageBox.Show(item.Cells["GonderilecekP_Id"].Value.ToString() + " numaralı belge bulunamadı.");
                     return;
                 }
@@ -517,14 +517,14 @@ namespace fendaVan._0.Irsaliye
                 ResponseInfo<string> kontrol = _irsaliyeBusiness.IrsaliyeDokumanKontrol(irsaliye);
                 if (!kontrol.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    Invoke(new Action(() => frmProgress.Close()));
                     MessageBox.Show(kontrol.ErrorMessage);
                     return;
                 }
 
                 // A note with a status code but no GİB number triggers a status check first, so
                 // the GİB number may be filled before the document is rendered.
-                if (!string.IsNullOrWhiteSpace(irsaliye.DurumKodu) && string.IsNullOrWhiteSpace(irsaliye.GibEvrakNo)) btnGonderilecekDurumKontrolu.PerformClick();
+                if (!string.IsNullOrWhiteSpace(irsaliye.DurumKodu) && string.IsNullOrWhiteSpace(irsaliye.GibEvrakNo)) Invoke(new Action(() => btnGonderilecekDurumKontrolu.PerformClick()));
 
                 ProgressText = irsaliye.EvrakNo + " numaralı pdf hazırlanıyor..";
                 irsaliye.Xslt = defaultxsltResponse.Data;
@@ -556,10 +556,10 @@ namespace fendaVan._0.Irsaliye
         }
         private void bwGonderilecekBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            // Index 0 sets the bar maximum from the list count at that moment; the count keeps
+            // Index 0 sets the bar maximum from the number of selected rows; the list count keeps
             // growing, so the "n/total" text shows notes done so far rather than the full
             // selection.
-            if (e.ProgressPercentage == 0) frmProgress.ProgressMaxValue = GonderilecekBelgelerPdfKaydetList.Count;
+            if (e.ProgressPercentage == 0) frmProgress.ProgressMaxValue = dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Count(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value);
             frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + GonderilecekBelgelerPdfKaydetList.Count.ToString();
             frmProgress.ProgressValue = e.ProgressPercentage;
         }

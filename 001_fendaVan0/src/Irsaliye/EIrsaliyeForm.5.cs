@@ -81,9 +81,9 @@ namespace fendaVan._0.Irsaliye
                         }
                         else  //Evraklar incelenü
                         {
-                            // This branch also runs when the error query failed, and it reads the
-                            // response data directly without checking IsSuccessfull.
-                            if (hatalarResponse.Data.HataliEvrakUUID != "")
+                            // This branch also runs when the error query failed; the response data
+                            // is read only when IsSuccessfull is set.
+                            if (hatalarResponse.IsSuccessfull && hatalarResponse.Data.HataliEvrakUUID != "")
                             {
                                 //Hata içeriyor hataliETTN ile kayıt bulunur.
                                 DataRow[] dataKuyrukArray = _irsaliyeBusiness.BelgeKuyrukArrayGetirKuyrukGUIDden("2", row.Cells["GonderilecekETTN"].Value.ToString(), hatalarResponse.Data.HataliEvrakUUID);
@@ -144,7 +144,7 @@ namespace fendaVan._0.Irsaliye
                     {
                         //eğer ETTN daha önce aynı ise db ye gidip bilgisi alınır 
                         //yoksa hatalı ise bilgi güncellenir
-                        if (row.Cells["GonderilecekETTN"].Value.ToString().ToLower() == resultKuyruk.Data.Ettn.ToLower())
+                        if (resultKuyruk.Data != null && row.Cells["GonderilecekETTN"].Value.ToString().ToLower() == resultKuyruk.Data.Ettn.ToLower())
                         {
                             irsaliyeEkModel.GIBDK = Convert.ToInt32(resultKuyruk.Data.DurumKodu);
                             irsaliyeEkModel.KONTROLZAMANI = DateTime.Now;
@@ -170,9 +170,9 @@ namespace fendaVan._0.Irsaliye
                     }
                 }
 
-                // The ETTN list is compared with the row's lowercased ETTN, so an entry stored in
-                // mixed case will not match here.
-                if (!GidenKuyrukVarmi && !EklenenHataliGelenler && !hataliGidenTalebiVarETTN.Any(o => o == row.Cells["GonderilecekETTN"].Value.ToString().ToLower()))
+                // The ETTN list is compared with the row's ETTN, both lowercased, so case does not
+                // affect the match here.
+                if (!GidenKuyrukVarmi && !EklenenHataliGelenler && !hataliGidenTalebiVarETTN.Any(o => o.ToLower() == row.Cells["GonderilecekETTN"].Value.ToString().ToLower()))
                 {
                     //eğer ETTN daha önce aynı ise db ye gidip bilgisi alınır 
                     //yoksa hatalı ise bilgi güncellenir değilse kaldığı yerden devam edilir
@@ -512,9 +512,9 @@ namespace fendaVan._0.Irsaliye
                                             return;
                                         }
 
-                                        // This always uses the current note's lines, not the lines
-                                        // of the record updated in this loop pass.
-                                        _irsaliyeBusiness.IrsaliyeSatirSiraNoEkle(eIrsaliye.eIrsaliyeKalemModel);
+                                        // This uses the lines of the record updated in this loop
+                                        // pass.
+                                        _irsaliyeBusiness.IrsaliyeSatirSiraNoEkle(storedEAdvicesGuid.ElementAt(i).Key == eIrsaliye.P_Id ? eIrsaliye.eIrsaliyeKalemModel : _irsaliyeBusiness.IrsaliyeGetirByPId(storedEAdvicesGuid.ElementAt(i).Key).eIrsaliyeKalemModel);
                                     }
                                 }
 

@@ -41,10 +41,10 @@ namespace fendaVan._0.Irsaliye
                         Convert.ToDecimal(x.Cells["GonderilecekGenelToplam"].Value) < 0))
                 response.ErrorMessage = "İrsaliye tutarı 0' dan küçük olamaz.";
 
-            // Calls ToString on the prefix cell with no null check, so a row with an empty prefix
-            // throws instead of producing a message.
+            // An empty prefix cell is read as an empty string, so it matches no defined prefix
+            // and produces a message.
             var serieGroupList = dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>()
-                .GroupBy(x => x.Cells["GonderilecekOnek"].Value.ToString())
+                .GroupBy(x => Convert.ToString(x.Cells["GonderilecekOnek"].Value))
                 .Select(y => y.Key).ToList();
 
             // Every distinct prefix in the send list must match a prefix defined in dgOnEk, and
@@ -65,12 +65,15 @@ namespace fendaVan._0.Irsaliye
 
             #endregion
             var evrakTarihi = (DateTime)row.Cells["GonderilecekTarih"].Value;
-            var onEk = row.Cells["GonderilecekOnek"].Value.ToString();
+            var onEk = Convert.ToString(row.Cells["GonderilecekOnek"].Value);
 
             // Characters 0–2 are skipped and the 13 characters after them are read as a number, so
-            // every number must be exactly 16 characters. A shorter value throws here even though
-            // the length check above only set an error message.
-            var evrakNo = Convert.ToDecimal(row.Cells["GonderilecekEvrakNo"].Value.ToString().Substring(3, 13));
+            // every number must be exactly 16 characters. A missing or shorter value ends the check
+            // here with the message set by the checks above.
+            var evrakNoText = row.Cells["GonderilecekEvrakNo"].Value?.ToString();
+            if (string.IsNullOrEmpty(evrakNoText) || evrakNoText.Length < 16)
+                return response;
+            var evrakNo = Convert.ToDecimal(evrakNoText.Substring(3, 13));
 
 
 
@@ -82,7 +85,7 @@ namespace fendaVan._0.Irsaliye
                     (x.Cells["GonderilecekDurumKodu"].Value == null ||
                     string.IsNullOrWhiteSpace(x.Cells["GonderilecekDurumKodu"].Value.ToString()) ||
                     (x.Cells["GonderilecekDurumKodu"].Value != null && x.Cells["GonderilecekDurumKodu"].Value.ToString() == ((int)ZdkEnum.BEKLENILMIYOR).ToString())
-                    ) && (DateTime)x.Cells["GonderilecekTarih"].Value >= Genel.EntegratorTarihi && sayi == 1 && x.Cells["GonderilecekOnek"].Value.ToString() == onEk &&
+                    ) && (DateTime)x.Cells["GonderilecekTarih"].Value >= Genel.EntegratorTarihi && sayi == 1 && Convert.ToString(x.Cells["GonderilecekOnek"].Value) == onEk &&
                         (DateTime)x.Cells["GonderilecekTarih"].Value < evrakTarihi))
             {
                 response.ErrorMessage = evrakTarihi.ToString("dd-MM-yyyy") + " tarihinden daha önce gönderilmemiş " + onEk +
@@ -200,8 +203,7 @@ namespace fendaVan._0.Irsaliye
         /// <summary>
         /// Pages through the service. Each response's first RecordId is passed back as the next
         /// request's cursor, and the loop stops when a page is empty or that id is 0. Each page
-        /// replaces SorgulananIrsaliyeListesi instead of adding to it, so only the last non-empty
-        /// page is shown.
+        /// is added to SorgulananIrsaliyeListesi, so all pages are shown.
         /// </summary>
         private void YeniGelenIrsaliyeleriServistenGetir()
         {
@@ -232,8 +234,8 @@ namespace fendaVan._0.Irsaliye
                 recordId = 0;
                 if (gelenIrsaliyeList.Data != null && gelenIrsaliyeList.Data.Count > 0)
                 {
-                    SorgulananIrsaliyeListesi = gelenIrsaliyeList.Data;
-                    recordId = SorgulananIrsaliyeListesi.FirstOrDefault().RecordId;
+                    SorgulananIrsaliyeListesi.AddRange(gelenIrsaliyeList.Data);
+                    recordId = gelenIrsaliyeList.Data.FirstOrDefault().RecordId;
                 }
 
                 dongu = recordId > 0;
@@ -273,7 +275,7 @@ namespace fendaVan._0.Irsaliye
 
         /// <summary>
         /// The first selected note already in the database aborts the whole run, and so does any
-        /// service failure. Notes saved before that point stay saved but are never reported back to
+        /// service failure. Notes saved before that point stay saved and are still reported back to
         /// the service.
         /// </summary>
         private void btnSorgulaGelenIrsaliyeAktar_Click(object sender, EventArgs e)
@@ -287,7 +289,7 @@ namespace fendaVan._0.Irsaliye
                 {
                     MessageBox.Show(row.Cells["SorgulaEttn"].Value.ToString() +
                                     " numaralı belge önceden aktarılmış.");
-                    return;
+                    break;
                 }
 
                 var belgeDurumu = _irsaliyeBootstrapper.EttnyeGoreGelenIrsaliyeDurumSorgula(new SorguRequest
@@ -298,7 +300,7 @@ namespace fendaVan._0.Irsaliye
                 if (!belgeDurumu.IsSuccessfull)
                 {
                     MessageBox.Show(belgeDurumu.ErrorMessage, "Web Service Hatası");
-                    return;
+                    break;
                 }
 
                 var belgeCevir = _irsaliyeBootstrapper.IrsaliyeXmlDokumaniCoz(new EslemeRequest
@@ -309,7 +311,7 @@ namespace fendaVan._0.Irsaliye
                 if (!belgeCevir.IsSuccessfull)
                 {
                     MessageBox.Show(belgeCevir.ErrorMessage, "Web Service Hatası");
-                    return;
+                    break;
                 }
 
                 // Imported notes start with status ENTEGRATOR_KUYRUGUNDA and GIBDK 0, and are not

@@ -41,7 +41,7 @@ namespace fendaVan._0.Irsaliye
                 });
                 if (!belgePdfIndirmeInfo.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(belgePdfIndirmeInfo.ErrorMessage, "Web Service Hatası");
                     return;
                 }
@@ -49,7 +49,7 @@ namespace fendaVan._0.Irsaliye
                 var belge = _irsaliyeBusiness.IrsaliyeGetirByPId(item.Cells["GonderilenP_Id"].Value.ToString());
                 if (belge == null)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(item.Cells["GonderilenP_Id"].Value + " numaralı belge bulunamadı.");
                     return;
                 }
@@ -67,12 +67,13 @@ namespace fendaVan._0.Irsaliye
         }
         private void bwGonderilenBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            // The maximum is set on the first report from whatever the list holds when the handler
-            // runs.
+            // The maximum is set on the first report from the number of ticked rows in the grid.
+            var toplam = dgGonderilenBelgeler.Rows.Cast<DataGridViewRow>()
+                .Count(x => x.Cells["GonderilenSec"].Value != null && (bool)x.Cells["GonderilenSec"].Value);
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = GonderilenBelgelerPdfKaydetList.Count;
+                frmProgress.ProgressMaxValue = toplam;
             frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" +
-                                          GonderilenBelgelerPdfKaydetList.Count.ToString();
+                                          toplam.ToString();
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
 
@@ -206,7 +207,7 @@ namespace fendaVan._0.Irsaliye
                 var belge = _irsaliyeBusiness.IrsaliyeGetirByPId(item.Cells["OnayBekleyenP_Id"].Value.ToString());
                 if (belge == null)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(item.Cells["OnayBekleyenP_Id"].Value + " numaralı belge bulunamadı.");
                     return;
                 }
@@ -218,7 +219,7 @@ namespace fendaVan._0.Irsaliye
                 });
                 if (!belgePdfIndirmeInfo.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(belgePdfIndirmeInfo.ErrorMessage, "Web Service Hatası");
                     return;
                 }
@@ -235,10 +236,12 @@ namespace fendaVan._0.Irsaliye
         }
         private void bwOnayBekleyenBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            var toplam = dgOnayBekleyenBelgeler.Rows.Cast<DataGridViewRow>()
+                .Count(x => x.Cells["OnayBekleyenSec"].Value != null && (bool)x.Cells["OnayBekleyenSec"].Value);
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = OnayBekleyenBelgelerPdfKaydetList.Count;
+                frmProgress.ProgressMaxValue = toplam;
             frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" +
-                                          OnayBekleyenBelgelerPdfKaydetList.Count;
+                                          toplam;
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
 

@@ -115,16 +115,22 @@ namespace fendaVan._0.Irsaliye
                 });
                 if (!response.IsSuccessfull)
                 {
-                    frmProgress.Close();
-                    MessageBox.Show(response.ErrorMessage, "Web Service Hatası");
+                    Invoke((MethodInvoker)(() =>
+                    {
+                        frmProgress.Close();
+                        MessageBox.Show(response.ErrorMessage, "Web Service Hatası");
+                    }));
                     return;
                 }
 
                 IRSALIYE_GELEN detail = _irsaliyeBusiness.EttnyeGoreGelenIrsaliyeGetir(row.Cells["YanitEttn"].Value.ToString());
                 if (detail == null)
                 {
-                    frmProgress.Close();
-                    MessageBox.Show(row.Cells["YanitPId"].Value.ToString() + " numaralı belge bulunamadı.");
+                    Invoke((MethodInvoker)(() =>
+                    {
+                        frmProgress.Close();
+                        MessageBox.Show(row.Cells["YanitPId"].Value.ToString() + " numaralı belge bulunamadı.");
+                    }));
                     return;
                 }
                 // ProgressChanged reads this shared field to build the label for the row just
@@ -140,15 +146,16 @@ namespace fendaVan._0.Irsaliye
         }
 
         /// <summary>
-        /// The maximum is set only on the first report, when the list holds one item. The label
-        /// shows index + 1 over the current list count. For example, the third document arrives
-        /// with 2 and shows "3/3".
+        /// The maximum is set on the first report to the number of checked rows. The label
+        /// shows index + 1 over that number. For example, the third of five documents arrives
+        /// with 2 and shows "3/5".
         /// </summary>
         private void bwYanitBekleyenBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            int toplam = dgYanitBelgeler.Rows.Cast<DataGridViewRow>().Count(x => x.Cells["YanitSec"].Value != null && (bool)x.Cells["YanitSec"].Value);
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = YanitBekleyenBelgelerPdfKaydetList.Count();
-            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + YanitBekleyenBelgelerPdfKaydetList.Count();
+                frmProgress.ProgressMaxValue = toplam;
+            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + toplam;
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
 
@@ -300,20 +307,20 @@ namespace fendaVan._0.Irsaliye
         }
 
         /// <summary>
-        /// Returns the reply ETTN of each checked row, in grid order. The reply cell is not checked
-        /// here, so a checked row with a null reply ETTN fails at ToString.
+        /// Returns the reply ETTN of each checked row, in grid order. Checked rows with a null
+        /// reply ETTN are skipped.
         /// </summary>
         private List<string> SeciliGonderilenBelgeYanitEttnListesi()
         {
             List<string> orderNumbers = new List<string>();
-            foreach (var row in dgGonderilenBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilenSec"].Value != null && (bool)x.Cells["GonderilenSec"].Value))
+            foreach (var row in dgGonderilenBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilenSec"].Value != null && (bool)x.Cells["GonderilenSec"].Value && x.Cells["GonderilenYanitEttn"].Value != null))
                 orderNumbers.Add(row.Cells["GonderilenYanitEttn"].Value.ToString());
             return orderNumbers;
         }
 
         /// <summary>
-        /// The selection check requires a reply ETTN. The worker loop, however, processes every
-        /// checked row.
+        /// The selection check requires a reply ETTN, and the worker loop processes only the
+        /// checked rows that have one.
         /// </summary>
         private void btnGonderilenYanitPdfGoster_Click(object sender, EventArgs e)
         {
@@ -341,7 +348,7 @@ namespace fendaVan._0.Irsaliye
         {
             ViewPathExists();
             int i = 0;
-            foreach (var row in dgGonderilenBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilenSec"].Value != null && (bool)x.Cells["GonderilenSec"].Value))
+            foreach (var row in dgGonderilenBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilenSec"].Value != null && (bool)x.Cells["GonderilenSec"].Value && x.Cells["GonderilenYanitEttn"].Value != null))
             {
                 ResponseInfo<BelgeIndirResponse> response = _irsaliyeBootstrapper.GonderilenIrsaliyePdfIndir(new BelgeIndirRequest()
                 {

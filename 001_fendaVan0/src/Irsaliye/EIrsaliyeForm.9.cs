@@ -71,7 +71,7 @@ namespace fendaVan._0.Irsaliye
                 var result = _irsaliyeBootstrapper.GonderilenIrsaliyePdfIndir(new BelgeIndirRequest { Ettn = item.Cells["GonderilenETTN"].Value.ToString(), CiktiTipi = CiktiTipi.PDF });
                 if (!result.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(result.ErrorMessage, "Web Service Hatası");
                     return;
                 }
@@ -79,7 +79,7 @@ namespace fendaVan._0.Irsaliye
                 var model = _irsaliyeBusiness.IrsaliyeGetirByPId(item.Cells["GonderilenP_Id"].Value.ToString());
                 if (model == null)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(item.Cells["GonderilenP_Id"].Value + " numarlaı doküman bulunamadı.");
                     return;
                 }
@@ -103,9 +103,11 @@ namespace fendaVan._0.Irsaliye
         /// </summary>
         private void bwGonderilenBelgePdfKaydet_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            var toplam = dgGonderilenBelgeler.Rows.Cast<DataGridViewRow>().Count(x =>
+                x.Cells["GonderilenSec"].Value != null && Convert.ToBoolean(x.Cells["GonderilenSec"].Value));
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = GonderilenBelgelerPdfKaydetList.Count;
-            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1) + @"/" + GonderilenBelgelerPdfKaydetList.Count;
+                frmProgress.ProgressMaxValue = toplam;
+            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1) + @"/" + toplam;
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
         private void bwGonderilenBelgePdfKaydet_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -224,7 +226,10 @@ namespace fendaVan._0.Irsaliye
                     return;
                 else
                 {
-                    var evrno = dgGelenBelgeler.CurrentRow.Cells["GelenEvrakNo"].Value.ToString();
+                    var evrno = dgGelenBelgeler.Rows.Cast<DataGridViewRow>().First(x => x.Cells["GelenSec"].Value != null
+                        && Convert.ToBoolean(x.Cells["GelenSec"].Value)
+                        && x.Cells["GelenIrsaliyeAktarimTamamlandi"].Value != null
+                        && x.Cells["GelenIrsaliyeAktarimTamamlandi"].Value.ToString() == "Evet").Cells["GelenEvrakNo"].Value.ToString();
                     // Single quotes are doubled so the note number stays inside the SQL string
                     // literal.
                     DataRow Row = DbConnectionExtensions.TablodanRowOku(Genel.ticariConn, string.Format("select * from EIRSALIYE_GELEN WHERE EVRAKNO = '{0}'", evrno.Replace("'", "''")), Genel.ConnType);
@@ -466,7 +471,7 @@ namespace fendaVan._0.Irsaliye
                 var result = _irsaliyeBootstrapper.GelenIrsaliyePdfIndir(new BelgeIndirRequest { Ettn = item.Cells["GelenEttn"].Value.ToString(), CiktiTipi = CiktiTipi.PDF });
                 if (!result.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(result.ErrorMessage, "Web Service Hatası");
                     return;
                 }
@@ -474,7 +479,7 @@ namespace fendaVan._0.Irsaliye
                 var model = _irsaliyeBusiness.EttnyeGoreGelenIrsaliyeGetir(item.Cells["GelenEttn"].Value.ToString());
                 if (model == null)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(item.Cells["GelenPId"].Value + " numaralı belge bulunamadı.");
                     return;
                 }
@@ -489,9 +494,11 @@ namespace fendaVan._0.Irsaliye
 
         private void bwGelenBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            var toplam = dgGelenBelgeler.Rows.Cast<DataGridViewRow>().Count(x =>
+                x.Cells["GelenSec"].Value != null && Convert.ToBoolean(x.Cells["GelenSec"].Value));
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = GelenBelgelerPdfKaydetList.Count;
-            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1) + @"/" + GelenBelgelerPdfKaydetList.Count;
+                frmProgress.ProgressMaxValue = toplam;
+            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1) + @"/" + toplam;
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
         /// <summary>

@@ -186,12 +186,14 @@ namespace fendaVan._0.Irsaliye.Service
             if (serviceResult == null)
             {
                 result.ErrorMessage = sorguRequest.Ettn + " ettnli data bulunamadı.";
+                _dorlariaHelperService.Logout(sorguRequest);
                 return result;
             }
 
             if (serviceResult.Status != null && serviceResult.Status.Code.ToInt() == 0)
             {
                 result.ErrorMessage = sorguRequest.Ettn + " ettnli " + serviceResult.Status.Description;
+                _dorlariaHelperService.Logout(sorguRequest);
                 return result;
             }
 
@@ -200,6 +202,7 @@ namespace fendaVan._0.Irsaliye.Service
             if (serviceResult.EnvelopeCenterStatus != null && !DurumBilgisi.ZarfDurumKontrolu(serviceResult.EnvelopeCenterStatus.Code))
             {
                 result.ErrorMessage = serviceResult.EnvelopeCenterStatus.Description;
+                _dorlariaHelperService.Logout(sorguRequest);
                 return result;
             }
 
@@ -237,6 +240,10 @@ namespace fendaVan._0.Irsaliye.Service
                     result.Data.AliciVtckn = metaResponseInfo.UserTaxIdentification;
                     result.Data.AliciUnvan = metaResponseInfo.UserTitle;
                 }
+            }
+            else
+            {
+                _dorlariaHelperService.Logout(sorguRequest);
             }
 
             return result;
@@ -350,7 +357,7 @@ namespace fendaVan._0.Irsaliye.Service
                     // culture. Example: 12.5 gives "12.5000", then "12.5", then "12,5". A
                     // non-positive amount leaves GENELTOPLAM unset.
                     if (item.Summary.PayableAmount > 0)
-                        data.GENELTOPLAM = double.Parse((item.Summary.PayableAmount.ToString("0.0000")).SifirlariTemizle().Replace(".", ","));
+                        data.GENELTOPLAM = double.Parse((item.Summary.PayableAmount.ToString("0.0000")).SifirlariTemizle().Replace(".", ","), System.Globalization.NumberStyles.Float, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," });
 
                     if (item.EnvelopeCreateDate.HasValue)
                         data.SYSTEMCRDATE = item.EnvelopeDate;
@@ -973,6 +980,7 @@ namespace fendaVan._0.Irsaliye.Service
                 {
                     serviceResult = firmboxSoapClient.GetAccountSerialAliasInfo(sessionId);
                 }
+                _dorlariaHelperService.Logout(sessionId);
                 if (serviceResult == null)
                 {
                     result.IsSuccessfull = false;
@@ -1036,6 +1044,7 @@ namespace fendaVan._0.Irsaliye.Service
                 // returned. No entries gives the fixed code "100" and is still reported as
                 // successful.
                 var serviceResult = firmboxSoapClient.getDocumentQueueState(kuyrukSorguRequest.SessionId, kuyrukSorguRequest.BaslangicTarihi, kuyrukSorguRequest.BitisTarihi, new DocumentQueuStateFilterDataInfo { QueueId = kuyrukSorguRequest.QueueId });
+                _dorlariaHelperService.Logout(kuyrukSorguRequest.SessionId);
                 if (serviceResult != null && serviceResult.Length > 0)
                 {
                     foreach (var item in serviceResult)
@@ -1076,6 +1085,7 @@ namespace fendaVan._0.Irsaliye.Service
             {
                 serviceResult = firmboxSoapClient.getDocumentCurrentStatus(sorguRequest.SessionId, ItemPositionType.Submitted, ContentType.EDespatch, new DocumentDataInfo { DocumentQueueUUID = sorguRequest.QueueId });
             }
+            _dorlariaHelperService.Logout(sorguRequest);
 
             // Data keeps the request's Ettn even when nothing is found.
             result.Data = new SorguResponse
@@ -1135,7 +1145,7 @@ namespace fendaVan._0.Irsaliye.Service
             }
             _dorlariaHelperService.Logout(etiketRequest);
 
-            if (!serviceResult.Any(x => x.Active.HasValue && x.Active.Value && x.AliasType == UserListAliasType.DespatchAdvice))
+            if (serviceResult == null || !serviceResult.Any(x => x.Active.HasValue && x.Active.Value && x.AliasType == UserListAliasType.DespatchAdvice))
             {
                 result.ErrorMessage = etiketRequest.VergiNo + " vergi numaralı fatura etiketi data bulunamadı.";
                 return result;
@@ -1196,7 +1206,7 @@ namespace fendaVan._0.Irsaliye.Service
 
             _dorlariaHelperService.Logout(etiketRequest);
 
-            if (!serviceResult.Any(x => x.Active.HasValue && x.Active.Value && x.AliasType == UserListAliasType.DespatchAdvice))
+            if (serviceResult == null || !serviceResult.Any(x => x.Active.HasValue && x.Active.Value && x.AliasType == UserListAliasType.DespatchAdvice))
             {
                 result.ErrorMessage = etiketRequest.VergiNo + " vergi numaralı fatura etiketi data bulunamadı.";
                 return result;
@@ -1221,11 +1231,10 @@ namespace fendaVan._0.Irsaliye.Service
                     else if (x.Alias.Substring((x.Alias.ToString().IndexOf("@")) - 2, 2) == "gb")
                     {
                         var etiket2 = new EtiketResponse();
-                        // For a "gb" alias, the first alias in the service result is added, not
-                        // the current one.
-                        etiket.Etiket = serviceResult[0].Alias;
+                        // For a "gb" alias, the current alias is added as it is.
+                        etiket.Etiket = x.Alias;
                         etiket.EtiketTuru = EtiketTuru.GB;
-                        if (result.Data.Where(p => p.Etiket == serviceResult[0].Alias).Count() == 0)
+                        if (result.Data.Where(p => p.Etiket == x.Alias).Count() == 0)
                             result.Data.Add(etiket);
                     }
                 }

@@ -308,7 +308,8 @@ namespace fendaVan._0.Irsaliye.Service
                     if (dr.RejectedQuantity != null && dr.RejectedQuantity.Text > 0)
                     {
                         d.KalanMiktar = (double)dr.RejectedQuantity.Text;
-                        d.TeslimMiktari = (double)dr.ReceivedQuantity.Text;
+                        if (dr.ReceivedQuantity != null)
+                            d.TeslimMiktari = (double)dr.ReceivedQuantity.Text;
                     }
                     responseInfo.Data.EslemeKalemResponse.Add(d);
                 }
@@ -389,7 +390,8 @@ namespace fendaVan._0.Irsaliye.Service
                     if (dr.RejectedQuantity != null && dr.RejectedQuantity.Text > 0)
                     {
                         d.KalanMiktar = (double)dr.RejectedQuantity.Text;
-                        d.TeslimMiktari = (double)dr.ReceivedQuantity.Text;
+                        if (dr.ReceivedQuantity != null)
+                            d.TeslimMiktari = (double)dr.ReceivedQuantity.Text;
                     }
                     responseInfo.Data.EslemeKalemResponse.Add(d);
                 }

@@ -355,7 +355,7 @@ namespace fendaVan._0.Irsaliye.Service
 			// Line status is decided only when at least one line has both a received and a
 			// rejected quantity; otherwise Zdk stays IrsaliyeYanitGeldi. When the block is
 			// entered, the sums below read ReceivedQuantity.Text and RejectedQuantity.Text on
-			// every line, so a line lacking either quantity throws a NullReferenceException here.
+			// every line, and a line lacking either quantity counts as 0 in its sum.
 			if (ubl_evraksiz_gelenDokuman.ReceiptLine.Any(x => x.ReceivedQuantity != null && x.RejectedQuantity != null))
 			{
 				if (ubl_evraksiz_gelenDokuman.ReceiptLine.Any(x => x.RejectedQuantity != null && x.RejectedQuantity.Text > 0))
@@ -365,7 +365,7 @@ namespace fendaVan._0.Irsaliye.Service
 				// total equals the received total, the reply counts as fully rejected. For
 				// example, received 5 and 3 with rejected 5 and 3 gives 8 = 8, so Zdk becomes
 				// IrsaliyeReddedildi.
-				if (ubl_evraksiz_gelenDokuman.ReceiptLine.Sum(x => x.ReceivedQuantity.Text) == ubl_evraksiz_gelenDokuman.ReceiptLine.Sum(x => x.RejectedQuantity.Text))
+				if (ubl_evraksiz_gelenDokuman.ReceiptLine.Sum(x => x.ReceivedQuantity != null ? x.ReceivedQuantity.Text : 0) == ubl_evraksiz_gelenDokuman.ReceiptLine.Sum(x => x.RejectedQuantity != null ? x.RejectedQuantity.Text : 0))
 					response.Data.Zdk = ZdkEnum.IrsaliyeReddedildi;
 			}
 
@@ -449,20 +449,19 @@ namespace fendaVan._0.Irsaliye.Service
 				response.Data.EslemeKalemResponse = new List<EslemeKalemResponse>();
 				foreach (var item in receiptLines)
 				{
-					// Unlike the other parser, there is no null guard on ReceivedQuantity here, so
-					// a line without a received quantity throws.
+					// As in the other parser, a missing received quantity becomes 0 here.
 					var kalem = new EslemeKalemResponse
 					{
 						Id = Convert.ToInt32(item.ID.Text),
 						StokKodu = item.Item.SellersItemIdentification.ID.Text,
-						Miktar = (double)item.ReceivedQuantity.Text,
+						Miktar = item.ReceivedQuantity != null ? (double)item.ReceivedQuantity.Text : 0,
 					};
 
 					if (item.RejectedQuantity != null &&
 						item.RejectedQuantity.Text != 0)
 					{
 						kalem.KalanMiktar = (double)item.RejectedQuantity.Text;
-						kalem.TeslimMiktari = (double)item.ReceivedQuantity.Text - (double)item.RejectedQuantity.Text;
+						kalem.TeslimMiktari = item.ReceivedQuantity != null ? (double)item.ReceivedQuantity.Text - (double)item.RejectedQuantity.Text : 0;
 					}
 					response.Data.EslemeKalemResponse.Add(kalem);
 				}

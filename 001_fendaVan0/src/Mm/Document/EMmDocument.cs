@@ -25,7 +25,7 @@ namespace fendaVan._0.Mm.Document
             documentUUID = creditNote.UUID,
             documentId = creditNote.ID.Text,
             documentDate = creditNote.IssueDate,
-            note = "Yazıyla: Yalnız " + UBL21_Xml.TutarToString.YaziylaTlVer(decimal.Zero, "TL", "Kr")
+            note = "Yazıyla: Yalnız " + UBL21_Xml.TutarToString.YaziylaTlVer(creditNote.LegalMonetaryTotal.PayableAmount.Text, "TL", "Kr")
         };
     }
 }

@@ -78,10 +78,10 @@ namespace fendaVan._0.Mm.Dorlaria.Document
             creditNote.CreditNoteLine = CreditNoteLines(mmModel);
 
 
-            // The list is static and shared by every instance: it is reset only when current is 1,
-            // so a batch must start at 1 or the previous batch's receipts stay in it, and a first
-            // call with current 0 throws because the list is still null.
-            if (current == 1)
+            // The list is static and shared by every instance: it is reset when current is 1 or
+            // less, or when it has not been created yet, so a batch starts at 1 and a call with
+            // current 0 holds only its own receipt.
+            if (current <= 1 || _dorlariaMmList == null)
                 _dorlariaMmList = new List<CreditNote>();
 
             // Each call appends to the shared list, so the returned document holds every receipt

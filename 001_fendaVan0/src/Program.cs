@@ -14,6 +14,7 @@ namespace fendaVan._0
 {
     static class Program
     {
+        private static Mutex tekOrnekMutex;
         /// <summary>
         /// Uygulamanın ana giriş noktası.
         /// </summary>
@@ -163,8 +164,9 @@ namespace fendaVan._0
                 // side. With no Modul parameter eModulTipi stays empty, so the name becomes
                 // "JalbetroEDonusum--" plus the company.
                 Mutex m = new Mutex(true, "JalbetroEDonusum-" + eModulTipi.ToString() + "-" + Genel.parametreler["KlavuzAdi"].ToString(), out Olusturuldu);
-                // Keeps the mutex reachable until Main ends; if it were collected early, the named
-                // mutex could be released and a second instance could start.
+                // The static field keeps the mutex reachable while the program runs; if it were
+                // collected early, the named mutex could be released and a second instance could start.
+                tekOrnekMutex = m;
                 GC.KeepAlive(m);
                 if (!Olusturuldu)
                 {

@@ -69,6 +69,11 @@ namespace fendaVan._0.Smm.Business
                 res.HataMesaji = "Müşavir ini bilgileri bulunamadı.";
                 return res;
             }
+            if (rowAdr == null)
+            {
+                res.HataMesaji = "Müşavir adres bilgileri bulunamadı.";
+                return res;
+            }
 
             string line = string.Empty;
             bool forEver = true;
@@ -251,12 +256,12 @@ namespace fendaVan._0.Smm.Business
             string sqlQuery = "select " +
                 "CONVERT(decimal(16, 2), ISNULL(sd.BurutUcret, 0)) as ToplamTutar, " +
                 "CONVERT(decimal(16, 2), ISNULL(sd.Stopaj, 0)) as StopajTutari, " +
-                "CONVERT(decimal(16, 2),(ISNULL(sd.Stopaj, 0) * 100 / ISNULL(sd.BurutUcret, 0))) as StopajOrani," +
+                "CONVERT(decimal(16, 2),ISNULL(ISNULL(sd.Stopaj, 0) * 100 / NULLIF(sd.BurutUcret, 0), 0)) as StopajOrani," +
                 "sd.StopajKodu, " +
                 "CONVERT(decimal(16, 2), ISNULL(sd.Tevkifat, 0)) as TevkifatTutari, " +
                 "CONVERT(decimal(16, 2),ISNULL(sd.TevkifatOrani, 0)) as TevkifatOrani,  " +
                 "sd.TevkifatKodu as TevkifatKodu," +
-                "CONVERT(decimal(16, 2), ISNULL(sd.KDV, 0)) as KdvTutari, CONVERT(decimal(16, 2),(ISNULL(sd.KDV, 0) * 100 / ISNULL(sd.BurutUcret, 0))) as KdvOrani, " +
+                "CONVERT(decimal(16, 2), ISNULL(sd.KDV, 0)) as KdvTutari, CONVERT(decimal(16, 2),ISNULL(ISNULL(sd.KDV, 0) * 100 / NULLIF(sd.BurutUcret, 0), 0)) as KdvOrani, " +
                 "CONVERT(decimal(16, 2), ISNULL(sd.BurutUcret, 0) - ISNULL(sd.Stopaj, 0) + sd.KDV - ISNULL(sd.Tevkifat, 0)) as OdenecekTutar, " +
                 "REPLACE(DB_NAME(),'_GENEL','') as VeriTabani, " +
                 "sd.Makbuzno as MakbuzNo, case when ISNUMERIC(LEFT(sd.Makbuzno,3)) = 0 then LEFT(sd.Makbuzno,3) else NULL end as Onek, sd.AyIndex as BelgeTarihi, sd.Sube as SubeKodu,  " +
@@ -291,7 +296,7 @@ namespace fendaVan._0.Smm.Business
             if (string.IsNullOrWhiteSpace(durumKodu))
                 whereQuery += $@" and (sde.DurumKodu is null or sde.DurumKodu='' or sde.DurumKodu=' ' or sde.DurumKodu='{ 9999}' or sde.DurumKodu='{ 10000}' or sde.DurumKodu='{ 11111}' )";
             else
-                whereQuery += $@" and sde.DurumKodu is not null and sde.DurumKodu > '{11111}' ";
+                whereQuery += $@" and sde.DurumKodu is not null and sde.DurumKodu > {11111} ";
 
             var connectionSettings = ConnectionBilgileriniHazirla(whereQuery, veritabanlariListesi);
             return SmmBelgeleriniGetir(connectionSettings);
@@ -412,13 +417,13 @@ namespace fendaVan._0.Smm.Business
 
         public int SmmAyarKaydet(esmmayar esmmayar)
         {
-            return genelConn.KomutCalistir($"insert into esmmayar (KullaniciAdi,Sifre,Host,Port,EPosta,EPostaSifre,Ssl,EPostaKullaniciAdi,EntegratorTarihi,DriveKaydet,SMM_ONAYAL,SmmXslt, SMM_GIBNO_GONDER ) values ('{esmmayar.KullaniciAdi}','{esmmayar.Sifre}','{esmmayar.Host}',{esmmayar.Port},'{esmmayar.EPosta}','{esmmayar.EPostaSifre}','{esmmayar.Ssl}','{esmmayar.EPostaKullaniciAdi}','{"'+CONVERT(DATETIME, '" + esmmayar.EntegratorTarihi.ToString("yyyyMMdd") + "', 112)+'"}','{esmmayar.DriveKaydet}','{esmmayar.SMM_ONAYAL}','{esmmayar.SmmXslt}', '{esmmayar.SMM_GIBNO_GONDER}')", Genel.ConnType);
+            return genelConn.KomutCalistir($"insert into esmmayar (KullaniciAdi,Sifre,Host,Port,EPosta,EPostaSifre,Ssl,EPostaKullaniciAdi,EntegratorTarihi,DriveKaydet,SMM_ONAYAL,SmmXslt, SMM_GIBNO_GONDER ) values ('{SqlMetni(esmmayar.KullaniciAdi)}','{SqlMetni(esmmayar.Sifre)}','{SqlMetni(esmmayar.Host)}',{esmmayar.Port},'{SqlMetni(esmmayar.EPosta)}','{SqlMetni(esmmayar.EPostaSifre)}','{esmmayar.Ssl}','{SqlMetni(esmmayar.EPostaKullaniciAdi)}','{"'+CONVERT(DATETIME, '" + esmmayar.EntegratorTarihi.ToString("yyyyMMdd") + "', 112)+'"}','{esmmayar.DriveKaydet}','{esmmayar.SMM_ONAYAL}','{SqlMetni(esmmayar.SmmXslt)}', '{esmmayar.SMM_GIBNO_GONDER}')", Genel.ConnType);
         }
 
         public int SmmAyarDuzenle(esmmayar esmmayar)
         {
 
-            return genelConn.KomutCalistir($"update esmmayar set KullaniciAdi='{esmmayar.KullaniciAdi}', Sifre='{esmmayar.Sifre}', Host='{esmmayar.Host}', Port={esmmayar.Port}, EPosta='{esmmayar.EPosta}', EPostaSifre='{esmmayar.EPostaSifre}', Ssl='{esmmayar.Ssl}', EPostaKullaniciAdi='{esmmayar.EPostaKullaniciAdi}', EntegratorTarihi='{"'+CONVERT(DATETIME, '" + esmmayar.EntegratorTarihi.ToString("yyyyMMdd") + "', 112)+'"}', DriveKaydet='{esmmayar.DriveKaydet}', SMM_ONAYAL='{esmmayar.SMM_ONAYAL}', SmmXslt='{esmmayar.SmmXslt}', SMM_GIBNO_GONDER='{esmmayar.SMM_GIBNO_GONDER}'", Genel.ConnType);
+            return genelConn.KomutCalistir($"update esmmayar set KullaniciAdi='{SqlMetni(esmmayar.KullaniciAdi)}', Sifre='{SqlMetni(esmmayar.Sifre)}', Host='{SqlMetni(esmmayar.Host)}', Port={esmmayar.Port}, EPosta='{SqlMetni(esmmayar.EPosta)}', EPostaSifre='{SqlMetni(esmmayar.EPostaSifre)}', Ssl='{esmmayar.Ssl}', EPostaKullaniciAdi='{SqlMetni(esmmayar.EPostaKullaniciAdi)}', EntegratorTarihi='{"'+CONVERT(DATETIME, '" + esmmayar.EntegratorTarihi.ToString("yyyyMMdd") + "', 112)+'"}', DriveKaydet='{esmmayar.DriveKaydet}', SMM_ONAYAL='{esmmayar.SMM_ONAYAL}', SmmXslt='{SqlMetni(esmmayar.SmmXslt)}', SMM_GIBNO_GONDER='{esmmayar.SMM_GIBNO_GONDER}'", Genel.ConnType);
         }
 
         #endregion
@@ -432,12 +437,12 @@ namespace fendaVan._0.Smm.Business
 
         public int SmmOnekEkle(esmmonek esmmonek)
         {
-            return genelConn.KomutCalistir($"if not exists (select * from esmmonek WHERE [ONEK]='" + esmmonek.OnEk + $"')  insert into esmmonek (OnEk,FaturaNo,SonGonderimTarihi) values ('{esmmonek.OnEk}','{esmmonek.FaturaNo}','{"'+CONVERT(DATETIME, '" + esmmonek.SonGonderimTarihi.ToString("yyyyMMdd") + "', 112)+'"}')", Genel.ConnType);
+            return genelConn.KomutCalistir($"if not exists (select * from esmmonek WHERE [ONEK]='" + SqlMetni(esmmonek.OnEk) + $"')  insert into esmmonek (OnEk,FaturaNo,SonGonderimTarihi) values ('{SqlMetni(esmmonek.OnEk)}','{SqlMetni(esmmonek.FaturaNo)}','{"'+CONVERT(DATETIME, '" + esmmonek.SonGonderimTarihi.ToString("yyyyMMdd") + "', 112)+'"}')", Genel.ConnType);
         }
 
         public int SmmOnekDuzenle(esmmonek esmmonek)
         {
-            return genelConn.KomutCalistir($"update esmmonek set OnEk='{esmmonek.OnEk}', FaturaNo='{esmmonek.FaturaNo}', SonGonderimTarihi='{"'+CONVERT(DATETIME, '" + esmmonek.SonGonderimTarihi.ToString("yyyyMMdd") + "', 112)+'"}' where Id={esmmonek.Id}", Genel.ConnType);
+            return genelConn.KomutCalistir($"update esmmonek set OnEk='{SqlMetni(esmmonek.OnEk)}', FaturaNo='{SqlMetni(esmmonek.FaturaNo)}', SonGonderimTarihi='{"'+CONVERT(DATETIME, '" + esmmonek.SonGonderimTarihi.ToString("yyyyMMdd") + "', 112)+'"}' where Id={esmmonek.Id}", Genel.ConnType);
         }
 
         public int SmmOnekSil(int id)

@@ -58,9 +58,9 @@ namespace fendaVan._0.Smm.Dorlaria.Document
                         : new string[] { "Yazıyla: Yalnız " + TutarToString.YaziylaTlVer(eSmmModel.OdenecekTutar, "TL", "Kr") }
             };
 
-            // Callers must number items from 1; if the first call passes anything else the list is
-            // still null and Add throws.
-            if(current==1) _dorlariaSmmList = new List<SelfEmployedReceipt>();
+            // Callers number items from 1; a call with 1, or the first call of all, starts a new
+            // list.
+            if(current==1 || _dorlariaSmmList == null) _dorlariaSmmList = new List<SelfEmployedReceipt>();
             _dorlariaSmmList.Add(tutanak);
 
             // ToArray copies the current list, so receipts added later do not appear in a document
@@ -174,14 +174,14 @@ namespace fendaVan._0.Smm.Dorlaria.Document
         }
 
         /// <summary>
-        /// The total adds stoppage, VAT and withholding, for example 100 + 180 + 90 = 370, while
-        /// the subtotals list only stoppage and VAT.
+        /// The total adds stoppage and VAT, for example 100 + 180 = 280, matching the subtotals;
+        /// withholding is reported separately.
         /// </summary>
         private BaseTaxTotal TaxTotal(eSmmModel eSmmModel)
         {
             var tt = new BaseTaxTotal()
             {
-                TaxAmount = new BaseCurrencyType { currencyID = "TRY", Value = eSmmModel.StopajTutari  + eSmmModel.KdvTutari + eSmmModel.TevkifatTutari }
+                TaxAmount = new BaseCurrencyType { currencyID = "TRY", Value = eSmmModel.StopajTutari  + eSmmModel.KdvTutari }
             };
 
             var stList = new List<TaxSubtotal>()
@@ -230,11 +230,10 @@ namespace fendaVan._0.Smm.Dorlaria.Document
         {
             if (eSmmModel.TevkifatOrani <= 0 || eSmmModel.TevkifatTutari == 0 || string.IsNullOrWhiteSpace(eSmmModel.TevkifatKodu)) return null;
 
-            // The total repeats the full three-tax sum from TaxTotal instead of the withholding
-            // amount alone.
+            // The total is the withholding amount alone.
             var tt = new BaseTaxTotal()
             {
-                TaxAmount = new BaseCurrencyType { currencyID = "TRY", Value = eSmmModel.StopajTutari + eSmmModel.KdvTutari + eSmmModel.TevkifatTutari }
+                TaxAmount = new BaseCurrencyType { currencyID = "TRY", Value = eSmmModel.TevkifatTutari }
             };
 
             var stList = new List<TaxSubtotal>()

@@ -33,25 +33,26 @@ namespace fendaVan._0.Smm
                 // Pending means no status yet or one of the codes 9999, 10000 or 11111, sorted
                 // oldest first so the grid shows sending order; everything else falls to the sent
                 // list or neither.
-                gonderilecekList = response.Where(x => x.DurumKodu == null || x.DurumKodu == 9999.ToString() || x.DurumKodu == 11111.ToString() || x.DurumKodu == 10000.ToString()).OrderBy(x => x.BelgeTarihi).ThenBy(x => x.MakbuzNo).ToList();
+                gonderilecekList = response.Where(x => string.IsNullOrWhiteSpace(x.DurumKodu) || x.DurumKodu == 9999.ToString() || x.DurumKodu == 11111.ToString() || x.DurumKodu == 10000.ToString()).OrderBy(x => x.BelgeTarihi).ThenBy(x => x.MakbuzNo).ToList();
                 dgGonderilecekBelgeler.DataSource = gonderilecekList;
 
-                // Only codes that parse as integers above 11111 go to the sent list; a null code
-                // is excluded first because Convert.ToInt32 of null gives 0, and any non-numeric
-                // code throws here.
-                gonderilenList = response.Where(x => x.DurumKodu != null && Convert.ToInt32(x.DurumKodu) > 11111).OrderByDescending(x => x.BelgeTarihi).ThenByDescending(x => x.MakbuzNo).ToList();
+                // Only codes that parse as integers above 11111 go to the sent list; a null or blank
+                // code is excluded first because Convert.ToInt32 of null gives 0 and of blank throws,
+                // and any other non-numeric code throws here.
+                gonderilenList = response.Where(x => !string.IsNullOrWhiteSpace(x.DurumKodu) && Convert.ToInt32(x.DurumKodu) > 11111).OrderByDescending(x => x.BelgeTarihi).ThenByDescending(x => x.MakbuzNo).ToList();
                 dgGonderilenBelgeler.DataSource = gonderilenList;
             }
         }
         private void BelgeFiltreleClient(DataGridView dataGridView, List<eSmmModel> list, DateTime baslangicTarihi = default(DateTime), DateTime bitisTarihi = default(DateTime), string yerelEvrakNo = null, string gibEvrakNo = null, string unvan = null, string durumKodu = null)
         {
-            // The date range is inclusive at both ends and compares full DateTime values, so a
-            // document later in the day than the end picker's time is left out.
-            var sonuclar = list.Where(x => x.BelgeTarihi >= baslangicTarihi && x.BelgeTarihi <= bitisTarihi);
+            // The date range is inclusive at both ends; the start is cut to its date part, while the
+            // end compares the full DateTime value, so a document later in the day than the end
+            // picker's time is left out.
+            var sonuclar = list.Where(x => x.BelgeTarihi >= baslangicTarihi.Date && x.BelgeTarihi <= bitisTarihi);
             if (!string.IsNullOrWhiteSpace(yerelEvrakNo))
                 sonuclar = sonuclar.Where(obj => obj.MakbuzNo.Contains(yerelEvrakNo.ToUpper()));
             if (!string.IsNullOrWhiteSpace(gibEvrakNo))
-                sonuclar = sonuclar.Where(obj => obj.GibEvrakNo.Contains(gibEvrakNo.ToUpper()));
+                sonuclar = sonuclar.Where(obj => obj.GibEvrakNo != null && obj.GibEvrakNo.Contains(gibEvrakNo.ToUpper()));
             if (!string.IsNullOrWhiteSpace(unvan))
                 sonuclar = sonuclar.Where(obj => obj.Unvan.Contains(unvan.ToUpper()));
             if (!string.IsNullOrWhiteSpace(durumKodu))
@@ -121,9 +122,9 @@ namespace fendaVan._0.Smm
             txtGonderilenGibEvrakNo.Text = string.Empty;
             txtGonderilenUnvan.Text = string.Empty;
             txtGonderilenYerelEvrakNo.Text = string.Empty;
-            // Same forced 9999 status as the pending reset, which usually leaves the sent grid
-            // empty unless such codes appear there.
-            BelgeFiltreleClient(dgGonderilenBelgeler, gonderilenList, dtGonderilenBaslangicTarihi.Value, dtGonderilenBitisTarihi.Value, txtGonderilenYerelEvrakNo.Text, txtGonderilenGibEvrakNo.Text, txtGonderilenUnvan.Text, 9999.ToString());
+            // Clearing the filter passes no status, so the sent grid shows every document in the
+            // date range.
+            BelgeFiltreleClient(dgGonderilenBelgeler, gonderilenList, dtGonderilenBaslangicTarihi.Value, dtGonderilenBitisTarihi.Value, txtGonderilenYerelEvrakNo.Text, txtGonderilenGibEvrakNo.Text, txtGonderilenUnvan.Text, null);
         }
         private List<eSmmModel> SeciliGonderilecekBelgeler()
         {
@@ -160,15 +161,16 @@ namespace fendaVan._0.Smm
         private ResponseInfo<string> SmmXmlOlustur(eSmmModel eSmmModel)
         {
             eSmmModel.Kullanici = Genel.JalbetroKullaniciAdi;
-            // Only the Data part of the bootstrapper response is kept; any error it reports is not
-            // carried into the returned response.
-            string dokumanRequest = _smmBootstrapper.SmmXmlDokumaniOlustur(new DokumanRequest()
+            // The Data part and any error of the bootstrapper response are carried into the
+            // returned response.
+            var dokumanResponse = _smmBootstrapper.SmmXmlDokumaniOlustur(new DokumanRequest()
             {
                 eSmmModel = eSmmModel
-            }, 1, 1).Data;
+            }, 1, 1);
             ResponseInfo<string> responseModel = new ResponseInfo<string>()
             {
-                Data = dokumanRequest
+                Data = dokumanResponse.Data,
+                ErrorMessage = dokumanResponse.ErrorMessage
             };
             return responseModel;
         }
@@ -220,7 +222,7 @@ namespace fendaVan._0.Smm
             {
                 responseModel.ErrorMessage = evrakTarihi.ToString("dd-MM-yyyy") + " tarihinden daha önce gönderilmemiş " + onEk + " ön ekli  belge(ler) vardır. Öncelikle bu belgelerin gönderilmesi gerekmektedir.";
             }
-            DataRow[] xy = _smmBusiness.SonBelgeTarihi(onEk, row.Cells["GonderilecekVeriTabani"].Value.ToString());
+            DataRow[] xy = _smmBusiness.SonBelgeTarihi(onEk, row.Cells["GonderilecekVeriTabani"].Value != null ? row.Cells["GonderilecekVeriTabani"].Value.ToString() : (string)null);
             if (xy != null && xy.Length != 0)
             {
                 // Only the first returned row is read as the last sent document date for this

@@ -101,7 +101,7 @@ namespace fendaVan._0.Smm
                         }
 
                         // A receipt dated after today stops the whole batch, not just this row.
-                        if (eSmmModel.BelgeTarihi > bugunTarihi)
+                        if (eSmmModel.BelgeTarihi.Date > bugunTarihi)
                         {
                             MessageBox.Show($"Gönderilecek faturaların tarihi {bugunTarihi} tarihinden ileri bir tarih olamaz !...");
                             return;

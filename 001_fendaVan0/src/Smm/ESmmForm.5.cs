@@ -205,6 +205,12 @@ namespace fendaVan._0.Smm
                 responseInfo.ErrorMessage = "Ön ek girilmeden işlem tamamlanamaz.";
                 return responseInfo;
             }
+            int portDegeri;
+            if (!int.TryParse(txtPort.Text, out portDegeri))
+            {
+                responseInfo.ErrorMessage = "Port bilgisi sayısal olmalıdır.";
+                return responseInfo;
+            }
             // Credentials are pushed to the shared globals before the XSLT list is fetched,
             // presumably because the service call uses them. This happens even if validation then
             // fails.
@@ -472,7 +478,7 @@ namespace fendaVan._0.Smm
 
         /// <summary>
         /// Runs on a worker thread. It sleeps for 4 seconds after showing the loading state, and an
-        /// early return on a design error leaves that loading state switched on.
+        /// early return on a design error switches that loading state off first.
         /// </summary>
         void GonderilecekBelgeHtmlGoster()
         {
@@ -482,6 +488,7 @@ namespace fendaVan._0.Smm
             var responseXslt = DefaultXsltGetir();
             if (!responseXslt.IsSuccessfull)
             {
+                SetLoadingGonderilecek(false);
                 MessageBox.Show(responseXslt.ErrorMessage);
                 return;
             }

@@ -52,9 +52,9 @@ namespace fendaVan._0.Smm.Service
                 response.ErrorMessage = sorguRequest.Ettn + " ettnli data bulunamadı.";
                 return response;
             }
-            else if (data.Status != null && data.Status.Code.ToInt() == 0)
+            else if (data.Status == null || data.Status.Code.ToInt() == 0)
             {
-                response.ErrorMessage = sorguRequest.Ettn + " ettnli " + data.Status.Description;
+                response.ErrorMessage = sorguRequest.Ettn + " ettnli " + data.Status?.Description;
                 return response;
             }
             else
@@ -789,7 +789,7 @@ namespace fendaVan._0.Smm.Service
             // "///", the text after the first marker, with spaces removed, is taken as the
             // document UUID. For example, "Ok /// abc-1" gives "abc-1". Otherwise the queue id
             // from the request is echoed back.
-            if (data != null && data.Status.Description.Contains("///"))
+            if (data != null && data.Status.Description != null && data.Status.Description.Contains("///"))
             {
                 ettn = data.Status.Description.Split(new string[] { "///" }, StringSplitOptions.None)[1].Replace(" ", "");
             }

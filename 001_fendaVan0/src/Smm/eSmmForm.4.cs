@@ -104,8 +104,8 @@ namespace fendaVan._0.Smm
                         {
 
                             // queueResult.Data is read here even when the lookup reported failure,
-                            // so a failed lookup with no data would throw.
-                            if (queueResult.Data.HataliEvrakUUID != "")
+                            // so missing data or a missing faulty-document id is reported below.
+                            if (queueResult.Data != null && !string.IsNullOrEmpty(queueResult.Data.HataliEvrakUUID))
                             {
 
                                 //Birden fazla belge sorgulandığı için yada bir işlem iptal işlemi ise hata eki kuyruk sonucu ile hataIds tablosundan çekmemiz gerekiyor.
@@ -173,9 +173,9 @@ namespace fendaVan._0.Smm
                         // later check.
                         alinmisCevabi = true;
                     }
-                    else
+                    else if (resultKuyruk.Data != null)
                     {
-                        // resultKuyruk.Data is read even when the queue query failed. The faulty
+                        // resultKuyruk.Data is read whenever it is returned, even when the queue query failed. The faulty
                         // marking applies only when the returned ETTN matches this row, compared
                         // without regard to case.
                         if (row.Cells["GonderilecekP_Id"].Value.ToString().ToLower() == resultKuyruk.Data.Ettn.ToLower())
@@ -368,50 +368,63 @@ namespace fendaVan._0.Smm
             }
         }
         /// <summary>
-        /// Runs on a separate STA thread started by the PDF button. It touches grid rows and
-        /// message boxes from that thread.
+        /// Runs on a separate STA thread started by the PDF button. It reads the selected grid
+        /// rows through the UI thread and shows message boxes from its own thread.
         /// </summary>
         private void GonderilecekBelgePdfKaydet()
         {
-            SetLoadingGonderilecek(true);
-            // This fixed four-second wait always happens before any work starts.
-            System.Threading.Thread.Sleep(4000);
-
-            ResponseInfo<string> xsltResponse = DefaultXsltGetir();
-            if (!xsltResponse.IsSuccessfull)
+            try
             {
-                MessageBox.Show(xsltResponse.ErrorMessage);
-                // This early return leaves the loading indicator switched on.
-                return;
-            }
+                SetLoadingGonderilecek(true);
+                // This fixed four-second wait always happens before any work starts.
+                System.Threading.Thread.Sleep(4000);
 
-            List<DataGridViewRow> seciliGonderilecekRows = dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value).ToList();
-            foreach (DataGridViewRow row in seciliGonderilecekRows)
-            {
-                eSmmModel model = _smmBusiness.SmmGetirByPId(row.Cells["GonderilecekP_Id"].Value.ToString(), row.Cells["GonderilecekVeriTabani"].Value != null ? row.Cells["GonderilecekVeriTabani"].Value.ToString() : null);
-
-                // A receipt that cannot be found is skipped without a message.
-                if (model == null)
-                    continue;
-
-                ResponseInfo<string> controlResponse = _smmBusiness.SmmDokumanKontrol(model);
-                if (!controlResponse.IsSuccessfull)
+                ResponseInfo<string> xsltResponse = DefaultXsltGetir();
+                if (!xsltResponse.IsSuccessfull)
                 {
-                    MessageBox.Show(controlResponse.ErrorMessage);
-                    continue;
+                    MessageBox.Show(xsltResponse.ErrorMessage);
+                    // This early return leaves the loading indicator switched on.
+                    return;
                 }
-                model.Xslt = xsltResponse.Data;
-                model.Aciklama = _smmBusiness.ESMMBelgeAciklama(Genel.JalbetroKullaniciAdi);
-                // The HTML copy is written first, under the receipt's ETTN, and the PDF is built
-                // from that file. Only the folder of the chosen path matters for the message
-                // below.
-                FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(model.Xslt, GonderilecekBelgeKaydet(model)), model.ETTN.ToString(), GonderilecekPdfKaydetPath);
-                PdfHelper.HtmlFileToPdf(FileOperation.ViewHtmlFile(model.ETTN.ToString(), GonderilecekPdfKaydetPath), true);
+
+                // The selected rows' values are copied on the UI thread, so the grid is not read
+                // from this thread.
+                List<Tuple<string, string>> seciliGonderilecekRows = (List<Tuple<string, string>>)Invoke(new Func<List<Tuple<string, string>>>(() => dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value).Select(x => Tuple.Create(x.Cells["GonderilecekP_Id"].Value.ToString(), x.Cells["GonderilecekVeriTabani"].Value != null ? x.Cells["GonderilecekVeriTabani"].Value.ToString() : null)).ToList()));
+                foreach (Tuple<string, string> row in seciliGonderilecekRows)
+                {
+                    eSmmModel model = _smmBusiness.SmmGetirByPId(row.Item1, row.Item2);
+
+                    // A receipt that cannot be found is skipped without a message.
+                    if (model == null)
+                        continue;
+
+                    ResponseInfo<string> controlResponse = _smmBusiness.SmmDokumanKontrol(model);
+                    if (!controlResponse.IsSuccessfull)
+                    {
+                        MessageBox.Show(controlResponse.ErrorMessage);
+                        continue;
+                    }
+                    model.Xslt = xsltResponse.Data;
+                    model.Aciklama = _smmBusiness.ESMMBelgeAciklama(Genel.JalbetroKullaniciAdi);
+                    string xml = GonderilecekBelgeKaydet(model);
+                    if (xml == null)
+                        continue;
+                    // The HTML copy is written first, under the receipt's ETTN, and the PDF is built
+                    // from that file. Only the folder of the chosen path matters for the message
+                    // below.
+                    FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(model.Xslt, xml), model.ETTN.ToString(), GonderilecekPdfKaydetPath);
+                    PdfHelper.HtmlFileToPdf(FileOperation.ViewHtmlFile(model.ETTN.ToString(), GonderilecekPdfKaydetPath), true);
+                }
+
+
+                SetLoadingGonderilecek(false);
+                MessageBox.Show("Dosya(lar) " + Path.GetDirectoryName(GonderilecekPdfKaydetPath) + " adresine indirilmiştir.");
             }
-
-
-            SetLoadingGonderilecek(false);
-            MessageBox.Show("Dosya(lar) " + Path.GetDirectoryName(GonderilecekPdfKaydetPath) + " adresine indirilmiştir.");
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+                SetLoadingGonderilecek(false);
+            }
         }
         private void GonderilecekBelgeleriXmlKaydet(List<eSmmModel> smmModelList, string path)
         {
@@ -427,7 +440,12 @@ namespace fendaVan._0.Smm
             smmModel.MakbuzNo = !string.IsNullOrWhiteSpace(smmModel.GibEvrakNo) ? smmModel.GibEvrakNo : string.Empty;
             smmModel.Kullanici = Genel.JalbetroKullaniciAdi;
             ResponseInfo<string> serviceResponseInfo = _smmBootstrapper.SmmXmlDokumaniOlustur(new DokumanRequest { eSmmModel = smmModel }, 1, 1);
-            // A failed service response is not checked here, so callers may receive null data.
+            // A failed service response is shown here, and null is returned to the caller.
+            if (!serviceResponseInfo.IsSuccessfull)
+            {
+                MessageBox.Show(serviceResponseInfo.ErrorMessage, "Web Service Hatası");
+                return null;
+            }
             return serviceResponseInfo.Data;
         }
         private void GonderilecekBelgeXmlKaydet(eSmmModel smmModel, string path)
@@ -449,7 +467,10 @@ namespace fendaVan._0.Smm
             smmModel.Xslt = xsltResponse.Data;
             // The XML is saved as UTF-8 bytes and named by ETTN. The XSLT assigned above is part
             // of the model that is serialized.
-            FileOperation.SaveXmlFile(Encoding.UTF8.GetBytes(GonderilecekBelgeKaydet(smmModel)), smmModel.ETTN.ToString(), path);
+            string xml = GonderilecekBelgeKaydet(smmModel);
+            if (xml == null)
+                return;
+            FileOperation.SaveXmlFile(Encoding.UTF8.GetBytes(xml), smmModel.ETTN.ToString(), path);
         }
         private List<string> SeciliGonderilenBelgeEttnListesi()
         {

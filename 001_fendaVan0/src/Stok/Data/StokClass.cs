@@ -370,12 +370,11 @@ namespace fendaVan._0.Stok.Business
         public int StokEkle(Data.STOKGEN stok)
         {
             // Placeholders {4} and {5} have no quotes because they hold numbers. A null ANABROR2
-            // or ANABROR3 formats as empty text, which leaves a gap between the commas in VALUES.
-            // A value is also formatted with the current culture, so a decimal comma can add an
-            // extra value to the list.
+            // or ANABROR3 is written as NULL, and values are formatted with the invariant culture
+            // so the decimal separator is always a point.
             string ekle = @"INSERT INTO STOKGEN (P_ID,STK,STA,STB,ANABROR2,ANABROR3,BR2ISLEM,BR3ISLEM,DETAY) 
                                 VALUES ('{0}','{1}','{2}','{3}',{4},{5},'{6}','{7}','{8}')";
-            return Genel.ticariConn.KomutCalistir(string.Format(ekle, SqlMetni(stok.P_ID), SqlMetni(stok.STK), SqlMetni(stok.STA), SqlMetni(stok.STB), stok.ANABROR2, stok.ANABROR3,
+            return Genel.ticariConn.KomutCalistir(string.Format(System.Globalization.CultureInfo.InvariantCulture, ekle, SqlMetni(stok.P_ID), SqlMetni(stok.STK), SqlMetni(stok.STA), SqlMetni(stok.STB), (object)stok.ANABROR2 ?? "NULL", (object)stok.ANABROR3 ?? "NULL",
                 SqlMetni(stok.BR2ISLEM), SqlMetni(stok.BR3ISLEM), SqlMetni(stok.DETAY)), Genel.ConnType);
         }
 

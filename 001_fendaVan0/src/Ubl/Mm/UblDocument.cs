@@ -350,7 +350,7 @@ namespace fendaVan._0.Ubl.Mm
                             CurrencyID = mmModel.ParaBirimi,
                             Text = mmModel.eMmKalemModel.Sum(x => x.StopajTutari)
                         },
-                        Percent = mmModel.eMmKalemModel.FirstOrDefault(x=>x.StopajOrani!=0).StopajOrani,
+                        Percent = mmModel.eMmKalemModel.Select(x => x.StopajOrani).FirstOrDefault(x => x != 0),
                         TaxCategory = new TaxCategory
                         {
                             TaxScheme = new TaxScheme
@@ -377,7 +377,7 @@ namespace fendaVan._0.Ubl.Mm
                             CurrencyID = mmModel.ParaBirimi,
                             Text = mmModel.eMmKalemModel.Sum(x => x.MeraFonuTutari)
                         },
-                        Percent = mmModel.eMmKalemModel.FirstOrDefault(x => x.MeraFonuOrani != 0).MeraFonuOrani,
+                        Percent = mmModel.eMmKalemModel.Select(x => x.MeraFonuOrani).FirstOrDefault(x => x != 0),
                         TaxCategory = new TaxCategory
                         {
                             TaxScheme = new TaxScheme
@@ -404,7 +404,7 @@ namespace fendaVan._0.Ubl.Mm
                             CurrencyID = mmModel.ParaBirimi,
                             Text = mmModel.eMmKalemModel.Sum(x => x.SgkPrimKesintiTutari)
                         },
-                        Percent = mmModel.eMmKalemModel.FirstOrDefault(x => x.SgkPrimKesintiOrani != 0).SgkPrimKesintiOrani,
+                        Percent = mmModel.eMmKalemModel.Select(x => x.SgkPrimKesintiOrani).FirstOrDefault(x => x != 0),
                         TaxCategory = new TaxCategory
                         {
                             TaxScheme = new TaxScheme
@@ -431,7 +431,7 @@ namespace fendaVan._0.Ubl.Mm
                             CurrencyID = mmModel.ParaBirimi,
                             Text = mmModel.eMmKalemModel.Sum(x => x.BorsaTescilTutari)
                         },
-                        Percent = mmModel.eMmKalemModel.FirstOrDefault(x => x.BorsaTescilOrani != 0).BorsaTescilOrani,
+                        Percent = mmModel.eMmKalemModel.Select(x => x.BorsaTescilOrani).FirstOrDefault(x => x != 0),
                         TaxCategory = new TaxCategory
                         {
                             TaxScheme = new TaxScheme

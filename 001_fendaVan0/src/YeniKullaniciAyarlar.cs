@@ -238,6 +238,11 @@ namespace fendaVan._0
                     // With exactly one label it is filled in directly. Otherwise a label already
                     // in the box is kept if the server list contains it, and the selection form is
                     // used only when it does not.
+                    if (response == null || response.Data == null)
+                    {
+                        MessageBox.Show(response == null ? "" : response.ErrorMessage);
+                        return;
+                    }
                     if (response.Data.Count == 1)
                     {
                         txtGondericiBirimi.Text = response.Data.FirstOrDefault().Etiket;
@@ -284,6 +289,11 @@ namespace fendaVan._0
                         }, responsePk);
                     }
                     // Same rule as for the sender unit, applied to the mailbox label list.
+                    if (responsePk == null || responsePk.Data == null)
+                    {
+                        MessageBox.Show(responsePk == null ? "" : responsePk.ErrorMessage);
+                        return;
+                    }
                     if (responsePk.Data.Count == 1)
                     {
                         txtPostaKutusu.Text = responsePk.Data.FirstOrDefault().Etiket;

@@ -673,7 +673,7 @@ namespace TorneLio
                     switch (faturaTuru)
                     {
                         case "EFatura":
-                            _RowFtXslt = _ticariConn.TablodanRowOku(string.Format("SELECT * FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}'", "firmaxslt"), _ConnType);
+                            _RowFtXslt = _ticariConn.TablodanRowOku(string.Format("SELECT * FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}' AND (GONDERIMTURU IS NULL OR GONDERIMTURU NOT IN ('{1}', '{2}'))", "firmaxslt", "EArsiv", "InternetSatis"), _ConnType);
                             break;
                         // The case label uses the Turkish dotted capital "İ"; a caller passing
                         // "Ihracat" with a plain "I" matches neither this case nor its fallback.
@@ -686,7 +686,7 @@ namespace TorneLio
                             case "EArsiv":
                             // Archive and internet-sale rows share the key "firmaxslt" with
                             // EFatura and are told apart only by GONDERIMTURU. The EFatura query
-                            // does not filter on GONDERIMTURU, so it may return any of these rows.
+                            // leaves out the archive and internet-sale rows by GONDERIMTURU.
                             _RowFtXslt = _ticariConn.TablodanRowOku(string.Format("SELECT * FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}' AND GONDERIMTURU = '{1}'", "firmaxslt", "EArsiv"), _ConnType);
                             break;
                             case "InternetSatis":

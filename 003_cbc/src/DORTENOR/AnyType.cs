@@ -14,7 +14,7 @@ namespace DORTENOR
     "http://uri.etsi.org/01903/v1.3.2#",
     false,
     false,
-    Conversions.ConversionType.type_ID,
+    Conversions.ConversionType.type_string,
     null,
     false)]
   public class AnyType : XmlCommonBase

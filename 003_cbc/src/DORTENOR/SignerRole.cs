@@ -7,8 +7,8 @@ namespace DORTENOR
    /// Data-binding class for the SignerRole element, holding optional lists of claimed and
    /// certified roles.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotSpecified,
-                           XmlObjectBase.XmlElementType.NotSpecified,
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+                           XmlObjectBase.XmlElementType.Element,
                            "SignerRole",
                            "http://uri.etsi.org/01903/v1.3.2#",
                            true,

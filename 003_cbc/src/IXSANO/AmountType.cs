@@ -9,7 +9,7 @@ namespace IXSANO
   /// A monetary amount: a decimal value with optional currencyID and currencyCodeListVersionID
   /// attributes.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.LocalElement, XmlObjectBase.XmlElementType.TopLevelElement, "AmountType", @"urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2", true, true, Conversions.ConversionType.XmlObject, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.LocalElement, XmlObjectBase.XmlElementType.TopLevelElement, "AmountType", @"urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2", true, true, Conversions.ConversionType.Decimal, null, false)]
   public class AmountType : XmlCommonBase, IAmountType, XmlObjectInterface, ICloneable
   {
     protected bool m_IsValidCurrencyID;

@@ -374,7 +374,7 @@ namespace TALRETRA
     /// Binds this class to the AmountType complex type in the UnqualifiedDataTypes namespace. The
     /// element holds a decimal value with two optional attributes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ALL, XmlObjectBase.XmlElementType.ELEMENT, "AmountType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.NON_NEGATIVE_INTEGER, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ALL, XmlObjectBase.XmlElementType.ELEMENT, "AmountType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
     public class AmountType : XmlCommonBase, IAmountType,IXSANO.IAmountType
     {
 

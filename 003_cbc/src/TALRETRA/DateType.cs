@@ -55,10 +55,11 @@ namespace TALRETRA
 				return this._primitiveValue;
 			}
 
-			// Stored as given; the date mode comes from whatever the caller assigns.
+			// Copied into a new value kept in Date mode, whatever mode the caller's value has.
 			set
 			{
-				this._primitiveValue = value;
+				this._primitiveValue = new LiquidTechnologies.Runtime.Net35.XmlDateTime(LiquidTechnologies.Runtime.Net35.XmlDateTime.DateType.Date);
+				this._primitiveValue.SetDateTime(value, LiquidTechnologies.Runtime.Net35.XmlDateTime.DateType.Date);
 			}
 
 		}

@@ -56,6 +56,9 @@ namespace TALRETRA
 /// &lt;/xsd:complexType>
 /// </pre>
 /// </remarks>
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Default, 
+    "SoundType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", 
+    true, true, Conversions.ConversionType.Base64Binary, null, false)]
 public class SoundType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.IBinaryObjectType
 {
 	protected bool m_IsValidFormat;

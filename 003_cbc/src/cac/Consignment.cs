@@ -133,6 +133,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
         ///"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
         ///
         ///</summary>
+        [ElementInfoSeqClsMnd("TotalInvoiceAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.XmlElement, typeof(cbc.TotalInvoiceAmount), false)]
         public cbc.TotalInvoiceAmount TotalInvoiceAmount
         {
             get

@@ -198,6 +198,7 @@ namespace cac
 		/// Only a getter, so callers change the descriptions through the list and cannot set it to
 		/// null.
 		/// </summary>
+		[ElementInfoSeqClsCol("DocumentDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.Cls)]
 		public UBL_Tr_Main_21Lib.XmlObjectCollection<cbc.DocumentDescription> DocumentDescription
 		{
 			get

@@ -90,6 +90,7 @@ namespace cac
 		}
 		
 		
+		[ElementInfoSeqClsOpt("Address", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Regular, typeof(Address))]
 		public Address Address
 		{
 			get

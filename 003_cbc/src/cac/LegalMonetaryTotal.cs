@@ -245,6 +245,7 @@ Total<Allowances
 */
         //
         //****
+        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("AllowanceTotalAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(cbc.AllowanceTotalAmount))]
         public cbc.AllowanceTotalAmount AllowanceTotalAmount
         {
 
@@ -273,6 +274,7 @@ Total<Charges
 */
         //
         //****
+        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("ChargeTotalAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(cbc.ChargeTotalAmount))]
         public cbc.ChargeTotalAmount ChargeTotalAmount
         {
 
@@ -296,6 +298,7 @@ The amount to be added to the invoice total to round to the nearest whole moneta
 */
         //
         //****
+        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("PayableRoundingAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(cbc.PayableRoundingAmount))]
         public cbc.PayableRoundingAmount PayableRoundingAmount
         {
 

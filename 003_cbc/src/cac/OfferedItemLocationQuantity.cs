@@ -291,7 +291,7 @@ namespace cac
     /// Only this collection carries an element attribute in this class; any lookup driven by the
     /// attribute therefore sees AllowanceCharge and none of the other collections.
     /// </summary>
-    [ElementInfoSeqClsCol("AllowanceCharge", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.NotSet)]
+    [ElementInfoSeqClsCol("AllowanceCharge", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Normal)]
     public UBL_Tr_Main_21Lib.XmlObjectCollection<AllowanceCharge> AllowanceCharge
     {
       get

@@ -77,6 +77,7 @@ namespace cac
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("TransportEquipmentTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.TransportEquipmentTypeCode))]
         public cbc.TransportEquipmentTypeCode TransportEquipmentTypeCode
         {
             get
@@ -92,6 +93,7 @@ namespace cac
             }
         }
 
+        [ElementInfoSeqClsOptAttribute("Description", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.normal, typeof(cbc.Description))]
         public cbc.Description Description
         {
             get

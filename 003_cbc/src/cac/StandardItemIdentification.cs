@@ -51,7 +51,7 @@ namespace cac
 			}
 		}
 
-		[ElementInfoSeqClsMndAttribute("ID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.Standard, typeof(cbc.ID), false)]
+		[ElementInfoSeqClsMndAttribute("ID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", XmlObjectBase.XmlElementType.Element, typeof(cbc.ID), false)]
 		public cbc.ID ID
 		{
 			get

@@ -149,13 +149,16 @@ namespace cac
         public cbc.LineExtensionAmount LineExtensionAmount { get { return m_LineExtensionAmount; } set { Throw_IfPropertyIsNull(value as XmlObjectBase, "LineExtensionAmount"); m_LineExtensionAmount = (cbc.LineExtensionAmount) value; } }
 
         /// <summary>
-        /// These three reference collections carry no element attribute, unlike Note or Delivery,
-        /// so they may be handled differently from the attributed members when read or written.
+        /// These three reference collections carry element attributes like Note or Delivery,
+        /// so they are read and written the same way as the other attributed members.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("OrderLineReference", @"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Item)]
         public XmlObjectCollection<OrderLineReference> OrderLineReference { get { return m_OrderLineReference; } }
 
+        [ElementInfoSeqClsColAttribute("DespatchLineReference", @"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Item)]
         public XmlObjectCollection<DespatchLineReference> DespatchLineReference { get { return m_DespatchLineReference; } }
 
+        [ElementInfoSeqClsColAttribute("ReceiptLineReference", @"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Item)]
         public XmlObjectCollection<ReceiptLineReference> ReceiptLineReference { get { return m_ReceiptLineReference; } }
 
         [ElementInfoSeqClsColAttribute("Delivery", @"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Item)]
@@ -167,6 +170,7 @@ namespace cac
         /// <summary>
         /// The only single-valued child that accepts null, in line with it starting null in Init.
         /// </summary>
+        [ElementInfoSeqClsOptAttribute("TaxTotal", @"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Item, typeof(TaxTotal))]
         public TaxTotal TaxTotal { get { return m_TaxTotal; } set { if (value == null) { m_TaxTotal = null; return; } m_TaxTotal = (TaxTotal) value; } }
 
         [ElementInfoSeqClsColAttribute("WithholdingTaxTotal", @"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Item)]
@@ -182,6 +186,7 @@ namespace cac
         /// The trailing A keeps this property's name distinct from the class name SubInvoiceLine,
         /// since C# forbids a member named after its enclosing type.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("SubInvoiceLine", @"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", XmlObjectBase.XmlElementType.Item)]
         public XmlObjectCollection<SubInvoiceLine> SubInvoiceLineA { get { return m_SubInvoiceLine; } }
 
         #endregion

@@ -284,6 +284,7 @@ namespace cac
 	/// <summary>
 ///Class to represent the UBL-2.1 DischargeTransportEvent
 /// </summary>
+[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "DischargeTransportEvent", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", true, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_none, null, false)]
 	public class DischargeTransportEvent : UBL_Tr_Main_21Lib.XmlCommonBase
 	{
 

@@ -91,6 +91,7 @@ namespace cac
             }
         }
 
+        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("TransportEquipmentTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unknown, typeof(cbc.TransportEquipmentTypeCode))]
         public cbc.TransportEquipmentTypeCode TransportEquipmentTypeCode
         {
             get
@@ -112,6 +113,7 @@ namespace cac
         /// In this class Description is a single optional value, unlike the repeating Description
         /// collection in the contract and event classes.
         /// </summary>
+        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("Description", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unknown, typeof(cbc.Description))]
         public cbc.Description Description
         {
             get

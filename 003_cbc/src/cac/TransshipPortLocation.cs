@@ -89,6 +89,10 @@ namespace cac
 							}
 						}
                     }
+				[ ElementInfoSeqClsOptAttribute ( "Address", 
+					"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2" , 
+					XmlObjectBase. XmlElementType.XmlNormal
+					, typeof (Address)) ] 
                 public Address Address
                     {
 

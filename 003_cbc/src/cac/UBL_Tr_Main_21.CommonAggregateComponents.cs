@@ -1047,6 +1047,7 @@ public class DeliveryPeriod : UBL_Tr_Main_21Lib.XmlCommonBase
 /// Three optional children. The constructor names the element DeliveryTerms unless another name is
 /// passed in.
 /// </summary>
+[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "DeliveryTerms", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", true, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_none, null, false) ]
 public class DeliveryTerms : UBL_Tr_Main_21Lib.XmlCommonBase
 {
 	protected cbc.ID m_ID;

@@ -68,6 +68,7 @@ namespace cac
 				m_ID = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("ContractorCustomerParty", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(ContractorCustomerParty))]
 		public ContractorCustomerParty ContractorCustomerParty {
 			get { return m_ContractorCustomerParty;}
 			set {
@@ -94,6 +95,7 @@ namespace cac
 				m_SellerSupplierParty = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMndAttribute("Item", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(Item), true)]
 		public Item Item {
 			get {return m_Item;}
 			set {

@@ -42,6 +42,7 @@ namespace cbc
  	 *	\endcode
  	 * </pre>
      */
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProfileStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
     public class ProfileStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
     {
         protected bool			        m_IsValidListID;

@@ -9,7 +9,7 @@ namespace cbc
     /// Serialized as an xsd:date value with no attributes. It has the same shape as CallDate under
     /// a different element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateTime, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
     public class CallDateType : XmlCommonBase, TALRETRA.IDateType
     {
         

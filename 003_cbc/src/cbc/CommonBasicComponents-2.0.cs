@@ -426,9 +426,9 @@ namespace cbc
 
         public override object Clone()
         {
-            // Clone keeps the element name and passes the date value over by assignment.
+            // Clone keeps the element name and passes over its own copy of the date value.
             ApprovalDate retVal = new ApprovalDate(this._elementName);
-            retVal._primitiveValue = this._primitiveValue;
+            retVal._primitiveValue = this._primitiveValue == null ? null : (XmlDateTime)this._primitiveValue.Clone();
             return retVal;
         }
 
@@ -505,8 +505,8 @@ namespace cbc
         public override object Clone()
         {
             ApprovalDateType retVal = new ApprovalDateType(this._elementName);
-            // The date value is passed to the copy by assignment.
-            retVal._primitiveValue = this._primitiveValue;
+            // The date value is passed to the copy as its own clone.
+            retVal._primitiveValue = this._primitiveValue == null ? null : (XmlDateTime)this._primitiveValue.Clone();
             return retVal;
         }
 

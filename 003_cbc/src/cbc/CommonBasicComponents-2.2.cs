@@ -931,8 +931,8 @@ public class ReferenceDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterfa
 	public override object Clone()
 	{
 		ReferenceDate _clone = new ReferenceDate(_elementName);{
-			// The clone receives the same XmlDateTime value that this instance holds in its field.
-			_clone._primitiveValue = this._primitiveValue;
+			// The clone receives its own copy of the XmlDateTime value that this instance holds in its field.
+			_clone._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
 			}
 		
 		return _clone;
@@ -1008,8 +1008,8 @@ public class ReferenceDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInt
 	public override object Clone()
 	{
 		ReferenceDateType _clone = new ReferenceDateType(_elementName);{
-			// The clone receives the same XmlDateTime value that this instance holds in its field.
-			_clone._primitiveValue = this._primitiveValue;
+			// The clone receives its own copy of the XmlDateTime value that this instance holds in its field.
+			_clone._primitiveValue = (this._primitiveValue == null) ? null : (XmlDateTime)this._primitiveValue.Clone();
 			}
 		
 		return _clone;

@@ -13,7 +13,7 @@ namespace cbc {
 		namespaceURI = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		hasContent = true,
 		hasPrimitiveContent = true,
-		conversionType = LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Integer,
+		conversionType = LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,
 		restrictionPattern = null,
 		alreadyDefined = false
 )]
@@ -77,7 +77,7 @@ public class ConsumptionType :
 		name = "languageID",
 		namespaceURI = "",
 		isValidRequired = "IsValidLanguageID",
-		conversionType = LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Integer,
+		conversionType = LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,
 		restrictionPattern = null,
 		whitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse,
 		valueFormat = "", 
@@ -129,7 +129,7 @@ public class ConsumptionType :
 		name = "languageLocaleID",
 		namespaceURI = "",
 		isValidRequired = "IsValidLanguageLocaleID",
-		conversionType = LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Integer,
+		conversionType = LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,
 		restrictionPattern = null,
 		whitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse,
 		valueFormat = "", 

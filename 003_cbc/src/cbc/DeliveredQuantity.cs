@@ -6,9 +6,9 @@ using UBL_Tr_Main_21Lib;
 
 /// <summary>
 /// Maps this class to DeliveredQuantity in the common basic components namespace; it implements the
-/// quantity interfaces, but the metadata still names the amount conversion for the text.
+/// quantity interfaces, and the metadata names the quantity conversion for the text.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.RequiredNonNillableMultiple, "DeliveredQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Amount, null, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.RequiredNonNillableMultiple, "DeliveredQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Quantity, null, false)]
 public class DeliveredQuantity : XmlCommonBase
 {
     /// <summary>

@@ -10,7 +10,7 @@ namespace cbc
     /// Binds the UBL District text element: its text content plus optional languageID and
     /// languageLocaleID attributes, each with a validity flag.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.EmptyElement, "District", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.TextElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "District", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.TextElement, null, false)]
     public class District : XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
     {
 

@@ -12,7 +12,7 @@ namespace cbc
 	public class OccurrenceTime : XmlCommonBase, ITimeType, XmlObjectInterface
 	{
 		/// <summary>
-		/// Holds the element's content; Init always replaces this null with a fresh date-time
+		/// Holds the element's content; Init always replaces this null with a fresh time
 		/// value.
 		/// </summary>
 		protected XmlDateTime _primitiveValue = null; // Declared in element "OccurrenceTime"
@@ -36,13 +36,13 @@ namespace cbc
 		}
 
 		/// <summary>
-		/// Resets the content to a new empty value of the xsd:dateTime kind. Both constructors rely
+		/// Resets the content to a new empty value of the xsd:time kind. Both constructors rely
 		/// on this.
 		/// </summary>
 		protected override void Init ()
 		{
 			Registration.iRegistrationIndicator = 0;
-			this._primitiveValue = new XmlDateTime(XmlDateTime.DateType.XSD_DATETIME);
+			this._primitiveValue = new XmlDateTime(XmlDateTime.DateType.Time);
 		}  
 
 		/// <summary>

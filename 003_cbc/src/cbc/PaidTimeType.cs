@@ -71,8 +71,8 @@ namespace cbc
 
       // The copy keeps the current element name.
       PaidTimeType cc =  new PaidTimeType(_elementName); 
-      // The field is assigned directly. No separate XmlDateTime is built.
-      cc._primitiveValue = _primitiveValue;
+      // The copy gets its own XmlDateTime, so later changes to either side stay separate.
+      cc._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 
 
       return cc;

@@ -35,13 +35,13 @@ namespace cbc
 		}
 		
 		/// <summary>
-		/// The clone shares the same XmlDateTime reference as the source, so a change made through
-		/// one shows in the other.
+		/// The clone holds its own copy of the XmlDateTime, so a change made through
+		/// one does not show in the other.
 		/// </summary>
 		public override object Clone()
 		{
 			return new PlannedDate(_elementName) {
-				_primitiveValue = this._primitiveValue
+				_primitiveValue = this._primitiveValue == null ? null : (XmlDateTime)this._primitiveValue.Clone()
 			};
 		}
 

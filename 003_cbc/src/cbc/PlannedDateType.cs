@@ -38,13 +38,13 @@ namespace cbc
 		}
 		
 		/// <summary>
-		/// Copies only the XmlDateTime reference, so the clone and the source share one date
+		/// Copies the XmlDateTime value, so the clone and the source each hold their own date
 		/// object.
 		/// </summary>
 		public override object Clone()
 		{
 			return new PlannedDateType(_elementName) {
-				_primitiveValue = this._primitiveValue
+				_primitiveValue = this._primitiveValue == null ? null : new XmlDateTime(this._primitiveValue)
 			};
 		}
 

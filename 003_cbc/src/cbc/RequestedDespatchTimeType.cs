@@ -30,9 +30,8 @@ public class RequestedDespatchTimeType : XmlCommonBase, ITimeType{
 
   protected override void Init() {
     Registration.iRegistrationIndicator = 0;
-    // A new instance holds a date-and-time value, not a date-only one, so it is written as a full
-    // date-time.
-    _primitiveValue = new XmlDateTime(XmlDateTime.DateType.DateTime);
+    // A new instance holds a time-of-day value, so it is written as a time.
+    _primitiveValue = new XmlDateTime(XmlDateTime.DateType.Time);
   }
 
   public override object Clone() {

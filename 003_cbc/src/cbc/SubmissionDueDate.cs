@@ -52,7 +52,7 @@ namespace cbc
         public override object Clone()
         {
             SubmissionDueDate newAlias = new SubmissionDueDate(_elementName);
-            newAlias._primitiveValue = _primitiveValue;
+            newAlias._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
             return newAlias;
         }
 
@@ -151,7 +151,7 @@ namespace cbc
         public override object Clone()
         {
             SubmissionDueDateType newAlias = new SubmissionDueDateType(_elementName);
-            newAlias._primitiveValue = _primitiveValue;
+            newAlias._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
             return newAlias;
         }
 

@@ -36,14 +36,14 @@ namespace cbc
     }
 
     /// <summary>
-    /// The clone receives the same XmlDateTime reference rather than a new object, so a change made
-    /// through one object's PrimitiveValue may show in the other.
+    /// The clone receives its own copy of the XmlDateTime rather than the same object, so a change made
+    /// through one object's PrimitiveValue does not show in the other.
     /// </summary>
     public override System.Object Clone()
     {
       ValidityStartDate clone;
       clone = new ValidityStartDate(_elementName);
-      clone._primitiveValue = _primitiveValue;
+      clone._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
       return clone;
     }
     protected override string TargetNamespace { get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; } }

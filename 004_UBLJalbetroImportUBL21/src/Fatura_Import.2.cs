@@ -123,10 +123,9 @@ public partial class Fatura_Import : Form
                     if (item.TaxCategory.TaxExemptionReason != null && item.TaxCategory.TaxExemptionReasonCode != null)
                     {
                         decimal primitiveValue2 = ((item.TaxableAmount != null) ? item.TaxableAmount.PrimitiveValue : 0.00m);
-                        decimal? primitiveValue = item.Percent.PrimitiveValue;
+                        decimal? primitiveValue = ((item.Percent != null) ? item.Percent.PrimitiveValue : (decimal?)null);
                         decimal primitiveValue3 = item.TaxAmount.PrimitiveValue;
-                        // This reads Percent without a null check, even though Percent is checked
-                        // for null above.
+                        // A missing Percent is read as null, which leads to the zeroing branch.
                         if (primitiveValue > 0m)
                         {
                             // The expected tax is taxable amount × percent / 100, and the
@@ -145,9 +144,9 @@ public partial class Fatura_Import : Form
                                     if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
                                     {
                                         Row["KDVISTD"] = Extensions.Extensions.ToDecimalZrv(Row["KDVISTTUTAR"].ToString());
-                                        // Here KDVISTTL divides by UGDK, while the other TL
-                                        // columns in this method multiply by FaturaUgdk.
-                                        Row["KDVISTTL"] = Extensions.Extensions.ToDecimalZrv(Row["KDVISTTUTAR"].ToString()) / Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString());
+                                        // Like the other TL columns in this method, KDVISTTL
+                                        // multiplies by FaturaUgdk.
+                                        Row["KDVISTTL"] = Extensions.Extensions.ToDecimalZrv(Row["KDVISTTUTAR"].ToString()) * FaturaUgdk;
                                     }
                                     else
                                     {
@@ -292,13 +291,14 @@ public partial class Fatura_Import : Form
                 }
             }
         }
-        // The allowance is applied again after the taxes. Here INDY takes the factor as given,
-        // with no percent scaling, and overwrites any value SatirIndirimleriGetir set.
+        // The allowance is applied again after the taxes. Here INDY takes the factor, scaling a
+        // fraction between 0 and 1 to a percent, and overwrites any value SatirIndirimleriGetir set.
         if (FaturaSatir.AllowanceCharge != null && FaturaSatir.AllowanceCharge.Count > 0 && FaturaSatir.AllowanceCharge[0].Amount.PrimitiveValue > 0m)
         {
             if (FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric != null && FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric.IsValidFormat)
             {
-                Row["INDY"] = FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric.PrimitiveValue.ToString();
+                decimal indirimOrani = Extensions.Extensions.ToDecimalZrv(FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric.PrimitiveValue.ToString());
+                Row["INDY"] = (indirimOrani > 0m && indirimOrani < 1m) ? indirimOrani * 100m : indirimOrani;
             }
             if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
             {
@@ -416,7 +416,7 @@ public partial class Fatura_Import : Form
         {
             faturaalt["ANABROR2"] = seciliKart["ANABROR2"];
             faturaalt["ANABROR3"] = seciliKart["ANABROR3"];
-            faturaalt["BR3ISLEM"] = seciliKart["BR2ISLEM"];
+            faturaalt["BR2ISLEM"] = seciliKart["BR2ISLEM"];
             faturaalt["BR3ISLEM"] = seciliKart["BR3ISLEM"];
         }
         faturaalt["STOKREF"] = seciliKart["REF"];

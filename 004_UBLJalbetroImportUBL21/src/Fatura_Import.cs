@@ -231,6 +231,7 @@ namespace UBLJalbetroImport_UBL2._1
                                     { dr["STA"] = Satir.Item.SellersItemIdentification.ID.PrimitiveValue.Replace("|", " ").Replace("||", "").Replace("'", ""); }
                                     else { dr["STA"] = Satir.Item.Name.PrimitiveValue.Replace("|", " ").Replace("||", "").Replace("'", "") + " - " + Satir.Item.Description.PrimitiveValue.Replace("|", " ").Replace("||", "").Replace("'", ""); }
                                 }
+                                else { dr["STA"] = Satir.Item.Name.PrimitiveValue.Replace("|", " ").Replace("||", "").Replace("'", "") + " - " + Satir.Item.Description.PrimitiveValue.Replace("|", " ").Replace("||", "").Replace("'", ""); }
                             }
                             else { dr["STA"] = Satir.Item.Name.PrimitiveValue.Replace("|", " ").Replace("||", "").Replace("'", ""); }
                             if (Satir.InvoicedQuantity.PrimitiveValue > 0)

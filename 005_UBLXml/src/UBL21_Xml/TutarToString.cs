@@ -23,9 +23,8 @@ namespace UBL21_Xml
                 if (rakam > sayi)
                 {
                     // Kuruş is found by rounding to whole hundredths. For 12.345,
-                    // Convert.ToInt32(1234.5) gives 1234 by banker's rounding, and 1234 minus 1200
-                    // leaves 34.
-                    krr = Convert.ToInt32(rakam * 100) - (sayi * 100);
+                    // Convert.ToInt32(34.5) gives 34 by banker's rounding.
+                    krr = Convert.ToInt32((rakam - sayi) * 100);
                 }
 
 

@@ -55,7 +55,7 @@ cast(CASE WHEN ISNULL(FATURA.UGDK,0)>0 THEN SUM(isnull(OTVVERGIMATRAH,0))/FATURA
 cast(isnull(FATURA_ALT.ACIKLAMA,'') as nvarchar(1000)) ACIKLAMA, 
 
 cast(sum(isnull(TUTARTL,0)) as decimal(20,2)) TUTARTL, cast(sum(isnull(TUTARD,0)) as decimal(20,2)) TUTARD, cast(sum(isnull(INDTL,0)+isnull(SATINDTL,0)) as decimal(20,2)) INDTL, cast(sum(isnull(INDD,0)+isnull(SATINDD,0)) as decimal(20,2)) INDD, 
-cast((sum(isnull(INDTL,0)+isnull(SATINDTL,0))*100)/ sum(isnull(TUTARTL,0)) as decimal(20,2)) INDY,
+cast(isnull((sum(isnull(INDTL,0)+isnull(SATINDTL,0))*100)/ nullif(sum(isnull(TUTARTL,0)),0),0) as decimal(20,2)) INDY,
 
 cast(sum(isnull(KDVTL,0)) as decimal(20,2)) KDVTL, cast(sum(isnull(KDVD,0)) as decimal(20,2)) KDVD, cast(sum(isnull(KDVISTTL,0)) as decimal(20,2)) KDVISTTL, cast(sum(isnull(KDVISTD,0)) as decimal(20,2)) KDVISTD, 
 cast(sum(isnull(OTVTL,0)) as decimal(20,2)) OTVTL, cast(sum(isnull(FATURA_ALT.OTVD,0)) as decimal(20,2)) OTVD, cast(sum(isnull(OIVTUTARTL,0)) as decimal(20,2)) OIVTUTARTL, cast(sum(isnull(OIVTUTARD,0)) as decimal(20,2)) OIVTUTARD,
@@ -242,7 +242,7 @@ SELECT @PARA_BIRIM = CURRENCYCODE FROM [zirvegenel].dbo.CURRENCYCODELIST with (n
             ISNULL(FATURA_ALT.OTVMATRAHTL,0),
             CASE WHEN ISNULL(FATURA_ALT.OTVMATRAHTL,0)>0 THEN 1 ELSE 0 END,
             ISNULL(FATURA_ALT.OTVTL,0))) FROM FATURA_ALT with (nolock) WHERE (P_ID = @FATURA_ALT_PID or (PATINDEX(@PATT,FATURA_ALT.P_ID)>0)) AND (FATURA_ALT.CARIREF = @CARIREF) 
-            AND ISNULL(KDVY,0)=@KDVORAN and ISNULL(GVSTOPAJORANI,'')<>''
+            AND ISNULL(GVSTOPAJORANI,'')<>''
             GROUP BY GVSTOPAJORANI,KDVY
     
             OPEN STOPAJLAR

@@ -1396,7 +1396,7 @@ public static class UBLFaturaCreate
 				{
 					foreach (System.Xml.XmlNode nd in xNode.ChildNodes)
 					{
-						if (nd.Name.ToString().Contains(":AdditionalDocumentReference"))
+						if (nd.Name.ToString().Contains(":AdditionalDocumentReference") && nd.SelectSingleNode(".//*[local-name()='EmbeddedDocumentBinaryObject'][contains(translate(@filename,'xslt','XSLT'),'.XSLT')]") != null)
 						{
 							extension = nd;
 							break;

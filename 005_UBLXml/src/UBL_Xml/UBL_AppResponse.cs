@@ -524,18 +524,21 @@ namespace UBL_Xml
 
                     solnolixUBLXML.altHataKodu = 679;
                     if (Fatura.AccountingSupplierParty.Party.PostalAddress.Country.IdentificationCode != null)
+                    {
+                        UBLAppRess.ReceiverParty.PostalAddress.Country = new cac.Country();
                         UBLAppRess.ReceiverParty.PostalAddress.Country.IdentificationCode = new cbc.IdentificationCode { PrimitiveValue = Fatura.AccountingSupplierParty.Party.PostalAddress.Country.IdentificationCode.PrimitiveValue };
+                    }
                 }
                 solnolixUBLXML.altHataKodu = 680;
 
                 if (Fatura.AccountingSupplierParty.Party.Contact != null)
                 {
                     solnolixUBLXML.altHataKodu = 690;
+                    // Contact is created before the telephone branch, and the fax and
+                    // email steps below write into it.
+                    UBLAppRess.ReceiverParty.Contact = new cac.Contact();
                     if (Fatura.AccountingSupplierParty.Party.Contact.Telephone != null)
                     {
-                        // Contact is created only inside the telephone branch, and the fax and
-                        // email steps below write into it.
-                        UBLAppRess.ReceiverParty.Contact = new cac.Contact();
                         UBLAppRess.ReceiverParty.Contact.Telephone = new cbc.Telephone();
                         UBLAppRess.ReceiverParty.Contact.Telephone.PrimitiveValue = Fatura.AccountingSupplierParty.Party.Contact.Telephone.PrimitiveValue;
                     }

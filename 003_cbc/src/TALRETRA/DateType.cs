@@ -32,11 +32,11 @@ namespace TALRETRA
 		}
 
 		/// <summary>
-		/// The element name carries over along with the date value.
+		/// The element name carries over along with its own copy of the date value.
 		/// </summary>
 		public override System.Object Clone()
 		{
-			return (new DateType(this._elementName) { _primitiveValue = this._primitiveValue });
+			return (new DateType(this._elementName) { _primitiveValue = this._primitiveValue == null ? null : (LiquidTechnologies.Runtime.Net35.XmlDateTime)this._primitiveValue.Clone() });
 		}
 
 		protected override System.String TargetNamespace

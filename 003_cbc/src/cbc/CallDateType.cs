@@ -28,10 +28,9 @@ namespace cbc
         }
 
         /// <summary>
-        /// Passes the XmlDateTime along by reference, so both instances may point at the same date
-        /// object.
+        /// Passes the copy its own clone of the XmlDateTime.
         /// </summary>
-        public override object Clone() { return new CallDateType(_elementName) { _primitiveValue = _primitiveValue }; }
+        public override object Clone() { return new CallDateType(_elementName) { _primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone() }; }
         protected override string TargetNamespace { get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; } }
 
         public XmlDateTime PrimitiveValue { get { return _primitiveValue; } set { _primitiveValue = value; } }

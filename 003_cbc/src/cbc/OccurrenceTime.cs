@@ -52,8 +52,8 @@ namespace cbc
 		public override object Clone ()
 		{
 			OccurrenceTime lVarOccurrenceTime = new OccurrenceTime(this._elementName);
-			// Assigns the same date-time reference to the clone.
-			lVarOccurrenceTime._primitiveValue = this._primitiveValue;
+			// The clone gets its own copy of the date-time value.
+			lVarOccurrenceTime._primitiveValue = this._primitiveValue == null ? null : (XmlDateTime)this._primitiveValue.Clone();
 			return lVarOccurrenceTime;
 		}
 

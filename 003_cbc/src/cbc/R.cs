@@ -597,8 +597,8 @@ namespace cbc
 		public override object Clone()
 		{
 			RegisteredDate obj = new RegisteredDate(_elementName);
-			// The copy gets the same PrimitiveValue reference that this instance holds.
-			obj._primitiveValue = _primitiveValue;
+			// The copy gets its own copy of the PrimitiveValue this instance holds.
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	
@@ -664,7 +664,7 @@ namespace cbc
 		public override object Clone()
 		{
 			RegisteredDateType obj = new RegisteredDateType(_elementName);
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	
@@ -731,7 +731,7 @@ namespace cbc
 		public override object Clone()
 		{
 			RegisteredTime obj = new RegisteredTime(_elementName);
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	
@@ -796,7 +796,7 @@ namespace cbc
 		public override object Clone()
 		{
 			RegisteredTimeType obj = new RegisteredTimeType(_elementName);
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	
@@ -861,7 +861,7 @@ namespace cbc
 		public override object Clone()
 		{
 			RegistrationDate obj = new RegistrationDate(_elementName);
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	
@@ -921,7 +921,7 @@ namespace cbc
 		public override object Clone()
 		{
 			RegistrationDateType obj = new RegistrationDateType(_elementName);
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	
@@ -986,7 +986,7 @@ namespace cbc
 		public override object Clone()
 		{
 			RegistrationExpirationDate obj = new RegistrationExpirationDate(_elementName);
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	
@@ -1050,7 +1050,7 @@ namespace cbc
 		public override object Clone()
 		{
 			RegistrationExpirationDateType obj = new RegistrationExpirationDateType(_elementName);
-			obj._primitiveValue = _primitiveValue;
+			obj._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 			return obj;
 		}
 	

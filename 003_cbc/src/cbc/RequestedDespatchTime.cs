@@ -39,7 +39,7 @@ public class RequestedDespatchTime : XmlCommonBase, ITimeType{
     // The copy keeps this instance's element name, so an element created under another name stays
     // under that name.
     RequestedDespatchTime _target = new RequestedDespatchTime(_elementName);
-    _target._primitiveValue = _primitiveValue;
+    _target._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
     return _target;
   }
 

@@ -38,7 +38,7 @@ public class RequestedDespatchTimeType : XmlCommonBase, ITimeType{
     // The copy keeps this instance's element name, so an element created under another name stays
     // under that name.
     RequestedDespatchTimeType _target = new RequestedDespatchTimeType(_elementName);
-    _target._primitiveValue = _primitiveValue;
+    _target._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
     return _target;
   }
 

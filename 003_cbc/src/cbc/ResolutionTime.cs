@@ -24,8 +24,8 @@ protected override void Init()
 
 public override object Clone()
    {ResolutionTime clonedObject=new ResolutionTime(_elementName);
-    // Copies the same XmlDateTime reference, not a new instance.
-    clonedObject._primitiveValue=_primitiveValue;
+    // Copies the XmlDateTime into a new instance, not the same reference.
+    clonedObject._primitiveValue=_primitiveValue==null ? null : (XmlDateTime)_primitiveValue.Clone();
     return clonedObject;
    }
 

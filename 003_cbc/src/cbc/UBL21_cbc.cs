@@ -997,14 +997,14 @@ namespace cbc {
         }
     
         /// <summary>
-        /// Only the date value needs copying. It is assigned to the clone as is, so the copy holds
-        /// whatever this field holds.
+        /// Only the date value needs copying. The clone gets its own copy of it, so a change to
+        /// one does not show in the other.
         /// </summary>
         public override Object Clone()
         {
             NominationDate cloned = new NominationDate(_elementName);
     
-            cloned._primitiveValue = _primitiveValue;
+            cloned._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 
 
             return cloned;
@@ -1081,13 +1081,13 @@ namespace cbc {
         }
     
         /// <summary>
-        /// The element name is carried over, and the date is assigned to the clone unchanged.
+        /// The element name is carried over, and the clone gets its own copy of the date.
         /// </summary>
         public override Object Clone()
         {
             NominationDateType cloned = new NominationDateType(_elementName);
     
-            cloned._primitiveValue = _primitiveValue;
+            cloned._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
 
 
             return cloned;

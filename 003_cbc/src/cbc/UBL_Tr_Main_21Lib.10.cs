@@ -1158,13 +1158,13 @@ namespace cbc
 		}
 
 		/// <summary>
-		/// Only the element name and the date field carry over. The field is assigned by reference,
-		/// so the copy receives the same XmlDateTime object this instance holds.
+		/// Only the element name and the date field carry over. The field is copied, so the copy
+		/// receives its own XmlDateTime object, not the one this instance holds.
 		/// </summary>
 		public override object Clone()
 		{
 			SubmissionDate newSubmissionDate = new SubmissionDate(_elementName);
-			newSubmissionDate._primitiveValue = _primitiveValue;
+			newSubmissionDate._primitiveValue = _primitiveValue == null ? null : (LiquidTechnologies.Runtime.Net35.XmlDateTime)_primitiveValue.Clone();
 			return newSubmissionDate;
 		}
 
@@ -1255,12 +1255,12 @@ namespace cbc
 		}
 
 		/// <summary>
-		/// Copies the element name and the date field by reference, as SubmissionDate does.
+		/// Copies the element name and the date field into a new object, as SubmissionDate does.
 		/// </summary>
 		public override object Clone()
 		{
 			SubmissionDateType newSubmissionDateType = new SubmissionDateType(_elementName);
-			newSubmissionDateType._primitiveValue = _primitiveValue;
+			newSubmissionDateType._primitiveValue = _primitiveValue == null ? null : (LiquidTechnologies.Runtime.Net35.XmlDateTime)_primitiveValue.Clone();
 			return newSubmissionDateType;
 		}
 

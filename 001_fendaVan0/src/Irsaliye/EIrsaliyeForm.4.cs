@@ -621,10 +621,10 @@ namespace fendaVan._0.Irsaliye
         /// </summary>
         private void bwGonderilecekBelgePdfKaydet_DoWork(object sender, DoWorkEventArgs e)
         {
-            ResponseInfo<string> defaultxsltResponse = DefaultXsltGetir();
+            ResponseInfo<string> defaultxsltResponse = (ResponseInfo<string>)Invoke(new Func<ResponseInfo<string>>(DefaultXsltGetir));
             if (!defaultxsltResponse.IsSuccessfull)
             {
-                frmProgress.Close();
+                Invoke(new Action(() => frmProgress.Close()));
                 MessageBox.Show(defaultxsltResponse.ErrorMessage);
                 return;
             }
@@ -636,14 +636,14 @@ namespace fendaVan._0.Irsaliye
                 eIrsaliyeModel irsaliye = _irsaliyeBusiness.IrsaliyeGetirByPId(item.Cells["GonderilecekP_Id"].Value.ToString());
                 if (irsaliye == null)
                 {
-                    frmProgress.Close();
+                    Invoke(new Action(() => frmProgress.Close()));
                     MessageBox.Show(item.Cells["GonderilecekP_Id"].Value.ToString() + " numaralı evrak bulunamadı.");
                     return;
                 }
                 ResponseInfo<string> kontrol = _irsaliyeBusiness.IrsaliyeDokumanKontrol(irsaliye);
                 if (!kontrol.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    Invoke(new Action(() => frmProgress.Close()));
                     MessageBox.Show(kontrol.ErrorMessage);
                     return;
                 }
@@ -676,7 +676,7 @@ namespace fendaVan._0.Irsaliye
 
         private void bwGonderilecekBelgePdfKaydet_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            if (e.ProgressPercentage == 0) frmProgress.ProgressMaxValue = GonderilecekBelgelerPdfKaydetList.Count;
+            if (e.ProgressPercentage == 0) frmProgress.ProgressMaxValue = dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Count(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value);
             frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + GonderilecekBelgelerPdfKaydetList.Count.ToString();
             frmProgress.ProgressValue = e.ProgressPercentage;
         }

@@ -216,7 +216,7 @@ namespace fendaVan._0.Irsaliye
                 });
                 if (!response.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(response.ErrorMessage, "Web Service Hatası");
                     return;
                 }
@@ -232,11 +232,12 @@ namespace fendaVan._0.Irsaliye
 
         private void bwSorgulananBelgePdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            // The value passed in is the row index, and the count already includes the current
-            // row. Same scheme as the pending-reply worker.
+            // The value passed in is the row index, and the total is the number of ticked rows.
+            // Same scheme as the pending-reply worker.
+            int toplam = dgSorgula.Rows.Cast<DataGridViewRow>().Count(x => x.Cells["SorgulaSec"].Value != null && (bool)x.Cells["SorgulaSec"].Value);
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = SorgulananBelgelerPdfKaydetList.Count();
-            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + SorgulananBelgelerPdfKaydetList.Count();
+                frmProgress.ProgressMaxValue = toplam;
+            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + toplam;
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
 
@@ -357,14 +358,14 @@ namespace fendaVan._0.Irsaliye
                 });
                 if (!response.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(response.ErrorMessage, "Web Service Hatası");
                     return;
                 }
                 eIrsaliyeModel detail = _irsaliyeBusiness.IrsaliyeGetirByPId(row.Cells["GonderilenP_Id"].Value.ToString());
                 if (detail == null)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(row.Cells["GonderilenP_Id"].Value.ToString() + " numaralı belge bulunamadı.");
                     return;
                 }
@@ -378,9 +379,10 @@ namespace fendaVan._0.Irsaliye
 
         private void bwGonderilenBelgeYanitPdfHazirla_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            int toplam = dgGonderilenBelgeler.Rows.Cast<DataGridViewRow>().Count(x => x.Cells["GonderilenSec"].Value != null && (bool)x.Cells["GonderilenSec"].Value && x.Cells["GonderilenYanitEttn"].Value != null);
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = GonderilenBelgelerPdfKaydetList.Count();
-            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + GonderilenBelgelerPdfKaydetList.Count();
+                frmProgress.ProgressMaxValue = toplam;
+            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + toplam;
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
 
@@ -445,14 +447,14 @@ namespace fendaVan._0.Irsaliye
                 });
                 if (!response.IsSuccessfull)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(response.ErrorMessage, "Web Service Hatası");
                     return;
                 }
                 eIrsaliyeModel detail = _irsaliyeBusiness.IrsaliyeGetirByPId(row.Cells["OnayBekleyenP_Id"].Value.ToString());
                 if (detail == null)
                 {
-                    frmProgress.Close();
+                    frmProgress.Invoke(new MethodInvoker(frmProgress.Close));
                     MessageBox.Show(row.Cells["OnayBekleyenP_Id"].Value.ToString() + " numarlaı doküman bulunamadı.");
                     return;
                 }
@@ -466,9 +468,10 @@ namespace fendaVan._0.Irsaliye
 
         private void bwOnayBekleyenBelgePdfKaydet_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            int toplam = dgOnayBekleyenBelgeler.Rows.Cast<DataGridViewRow>().Count(x => x.Cells["OnayBekleyenSec"].Value != null && (bool)x.Cells["OnayBekleyenSec"].Value);
             if (e.ProgressPercentage == 0)
-                frmProgress.ProgressMaxValue = OnayBekleyenBelgelerPdfKaydetList.Count();
-            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + OnayBekleyenBelgelerPdfKaydetList.Count();
+                frmProgress.ProgressMaxValue = toplam;
+            frmProgress.gbProgress.Text = ProgressText + (e.ProgressPercentage + 1).ToString() + "/" + toplam;
             frmProgress.ProgressValue = e.ProgressPercentage;
         }
 

@@ -278,6 +278,25 @@ namespace EDonusum.Tests
         }
 
         [Fact]
+        public void EMm_upload_document_states_the_vouchers_payable_amount_in_words()
+        {
+            using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))
+            {
+                Assert.True(p.Bekle(() => Yuklendi(p)), "no voucher listed; " + p);
+
+                // the seeded voucher: 10000 less 200 withholding, 20 exchange and 100 social security deductions
+                var belge = p.Calistir(() =>
+                {
+                    var model = new fendaVan._0.Mm.Business.MmBusiness().MmGetirByPId("6F1C2A3B-0004-4000-8000-000000000004");
+                    model.Xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>";
+                    return new fendaVan._0.DI.MmServiceBootstrapper().MmDokumaniOlustur(new fendaVan._0.Mm.Data.DokumanRequest { eMmModel = model }, 1, 1).Data.GonderilecekDokuman;
+                });
+
+                Assert.Equal("Yazıyla: Yalnız DokuzBinAltıYüzSeksen TL", ((fendaVan._0.EArchiveVoucherWS.InputDocument)belge).note);
+            }
+        }
+
+        [Fact]
         public void Sending_with_no_document_ticked_shows_its_message_and_sends_nothing()
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))

@@ -98,6 +98,40 @@ namespace EDonusum.Tests
             }
         }
 
+        [Fact]
+        public void Dorlaria_reply_rejecting_a_line_with_no_received_quantity_is_read()
+        {
+            using (var p = new Pencere())
+            {
+                // the company sends the seeded waybill to the second mailbox, which rejects its line's 60 pieces and states nothing received
+                var ettn = Guid.NewGuid().ToString().ToUpper();
+                var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
+                model.ETTN = ettn;
+                model.EvrakNo = "IRS2026" + (DateTime.Now.Ticks % 1000000000).ToString("D9");
+                model.EvrakTarihi = DateTime.Today;
+                model.Xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>";
+                var belge = new fendaVan._0.Irsaliye.Dorlaria.Document.ErsaliyeDorlariaDocument();
+                string cevap;
+                using (var c = new fendaVan._0.EDorlariaWs.FirmboxSoapClient())
+                {
+                    Assert.Equal("Döküman Dorlaria tarafından alındı.", c.sendDocument(c.login("demo", "demo123", "1.0", false), belge.GonderilecekDokumaniOlustur(belge.DokumaniOlustur(model, 1, 1))).msg);
+                    c.sendDespatchResponse(c.login("demo2", "demo123", "1.0", false), new fendaVan._0.EDorlariaWs.DespatchResponseDataInfo { DespatchUUID = ettn, Lines = new[] {
+                        new fendaVan._0.EDorlariaWs.DespatchResponseLineDataInfo { DespatchId = 1, RejectedQuantity = new fendaVan._0.EDorlariaWs.DespatchResponseLineQuantity { unitCode = "C62", Value = 60 } } } });
+                    cevap = c.getReceiptAdvices(c.login("demo", "demo123", "1.0", false), fendaVan._0.EDorlariaWs.ItemPositionType.Incoming, ettn).Single().Id;
+                }
+
+                // the status check of the sent waybill reads the reply as the window's handler does
+                var yanit = p.Calistir(() =>
+                {
+                    var servis = new fendaVan._0.DI.IrsaliyeYanitServiceBootstrapper();
+                    return servis.GelenIrsaliyeninYanitXmlDokumaniCoz(new fendaVan._0.Data.EslemeRequest { Dokuman = servis.EttnyeGoreGelenIrsaliyeYanitiSorgula(new fendaVan._0.Data.SorguRequest { Ettn = cevap }).Data.Dokuman });
+                });
+
+                Assert.True(yanit.IsSuccessfull, yanit.ErrorMessage);
+                Assert.Equal(60, yanit.Data.EslemeKalemResponse.Single().KalanMiktar);
+            }
+        }
+
         /// <summary>The second mailbox sends the seeded waybill, its parties swapped and dated today, to the company;
         /// the window lists it from the integrator and saves it among the received ones.</summary>
         static string TakeIn(Pencere p)

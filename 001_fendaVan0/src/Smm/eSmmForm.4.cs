@@ -382,8 +382,8 @@ namespace fendaVan._0.Smm
                 ResponseInfo<string> xsltResponse = DefaultXsltGetir();
                 if (!xsltResponse.IsSuccessfull)
                 {
+                    SetLoadingGonderilecek(false);
                     MessageBox.Show(xsltResponse.ErrorMessage);
-                    // This early return leaves the loading indicator switched on.
                     return;
                 }
 

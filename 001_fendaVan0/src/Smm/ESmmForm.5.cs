@@ -511,7 +511,6 @@ namespace fendaVan._0.Smm
                     }
 
                     xmlDataModel.Aciklama = _smmBusiness.ESMMBelgeAciklama(UBL_Xml.Genel.JalbetroKullaniciAdi);
-                    gonderilenler.Add(xmlDataModel);
 
                     // Injects the amount written out in words, plus the optional description, at
                     // the marker "Açıklama:" followed by a non-breaking space in the XSLT. If the
@@ -519,7 +518,11 @@ namespace fendaVan._0.Smm
                     xmlDataModel.Xslt = responseXslt.Data.Replace("<xsl:text>Açıklama:\u00A0</xsl:text>", "<xsl:text>Açıklama: </xsl:text><p>Yazıyla: Yalnız " + TutarToString.YaziylaTlVer(xmlDataModel.OdenecekTutar, "TL", "Kr") + "</p>" + (!string.IsNullOrEmpty(xmlDataModel.Aciklama) ? "<p>" + xmlDataModel.Aciklama + "</p>" : ""));
                     // Each HTML file is named by ETTN inside viewPath. ViewPathExists is called
                     // above so the folder is in place before any file is saved.
-                    FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(xmlDataModel.Xslt, GonderilecekBelgeKaydet(xmlDataModel)), xmlDataModel.ETTN.ToString(), viewPath);
+                    string xml = GonderilecekBelgeKaydet(xmlDataModel);
+                    if (xml == null)
+                        continue;
+                    FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(xmlDataModel.Xslt, xml), xmlDataModel.ETTN.ToString(), viewPath);
+                    gonderilenler.Add(xmlDataModel);
                 }
             }
             SetLoadingGonderilecek(false);

@@ -102,9 +102,9 @@ namespace fendaVan._0.Smm
             txtGonderilecekGibEvrakNo.Text = string.Empty;
             txtGonderilecekUnvan.Text = string.Empty;
             txtGonderilecekYerelEvrakNo.Text = string.Empty;
-            // Clearing the filter forces status 9999 instead of the combo value, so after a reset
-            // only queued documents stay visible.
-            BelgeFiltreleClient(dgGonderilecekBelgeler, gonderilecekList, dtGonderilecekBaslangicTarihi.Value, dtGonderilecekBitisTarihi.Value, txtGonderilecekYerelEvrakNo.Text, txtGonderilecekGibEvrakNo.Text, txtGonderilecekUnvan.Text, 9999.ToString());
+            // Clearing the filter passes no status, so the pending grid shows every document in the
+            // date range.
+            BelgeFiltreleClient(dgGonderilecekBelgeler, gonderilecekList, dtGonderilecekBaslangicTarihi.Value, dtGonderilecekBitisTarihi.Value, txtGonderilecekYerelEvrakNo.Text, txtGonderilecekGibEvrakNo.Text, txtGonderilecekUnvan.Text, null);
         }
 
         private void btnGonderillenlerFiltrele_Click(object sender, EventArgs e)

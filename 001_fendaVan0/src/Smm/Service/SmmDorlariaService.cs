@@ -89,9 +89,9 @@ namespace fendaVan._0.Smm.Service
                 response.ErrorMessage = sorguRequest.GibEvrakNo + " numaralı data bulunamadı.";
                 return response;
             }
-            else if (data.Status != null && data.Status.Code.ToInt() == 0)
+            else if (data.Status == null || data.Status.Code.ToInt() == 0)
             {
-                response.ErrorMessage = sorguRequest.GibEvrakNo + " numaralı " + data.Status.Description;
+                response.ErrorMessage = sorguRequest.GibEvrakNo + " numaralı " + data.Status?.Description;
                 return response;
             }
             else
@@ -789,7 +789,7 @@ namespace fendaVan._0.Smm.Service
             // "///", the text after the first marker, with spaces removed, is taken as the
             // document UUID. For example, "Ok /// abc-1" gives "abc-1". Otherwise the queue id
             // from the request is echoed back.
-            if (data != null && data.Status.Description != null && data.Status.Description.Contains("///"))
+            if (data != null && data.Status?.Description != null && data.Status.Description.Contains("///"))
             {
                 ettn = data.Status.Description.Split(new string[] { "///" }, StringSplitOptions.None)[1].Replace(" ", "");
             }
@@ -800,7 +800,7 @@ namespace fendaVan._0.Smm.Service
             // Data is set even on the null path, so callers get the ETTN alongside the error
             // message.
             response.Data = new SorguResponse { Ettn = ettn };
-            if (data == null)
+            if (data == null || data.Status == null)
             {
                 response.ErrorMessage = sorguRequest.Ettn + " numaralı data bulunamadı.";
                 return response;

@@ -201,5 +201,29 @@ namespace EDonusum.Tests
             GonderVeSorgula(entegrator, model.ETTN.ToString(), dokuman, sonNumara.Data.SessionId, servis.SmmKontrol, r => servis.SmmGonder(r, 1, 1),
                 servis.EttnyeGoreSmmSorgula, servis.SmmXmlIndir, servis.SmmPdfIndir);
         }
+
+        [Fact]
+        public void A_Dorlaria_eSmm_with_withholding_totals_stoppage_and_VAT_as_its_tax_and_the_withholding_apart()
+        {
+            Baglan("Dorlaria");
+            GondericiFactory.Set(new eSmmGondericiBilgisi { Vkn = "1234567801", VDaire = "Kadıköy", Unvan = "DEMO MÜŞAVİRLİK", Ad = "Ayşe", Soyad = "Demir", CaddeSokak = "Moda Cad. No:1",
+                Semt = "Kadıköy", Sehir = "İstanbul", UlkeKodu = "TR", UlkeAdi = "TÜRKİYE", EPosta = "info@demo.example", VeriTabani = "DEMO" });
+            var model = new eSmmModel
+            {
+                ETTN = Guid.NewGuid(), BelgeTarihi = DateTime.Today, VeriTabani = "DEMO", SubeKodu = 1,
+                ToplamTutar = 1000, KdvTutari = 200, KdvOrani = 20, StopajTutari = 200, StopajOrani = 20, StopajKodu = "022",
+                TevkifatTutari = 100, TevkifatOrani = 50, TevkifatKodu = "602", OdenecekTutar = 900,
+                Vtckn = "9876543201", MukellefTuru = 1, Unvan = "ALICI SANAYİ A.Ş.", VDaire = "Çankaya", CaddeSokak = "Atatürk Blv. No:10", Semt = "Çankaya", Sehir = "Ankara",
+                UlkeKodu = "TR", EPosta = "muhasebe@alici.example", MalHizmetAdi = "Mali Müşavirlik Hizmeti", Xslt = Xslt, Kullanici = "ADMIN"
+            };
+
+            var xml = new SmmServiceBootstrapper().SmmXmlDokumaniOlustur(new DokumanRequest { eSmmModel = model }, 1, 1);
+
+            Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+            var makbuz = System.Linq.Enumerable.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "SelfEmployedReceipt");
+            Func<string, decimal> toplam = ad => decimal.Parse(System.Linq.Enumerable.Single(System.Linq.Enumerable.Single(makbuz.Elements(), e => e.Name.LocalName == ad).Elements(), e => e.Name.LocalName == "TaxAmount").Value, System.Globalization.CultureInfo.InvariantCulture);
+            Assert.Equal(400m, toplam("TaxTotal"));
+            Assert.Equal(100m, toplam("WithholdingTaxTotal"));
+        }
     }
 }

@@ -180,6 +180,33 @@ namespace EDonusum.Tests
             }
         }
 
+        [Fact]
+        public void EMm_XML_of_a_producer_receipt_whose_stoppage_has_an_amount_but_no_rate_is_built()
+        {
+            Baglan("KolaySoft");
+            string pid = Guid.NewGuid().ToString().ToUpperInvariant();
+            Yaz("insert into DEMO_2026..MUSTAHSIL (P_ID, EVRAKNO, EVRAKTAR, CARIREF, CARIADI, VERGINO, MALCINSI, MIKTAR, BIRIM, BRFTL, TUTARTL, STOPAJY, STOPAJTL, BORSATESCILTL, SGKPRIMTL, MERAFONUTL) " +
+                "values (@P, 'MMK2026000000011', @T, 2, N'Ahmet Yılmaz', '12345678901', N'Buğday', 100, 'KGM', 10, 1000, 0, 20, 0, 0, 0)", pid);
+            try
+            {
+                var model = new MmBusiness().MmGetirByPId(pid);
+                model.EvrakNo = "MMK2026000000011";
+                model.Xslt = Xslt;
+                model.Kullanici = "ADMIN";
+
+                var xml = new MmServiceBootstrapper().MmXmlDokumaniOlustur(new fendaVan._0.Mm.Data.DokumanRequest { eMmModel = model });
+
+                Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+                var stopaj = System.Linq.Enumerable.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "TaxSubtotal"
+                    && System.Linq.Enumerable.Any(e.Descendants(), k => k.Name.LocalName == "TaxTypeCode" && k.Value == "0003"));
+                Assert.Equal(20m, decimal.Parse(System.Linq.Enumerable.First(stopaj.Elements(), e => e.Name.LocalName == "TaxAmount").Value, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            finally
+            {
+                Yaz("delete from DEMO_2026..MUSTAHSIL where P_ID = @P", pid);
+            }
+        }
+
         [Theory, InlineData("Dorlaria"), InlineData("KolaySoft")]
         public void ESmm_receipt_goes_through_the_integrator(string entegrator)
         {

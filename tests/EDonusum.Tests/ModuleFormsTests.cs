@@ -253,6 +253,34 @@ namespace EDonusum.Tests
         }
 
         [Fact]
+        public void ESmm_lists_a_receipt_whose_status_was_written_blank_among_those_to_send()
+        {
+            const string pId = "6F9619FF-8B86-D011-B42D-00C04FC96500";
+            var parametre = new Dictionary<string, object> { { "@P", pId } };
+            string onceki = null;
+            using (var p = new Pencere(() =>
+            {
+                var form = Start<fendaVan._0.Smm.ESmmForm>("3", "e-Serbest Meslek Makbuzu");
+                onceki = new fendaVan._0.Smm.Business.SmmBusiness().SmmDetayEkGetirFromPId("DEMO", pId).DurumKodu;
+                Extensions.DbConnectionExtensions.KomutCalistir(Genel.genelConn, "update [DEMO_GENEL]..smmdetayek set DurumKodu = '' where P_Id = @P", Genel.ConnType, parametre);
+                return form;
+            }))
+            {
+                try
+                {
+                    Assert.True(p.Bekle(() => Yuklendi(p)), "no receipt listed; " + p);
+                    Assert.True(p.Calistir(() => p.Alan<DataGridView>("dgGonderilecekBelgeler").Rows.Cast<DataGridViewRow>()
+                        .Any(r => string.Equals(Convert.ToString(r.Cells["GonderilecekP_Id"].Value), pId, StringComparison.OrdinalIgnoreCase))), "not listed to send; " + p);
+                }
+                finally
+                {
+                    parametre["@D"] = (object)onceki ?? DBNull.Value;
+                    p.Calistir(() => Extensions.DbConnectionExtensions.KomutCalistir(Genel.genelConn, "update [DEMO_GENEL]..smmdetayek set DurumKodu = @D where P_Id = @P", Genel.ConnType, parametre));
+                }
+            }
+        }
+
+        [Fact]
         public void EMm_loads_the_seeded_vouchers_and_sends_one_whose_status_is_written_back()
         {
             using (var p = new Pencere(() => Start<fendaVan._0.Mm.EMmForm>("4", "e-Müstahsil")))

@@ -905,6 +905,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -940,6 +941,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -975,6 +977,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1010,6 +1013,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1045,6 +1049,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1080,6 +1085,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1151,6 +1157,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -1982,6 +1989,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -2036,6 +2044,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;
@@ -2090,6 +2099,7 @@ namespace fendaVan._0.Dorlaria.Converter
 
             if (documentReference.DocumentDescription != null && documentReference.DocumentDescription.Count > 0)
             {
+                result.DocumentDescription = new string[documentReference.DocumentDescription.Count];
                 for (var i = 0; i < documentReference.DocumentDescription.Count; i++)
                 {
                     result.DocumentDescription[i] = documentReference.DocumentDescription[i].PrimitiveValue;

@@ -544,7 +544,7 @@ namespace fendaVan._0.Fatura.Service
                         };
 
                         if (item.Summary.PayableAmount > 0)
-                            faturaTipi.GENELTOPLAM = Double.Parse(item.Summary.PayableAmount.ToString("0.0000").SifirlariTemizle().Replace(".", ","));
+                            faturaTipi.GENELTOPLAM = Double.Parse(item.Summary.PayableAmount.ToString("0.0000").SifirlariTemizle().Replace(".", ","), new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." });
 
 
                         if (item.EnvelopeCreateDate.HasValue)

@@ -9,6 +9,7 @@ using fendaVan._0.InvoiceWs;
 using fendaVan._0.UserServiceWS;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
@@ -207,7 +208,7 @@ namespace fendaVan._0.Fatura.Service
                 GTBRefNo = sorguSonucu.gtb_reference_no, 
                 CevapKodu = sorguSonucu.response_code,
                 EvrakTarihi = string.IsNullOrWhiteSpace(sorguSonucu.document_issue_date)? new DateTime() : Convert.ToDateTime(sorguSonucu.document_issue_date),
-                GenelToplam = sorguSonucu.invoice_total != null ? Convert.ToDouble(sorguSonucu.invoice_total.SifirlariTemizle().Replace(".", ",")) : 0,
+                GenelToplam = sorguSonucu.invoice_total != null ? Convert.ToDouble(sorguSonucu.invoice_total.SifirlariTemizle().Replace(".", ","), new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." }) : 0,
                 ParaBirimi = sorguSonucu.currency_code != null ? sorguSonucu.currency_code : "TRY",
                 GondericiUnvan = sorguSonucu.source_title,
                 GTBIhracatTarihi = string.IsNullOrWhiteSpace(sorguSonucu.gtb_fiili_ihracat_tarihi) ? new DateTime() : Convert.ToDateTime(sorguSonucu.gtb_fiili_ihracat_tarihi),
@@ -283,7 +284,7 @@ namespace fendaVan._0.Fatura.Service
                 AliciEtiket = sorguSonucu.destination_urn,
                 GondericiEtiket = sorguSonucu.source_urn,
                 EvrakTarihi = string.IsNullOrWhiteSpace(sorguSonucu.document_issue_date) ? new DateTime() : Convert.ToDateTime(sorguSonucu.document_issue_date),
-                GenelToplam = sorguSonucu.invoice_total != null ? Convert.ToDouble(sorguSonucu.invoice_total.SifirlariTemizle().Replace(".", ",")) : 0,
+                GenelToplam = sorguSonucu.invoice_total != null ? Convert.ToDouble(sorguSonucu.invoice_total.SifirlariTemizle().Replace(".", ","), new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." }) : 0,
                 ParaBirimi = sorguSonucu.currency_code != null ? sorguSonucu.currency_code : "TRY",
                 GondericiUnvan = sorguSonucu.source_title,
                 GTBIhracatTarihi = string.IsNullOrWhiteSpace(sorguSonucu.gtb_fiili_ihracat_tarihi) ? new DateTime() : Convert.ToDateTime(sorguSonucu.gtb_fiili_ihracat_tarihi),
@@ -351,7 +352,7 @@ namespace fendaVan._0.Fatura.Service
                 AliciEtiket = sorguSonucu.destination_urn,
                 GondericiEtiket = sorguSonucu.source_urn,
                 EvrakTarihi = string.IsNullOrWhiteSpace(sorguSonucu.document_issue_date) ? new DateTime() : Convert.ToDateTime(sorguSonucu.document_issue_date),
-                GenelToplam = sorguSonucu.invoice_total != null ? Convert.ToDouble(sorguSonucu.invoice_total.SifirlariTemizle().Replace(".", ",")) : 0,
+                GenelToplam = sorguSonucu.invoice_total != null ? Convert.ToDouble(sorguSonucu.invoice_total.SifirlariTemizle().Replace(".", ","), new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." }) : 0,
                 ParaBirimi = sorguSonucu.currency_code != null ? sorguSonucu.currency_code : "TRY",
                 GondericiUnvan = sorguSonucu.source_title
             };
@@ -734,7 +735,7 @@ namespace fendaVan._0.Fatura.Service
                                 P_ID = item.document_uuid,
                                 APPRES_UUID = item.response_document_uuid,
                                 APPRES_ZARFUUID = item.envelope_uuid,
-                                GENELTOPLAM = item.invoice_total != null && item.invoice_total != "0" ? Convert.ToDouble(item.invoice_total.SifirlariTemizle().Replace(".", ",")) : 0,
+                                GENELTOPLAM = item.invoice_total != null && item.invoice_total != "0" ? Convert.ToDouble(item.invoice_total.SifirlariTemizle().Replace(".", ","), new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." }) : 0,
                                 PARABIRIMI = item.currency_code != null ? item.currency_code : "TRY",
                                 GIBDK = 0,
                                 ZDK = (int)ZdkEnum.CevapGonderilmedi,

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -367,7 +368,7 @@ namespace fendaVan._0.ArsivFatura.Service
                 DurumAciklama = (document.state_explanation != document.cause) ? (document.state_explanation + " " + (string.IsNullOrEmpty(document.cause) ? "" : document.cause)).Left(250) : (document.state_explanation).Left(250),
                 EPostaGonderildi = document.emailSent > 0,
                 EvrakTarihi = Convert.ToDateTime(document.document_issue_date),
-                GenelToplam = Convert.ToDouble(document.invoice_total),
+                GenelToplam = Convert.ToDouble(document.invoice_total, CultureInfo.InvariantCulture),
                 Profil = document.document_profile,
                 GondericiEtiket = document.source_urn,
                 AliciEtiket = document.destination_urn,

@@ -59,7 +59,7 @@ namespace UBLJalbetroImport_UBL2._1
 
             FaturaIcerik = new DataTable("FaturaIcerik");
             foreach (string alan in new[] { "FATIP", "SELLERITEMID", "STOKP_ID", "STK", "STA", "STB", "BIRIMKODU", "PARABIRIM", "ACIKLAMA",
-                "TEVKORANI", "KDVISTKODU", "TURAC", "AORS", "FATIRSTUR", "MASRAFMERKEZI", "BR3ISLEM" })
+                "TEVKORANI", "KDVISTKODU", "TURAC", "AORS", "FATIRSTUR", "MASRAFMERKEZI", "BR2ISLEM", "BR3ISLEM" })
                 FaturaIcerik.Columns.Add(alan, typeof(string));
             foreach (string alan in new[] { "STOKREF", "DOVIZC", "TUR", "DEPOREF", "SUBE" })
                 FaturaIcerik.Columns.Add(alan, typeof(int));
@@ -147,7 +147,7 @@ namespace UBLJalbetroImport_UBL2._1
             string[] ayniAlanlar = { "FATIP", "TUR", "TURAC", "AORS", "SUBE", "DEPOREF", "STOKREF", "STOKP_ID", "STK", "STA", "STB", "BIRIMKODU",
                 "MIKTAR", "BRFTL", "BRFD", "TUTARTL", "TUTARD", "DOVIZC", "UGDK", "PARABIRIM", "KDVY", "KDVTL", "KDVD", "KDVISTY", "KDVISTTL",
                 "KDVISTD", "TEVKORANI", "TEVKY", "TEVKTL", "TEVKD", "INDY", "INDTL", "INDD", "OTVY", "OTVTL", "OTVD", "SOTVBRFTL", "SOTVBRFD",
-                "ACIKLAMA", "MASRAFMERKEZI", "ANABROR2", "ANABROR3", "BR3ISLEM", "FATIRSTUR", "GRMIK", "GRBRFTL", "GRBRFD", "GRTUTARTL" };
+                "ACIKLAMA", "MASRAFMERKEZI", "ANABROR2", "ANABROR3", "BR2ISLEM", "BR3ISLEM", "FATIRSTUR", "GRMIK", "GRBRFTL", "GRBRFD", "GRTUTARTL" };
             string[] digerAlanlar = { "P_ID", "SATIRP_ID", "SIRALAMA", "TARIH", "CARIREF", "EVRAKNO", "KDVDH", "ISTISNAKODU", "OIVORAN",
                 "OIVTUTARTL", "OIVTUTARD", "GVSTOPAJORANI", "GVSTOPAJTUTARITL", "GVSTOPAJTUTARD" };
             int satirNo = 0;

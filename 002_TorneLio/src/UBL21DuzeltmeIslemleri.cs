@@ -1370,14 +1370,14 @@ namespace TorneLio
                     if (ConnectionTuru == 1)
                     {
                         dr = ((SqlConnection)cnnFirmaTicari).TablodanRowOku(
-                            string.Format(@"SELECT * FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}'",
-                            "firmaxslt"));
+                            string.Format(@"SELECT * FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}' AND (GONDERIMTURU IS NULL OR GONDERIMTURU NOT IN ('{1}', '{2}'))",
+                            "firmaxslt", "EArsiv", "InternetSatis"));
                     }
                     else
                     {
                         dr = ((OleDbConnection)cnnFirmaTicari).TablodanRowOku(
-                            string.Format(@"SELECT * FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}'",
-                            "firmaxslt"));
+                            string.Format(@"SELECT * FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}' AND (GONDERIMTURU IS NULL OR GONDERIMTURU NOT IN ('{1}', '{2}'))",
+                            "firmaxslt", "EArsiv", "InternetSatis"));
                     }
                     if (dr != null)
                     {
@@ -1415,10 +1415,10 @@ namespace TorneLio
                 // attribute of the old logo tag survives.
                 String _xslt = TorneLio.General_Xslt();
                 _xslt = _xslt.Replace("<!-- Firma Logo -->", kullanilacakLogo);
-                // The old row is deleted before the insert so that only one "firmaxslt" row
+                // The old row is deleted before the insert so that only one e-invoice "firmaxslt" row
                 // exists. If the insert then fails, the row stays deleted and the next run finds
                 // no logo to carry over.
-                Komut_Calistir(string.Format(@"DELETE FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}'", "firmaxslt"), ConnectionTuru, cnnFirmaTicari);
+                Komut_Calistir(string.Format(@"DELETE FROM EFATURA_XMLLIST WHERE E_FATURAGUID = '{0}' AND (GONDERIMTURU IS NULL OR GONDERIMTURU NOT IN ('{1}', '{2}'))", "firmaxslt", "EArsiv", "InternetSatis"), ConnectionTuru, cnnFirmaTicari);
                 DbCommand cmd = null;
                 if (ConnectionTuru == 1)
                 {

@@ -73,6 +73,7 @@ namespace EDonusum.Tests
         [InlineData("1234.56", "BinİkiYüzOtuzDört TL ElliAltı Kr")]
         [InlineData("12.05", "Onİki TL Beş Kr")]
         [InlineData("2000000.01", "İkiMilyon TL Bir Kr")]
+        [InlineData("25000000.50", "YirmiBeşMilyon TL Elli Kr")]
         [InlineData("18", "OnSekiz TL")]
         public void YaziylaTlVer_writes_lira_and_kurus_in_words(string tutar, string yazi)
         {

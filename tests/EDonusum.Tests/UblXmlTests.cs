@@ -81,6 +81,21 @@ namespace EDonusum.Tests
         }
 
         [Fact]
+        public void HtmlFromXml_uses_the_XSLT_attached_after_another_document_reference()
+        {
+            string xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\" xmlns:inv=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\" "
+                + "xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\"><xsl:template match=\"/\"><html><body>Fatura <xsl:value-of select=\"/inv:Invoice/cbc:ID\"/></body></html></xsl:template></xsl:stylesheet>";
+            // a plain reference (how the invoice was sent) first, then the one carrying the layout
+            string xml = Fatura.Replace("<cbc:LineCountNumeric>1</cbc:LineCountNumeric>", "<cbc:LineCountNumeric>1</cbc:LineCountNumeric>"
+                + "<cac:AdditionalDocumentReference><cbc:ID>ELEKTRONIK</cbc:ID><cbc:IssueDate>2026-03-02</cbc:IssueDate><cbc:DocumentType>GONDERIM_SEKLI</cbc:DocumentType></cac:AdditionalDocumentReference>"
+                + "<cac:AdditionalDocumentReference><cbc:ID>3C1E9B52-6E0A-4F33-9D7B-0A1B2C3D4E5F</cbc:ID><cbc:IssueDate>2026-03-02</cbc:IssueDate><cac:Attachment>"
+                + "<cbc:EmbeddedDocumentBinaryObject characterSetCode=\"UTF-8\" encodingCode=\"Base64\" filename=\"DMO2026000000007.xslt\" mimeCode=\"application/xml\">"
+                + Convert.ToBase64String(Encoding.UTF8.GetBytes(xslt)) + "</cbc:EmbeddedDocumentBinaryObject></cac:Attachment></cac:AdditionalDocumentReference>");
+
+            Assert.Contains("Fatura DMO2026000000007", UBLFaturaCreate.HtmlFromXml(xml));
+        }
+
+        [Fact]
         public void Zip_round_trip_keeps_the_bytes_and_their_hash()
         {
             byte[] xml = Encoding.UTF8.GetBytes(Fatura);

@@ -558,7 +558,7 @@ namespace SELVARIA
     /// <param name="m_IsValidId">Field IsValidId</param>
     /// <param name="m_Id">Field Id</param>
     /// <param name="_primitiveValue">Field PrimitiveValue</param>
-    [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global, "SignatureValue", "http://www.w3.org/2000/09/xmldsig#", true, false, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.HexBinary, null, false)]
+    [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global, "SignatureValue", "http://www.w3.org/2000/09/xmldsig#", true, false, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Base64Binary, null, false)]
     public class SignatureValue : global::UBL_Tr_Main_21Lib.XmlCommonBase
     {
         

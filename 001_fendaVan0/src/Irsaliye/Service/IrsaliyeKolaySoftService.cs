@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -819,7 +820,7 @@ namespace fendaVan._0.Irsaliye.Service
                             P_ID = item.document_uuid,
                             YANIT_UUID = item.response_document_uuid,
                             YANIT_ZARFUUID = item.envelope_uuid,
-                            GENELTOPLAM = item.invoice_total != null && item.invoice_total != "0" ? Convert.ToDouble(item.invoice_total.SifirlariTemizle().Replace(".", ",")) : 0,
+                            GENELTOPLAM = item.invoice_total != null && item.invoice_total != "0" ? Convert.ToDouble(item.invoice_total.SifirlariTemizle().Replace(".", ","), new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." }) : 0,
                             PARABIRIMI = item.currency_code != null ? item.currency_code : "TRY",
                             GIBDK = 0,
                             ZDK = (int?)ZdkEnum.GONDERILDI_KUYRUKTA,

@@ -82,7 +82,10 @@ namespace fendaVan._0.Smm
                 }
                 xmlDataModel.Aciklama = _smmBusiness.ESMMBelgeAciklama(Genel.JalbetroKullaniciAdi);
                 xmlDataModel.Xslt = responseXslt.Data.Replace("<xsl:text>Açıklama:\u00A0</xsl:text>", "<xsl:text>Açıklama: </xsl:text><p>Yazıyla: Yalnız " + TutarToString.YaziylaTlVer(xmlDataModel.OdenecekTutar, "TL", "Kr") + "</p>" + (!string.IsNullOrEmpty(xmlDataModel.Aciklama) ? "<p>" + xmlDataModel.Aciklama + "</p>" : ""));
-                FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(xmlDataModel.Xslt, GonderilecekBelgeKaydet(xmlDataModel)), xmlDataModel.ETTN.ToString(), viewPath);
+                string xml = GonderilecekBelgeKaydet(xmlDataModel);
+                if (xml == null)
+                    continue;
+                FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(xmlDataModel.Xslt, xml), xmlDataModel.ETTN.ToString(), viewPath);
                 PdfHelper.HtmlFileToPdf(FileOperation.ViewHtmlFile(xmlDataModel.ETTN.ToString(), viewPath), true);
                 gonderilenler.Add(xmlDataModel);
             }

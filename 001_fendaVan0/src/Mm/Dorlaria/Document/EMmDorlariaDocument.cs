@@ -373,7 +373,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                           Value = mmModel.eMmKalemModel.Sum(x=> x.StopajTutari)
                        },
 
-                         Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.StopajOrani != 0).StopajOrani,
+                         Percent = mmModel.eMmKalemModel.Select(x => x.StopajOrani).FirstOrDefault(x => x != 0),
 
                        TaxCategory = new BaseTaxCategoryType
                        {
@@ -404,7 +404,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                         Value = mmModel.eMmKalemModel.Sum(x => x.MeraFonuTutari)
                     },
 
-                    Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.MeraFonuOrani != 0).MeraFonuOrani,
+                    Percent = mmModel.eMmKalemModel.Select(x => x.MeraFonuOrani).FirstOrDefault(x => x != 0),
                      
                     TaxCategory = new BaseTaxCategoryType
                     {
@@ -434,7 +434,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                         Value = mmModel.eMmKalemModel.Sum(x => x.SgkPrimKesintiTutari)
                     },
 
-                    Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.SgkPrimKesintiOrani != 0).SgkPrimKesintiOrani,
+                    Percent = mmModel.eMmKalemModel.Select(x => x.SgkPrimKesintiOrani).FirstOrDefault(x => x != 0),
 
                     
                     TaxCategory = new BaseTaxCategoryType
@@ -465,7 +465,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                         Value = mmModel.eMmKalemModel.Sum(x => x.BorsaTescilTutari)
                     },
 
-                    Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.BorsaTescilOrani !=0).BorsaTescilOrani,
+                    Percent = mmModel.eMmKalemModel.Select(x => x.BorsaTescilOrani).FirstOrDefault(x => x != 0),
 
                     TaxCategory = new BaseTaxCategoryType
                     {

@@ -5,7 +5,7 @@ namespace cbc
 {
 	/// <summary>
 	/// Element mapped to NominationTime in the UBL common basic components namespace, holding an
-	/// xs:dateTime value.
+	/// xs:time value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSingle, XmlObjectBase.XmlElementType.kElement, "NominationTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.kXmlDateTime, null, false)]
 	public class NominationTime : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType
@@ -24,13 +24,13 @@ namespace cbc
 		#endregion
 	   #region NominationTime Methods
 		/// <summary>
-		/// Starts every instance with an empty dateTime value; both constructors rely on this
+		/// Starts every instance with an empty time value; both constructors rely on this
 		/// running after _elementName is set.
 		/// </summary>
 		protected override void Init()
 		{
 			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
-			_primitiveValue = new XmlDateTime(XmlDateTime.DateType.kXmlDateTime);
+			_primitiveValue = new XmlDateTime(XmlDateTime.DateType.Time);
 		}
 		/// <summary>
 		/// The copy keeps the element name it was built with, so a clone of a renamed element

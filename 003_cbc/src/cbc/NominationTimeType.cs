@@ -24,13 +24,13 @@ namespace cbc
 		#endregion
 	   #region NominationTimeType Methods
 		/// <summary>
-		/// Starts every instance with an empty dateTime value; both constructors rely on this
+		/// Starts every instance with an empty time value; both constructors rely on this
 		/// running after _elementName is set.
 		/// </summary>
 		protected override void Init()
 		{
 			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
-			_primitiveValue = new XmlDateTime(XmlDateTime.DateType.kXmlDateTime);
+			_primitiveValue = new XmlDateTime(XmlDateTime.DateType.Time);
 		}
 		/// <summary>
 		/// The copy keeps the element name it was built with, so a clone of a renamed element

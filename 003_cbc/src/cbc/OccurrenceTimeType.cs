@@ -28,13 +28,13 @@ namespace cbc
 		}
 
 		/// <summary>
-		/// Called by both constructors; leaves an empty xsd:dateTime value in place of the null
+		/// Called by both constructors; leaves an empty xsd:time value in place of the null
 		/// field default.
 		/// </summary>
 		protected override void Init ()
 		{
 			Registration.iRegistrationIndicator = 0;
-			this._primitiveValue = new XmlDateTime(XmlDateTime.DateType.XSD_DATETIME);
+			this._primitiveValue = new XmlDateTime(XmlDateTime.DateType.Time);
 		}  
 
 		/// <summary>

@@ -38,13 +38,13 @@ namespace cbc
 		}  
 
 		/// <summary>
-		/// The clone is built with this instance's element name, then given the same value
-		/// reference.
+		/// The clone is built with this instance's element name, then given its own copy of the
+		/// value.
 		/// </summary>
 		public override object Clone ()
 		{
 			OccurrenceTimeType lVarOccurrenceTimeType = new OccurrenceTimeType(this._elementName);
-			lVarOccurrenceTimeType._primitiveValue = this._primitiveValue;
+			lVarOccurrenceTimeType._primitiveValue = this._primitiveValue == null ? null : (XmlDateTime)this._primitiveValue.Clone();
 			return lVarOccurrenceTimeType;
 		}
 

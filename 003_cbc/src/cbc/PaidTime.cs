@@ -70,8 +70,8 @@ namespace cbc
       
       // The copy is created under the current element name, not the default.
       PaidTime cc =  new PaidTime(_elementName); 
-      // The field is assigned directly, with no new XmlDateTime built for the copy.
-      cc._primitiveValue = _primitiveValue;          
+      // The copy gets its own XmlDateTime, so later changes to either side stay separate.
+      cc._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();          
 
       return cc;
     }

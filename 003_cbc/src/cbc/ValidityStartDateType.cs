@@ -37,14 +37,14 @@ namespace cbc
     }
 
     /// <summary>
-    /// The clone shares the same XmlDateTime reference rather than copying it, so changes made in
-    /// place through either object may show in both.
+    /// The clone receives its own copy of the XmlDateTime rather than the same object, so changes made in
+    /// place through either object do not show in the other.
     /// </summary>
     public override System.Object Clone()
     {
       ValidityStartDateType clone;
       clone = new ValidityStartDateType(_elementName);
-      clone._primitiveValue = _primitiveValue;
+      clone._primitiveValue = _primitiveValue == null ? null : (XmlDateTime)_primitiveValue.Clone();
       return clone;
     }
     protected override string TargetNamespace { get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; } }

@@ -180,6 +180,33 @@ namespace EDonusum.Tests
             }
         }
 
+        [Fact]
+        public void EMm_XML_of_a_producer_receipt_whose_stoppage_has_an_amount_but_no_rate_is_built()
+        {
+            Baglan("KolaySoft");
+            string pid = Guid.NewGuid().ToString().ToUpperInvariant();
+            Yaz("insert into DEMO_2026..MUSTAHSIL (P_ID, EVRAKNO, EVRAKTAR, CARIREF, CARIADI, VERGINO, MALCINSI, MIKTAR, BIRIM, BRFTL, TUTARTL, STOPAJY, STOPAJTL, BORSATESCILTL, SGKPRIMTL, MERAFONUTL) " +
+                "values (@P, 'MMK2026000000011', @T, 2, N'Ahmet Yılmaz', '12345678901', N'Buğday', 100, 'KGM', 10, 1000, 0, 20, 0, 0, 0)", pid);
+            try
+            {
+                var model = new MmBusiness().MmGetirByPId(pid);
+                model.EvrakNo = "MMK2026000000011";
+                model.Xslt = Xslt;
+                model.Kullanici = "ADMIN";
+
+                var xml = new MmServiceBootstrapper().MmXmlDokumaniOlustur(new fendaVan._0.Mm.Data.DokumanRequest { eMmModel = model });
+
+                Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+                var stopaj = System.Linq.Enumerable.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "TaxSubtotal"
+                    && System.Linq.Enumerable.Any(e.Descendants(), k => k.Name.LocalName == "TaxTypeCode" && k.Value == "0003"));
+                Assert.Equal(20m, decimal.Parse(System.Linq.Enumerable.First(stopaj.Elements(), e => e.Name.LocalName == "TaxAmount").Value, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            finally
+            {
+                Yaz("delete from DEMO_2026..MUSTAHSIL where P_ID = @P", pid);
+            }
+        }
+
         [Theory, InlineData("Dorlaria"), InlineData("KolaySoft")]
         public void ESmm_receipt_goes_through_the_integrator(string entegrator)
         {
@@ -200,6 +227,30 @@ namespace EDonusum.Tests
 
             GonderVeSorgula(entegrator, model.ETTN.ToString(), dokuman, sonNumara.Data.SessionId, servis.SmmKontrol, r => servis.SmmGonder(r, 1, 1),
                 servis.EttnyeGoreSmmSorgula, servis.SmmXmlIndir, servis.SmmPdfIndir);
+        }
+
+        [Fact]
+        public void A_Dorlaria_eSmm_with_withholding_totals_stoppage_and_VAT_as_its_tax_and_the_withholding_apart()
+        {
+            Baglan("Dorlaria");
+            GondericiFactory.Set(new eSmmGondericiBilgisi { Vkn = "1234567801", VDaire = "Kadıköy", Unvan = "DEMO MÜŞAVİRLİK", Ad = "Ayşe", Soyad = "Demir", CaddeSokak = "Moda Cad. No:1",
+                Semt = "Kadıköy", Sehir = "İstanbul", UlkeKodu = "TR", UlkeAdi = "TÜRKİYE", EPosta = "info@demo.example", VeriTabani = "DEMO" });
+            var model = new eSmmModel
+            {
+                ETTN = Guid.NewGuid(), BelgeTarihi = DateTime.Today, VeriTabani = "DEMO", SubeKodu = 1,
+                ToplamTutar = 1000, KdvTutari = 200, KdvOrani = 20, StopajTutari = 200, StopajOrani = 20, StopajKodu = "022",
+                TevkifatTutari = 100, TevkifatOrani = 50, TevkifatKodu = "602", OdenecekTutar = 900,
+                Vtckn = "9876543201", MukellefTuru = 1, Unvan = "ALICI SANAYİ A.Ş.", VDaire = "Çankaya", CaddeSokak = "Atatürk Blv. No:10", Semt = "Çankaya", Sehir = "Ankara",
+                UlkeKodu = "TR", EPosta = "muhasebe@alici.example", MalHizmetAdi = "Mali Müşavirlik Hizmeti", Xslt = Xslt, Kullanici = "ADMIN"
+            };
+
+            var xml = new SmmServiceBootstrapper().SmmXmlDokumaniOlustur(new DokumanRequest { eSmmModel = model }, 1, 1);
+
+            Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+            var makbuz = System.Linq.Enumerable.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "SelfEmployedReceipt");
+            Func<string, decimal> toplam = ad => decimal.Parse(System.Linq.Enumerable.Single(System.Linq.Enumerable.Single(makbuz.Elements(), e => e.Name.LocalName == ad).Elements(), e => e.Name.LocalName == "TaxAmount").Value, System.Globalization.CultureInfo.InvariantCulture);
+            Assert.Equal(400m, toplam("TaxTotal"));
+            Assert.Equal(100m, toplam("WithholdingTaxTotal"));
         }
     }
 }

@@ -73,10 +73,26 @@ namespace EDonusum.Tests
         [InlineData("1234.56", "BinİkiYüzOtuzDört TL ElliAltı Kr")]
         [InlineData("12.05", "Onİki TL Beş Kr")]
         [InlineData("2000000.01", "İkiMilyon TL Bir Kr")]
+        [InlineData("25000000.50", "YirmiBeşMilyon TL Elli Kr")]
         [InlineData("18", "OnSekiz TL")]
         public void YaziylaTlVer_writes_lira_and_kurus_in_words(string tutar, string yazi)
         {
             Assert.Equal(yazi, UBL21_Xml.TutarToString.YaziylaTlVer(decimal.Parse(tutar, CultureInfo.InvariantCulture), "TL", "Kr"));
+        }
+
+        [Fact]
+        public void HtmlFromXml_uses_the_XSLT_attached_after_another_document_reference()
+        {
+            string xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\" xmlns:inv=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\" "
+                + "xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\"><xsl:template match=\"/\"><html><body>Fatura <xsl:value-of select=\"/inv:Invoice/cbc:ID\"/></body></html></xsl:template></xsl:stylesheet>";
+            // a plain reference (how the invoice was sent) first, then the one carrying the layout
+            string xml = Fatura.Replace("<cbc:LineCountNumeric>1</cbc:LineCountNumeric>", "<cbc:LineCountNumeric>1</cbc:LineCountNumeric>"
+                + "<cac:AdditionalDocumentReference><cbc:ID>ELEKTRONIK</cbc:ID><cbc:IssueDate>2026-03-02</cbc:IssueDate><cbc:DocumentType>GONDERIM_SEKLI</cbc:DocumentType></cac:AdditionalDocumentReference>"
+                + "<cac:AdditionalDocumentReference><cbc:ID>3C1E9B52-6E0A-4F33-9D7B-0A1B2C3D4E5F</cbc:ID><cbc:IssueDate>2026-03-02</cbc:IssueDate><cac:Attachment>"
+                + "<cbc:EmbeddedDocumentBinaryObject characterSetCode=\"UTF-8\" encodingCode=\"Base64\" filename=\"DMO2026000000007.xslt\" mimeCode=\"application/xml\">"
+                + Convert.ToBase64String(Encoding.UTF8.GetBytes(xslt)) + "</cbc:EmbeddedDocumentBinaryObject></cac:Attachment></cac:AdditionalDocumentReference>");
+
+            Assert.Contains("Fatura DMO2026000000007", UBLFaturaCreate.HtmlFromXml(xml));
         }
 
         [Fact]

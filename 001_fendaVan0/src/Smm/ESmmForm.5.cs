@@ -205,6 +205,12 @@ namespace fendaVan._0.Smm
                 responseInfo.ErrorMessage = "Ön ek girilmeden işlem tamamlanamaz.";
                 return responseInfo;
             }
+            int portDegeri;
+            if (!int.TryParse(txtPort.Text, out portDegeri))
+            {
+                responseInfo.ErrorMessage = "Port bilgisi sayısal olmalıdır.";
+                return responseInfo;
+            }
             // Credentials are pushed to the shared globals before the XSLT list is fetched,
             // presumably because the service call uses them. This happens even if validation then
             // fails.
@@ -472,7 +478,7 @@ namespace fendaVan._0.Smm
 
         /// <summary>
         /// Runs on a worker thread. It sleeps for 4 seconds after showing the loading state, and an
-        /// early return on a design error leaves that loading state switched on.
+        /// early return on a design error switches that loading state off first.
         /// </summary>
         void GonderilecekBelgeHtmlGoster()
         {
@@ -482,6 +488,7 @@ namespace fendaVan._0.Smm
             var responseXslt = DefaultXsltGetir();
             if (!responseXslt.IsSuccessfull)
             {
+                SetLoadingGonderilecek(false);
                 MessageBox.Show(responseXslt.ErrorMessage);
                 return;
             }
@@ -504,7 +511,6 @@ namespace fendaVan._0.Smm
                     }
 
                     xmlDataModel.Aciklama = _smmBusiness.ESMMBelgeAciklama(UBL_Xml.Genel.JalbetroKullaniciAdi);
-                    gonderilenler.Add(xmlDataModel);
 
                     // Injects the amount written out in words, plus the optional description, at
                     // the marker "Açıklama:" followed by a non-breaking space in the XSLT. If the
@@ -512,7 +518,11 @@ namespace fendaVan._0.Smm
                     xmlDataModel.Xslt = responseXslt.Data.Replace("<xsl:text>Açıklama:\u00A0</xsl:text>", "<xsl:text>Açıklama: </xsl:text><p>Yazıyla: Yalnız " + TutarToString.YaziylaTlVer(xmlDataModel.OdenecekTutar, "TL", "Kr") + "</p>" + (!string.IsNullOrEmpty(xmlDataModel.Aciklama) ? "<p>" + xmlDataModel.Aciklama + "</p>" : ""));
                     // Each HTML file is named by ETTN inside viewPath. ViewPathExists is called
                     // above so the folder is in place before any file is saved.
-                    FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(xmlDataModel.Xslt, GonderilecekBelgeKaydet(xmlDataModel)), xmlDataModel.ETTN.ToString(), viewPath);
+                    string xml = GonderilecekBelgeKaydet(xmlDataModel);
+                    if (xml == null)
+                        continue;
+                    FileOperation.SaveHtmlFile(XsltOperation.ConvertToHtml(xmlDataModel.Xslt, xml), xmlDataModel.ETTN.ToString(), viewPath);
+                    gonderilenler.Add(xmlDataModel);
                 }
             }
             SetLoadingGonderilecek(false);

@@ -32,11 +32,11 @@ namespace TALRETRA
 		}
 
 		/// <summary>
-		/// The element name carries over along with the date value.
+		/// The element name carries over along with its own copy of the date value.
 		/// </summary>
 		public override System.Object Clone()
 		{
-			return (new DateType(this._elementName) { _primitiveValue = this._primitiveValue });
+			return (new DateType(this._elementName) { _primitiveValue = this._primitiveValue == null ? null : (LiquidTechnologies.Runtime.Net35.XmlDateTime)this._primitiveValue.Clone() });
 		}
 
 		protected override System.String TargetNamespace
@@ -55,10 +55,11 @@ namespace TALRETRA
 				return this._primitiveValue;
 			}
 
-			// Stored as given; the date mode comes from whatever the caller assigns.
+			// Copied into a new value kept in Date mode, whatever mode the caller's value has.
 			set
 			{
-				this._primitiveValue = value;
+				this._primitiveValue = new LiquidTechnologies.Runtime.Net35.XmlDateTime(LiquidTechnologies.Runtime.Net35.XmlDateTime.DateType.Date);
+				this._primitiveValue.SetDateTime(value, LiquidTechnologies.Runtime.Net35.XmlDateTime.DateType.Date);
 			}
 
 		}

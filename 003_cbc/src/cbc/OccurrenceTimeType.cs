@@ -28,23 +28,23 @@ namespace cbc
 		}
 
 		/// <summary>
-		/// Called by both constructors; leaves an empty xsd:dateTime value in place of the null
+		/// Called by both constructors; leaves an empty xsd:time value in place of the null
 		/// field default.
 		/// </summary>
 		protected override void Init ()
 		{
 			Registration.iRegistrationIndicator = 0;
-			this._primitiveValue = new XmlDateTime(XmlDateTime.DateType.XSD_DATETIME);
+			this._primitiveValue = new XmlDateTime(XmlDateTime.DateType.Time);
 		}  
 
 		/// <summary>
-		/// The clone is built with this instance's element name, then given the same value
-		/// reference.
+		/// The clone is built with this instance's element name, then given its own copy of the
+		/// value.
 		/// </summary>
 		public override object Clone ()
 		{
 			OccurrenceTimeType lVarOccurrenceTimeType = new OccurrenceTimeType(this._elementName);
-			lVarOccurrenceTimeType._primitiveValue = this._primitiveValue;
+			lVarOccurrenceTimeType._primitiveValue = this._primitiveValue == null ? null : (XmlDateTime)this._primitiveValue.Clone();
 			return lVarOccurrenceTimeType;
 		}
 

@@ -78,10 +78,10 @@ namespace fendaVan._0.Mm.Dorlaria.Document
             creditNote.CreditNoteLine = CreditNoteLines(mmModel);
 
 
-            // The list is static and shared by every instance: it is reset only when current is 1,
-            // so a batch must start at 1 or the previous batch's receipts stay in it, and a first
-            // call with current 0 throws because the list is still null.
-            if (current == 1)
+            // The list is static and shared by every instance: it is reset when current is 1 or
+            // less, or when it has not been created yet, so a batch starts at 1 and a call with
+            // current 0 holds only its own receipt.
+            if (current <= 1 || _dorlariaMmList == null)
                 _dorlariaMmList = new List<CreditNote>();
 
             // Each call appends to the shared list, so the returned document holds every receipt
@@ -373,7 +373,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                           Value = mmModel.eMmKalemModel.Sum(x=> x.StopajTutari)
                        },
 
-                         Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.StopajOrani != 0).StopajOrani,
+                         Percent = mmModel.eMmKalemModel.Select(x => x.StopajOrani).FirstOrDefault(x => x != 0),
 
                        TaxCategory = new BaseTaxCategoryType
                        {
@@ -404,7 +404,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                         Value = mmModel.eMmKalemModel.Sum(x => x.MeraFonuTutari)
                     },
 
-                    Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.MeraFonuOrani != 0).MeraFonuOrani,
+                    Percent = mmModel.eMmKalemModel.Select(x => x.MeraFonuOrani).FirstOrDefault(x => x != 0),
                      
                     TaxCategory = new BaseTaxCategoryType
                     {
@@ -434,7 +434,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                         Value = mmModel.eMmKalemModel.Sum(x => x.SgkPrimKesintiTutari)
                     },
 
-                    Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.SgkPrimKesintiOrani != 0).SgkPrimKesintiOrani,
+                    Percent = mmModel.eMmKalemModel.Select(x => x.SgkPrimKesintiOrani).FirstOrDefault(x => x != 0),
 
                     
                     TaxCategory = new BaseTaxCategoryType
@@ -465,7 +465,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                         Value = mmModel.eMmKalemModel.Sum(x => x.BorsaTescilTutari)
                     },
 
-                    Percent = mmModel.eMmKalemModel.FirstOrDefault(x=> x.BorsaTescilOrani !=0).BorsaTescilOrani,
+                    Percent = mmModel.eMmKalemModel.Select(x => x.BorsaTescilOrani).FirstOrDefault(x => x != 0),
 
                     TaxCategory = new BaseTaxCategoryType
                     {

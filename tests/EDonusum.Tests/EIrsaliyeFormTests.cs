@@ -105,11 +105,7 @@ namespace EDonusum.Tests
             {
                 // the company sends the seeded waybill to the second mailbox, which rejects its line's 60 pieces and states nothing received
                 var ettn = Guid.NewGuid().ToString().ToUpper();
-                var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
-                model.ETTN = ettn;
-                model.EvrakNo = "IRS2026" + (DateTime.Now.Ticks % 1000000000).ToString("D9");
-                model.EvrakTarihi = DateTime.Today;
-                model.Xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>";
+                var model = SeededWaybill(ettn, "IRS2026");
                 var belge = new fendaVan._0.Irsaliye.Dorlaria.Document.ErsaliyeDorlariaDocument();
                 string cevap;
                 using (var c = new fendaVan._0.EDorlariaWs.FirmboxSoapClient())
@@ -132,16 +128,23 @@ namespace EDonusum.Tests
             }
         }
 
+        /// <summary>The seeded waybill under a new ETTN and number, dated today, with an empty design.</summary>
+        static fendaVan._0.Irsaliye.Data.eIrsaliyeModel SeededWaybill(string ettn, string prefix)
+        {
+            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
+            model.ETTN = ettn;
+            model.EvrakNo = prefix + (DateTime.Now.Ticks % 1000000000).ToString("D9");
+            model.EvrakTarihi = DateTime.Today;
+            model.Xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>";
+            return model;
+        }
+
         /// <summary>The second mailbox sends the seeded waybill, its parties swapped and dated today, to the company;
         /// the window lists it from the integrator and saves it among the received ones.</summary>
         static string TakeIn(Pencere p)
         {
             var ettn = Guid.NewGuid().ToString().ToUpper();
-            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
-            model.ETTN = ettn;
-            model.EvrakNo = "ALC2026" + (DateTime.Now.Ticks % 1000000000).ToString("D9");
-            model.EvrakTarihi = DateTime.Today;
-            model.Xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>";
+            var model = SeededWaybill(ettn, "ALC2026");
             var belge = new fendaVan._0.Irsaliye.Dorlaria.Document.ErsaliyeDorlariaDocument();
             var dokuman = belge.DokumaniOlustur(model, 1, 1);
             var irsaliye = ((fendaVan._0.Dorlaria.DespatchAdvices)dokuman.Item).DespatchAdvice[0];

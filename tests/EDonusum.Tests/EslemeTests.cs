@@ -19,18 +19,7 @@ namespace EDonusum.Tests
         [Fact]
         public void A_unit_picked_in_the_mapping_grid_is_saved_as_its_code()
         {
-            StandIns.SqlServer();
-            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
-            var klasor = Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
-            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "2", "0", "Dorlaria", "", "1", "0", "", "", "", "" });
-            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
-            Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
-            // the program's own tables (UNITCODELIST with its first mappings), as its start-up creates them
-            foreach (var komut in XDocument.Load(Path.Combine(klasor, "eDonusum", "References", "zirvegenel.xml")).Root.Elements("Komut"))
-                Genel.genelConn.KomutCalistir(komut.Value, Genel.ConnType);
-            void Cagir(Form form, string handler) =>
-                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, System.EventArgs.Empty });
+            Kur();
             try
             {
                 using (var form = new BirimEslemeForm())
@@ -55,26 +44,16 @@ namespace EDonusum.Tests
         [Fact]
         public void A_stock_unit_left_unmapped_does_not_stop_saving_the_others()
         {
-            StandIns.SqlServer();
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
-            var klasor = Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
-            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "2", "0", "Dorlaria", "", "1", "0", "", "", "", "" });
-            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
-            Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
-            foreach (var komut in XDocument.Load(Path.Combine(klasor, "eDonusum", "References", "zirvegenel.xml")).Root.Elements("Komut"))
-                Genel.genelConn.KomutCalistir(komut.Value, Genel.ConnType);
+            Kur();
             // a stock card counted in DESTE, a unit with no UBL code mapped yet
             Genel.ticariConn.KomutCalistir("insert into STOKGEN (P_ID, STK, STA, STB) values (@P, 'STK901', N'Oyun Kağıdı', 'DESTE')", Genel.ConnType, new Dictionary<string, object> { { "@P", "6F1C2A3B-0901-4000-8000-000000000901" } });
             try
             {
                 using (var form = new BirimEslemeForm())
                 {
-                    void Cagir(string handler) =>
-                        form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, System.EventArgs.Empty });
-                    Cagir("BirimEslemeForm_Load");
+                    Cagir(form, "BirimEslemeForm_Load");
                     ((DataGridView)form.Controls.Find("dgBirimEsle", true)[0]).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ZIRVEBIRIM"].Value == "KG").Cells["UNITCODE"].Value = "LTR";
-                    Cagir("btnKaydetKapat_Click");
+                    Cagir(form, "btnKaydetKapat_Click");
                 }
 
                 Assert.Equal("LTR", Genel.genelConn.TablodanRowOku("select UNITCODE from UNITCODELIST where ZIRVEBIRIM = 'KG'", Genel.ConnType)["UNITCODE"]);
@@ -86,5 +65,23 @@ namespace EDonusum.Tests
                 Genel.genelConn.KomutCalistir("update UNITCODELIST set UNITCODE = @K where ZIRVEBIRIM = @Z", Genel.ConnType, new Dictionary<string, object> { { "@K", "KGM" }, { "@Z", "KG" } });
             }
         }
+
+        /// <summary>Connects to the stand-in's databases as the program's start does (module 2, Dorlaria) and creates
+        /// the program's own tables (UNITCODELIST with its first mappings), as its start-up does.</summary>
+        static void Kur()
+        {
+            StandIns.SqlServer();
+            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
+            var klasor = Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "2", "0", "Dorlaria", "", "1", "0", "", "", "", "" });
+            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
+            Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
+            foreach (var komut in XDocument.Load(Path.Combine(klasor, "eDonusum", "References", "zirvegenel.xml")).Root.Elements("Komut"))
+                Genel.genelConn.KomutCalistir(komut.Value, Genel.ConnType);
+        }
+
+        static void Cagir(Form form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, System.EventArgs.Empty });
     }
 }

@@ -198,6 +198,8 @@ namespace EDonusum.Tests
             DataRow kalem = Satirlar(guid)[0];
             Assert.Equal(new object[] { "6F1C2A3B-0021-4000-8000-000000000021", "STK001", 1, "ADET", 10m, 125.00m },
                 new object[] { kalem["STOKP_ID"], kalem["STK"], Convert.ToInt32(kalem["STOKREF"]), kalem["STB"], D(kalem["GRMIK"]), D(kalem["GRTUTARTL"]) });
+            // STK001 counts its second unit (KUTU, 50) with "*", and the line keeps that operation.
+            Assert.Equal(new object[] { "*", 50m }, new object[] { kalem["BR2ISLEM"], D(kalem["ANABROR2"]) });
         }
 
         [Fact]
@@ -290,20 +292,8 @@ namespace EDonusum.Tests
             Baglan();
             string no = "ALC" + DateTime.Now.ToString("yyMMddHHmmssfff");
             string guid = GelenFatura(no);
-            // 4 x 25.00 EUR at 30.00 TL (EUR is the ERP currency 2 of the sample data), 20 % KDV.
-            string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Invoice " + Ns + "><cbc:ProfileID>TICARIFATURA</cbc:ProfileID><cbc:ID>" + no + "</cbc:ID>"
-                + "<cbc:UUID>" + Guid.NewGuid() + "</cbc:UUID><cbc:IssueDate>2026-12-07</cbc:IssueDate><cbc:InvoiceTypeCode>SATIS</cbc:InvoiceTypeCode>"
-                + "<cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>"
-                + "<cac:AccountingSupplierParty>" + Party("9876543201", "ALICI SANAYİ A.Ş.") + "</cac:AccountingSupplierParty>"
-                + "<cac:AccountingCustomerParty>" + Party("1234567801", "DEMO TİCARET A.Ş.") + "</cac:AccountingCustomerParty>"
-                + "<cac:PricingExchangeRate><cbc:SourceCurrencyCode>EUR</cbc:SourceCurrencyCode><cbc:TargetCurrencyCode>TRY</cbc:TargetCurrencyCode>"
-                + "<cbc:CalculationRate>30.00</cbc:CalculationRate></cac:PricingExchangeRate>"
-                + Kdv("100.00", "20.00", "20").Replace("TRY", "EUR")
-                + "<cac:LegalMonetaryTotal><cbc:LineExtensionAmount currencyID=\"EUR\">100.00</cbc:LineExtensionAmount><cbc:TaxExclusiveAmount currencyID=\"EUR\">100.00</cbc:TaxExclusiveAmount>"
-                + "<cbc:TaxInclusiveAmount currencyID=\"EUR\">120.00</cbc:TaxInclusiveAmount><cbc:PayableAmount currencyID=\"EUR\">120.00</cbc:PayableAmount></cac:LegalMonetaryTotal>"
-                + "<cac:InvoiceLine><cbc:ID>1</cbc:ID><cbc:InvoicedQuantity unitCode=\"C62\">4</cbc:InvoicedQuantity><cbc:LineExtensionAmount currencyID=\"EUR\">100.00</cbc:LineExtensionAmount>"
-                + Kdv("100.00", "20.00", "20").Replace("TRY", "EUR") + "<cac:Item><cbc:Name>Toner " + no + "</cbc:Name></cac:Item>"
-                + "<cac:Price><cbc:PriceAmount currencyID=\"EUR\">25.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine></Invoice>";
+            // 20 % KDV.
+            string xml = EurFatura(no, Kdv("100.00", "20.00", "20").Replace("TRY", "EUR"), "120.00");
 
             var sonuc = Aktar(guid, xml);
 
@@ -318,43 +308,15 @@ namespace EDonusum.Tests
         }
 
         [Fact]
-        public void A_line_written_against_a_stock_card_keeps_the_cards_unit_2_operation()
-        {
-            Baglan();
-            string no = "ALC" + DateTime.Now.ToString("yyMMddHHmmssfff");
-            // STK001 counts its second unit (KUTU, 50) with "*".
-            Yaz("insert into EF_STOKLAR (STOKADI, STOKP_ID, BIRIMKODU, CARIP_ID, FATIP, SELLERITEMID) values (N'Tükenmez', '6F1C2A3B-0021-4000-8000-000000000021', 1, '6F1C2A3B-0011-4000-8000-000000000011', 'N', @NO)", "@NO", no);
-            string guid = GelenFatura(no);
-
-            var sonuc = Aktar(guid, Fatura(no, "Mavi Tükenmez", no));
-
-            Assert.Empty(sonuc.Item2);
-            Assert.True(sonuc.Item1);
-            DataRow kalem = Satirlar(guid)[0];
-            Assert.Equal(new object[] { "STK001", "*", 50m }, new object[] { kalem["STK"], kalem["BR2ISLEM"], D(kalem["ANABROR2"]) });
-        }
-
-        [Fact]
         public void A_partly_exempt_foreign_currency_line_keeps_its_exempt_amount_in_lira_at_the_invoice_rate()
         {
             Baglan();
             string no = "ALC" + DateTime.Now.ToString("yyMMddHHmmssfff");
             string guid = GelenFatura(no);
-            // 4 x 25.00 EUR at 30.00 TL; of the 20.00 EUR KDV at 20 % only 10.00 is charged, half is exempt (code 301).
+            // Of the 20.00 EUR KDV at 20 % only 10.00 is charged, half is exempt (code 301).
             string kdv = Kdv("100.00", "10.00", "20").Replace("TRY", "EUR")
                 .Replace("<cac:TaxScheme>", "<cbc:TaxExemptionReasonCode>301</cbc:TaxExemptionReasonCode><cbc:TaxExemptionReason>11/1-a Mal ihracatı</cbc:TaxExemptionReason><cac:TaxScheme>");
-            string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Invoice " + Ns + "><cbc:ProfileID>TICARIFATURA</cbc:ProfileID><cbc:ID>" + no + "</cbc:ID>"
-                + "<cbc:UUID>" + Guid.NewGuid() + "</cbc:UUID><cbc:IssueDate>2026-12-07</cbc:IssueDate><cbc:InvoiceTypeCode>SATIS</cbc:InvoiceTypeCode>"
-                + "<cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>"
-                + "<cac:AccountingSupplierParty>" + Party("9876543201", "ALICI SANAYİ A.Ş.") + "</cac:AccountingSupplierParty>"
-                + "<cac:AccountingCustomerParty>" + Party("1234567801", "DEMO TİCARET A.Ş.") + "</cac:AccountingCustomerParty>"
-                + "<cac:PricingExchangeRate><cbc:SourceCurrencyCode>EUR</cbc:SourceCurrencyCode><cbc:TargetCurrencyCode>TRY</cbc:TargetCurrencyCode>"
-                + "<cbc:CalculationRate>30.00</cbc:CalculationRate></cac:PricingExchangeRate>" + kdv
-                + "<cac:LegalMonetaryTotal><cbc:LineExtensionAmount currencyID=\"EUR\">100.00</cbc:LineExtensionAmount><cbc:TaxExclusiveAmount currencyID=\"EUR\">100.00</cbc:TaxExclusiveAmount>"
-                + "<cbc:TaxInclusiveAmount currencyID=\"EUR\">110.00</cbc:TaxInclusiveAmount><cbc:PayableAmount currencyID=\"EUR\">110.00</cbc:PayableAmount></cac:LegalMonetaryTotal>"
-                + "<cac:InvoiceLine><cbc:ID>1</cbc:ID><cbc:InvoicedQuantity unitCode=\"C62\">4</cbc:InvoicedQuantity><cbc:LineExtensionAmount currencyID=\"EUR\">100.00</cbc:LineExtensionAmount>"
-                + kdv + "<cac:Item><cbc:Name>Toner " + no + "</cbc:Name></cac:Item>"
-                + "<cac:Price><cbc:PriceAmount currencyID=\"EUR\">25.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine></Invoice>";
+            string xml = EurFatura(no, kdv, "110.00");
 
             var sonuc = Aktar(guid, xml);
 
@@ -363,5 +325,21 @@ namespace EDonusum.Tests
             DataRow satir = Satirlar(guid)[0];
             Assert.Equal(new object[] { 50m, 50m, 1500m }, new object[] { D(satir["KDVISTY"]), D(satir["KDVISTD"]), D(satir["KDVISTTL"]) });
         }
+
+        /// <summary>An invoice of 4 x 25.00 EUR at 30.00 TL (EUR is the ERP currency 2 of the sample data) with one line,
+        /// the given KDV total (as EUR) on the invoice and on its line, and the given payable amount.</summary>
+        static string EurFatura(string no, string kdv, string odenecek) =>
+            "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Invoice " + Ns + "><cbc:ProfileID>TICARIFATURA</cbc:ProfileID><cbc:ID>" + no + "</cbc:ID>"
+                + "<cbc:UUID>" + Guid.NewGuid() + "</cbc:UUID><cbc:IssueDate>2026-12-07</cbc:IssueDate><cbc:InvoiceTypeCode>SATIS</cbc:InvoiceTypeCode>"
+                + "<cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>"
+                + "<cac:AccountingSupplierParty>" + Party("9876543201", "ALICI SANAYİ A.Ş.") + "</cac:AccountingSupplierParty>"
+                + "<cac:AccountingCustomerParty>" + Party("1234567801", "DEMO TİCARET A.Ş.") + "</cac:AccountingCustomerParty>"
+                + "<cac:PricingExchangeRate><cbc:SourceCurrencyCode>EUR</cbc:SourceCurrencyCode><cbc:TargetCurrencyCode>TRY</cbc:TargetCurrencyCode>"
+                + "<cbc:CalculationRate>30.00</cbc:CalculationRate></cac:PricingExchangeRate>" + kdv
+                + "<cac:LegalMonetaryTotal><cbc:LineExtensionAmount currencyID=\"EUR\">100.00</cbc:LineExtensionAmount><cbc:TaxExclusiveAmount currencyID=\"EUR\">100.00</cbc:TaxExclusiveAmount>"
+                + "<cbc:TaxInclusiveAmount currencyID=\"EUR\">" + odenecek + "</cbc:TaxInclusiveAmount><cbc:PayableAmount currencyID=\"EUR\">" + odenecek + "</cbc:PayableAmount></cac:LegalMonetaryTotal>"
+                + "<cac:InvoiceLine><cbc:ID>1</cbc:ID><cbc:InvoicedQuantity unitCode=\"C62\">4</cbc:InvoicedQuantity><cbc:LineExtensionAmount currencyID=\"EUR\">100.00</cbc:LineExtensionAmount>"
+                + kdv + "<cac:Item><cbc:Name>Toner " + no + "</cbc:Name></cac:Item>"
+                + "<cac:Price><cbc:PriceAmount currencyID=\"EUR\">25.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine></Invoice>";
     }
 }

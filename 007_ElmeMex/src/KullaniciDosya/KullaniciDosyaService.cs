@@ -61,9 +61,14 @@ namespace ElmeMex.KullaniciDosya
                 for (int i = 0; i < donusSayisi; i++)
                 {
                     start += 100; end += 100;
-                    // Later page responses are not checked for IsSuccessfull before their list is
+                    // Later page responses are checked for IsSuccessfull before their list is
                     // read.
                     response = await DosyaBilgisiniGetir(klasorId, start, end);
+                    if (!response.IsSuccessfull)
+                        return new ResponseInfo<List<DosyaSema>>
+                        {
+                            ErrorMessage = response.ErrorMessage,
+                        };
                     fileResponse.Data.AddRange(response.Data.DosyaListesi);
                 }
             }

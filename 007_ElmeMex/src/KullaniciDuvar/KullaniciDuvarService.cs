@@ -15,7 +15,7 @@ namespace ElmeMex.KullaniciDuvar
         readonly TicketParam _ticketParam;
         public KullaniciDuvarService(string domain, TicketParam ticketParam)
         {
-            _baseUri = "http://" + domain + "/DasMobileServices/Service.svc";
+            _baseUri = "https://" + domain + "/DasMobileServices/Service.svc";
             _ticketParam = ticketParam;
         }
 

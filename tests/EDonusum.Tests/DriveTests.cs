@@ -58,6 +58,8 @@ namespace EDonusum.Tests
             var getir = await service.EModulDosyaGetir(payLoad.Adi, "1234567801", Modul.EFatura_EArsivFatura_EMm, ModulTipi.Giden);
             Assert.True(getir.IsSuccessfull, getir.ErrorMessage);
             Assert.Equal(pdf, getir.Data);
+            // The same name under the other direction's folder is not this file.
+            Assert.False((await service.EModulDosyaGetir(payLoad.Adi, "1234567801", Modul.EFatura_EArsivFatura_EMm, ModulTipi.Gelen)).IsSuccessfull);
         }
 
         [Fact]

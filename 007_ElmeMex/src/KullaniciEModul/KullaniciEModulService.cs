@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using ElmeMex.KullaniciDosya;
@@ -167,14 +168,23 @@ namespace ElmeMex.KullaniciEModul
                 response.ErrorMessage = "Vtckn boş olamaz.";
                 return response;
             }
+            DateTime tarih;
+            DateTime.TryParseExact(adi.Length >= 10 ? adi.Substring(0, 10) : adi, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih);
             var payLoad = new EModulPayLoad()
             {
                 Adi = adi,
                 GondericiVtckn = vtckn,
                 GonderilenVtckn = "",
                 Modul = modul,
-                ModulTipi = modulTipi
+                ModulTipi = modulTipi,
+                Tarih = tarih
             };
+            payLoad.Path =
+                payLoad.Modul.GetDescription() + "\\" +
+                payLoad.GondericiVtckn + "\\" +
+                payLoad.Tarih.Year + "\\" +
+                (payLoad.Tarih.Month.ToString().Length == 1 ? "0" + payLoad.Tarih.Month : payLoad.Tarih.Month.ToString()) + "\\" +
+                payLoad.ModulTipi.GetDescription();
             var klasorGetir = await EModulKlasorGetir(payLoad);
             if (!klasorGetir.IsSuccessfull)
             {

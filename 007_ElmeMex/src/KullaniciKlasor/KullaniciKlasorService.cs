@@ -16,7 +16,7 @@ namespace ElmeMex.KullaniciKlasor
 
         public KullaniciKlasorService(string domain, TicketParam ticketParam, WeltaViaParam weltaViaParam)
         {
-            _baseUri = "http://" + domain + "/DasMobileServices/Service.svc";
+            _baseUri = "https://" + domain + "/DasMobileServices/Service.svc";
             _ticketParam = ticketParam;
             _weltaViaParam = weltaViaParam;
         }

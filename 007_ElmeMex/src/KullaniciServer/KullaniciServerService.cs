@@ -22,7 +22,7 @@ namespace ElmeMex.KullaniciServer
             {
                 return new ResponseInfo<string>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{ await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{kullaniciAdi}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{ await response.Content.ReadAsStringAsync()}"
                 };
             }
 

@@ -14,7 +14,7 @@ namespace ElmeMex.KullaniciTicket
 
         public KullaniciTicketService(string domain, WeltaViaParam weltaViaParam)
         {
-            _baseUri = "http://" + domain + "/DasMobileServices/Service.svc";
+            _baseUri = "https://" + domain + "/DasMobileServices/Service.svc";
             _weltaViaParam = weltaViaParam;
         }
         public async Task<ResponseInfo<TicketParam>> TicketAl(KullaniciParam kullaniciParametreleri)

@@ -92,7 +92,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<DosyaSemaResponse>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var output = JsonConvert.DeserializeObject<DosyaSemaResponse>(await response.Content.ReadAsStringAsync());
@@ -121,7 +121,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<string>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var metaData = JsonConvert.DeserializeObject<DosyaMetaData>(await response.Content.ReadAsStringAsync());
@@ -166,7 +166,7 @@ namespace ElmeMex.KullaniciDosya
 
                 if (!response.IsSuccessStatusCode)
                 {
-                    result.ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}";
+                    result.ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}";
                     return result;
                 }
 
@@ -199,7 +199,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<Guid>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var dosyaId = JsonConvert.DeserializeObject<Guid>(await response.Content.ReadAsStringAsync());
@@ -314,7 +314,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<DosyaResponsePayload>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var output = JsonConvert.DeserializeObject<DosyaResponsePayload>(await response.Content.ReadAsStringAsync());
@@ -359,7 +359,7 @@ namespace ElmeMex.KullaniciDosya
                 if (!response.IsSuccessStatusCode)
                     return new ResponseInfo<byte[]>
                     {
-                        ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}",
+                        ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}",
                     };
 
                 var output = await response.Content.ReadAsByteArrayAsync();

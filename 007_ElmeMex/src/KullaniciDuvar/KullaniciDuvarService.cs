@@ -33,7 +33,7 @@ namespace ElmeMex.KullaniciDuvar
             {
                 return new ResponseInfo<KlasorSema>()
                 {
-                    ErrorMessage = await response.RequestMessage.Content.ReadAsStringAsync() + Environment.NewLine + response.ReasonPhrase + Environment.NewLine + await response.Content.ReadAsStringAsync()
+                    ErrorMessage = postData + Environment.NewLine + response.ReasonPhrase + Environment.NewLine + await response.Content.ReadAsStringAsync()
                 };
             }
             var json = await response.Content.ReadAsStringAsync();

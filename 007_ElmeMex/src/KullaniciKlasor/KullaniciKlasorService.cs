@@ -35,7 +35,7 @@ namespace ElmeMex.KullaniciKlasor
             {
                 return new ResponseInfo<KlasorSemaResponse>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{istek}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
             }
 
@@ -95,7 +95,7 @@ namespace ElmeMex.KullaniciKlasor
             {
                 return new ResponseInfo<int>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{istek}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
             }
 
@@ -134,7 +134,7 @@ namespace ElmeMex.KullaniciKlasor
                 return new ResponseInfo<long>
                 {
                     ErrorMessage =
-                        $"{await response.RequestMessage.Content.ReadAsStringAsync()}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                        $"{istek}{System.Environment.NewLine}{response.ReasonPhrase}{System.Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
             }
 

@@ -472,7 +472,7 @@ namespace Integrators
         {
             return queues.Values.Where(q => q.Vkn == a.Vkn && (queueId == null || q.Id == queueId) && q.Date >= from && q.Date <= to).OrderBy(q => q.Date)
                 .Select(q => O("DocumentQueueState", F("QueueId", q.Id), F("AccountId", a.Id), F("IssueDate", q.Date), F("IncorrectDocumentUUID", q.Error != null ? q.DocUuid : null),
-                    O("QueueStatus", F("Code", q.Error != null ? "0" : "1"), F("Description", q.Error ?? "İşlendi"))));
+                    O("QueueStatus", F("Code", q.Error != null ? "0" : "100"), F("Description", q.Error ?? "İşlendi"))));
         }
 
         // ------------------------------------------------------------------ credits

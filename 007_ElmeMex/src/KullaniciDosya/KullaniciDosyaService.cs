@@ -61,9 +61,14 @@ namespace ElmeMex.KullaniciDosya
                 for (int i = 0; i < donusSayisi; i++)
                 {
                     start += 100; end += 100;
-                    // Later page responses are not checked for IsSuccessfull before their list is
+                    // Later page responses are checked for IsSuccessfull before their list is
                     // read.
                     response = await DosyaBilgisiniGetir(klasorId, start, end);
+                    if (!response.IsSuccessfull)
+                        return new ResponseInfo<List<DosyaSema>>
+                        {
+                            ErrorMessage = response.ErrorMessage,
+                        };
                     fileResponse.Data.AddRange(response.Data.DosyaListesi);
                 }
             }
@@ -87,7 +92,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<DosyaSemaResponse>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var output = JsonConvert.DeserializeObject<DosyaSemaResponse>(await response.Content.ReadAsStringAsync());
@@ -116,7 +121,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<string>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var metaData = JsonConvert.DeserializeObject<DosyaMetaData>(await response.Content.ReadAsStringAsync());
@@ -161,7 +166,7 @@ namespace ElmeMex.KullaniciDosya
 
                 if (!response.IsSuccessStatusCode)
                 {
-                    result.ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}";
+                    result.ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}";
                     return result;
                 }
 
@@ -194,7 +199,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<Guid>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var dosyaId = JsonConvert.DeserializeObject<Guid>(await response.Content.ReadAsStringAsync());
@@ -309,7 +314,7 @@ namespace ElmeMex.KullaniciDosya
             if (!response.IsSuccessStatusCode)
                 return new ResponseInfo<DosyaResponsePayload>
                 {
-                    ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
+                    ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}"
                 };
 
             var output = JsonConvert.DeserializeObject<DosyaResponsePayload>(await response.Content.ReadAsStringAsync());
@@ -354,7 +359,7 @@ namespace ElmeMex.KullaniciDosya
                 if (!response.IsSuccessStatusCode)
                     return new ResponseInfo<byte[]>
                     {
-                        ErrorMessage = $"{await response.RequestMessage.Content.ReadAsStringAsync()}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}",
+                        ErrorMessage = $"{postData}{Environment.NewLine}{response.ReasonPhrase}{Environment.NewLine}{await response.Content.ReadAsStringAsync()}",
                     };
 
                 var output = await response.Content.ReadAsByteArrayAsync();

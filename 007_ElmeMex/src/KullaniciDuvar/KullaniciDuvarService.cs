@@ -15,7 +15,7 @@ namespace ElmeMex.KullaniciDuvar
         readonly TicketParam _ticketParam;
         public KullaniciDuvarService(string domain, TicketParam ticketParam)
         {
-            _baseUri = "http://" + domain + "/DasMobileServices/Service.svc";
+            _baseUri = "https://" + domain + "/DasMobileServices/Service.svc";
             _ticketParam = ticketParam;
         }
 
@@ -33,7 +33,7 @@ namespace ElmeMex.KullaniciDuvar
             {
                 return new ResponseInfo<KlasorSema>()
                 {
-                    ErrorMessage = await response.RequestMessage.Content.ReadAsStringAsync() + Environment.NewLine + response.ReasonPhrase + Environment.NewLine + await response.Content.ReadAsStringAsync()
+                    ErrorMessage = postData + Environment.NewLine + response.ReasonPhrase + Environment.NewLine + await response.Content.ReadAsStringAsync()
                 };
             }
             var json = await response.Content.ReadAsStringAsync();

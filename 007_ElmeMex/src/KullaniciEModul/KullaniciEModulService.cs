@@ -109,13 +109,19 @@ namespace ElmeMex.KullaniciEModul
                 payLoad.Adi += "_Iptal";
             }
             payLoad.Adi += ".pdf";
-            payLoad.Path =
+            payLoad.Path = KlasorYolu(payLoad);
+            return response;
+        }
+
+        /// <summary>The folder of a document: Modul\Vtckn\Year\Month\ModulTipi.</summary>
+        static string KlasorYolu(EModulPayLoad payLoad)
+        {
+            return
                 payLoad.Modul.GetDescription() + "\\" +
                 payLoad.GondericiVtckn + "\\" +
                 payLoad.Tarih.Year + "\\" +
                 (payLoad.Tarih.Month.ToString().Length == 1 ? "0" + payLoad.Tarih.Month : payLoad.Tarih.Month.ToString()) + "\\" +
                 payLoad.ModulTipi.GetDescription();
-            return response;
         }
 
         async Task<ResponseInfo<long>> EModulKlasorGetir(EModulPayLoad payLoad)
@@ -179,12 +185,7 @@ namespace ElmeMex.KullaniciEModul
                 ModulTipi = modulTipi,
                 Tarih = tarih
             };
-            payLoad.Path =
-                payLoad.Modul.GetDescription() + "\\" +
-                payLoad.GondericiVtckn + "\\" +
-                payLoad.Tarih.Year + "\\" +
-                (payLoad.Tarih.Month.ToString().Length == 1 ? "0" + payLoad.Tarih.Month : payLoad.Tarih.Month.ToString()) + "\\" +
-                payLoad.ModulTipi.GetDescription();
+            payLoad.Path = KlasorYolu(payLoad);
             var klasorGetir = await EModulKlasorGetir(payLoad);
             if (!klasorGetir.IsSuccessfull)
             {

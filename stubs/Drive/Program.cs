@@ -1,4 +1,4 @@
-// Stand-in for the Drive REST file store (the "DasMobileServices" WCF-REST service) that 007_ElmeMex calls.
+// Stand-in for the Drive REST file store (the "DasMobileServices" WCF-REST service) that ElmeMex calls.
 // It answers the client's 12 POST operations on 127.0.0.1 over http (default port 80) and https (default
 // port 443) for one host name (default weltavia.com, which /etc/hosts maps to 127.0.0.1), and keeps the
 // folders and files on disk under its data folder. Each body is a UTF-8 string of '~'-separated fields in the

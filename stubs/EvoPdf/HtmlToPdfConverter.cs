@@ -1,5 +1,5 @@
 // Stand-in for the EvoPdf HTML-to-PDF converter library (not served by any package registry).
-// It holds only the types and members 006_Extensions' PdfHelper uses and converts for real by
+// It holds only the types and members Extensions' PdfHelper uses and converts for real by
 // handing the HTML on to Debian's wkhtmltopdf (run headless with QT_QPA_PLATFORM=offscreen).
 // Debian's wkhtmltopdf is built on an unpatched Qt, so bookmarks, viewer page mode, compression,
 // JPEG quality, font embedding and link switches cannot be passed on; those settings are kept only.

@@ -1,11 +1,11 @@
-// Stand-in for the two e-document integrators' SOAP web services that 001_fendaVan0 calls and that
+// Stand-in for the two e-document integrators' SOAP web services that fendaVan0 calls and that
 // cannot be had here:
 //  - Dorlaria (first port, e.g. 8701): /FirmboxService (FirmboxSoap, namespace http://dorlaria.example/firmbox/)
 //    and /CreditService (CreditServiceSoap, namespace http://dorlaria.example/credit/);
 //  - KolaySoft (second port, e.g. 8702): /InvoiceWS, /EArsivInvoiceWS, /QueryDocumentWS, /EArchiveVoucherWS,
 //    /DespatchWS, /QueryDespatchWS, /UserServiceWS (namespaces as in the client proxies).
 // SOAP 1.1 document/literal, wrapped, parts and fields unqualified, results in <return>, as the program's
-// WCF clients (001_fendaVan0/src/*Ws*) send and read them. Listens on 127.0.0.1 only.
+// WCF clients (fendaVan0/src/*Ws*) send and read them. Listens on 127.0.0.1 only.
 // It keeps every document it is sent (under <dataDir>), checks it, gives it a status that moves on
 // (queued, then delivered/accepted one second later, then the receiver's answer), delivers invoices,
 // despatch advices and replies addressed to the other known mailbox, renders HTML (the document's

@@ -1,6 +1,6 @@
 // Stand-in for Telerik UI for WinForms (Telerik.WinControls, .UI, .GridView, .PdfViewer, .RichTextEditor), which no
-// package registry serves. It holds only the types and members that 001_fendaVan0, 004_UBLJalbetroImportUBL21 and
-// 005_UBLXml use, in the namespaces they name, built on plain WinForms so the controls really show and work:
+// package registry serves. It holds only the types and members that fendaVan0, UBLJalbetroImport_UBL2.1 and
+// UBL_Xml use, in the namespaces they name, built on plain WinForms so the controls really show and work:
 // the Rad* controls derive from their WinForms counterparts, RadSplitButton drops down a menu of its items,
 // RadGridView shows a DataGridView (RadGridView.cs), RadPdfViewer shows the pages rendered by poppler-utils
 // pdftoppm (RadPdfViewer.cs) and RadRichTextEditor shows its document model in a RichTextBox (RadRichTextEditor.cs).

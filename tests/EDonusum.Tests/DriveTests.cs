@@ -12,7 +12,7 @@ using Xunit;
 
 namespace EDonusum.Tests
 {
-    /// <summary>007_ElmeMex against the Drive stand-in (stubs/Drive), reached as weltavia.com through /etc/hosts.</summary>
+    /// <summary>ElmeMex against the Drive stand-in (stubs/Drive), reached as weltavia.com through /etc/hosts.</summary>
     public class DriveTests
     {
         static readonly WeltaViaParam Makine = new WeltaViaParam { BilgisayarAdi = "TEST-PC", DasKullaniciAdi = "drive", IpAdresi = "127.0.0.1", MacAdresi = "00-00-00-00-00-00" };

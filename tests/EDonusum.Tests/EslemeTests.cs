@@ -73,7 +73,7 @@ namespace EDonusum.Tests
             StandIns.SqlServer();
             WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main under Mono
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
-            var klasor = Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+            var klasor = Path.Combine(StandIns.Root, "fendaVan0", "Calisma");
             EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "2", "0", "Dorlaria", "", "1", "0", "", "", "", "" });
             Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku(), Genel.IslemException);
             Assert.True(EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);

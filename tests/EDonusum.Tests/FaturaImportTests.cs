@@ -61,7 +61,7 @@ namespace EDonusum.Tests
             + Kdv("80.00", "8.00", "10")
             + "<cac:Item><cbc:Name>Fotokopi Kağıdı</cbc:Name></cac:Item><cac:Price><cbc:PriceAmount currencyID=\"TRY\">40.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine></Invoice>";
 
-        static string CalismaKlasoru => Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+        static string CalismaKlasoru => Path.Combine(StandIns.Root, "fendaVan0", "Calisma");
 
         /// <summary>Connects as the program does (parameters, Ayar.ini, SqlClient connections) and runs its schema scripts.</summary>
         internal static void Baglan()

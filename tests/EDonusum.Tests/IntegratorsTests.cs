@@ -8,7 +8,7 @@ using Xunit;
 namespace EDonusum.Tests
 {
     /// <summary>The integrators' web services (stubs/Integrators) through the program's own service classes and
-    /// WCF clients; endpoints come from 001_fendaVan0/App.config, linked as this assembly's config.</summary>
+    /// WCF clients; endpoints come from fendaVan0/App.config, linked as this assembly's config.</summary>
     [Collection("Integrators")]
     public class IntegratorsTests
     {

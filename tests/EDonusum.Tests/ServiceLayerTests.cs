@@ -17,9 +17,9 @@ using Xunit;
 namespace EDonusum.Tests
 {
     /// <summary>
-    /// The service layer of 001_fendaVan0 as the program joins it: the business class reads the ERP's
+    /// The service layer of fendaVan0 as the program joins it: the business class reads the ERP's
     /// document (SQL Server stand-in), the bootstrapper picks the integrator's service, and the
-    /// service's WCF client talks to the integrators' stand-in (endpoints from 001_fendaVan0/App.config).
+    /// service's WCF client talks to the integrators' stand-in (endpoints from fendaVan0/App.config).
     /// For each integrator and document kind: built, validated, sent, its status queried, its XML and
     /// PDF fetched; then the same document sent again, which the integrator refuses (a Dorlaria answer
     /// other than the "received" message, a KolaySoft code other than "0") and the service reports.
@@ -29,7 +29,7 @@ namespace EDonusum.Tests
     {
         const string Xslt = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"><xsl:template match=\"/\"><html><body>e-Belge</body></html></xsl:template></xsl:stylesheet>";
 
-        static string CalismaKlasoru => Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+        static string CalismaKlasoru => Path.Combine(StandIns.Root, "fendaVan0", "Calisma");
 
         public ServiceLayerTests()
         {

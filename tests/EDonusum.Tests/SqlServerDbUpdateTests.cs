@@ -22,7 +22,7 @@ namespace EDonusum.Tests
             var work = Path.Combine(Path.GetTempPath(), "dbupdate-" + Guid.NewGuid().ToString("N"));
             var refs = Path.Combine(work, "eDonusum", "References");
             Directory.CreateDirectory(refs);
-            foreach (var f in Directory.GetFiles(Path.Combine(root, "001_fendaVan0", "Calisma", "eDonusum", "References")))
+            foreach (var f in Directory.GetFiles(Path.Combine(root, "fendaVan0", "Calisma", "eDonusum", "References")))
                 File.Copy(f, Path.Combine(refs, Path.GetFileName(f)));
 
             var klavuz = "T" + Guid.NewGuid().ToString("N").Substring(0, 7).ToUpperInvariant();

@@ -62,12 +62,12 @@ namespace EDonusum.Tests
         /// <summary>The integrators' stand-in, with a data folder of its own.</summary>
         public static void Integrators() => Ensure("Integrators", 8701, "8701 8702 \"" + Path.Combine(Path.GetTempPath(), "edonusum-integrators-" + Guid.NewGuid().ToString("N")) + "\" --parent " + Process.GetCurrentProcess().Id);
 
-        /// <summary>A copy of the sample working folder (001_fendaVan0/Calisma) in the temp folder, its company data folder
+        /// <summary>A copy of the sample working folder (fendaVan0/Calisma) in the temp folder, its company data folder
         /// (zirvedata) on this computer, as start.sh makes run/Calisma.</summary>
         public static string CalismaKlasoru(string ad)
         {
             var klasor = Path.Combine(Path.GetTempPath(), "edonusum-" + ad + "-" + Guid.NewGuid().ToString("N"));
-            Kopyala(Path.Combine(Root, "001_fendaVan0", "Calisma"), klasor);
+            Kopyala(Path.Combine(Root, "fendaVan0", "Calisma"), klasor);
             var ayar = Path.Combine(klasor, "Ayar.ini");
             File.WriteAllText(ayar, Regex.Replace(File.ReadAllText(ayar), "(?m)^Bilgisayar=(?=\r?$)", "Bilgisayar=" + System.Net.Dns.GetHostName()));
             return klasor;

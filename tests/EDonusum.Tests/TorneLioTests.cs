@@ -13,7 +13,7 @@ using Xunit;
 namespace EDonusum.Tests
 {
     /// <summary>
-    /// 002_TorneLio: the print layout chosen for a tax number. With no firm database (a null
+    /// TorneLio: the print layout chosen for a tax number. With no firm database (a null
     /// connection) no stored firm layout, logo or signature is found. Then, on the SQL Server stand-in,
     /// the schema repair's layout step and a log row.
     /// </summary>
@@ -106,7 +106,7 @@ namespace EDonusum.Tests
             using (var genel = new SqlConnection(baglanti + klavuz + "_GENEL"))
             {
                 ticari.Open();
-                foreach (var komut in System.Xml.Linq.XDocument.Load(Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma", "eDonusum", "References", "ticari.xml")).Root.Elements("Komut"))
+                foreach (var komut in System.Xml.Linq.XDocument.Load(Path.Combine(StandIns.Root, "fendaVan0", "Calisma", "eDonusum", "References", "ticari.xml")).Root.Elements("Komut"))
                     new SqlCommand(komut.Value, ticari).ExecuteNonQuery();
                 var ekle = new SqlCommand("insert into EFATURA_XMLLIST (E_FATURAGUID, XSLT) values ('firmaxslt', @X)", ticari);
                 ekle.Parameters.AddWithValue("@X", "<xsl:stylesheet><td><img alt=\"Firma Logo\" src=\"data:image/png;base64,TE9HTw==\"/></td></xsl:stylesheet>");

@@ -12,7 +12,7 @@ using Xunit;
 namespace EDonusum.Tests
 {
     /// <summary>
-    /// 005_UBLXml through its own code: UBL parse/write, amount in words, XSLT, zip and hash, the
+    /// UBL_Xml through its own code: UBL parse/write, amount in words, XSLT, zip and hash, the
     /// start parameters, and (against the SQL Server stand-in) the outgoing invoice builder and
     /// the send queue. The tests that change Genel run one after another in this collection.
     /// </summary>
@@ -45,7 +45,7 @@ namespace EDonusum.Tests
             + "<cac:InvoiceLine><cbc:ID>1</cbc:ID><cbc:InvoicedQuantity unitCode=\"C62\">4</cbc:InvoicedQuantity><cbc:LineExtensionAmount currencyID=\"TRY\">100.00</cbc:LineExtensionAmount>"
             + "<cac:Item><cbc:Name>Kalem</cbc:Name></cac:Item><cac:Price><cbc:PriceAmount currencyID=\"TRY\">25.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine></Invoice>";
 
-        static string CalismaKlasoru => Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+        static string CalismaKlasoru => Path.Combine(StandIns.Root, "fendaVan0", "Calisma");
 
         static string[] Parametreler(string entegrator) =>
             new[] { "DEMO", "2026", "ADMIN", CalismaKlasoru, "2", "0", entegrator, "M-100", "1", "0", "", "", "", "" };

@@ -361,7 +361,7 @@ namespace fendaVan._0
         /// <summary>
         /// The design the preview uses: with "Seçili dizaynı kullan" the one chosen in the
         /// settings tab's design list, read through the integrator's DefaultContent; otherwise the
-        /// local one (002).
+        /// local one (TorneLio).
         /// </summary>
         private string OnizlemeXslt(DataRow row)
         {

@@ -62,7 +62,7 @@ namespace fendaVan._0
                 return;
             }
             new GuncellemeForm().DbUpdate();
-            // 002: the functions and columns of the company's database that the invoice builder reads
+            // TorneLio: the functions and columns of the company's database that the invoice builder reads
             // (UBLCURRENCY_CODE, line taxes, invoice types, ...), and the previous year's designs.
             SonucClass duzeltme = TorneLio.UBL21DuzeltmeIslemleri.firmaXsltDuzelt(Genel.Connection_turu, Genel.ticariConn, Genel.genelConn, Genel.FirmaKlavuzAdi,
                 Genel.EntegratorSirket.ToString(), Genel.SubeNo, (Genel.CalismaYili.ToInt() - 1).ToString(), Genel.EArsiv);
@@ -152,7 +152,7 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// The local design (002) for the invoice's tax number and currency.
+        /// The local design (TorneLio) for the invoice's tax number and currency.
         /// </summary>
         private static string XsltGetir(DataRow row)
         {
@@ -222,7 +222,7 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// One row of EFATURA_LOG (002) for an invoice that was sent or whose status was queried; a null error is a success.
+        /// One row of EFATURA_LOG (TorneLio) for an invoice that was sent or whose status was queried; a null error is a success.
         /// </summary>
         private static void LogYaz(DataRow row, string ettn, string gibEvrakNo, string islem, string aciklama, string hata)
         {
@@ -495,7 +495,7 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// Takes the received invoice into the ERP (004), then tells the integrator it was taken.
+        /// Takes the received invoice into the ERP (UBLJalbetroImport_UBL2.1), then tells the integrator it was taken.
         /// </summary>
         private void btnJalbetroyaAktar_Click(object sender, EventArgs e)
         {
@@ -691,7 +691,7 @@ namespace fendaVan._0
         }
 
         /// <summary>
-        /// Uploads the local design (002) of the company as the integrator's default design.
+        /// Uploads the local design (TorneLio) of the company as the integrator's default design.
         /// </summary>
         private void btnXsltYukle_Click(object sender, EventArgs e)
         {

@@ -615,7 +615,7 @@ namespace UBL_Xml
             var sonuc = new ElmeMex.Models.Base.ResponseInfo<bool>();
             try
             {
-                // The 007 services await on the caller's context; a worker thread keeps a form's
+                // The ElmeMex services await on the caller's context; a worker thread keeps a form's
                 // message loop out of it.
                 return Task.Run(async () =>
                 {

@@ -1,2 +1,0 @@
-// ResponseInfo<T> is 007's ElmeMex.Models.Base.ResponseInfo (the fuller copy); Base/ResponseInfo.cs stays out of the build.
-global using ElmeMex.Models.Base;

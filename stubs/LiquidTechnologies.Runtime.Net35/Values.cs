@@ -1,5 +1,5 @@
 // Part of the stand-in for LiquidTechnologies.Runtime.Net35: value types, the serialization context,
-// exceptions and wildcard content, written from what the generated UBL classes and 001/004/005 call.
+// exceptions and wildcard content, written from what the generated UBL classes and fendaVan0/UBLJalbetroImport_UBL2.1/UBL_Xml call.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,5 +1,5 @@
 // Stand-in for LiquidTechnologies.Runtime.Net35, the commercial XML data-binding runtime that the
-// generated UBL classes of UBL_Tr_Main_21Lib (and 001/004/005 through them) are built on. No registry serves it,
+// generated UBL classes of UBL_Tr_Main_21Lib (and fendaVan0, UBLJalbetroImport_UBL2.1 and UBL_Xml through them) are built on. No registry serves it,
 // so this is written from its callers: only the types and members they use. ToXml/FromXml do the
 // real work by reflection over the generated metadata attributes (see Attributes.cs).
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the SMTP server that the e-mail jobs (005 MailOperation.SendMail, 001 EPostaForm,
+// Stand-in for the SMTP server that the e-mail jobs (UBL_Xml's MailOperation.SendMail, fendaVan0's EPostaForm,
 // EArsivIslemleri) send through with System.Net.Mail.SmtpClient. It listens on 127.0.0.1 (default port 2525),
 // speaks plain SMTP (EHLO/HELO, AUTH LOGIN and PLAIN with any credentials, MAIL, RCPT, DATA, RSET, NOOP, QUIT;
 // no STARTTLS) and keeps each accepted message, attachments included, as <data>/<time>-<id>.eml, with the

@@ -15,7 +15,7 @@ using Xunit;
 namespace EDonusum.Tests
 {
     /// <summary>
-    /// 004 Fatura_Import against the SQL Server stand-in's ERP tables: a received UBL invoice is read
+    /// UBLJalbetroImport_UBL2.1's Fatura_Import against the SQL Server stand-in's ERP tables: a received UBL invoice is read
     /// (FaturaBilgisiDoldur) and saved (FaturaKaydet) as FATURA and FATURA_ALT rows. The form is not
     /// shown; a message box it opens is closed by a WinForms timer ticking in the box's own modal loop
     /// and fails the test with its text, so no dialog can block the run.

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace EDonusum.Tests
 {
-    /// <summary>005's MailOperation against the SMTP stand-in (stubs/Smtp), which keeps each message as .eml.</summary>
+    /// <summary>UBL_Xml's MailOperation against the SMTP stand-in (stubs/Smtp), which keeps each message as .eml.</summary>
     public class MailTests
     {
         [Fact]

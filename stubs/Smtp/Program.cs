@@ -165,8 +165,8 @@ namespace Smtp
         {
             int bas = arg.IndexOf('<'), son = arg.IndexOf('>');
             if (bas >= 0 && son > bas) return arg.Substring(bas + 1, son - bas - 1);
-            int iki = arg.IndexOf(':');
-            return arg.Substring(iki + 1).Trim();
+            int ikiNokta = arg.IndexOf(':');
+            return arg.Substring(ikiNokta + 1).Trim();
         }
     }
 }

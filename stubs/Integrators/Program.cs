@@ -49,10 +49,10 @@ namespace Integrators
             store = new Store(Arg(2, Path.Combine("run", "integrators")));
             var dorlaria = new Dorlaria(store);
             var kolay = new KolaySoft(store);
-            var l1 = Listen(Arg(0, "8701"));
-            var l2 = Listen(Arg(1, "8702"));
+            var dorlariaListener = Listen(Arg(0, "8701"));
+            var kolaySoftListener = Listen(Arg(1, "8702"));
             Console.WriteLine("Integrators stand-in: Dorlaria on http://127.0.0.1:" + Arg(0, "8701") + "/, KolaySoft on http://127.0.0.1:" + Arg(1, "8702") + "/, data in " + Path.GetFullPath(Arg(2, Path.Combine("run", "integrators"))));
-            Task.WaitAll(Serve(l1, dorlaria.Handle), Serve(l2, kolay.Handle));
+            Task.WaitAll(Serve(dorlariaListener, dorlaria.Handle), Serve(kolaySoftListener, kolay.Handle));
             return 0;
         }
 

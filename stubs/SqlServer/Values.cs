@@ -57,7 +57,7 @@ static class Values
         var t = TypeKey(type);
         var m = Regex.Match(t, @"^(\w+)(?:\((\w+)(?:,(\d+))?\))?");
         var name = m.Groups[1].Value;
-        var a1 = m.Groups[2].Value; var a2 = m.Groups[3].Value;
+        var lengthArg = m.Groups[2].Value; var scaleArg = m.Groups[3].Value;
         switch (name)
         {
             case "int": case "bigint": case "smallint": case "tinyint": case "integer":
@@ -76,7 +76,7 @@ static class Values
                 return Convert.ToDouble(Num(v, name), Inv) != 0 ? 1L : 0L;
             case "decimal": case "numeric": case "money": case "smallmoney":
                 {
-                    int scale = name.EndsWith("money") ? 4 : a2 != "" ? int.Parse(a2) : 0;
+                    int scale = name.EndsWith("money") ? 4 : scaleArg != "" ? int.Parse(scaleArg) : 0;
                     var dv = Convert.ToDouble(Num(v, name), Inv);
                     return (double)Math.Round((decimal)dv, scale, MidpointRounding.AwayFromZero);
                 }
@@ -99,8 +99,8 @@ static class Values
             default:
                 {
                     string txt = ToText(v, style);
-                    if (int.TryParse(a1, out var len) && txt.Length > len) txt = txt.Substring(0, len);
-                    if ((name == "char" || name == "nchar") && int.TryParse(a1, out var cl) && txt.Length < cl) txt = txt.PadRight(cl);
+                    if (int.TryParse(lengthArg, out var len) && txt.Length > len) txt = txt.Substring(0, len);
+                    if ((name == "char" || name == "nchar") && int.TryParse(lengthArg, out var cl) && txt.Length < cl) txt = txt.PadRight(cl);
                     return txt;
                 }
         }

@@ -132,22 +132,20 @@ namespace fendaVan._0.Smm
             eSmmModel eSmmModel;
             // Only rows whose checkbox cell holds true are taken; an unset cell is null and
             // skipped rather than cast.
-            foreach (DataGridViewRow row1 in dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value))
+            foreach (DataGridViewRow row in dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value))
             {
-                ISmmBusiness smmBusiness = _smmBusiness;
-                string str  = row1.Cells["GonderilecekP_Id"].Value.ToString();
-                var row = row1.Cells["GonderilecekVeriTabani"].Value;
+                string pId  = row.Cells["GonderilecekP_Id"].Value.ToString();
+                var veriTabaniHucresi = row.Cells["GonderilecekVeriTabani"].Value;
                 string veriTabani;
                 // A null database cell passes as null to the lookup instead of throwing on
                 // ToString.
-                if ((row != null ? row.ToString() : (string)null) != null)
+                if ((veriTabaniHucresi != null ? veriTabaniHucresi.ToString() : null) != null)
                 {
-                    var row2 = row1.Cells["GonderilecekVeriTabani"].Value;
-                    veriTabani = row2.ToString();
+                    veriTabani = row.Cells["GonderilecekVeriTabani"].Value.ToString();
                 }
                 else
-                    veriTabani = (string)null;
-                eSmmModel = smmBusiness.SmmGetirByPId(str, veriTabani);
+                    veriTabani = null;
+                eSmmModel = _smmBusiness.SmmGetirByPId(pId, veriTabani);
                 // Documents the lookup cannot find are dropped silently, so the result may be
                 // shorter than the selection.
                 if (eSmmModel != null)
@@ -206,7 +204,7 @@ namespace fendaVan._0.Smm
             // The value taken here is the 13 characters after the 3-character prefix of the
             // 16-character number; a shorter number throws before the length message above can be
             // returned.
-            decimal paraBirimi = Convert.ToDecimal(row.Cells["GonderilecekEvrakNo"].Value.ToString().Substring(3, 13));
+            decimal evrakSiraNo = Convert.ToDecimal(row.Cells["GonderilecekEvrakNo"].Value.ToString().Substring(3, 13));
             // Blocks sending while an earlier unsent document with the same prefix, dated on or
             // after the integrator start date, is still in the grid. Unsent means an empty status
             // or 11111. The check applies only when sayi is 1.
@@ -222,12 +220,12 @@ namespace fendaVan._0.Smm
             {
                 responseModel.ErrorMessage = evrakTarihi.ToString("dd-MM-yyyy") + " tarihinden daha önce gönderilmemiş " + onEk + " ön ekli  belge(ler) vardır. Öncelikle bu belgelerin gönderilmesi gerekmektedir.";
             }
-            DataRow[] xy = _smmBusiness.SonBelgeTarihi(onEk, row.Cells["GonderilecekVeriTabani"].Value != null ? row.Cells["GonderilecekVeriTabani"].Value.ToString() : (string)null);
-            if (xy != null && xy.Length != 0)
+            DataRow[] sonBelge = _smmBusiness.SonBelgeTarihi(onEk, row.Cells["GonderilecekVeriTabani"].Value != null ? row.Cells["GonderilecekVeriTabani"].Value.ToString() : null);
+            if (sonBelge != null && sonBelge.Length != 0)
             {
                 // Only the first returned row is read as the last sent document date for this
                 // prefix and database.
-                DateTime tarih = Convert.ToDateTime(xy[0]["EVRAKTAR"]);
+                DateTime tarih = Convert.ToDateTime(sonBelge[0]["EVRAKTAR"]);
                 // The row date is cut to its date part before comparing, so a document on the same
                 // day as the last sent one passes and only strictly earlier days are refused.
                 if (Convert.ToDateTime(row.Cells["GonderilecekTarih"].Value.ToDateTime().ToShortDateString()) < tarih)

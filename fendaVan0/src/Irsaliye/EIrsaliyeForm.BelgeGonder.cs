@@ -308,7 +308,7 @@ namespace fendaVan._0.Irsaliye
                 // still be sent.
                 var indirimDate = new DateTime(Genel.webTarih.Year, Genel.webTarih.Month, Genel.webTarih.Day);
 
-                bool ltopluGonderim = dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (Boolean)x.Cells["GonderilecekSec"].Value).Count() > 1;
+                bool topluGonderim = dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (Boolean)x.Cells["GonderilecekSec"].Value).Count() > 1;
                 // This counts the same selection as the line above, so the batch flag is true
                 // exactly when this size is greater than 1.
                 var topluGonderimSize = dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (Boolean)x.Cells["GonderilecekSec"].Value).Count();
@@ -332,7 +332,7 @@ namespace fendaVan._0.Irsaliye
                             return;
                         }
 
-                        var result = BelgeGonderimKontrol(row, ltopluGonderim, belgeSayiKontrol);
+                        var result = BelgeGonderimKontrol(row, topluGonderim, belgeSayiKontrol);
                         if (!result.IsSuccessfull)
                         {
                             MessageBox.Show(result.ErrorMessage);
@@ -353,10 +353,10 @@ namespace fendaVan._0.Irsaliye
                         if (eIrsaliye.DurumKodu == null || (eIrsaliye.DurumKodu != null && (eIrsaliye.DurumKodu == Convert.ToInt32(ZdkEnum.GonderimdeGirisHata).ToString() || eIrsaliye.DurumKodu == Convert.ToInt32(ZdkEnum.GonderimdeGiris).ToString())))
                         {
                             //Fatura dökumanını oluşturmadan önce olması gereken kontroller yapılıyor
-                            var result5 = _irsaliyeBusiness.IrsaliyeDokumanKontrol(eIrsaliye);
-                            if (!result5.IsSuccessfull)
+                            var dokumanKontrol = _irsaliyeBusiness.IrsaliyeDokumanKontrol(eIrsaliye);
+                            if (!dokumanKontrol.IsSuccessfull)
                             {
-                                MessageBox.Show(result5.ErrorMessage);
+                                MessageBox.Show(dokumanKontrol.ErrorMessage);
                                 return;
                             }
 
@@ -378,20 +378,20 @@ namespace fendaVan._0.Irsaliye
                                                                                //Not: Event gönderim yapıldığı zaman istenen evrak numarası ile zirveye gidecek
                                                                                // evrak numarası aynı olamıyor. Bunun için sonnumara servisi fatura dökumanını
                                                                                // oluşturmadan önce mutlaka çağırılıyor.
-                                var resultonEk = _irsaliyeBootstrapper.SonNumarayiGetir(new OnEkRequest()
+                                var sonNumaraResponse = _irsaliyeBootstrapper.SonNumarayiGetir(new OnEkRequest()
                                 {
                                     OnEk = strOnEk,
-                                    TopluGonderim = ltopluGonderim,
+                                    TopluGonderim = topluGonderim,
                                     TopluGonderimSiraNo = toplugonderimSiraNo
                                 });
-                                if (!resultonEk.IsSuccessfull)
+                                if (!sonNumaraResponse.IsSuccessfull)
                                 {
-                                    MessageBox.Show(resultonEk.ErrorMessage, "Web Service Hatası");
+                                    MessageBox.Show(sonNumaraResponse.ErrorMessage, "Web Service Hatası");
                                     return;
                                 }
 
-                                sessionId = resultonEk.Data.SessionId;//sonnumarayiGetir'ten gelen sessionId
-                                var yeniEvrakNo = Genel.FaturaNoUret(resultonEk.Data.EvrakNo, strOnEk);
+                                sessionId = sonNumaraResponse.Data.SessionId;//sonnumarayiGetir'ten gelen sessionId
+                                var yeniEvrakNo = Genel.FaturaNoUret(sonNumaraResponse.Data.EvrakNo, strOnEk);
 
                                 // With this setting on, the local number must already equal the
                                 // number the service will issue. For example, if the local number

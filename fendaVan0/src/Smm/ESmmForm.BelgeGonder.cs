@@ -36,10 +36,10 @@ namespace fendaVan._0.Smm
             if (kuyruktaBekleyenMakbuzlar.Count() == 0)
             {
 
-                var exsOrDefault = DefaultXsltGetir();
-                if (!exsOrDefault.IsSuccessfull)
+                var defaultXslt = DefaultXsltGetir();
+                if (!defaultXslt.IsSuccessfull)
                 {
-                    MessageBox.Show(exsOrDefault.ErrorMessage);
+                    MessageBox.Show(defaultXslt.ErrorMessage);
                     return;
                 }
 
@@ -132,13 +132,13 @@ namespace fendaVan._0.Smm
                                 // The first 7 characters of the local number are taken as the
                                 // prefix; a MakbuzNo shorter than 7 characters throws here and is
                                 // reported by the catch below.
-                                string evrakOnEkTest = eSmmModel.MakbuzNo.Substring(0, 7);
+                                string evrakOnEk = eSmmModel.MakbuzNo.Substring(0, 7);
 
                                 // In a batch, the first number issued and this row's position in
                                 // the batch are passed along with the prefix.
                                 var sonNumaraResponse = _smmBootstrapper.SonNumarayiGetir(new OnEkRequest
                                 {
-                                    OnEk = evrakOnEkTest,
+                                    OnEk = evrakOnEk,
                                     TopluGonderim = topluGonderimVar,
                                     TopluGonderimSiraNo = topluGonderimIndex,
                                     TopluGonderilenIlkNumara = topluGonderilenIlkNumara
@@ -152,7 +152,7 @@ namespace fendaVan._0.Smm
 
                                 sessionId = sonNumaraResponse.Data.SessionId;
 
-                                string evrakNo = Genel.FaturaNoUret(sonNumaraResponse.Data.EvrakNo, evrakOnEkTest);
+                                string evrakNo = Genel.FaturaNoUret(sonNumaraResponse.Data.EvrakNo, evrakOnEk);
 
                                 // With SMM_GIBNO_GONDER set, the local number must already equal
                                 // the next official number, so nothing is sent under a number the
@@ -172,7 +172,7 @@ namespace fendaVan._0.Smm
                                 if (string.IsNullOrWhiteSpace(topluGonderilenIlkNumara)) topluGonderilenIlkNumara = eSmmModel.MakbuzNo;
                             }
 
-                            eSmmModel.Xslt = exsOrDefault.Data;
+                            eSmmModel.Xslt = defaultXslt.Data;
                             eSmmModel.Kullanici = Genel.JalbetroKullaniciAdi;
 
                             // Xml Olusturma

@@ -326,7 +326,7 @@ namespace fendaVan._0.Smm.Business
 
             string query = string.Empty;
 
-            var calismaTubelHesap = $"{ Genel.FirmaKlavuzAdi }_{ Genel.CalismaYili }";
+            var calismaYiliVeritabani = $"{ Genel.FirmaKlavuzAdi }_{ Genel.CalismaYili }";
             foreach (var veritabani in veritabanlariListesi)
             {
                 var finansmanConn = Genel.FinansmanConn_Str;
@@ -338,7 +338,7 @@ namespace fendaVan._0.Smm.Business
 
                 connectionSettingsList.Add(new esmmConnection()
                 {
-                    ConnectionString = finansmanConn.Contains(calismaTubelHesap) ? finansmanConn.Replace(calismaTubelHesap, veritabani.KlavuzAdi) : finansmanConn.Replace("zirvegenel", veritabani.KlavuzAdi),
+                    ConnectionString = finansmanConn.Contains(calismaYiliVeritabani) ? finansmanConn.Replace(calismaYiliVeritabani, veritabani.KlavuzAdi) : finansmanConn.Replace("zirvegenel", veritabani.KlavuzAdi),
                     DbName = veritabani.KlavuzAdi,
                     Query = query,
                     connType = Genel.ConnType
@@ -371,14 +371,14 @@ namespace fendaVan._0.Smm.Business
         {
             #region connection
 
-            var calismaTubelHesap = $"{ Genel.FirmaKlavuzAdi }_{ Genel.CalismaYili }";
+            var calismaYiliVeritabani = $"{ Genel.FirmaKlavuzAdi }_{ Genel.CalismaYili }";
             var connectionString = Genel.FinansmanConn_Str;
 
             veritabani += "_GENEL";
 
             string query = SmmModelQuery() + $" where sde.P_Id = '{SqlMetni(p_Id)}'";
 
-            connectionString = connectionString.Contains(calismaTubelHesap) ? connectionString.Replace(calismaTubelHesap, veritabani) : connectionString.Replace("zirvegenel", veritabani);
+            connectionString = connectionString.Contains(calismaYiliVeritabani) ? connectionString.Replace(calismaYiliVeritabani, veritabani) : connectionString.Replace("zirvegenel", veritabani);
 
             #endregion
 

@@ -1108,7 +1108,7 @@ namespace fendaVan._0.Ubl.Irsaliye
         {
             List<string> satirAciklama = new List<string>();
 
-            DataTable serionliStokView = UBL_Xml.Genel.ticariConn.TablodanDataTableOku(string.Format(
+            DataTable seriNoluStoklar = UBL_Xml.Genel.ticariConn.TablodanDataTableOku(string.Format(
                             "select * from SerinoView WHERE STOKREF = '{0}' and EVRAKTUR='{1}'",
                             SqlMetni(eIrsaliyeKalemModel.SatirRef), Tur != null ? Tur : -9876)
                     , UBL_Xml.Genel.ConnType);
@@ -1121,16 +1121,16 @@ namespace fendaVan._0.Ubl.Irsaliye
             };
             // ItemInstance stays null when there are no serial numbers, so the element is omitted
             // rather than sent empty.
-            if (serionliStokView != null && serionliStokView.Rows.Count > 0)
+            if (seriNoluStoklar != null && seriNoluStoklar.Rows.Count > 0)
             {
                 item.ItemInstance = new List<ItemInstance>();
                 ItemInstance itemInstance;
-                foreach (DataRow sdr in serionliStokView.Rows)
+                foreach (DataRow seriNoluStok in seriNoluStoklar.Rows)
                 {
                     itemInstance = new ItemInstance();
                     itemInstance = new ItemInstance
                     {
-                        SerialID = sdr["SERINO"].ToString(),
+                        SerialID = seriNoluStok["SERINO"].ToString(),
                     };
                     item.ItemInstance.Add(itemInstance);
                 }

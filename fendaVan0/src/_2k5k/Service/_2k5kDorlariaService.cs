@@ -199,7 +199,7 @@ namespace fendaVan._0._2k5k.Service
             // Example: "ABC2024" gives "ABC" and 2024. A prefix shorter than seven characters
             // makes Substring throw before any login happens.
             string onayKodu = onekRequest.OnEk.Substring(0, 3);
-            int yil_d = Convert.ToInt32(onekRequest.OnEk.Substring(3, 4));
+            int yil = Convert.ToInt32(onekRequest.OnEk.Substring(3, 4));
 
             onekRequest.SessionId = _dorlariaHelperService.Login();
 
@@ -212,7 +212,7 @@ namespace fendaVan._0._2k5k.Service
                 if (onekRequest.TopluGonderim && onekRequest.TopluGonderimSiraNo == 0 || !onekRequest.TopluGonderim)
                 {
 
-                    var getLastDocumentData = firmboxSoapClient.getLastDocumentData(onekRequest.SessionId, ContentType.NonTaxPayer, yil_d, onayKodu);
+                    var getLastDocumentData = firmboxSoapClient.getLastDocumentData(onekRequest.SessionId, ContentType.NonTaxPayer, yil, onayKodu);
 
                     // No previous document exists for this serial and year, so numbering starts
                     // from the request's own prefix. The fallback date of 2013-09-01 is also what

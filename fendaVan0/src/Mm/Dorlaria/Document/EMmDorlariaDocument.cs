@@ -100,7 +100,7 @@ namespace fendaVan._0.Mm.Dorlaria.Document
                 CreditNote = _dorlariaMmList.ToArray()
             };
 
-            string creditoNoteSerileze = dorlariaDocument.Serialize();
+            string creditNotesXml = dorlariaDocument.Serialize();
 
 
             return dorlariaDocument;

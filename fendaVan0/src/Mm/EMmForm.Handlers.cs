@@ -228,7 +228,7 @@ namespace fendaVan._0.Mm
                 }
                 // Only a voucher with no status or a faulty one (11111) is sent; the faulty one is
                 // corrected under its official number.
-                var duzeltme = model.DurumKodu == 11111.ToString();
+                var duzeltme = model.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.MmDurumKodlari.HataliBelge).ToString();
                 if (!string.IsNullOrWhiteSpace(model.DurumKodu) && !duzeltme)
                 {
                     MessageBox.Show(model.EvrakNo + " numaralı belge daha önceden gönderilmiştir.");
@@ -307,7 +307,7 @@ namespace fendaVan._0.Mm
                     MessageBox.Show(gonderim.ErrorMessage, "Web Service Hatası");
                     return;
                 }
-                if (!DurumYaz(model.P_Id, model.EvrakNo, 9999.ToString(), "KUYRUĞA ALINDI", model.ETTN))
+                if (!DurumYaz(model.P_Id, model.EvrakNo, ((int)fendaVan._0.Enums.DurumKodlari.MmDurumKodlari.Kuyruk).ToString(), "KUYRUĞA ALINDI", model.ETTN))
                 {
                     MessageBox.Show("Müstahsil belge veritabanı güncellemesinde hata oluştu.");
                     return;
@@ -765,7 +765,7 @@ namespace fendaVan._0.Mm
             var durum = grid.Rows[e.RowIndex].Cells[kolon].Value as string;
             if (string.IsNullOrWhiteSpace(durum)) return;
             e.CellStyle.BackColor = durum == ((int)fendaVan._0.Enums.DurumKodlari.MmDurumKodlari.Basarili).ToString() ? Color.LightGreen
-                : durum == 9999.ToString() ? Color.LightYellow : e.CellStyle.BackColor;
+                : durum == ((int)fendaVan._0.Enums.DurumKodlari.MmDurumKodlari.Kuyruk).ToString() ? Color.LightYellow : e.CellStyle.BackColor;
         }
 
         private void dgGonderilecekBelgeler_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -75,7 +75,7 @@ namespace fendaVan._0.Smm
                     // 15000 together with "DÖKÜMAN İPTAL EDİLDİ" is the status pair written on a
                     // successful cancel. DurumDetayi below joins them as "15000 DÖKÜMAN İPTAL
                     // EDİLDİ".
-                    smmDetayEk.DurumKodu = 15000.ToString();
+                    smmDetayEk.DurumKodu = ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Iptal).ToString();
                     smmDetayEk.DurumAciklama = "DÖKÜMAN İPTAL EDİLDİ";
                     if (_smmBusiness.SmmDetayEkDuzenle(smmDetayEk) > 0)
                     {

@@ -112,7 +112,7 @@ namespace fendaVan._0.Smm
 
                         // Only records with no status or status 11111 are sent; any other status,
                         // including 9999 for queued records, stops the whole loop.
-                        if (eSmmModel.DurumKodu == null || eSmmModel.DurumKodu == 11111.ToString())
+                        if (eSmmModel.DurumKodu == null || eSmmModel.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.HataliBelge).ToString())
                         {
                             var dokumanKontrolSonucu = _smmBusiness.SmmDokumanKontrol(eSmmModel);
                             if (!dokumanKontrolSonucu.IsSuccessfull)
@@ -123,7 +123,7 @@ namespace fendaVan._0.Smm
 
                             // Status 11111 reuses the official number already stored on the record
                             // instead of requesting a new one; in that case sessionId stays empty.
-                            if (eSmmModel.DurumKodu == 11111.ToString())
+                            if (eSmmModel.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.HataliBelge).ToString())
                             {
                                 eSmmModel.MakbuzNo = eSmmModel.GibEvrakNo;
                             }
@@ -228,7 +228,7 @@ namespace fendaVan._0.Smm
 
                             // Only the grid cell is updated here; the database is updated in the
                             // finalization step.
-                            dr.Cells["GonderilecekDurumKodu"].Value = 9999.ToString();
+                            dr.Cells["GonderilecekDurumKodu"].Value = ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Kuyruk).ToString();
                             // Keyed by ETTN; Add throws if the same ETTN reaches this point twice
                             // in one click, and the catch below reports it.
                             _onEkOlusan.Add(eSmmModel.ETTN.ToString(), new string[] { eSmmModel.ETTN.ToString(), eSmmModel.MakbuzNo, eSmmModel.VeriTabani });
@@ -249,7 +249,7 @@ namespace fendaVan._0.Smm
                                     if (smmDetayEk != null)
                                     {
                                         smmDetayEk.GibEvrakNo = _onEkOlusan.ElementAt(i).Value[1];
-                                        smmDetayEk.DurumKodu = 9999.ToString();
+                                        smmDetayEk.DurumKodu = ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Kuyruk).ToString();
                                         smmDetayEk.DurumAciklama = "KUYRUĞA ALINDI";
 
                                         if (_smmBusiness.SmmDetayEkDuzenle(smmDetayEk) <= 0)

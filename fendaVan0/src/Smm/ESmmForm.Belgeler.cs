@@ -33,7 +33,7 @@ namespace fendaVan._0.Smm
                 // Pending means no status yet or one of the codes 9999, 10000 or 11111, sorted
                 // oldest first so the grid shows sending order; everything else falls to the sent
                 // list or neither.
-                gonderilecekList = response.Where(x => string.IsNullOrWhiteSpace(x.DurumKodu) || x.DurumKodu == 9999.ToString() || x.DurumKodu == 11111.ToString() || x.DurumKodu == 10000.ToString()).OrderBy(x => x.BelgeTarihi).ThenBy(x => x.MakbuzNo).ToList();
+                gonderilecekList = response.Where(x => string.IsNullOrWhiteSpace(x.DurumKodu) || x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Kuyruk).ToString() || x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.HataliBelge).ToString() || x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Isleniyor).ToString()).OrderBy(x => x.BelgeTarihi).ThenBy(x => x.MakbuzNo).ToList();
                 dgGonderilecekBelgeler.DataSource = gonderilecekList;
 
                 // Only codes that parse as integers above 11111 go to the sent list; a null or blank
@@ -90,7 +90,7 @@ namespace fendaVan._0.Smm
             txtGonderilenUnvan.Text = string.Empty;
             txtGonderilenYerelEvrakNo.Text = string.Empty;
             // Loads the whole working year, from 1 January to 31 December, with status 14000 only.
-            var dt = _smmBusiness.SmmleriGetir(new DateTime(Convert.ToInt32(Genel.CalismaYili), 1, 1), new DateTime(Convert.ToInt32(Genel.CalismaYili), 12, 31), 14000.ToString()).OrderByDescending(x => x.BelgeTarihi).ThenByDescending(x => x.MakbuzNo).ToList();
+            var dt = _smmBusiness.SmmleriGetir(new DateTime(Convert.ToInt32(Genel.CalismaYili), 1, 1), new DateTime(Convert.ToInt32(Genel.CalismaYili), 12, 31), ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Basarili).ToString()).OrderByDescending(x => x.BelgeTarihi).ThenByDescending(x => x.MakbuzNo).ToList();
             gonderilenList = dt;
             dgGonderilenBelgeler.DataSource = gonderilenList;
             SetLoadingGonderilen(false);
@@ -196,7 +196,7 @@ namespace fendaVan._0.Smm
 
             // Queued documents (9999) block single sends only; bulk sending skips this check.
             if (!topluGonderim)
-                if (gonderilecekList.Any(x => x.DurumKodu != null && x.DurumKodu == 9999.ToString()))
+                if (gonderilecekList.Any(x => x.DurumKodu != null && x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Kuyruk).ToString()))
                     responseModel.ErrorMessage = "Entegratör sistemine iletilmiş ama durum bilgisi alınamamış (Kuyruğa alındı) durumunda belgeleriniz bulunmaktadır. Öncelikle bu belgelerin durumları sorgulandıktan sonra belge gönderilebilir.";
 
             DateTime evrakTarihi = (DateTime)row.Cells["GonderilecekTarih"].Value;
@@ -213,7 +213,7 @@ namespace fendaVan._0.Smm
                     if (x.Cells["GonderilecekDurumKodu"].Value == null ||
                         string.IsNullOrWhiteSpace(x.Cells["GonderilecekDurumKodu"].Value.ToString()) ||
                         (x.Cells["GonderilecekDurumKodu"].Value != null &&
-                         x.Cells["GonderilecekDurumKodu"].Value.ToString() == 11111.ToString()))
+                         x.Cells["GonderilecekDurumKodu"].Value.ToString() == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.HataliBelge).ToString()))
                         return ((DateTime)x.Cells["GonderilecekTarih"].Value >= Genel.EntegratorTarihi) && (sayi == 1 && x.Cells["GonderilecekOnek"].Value.ToString() == onEk && ((DateTime)x.Cells["GonderilecekTarih"].Value < evrakTarihi));
                     return false;
                 }))

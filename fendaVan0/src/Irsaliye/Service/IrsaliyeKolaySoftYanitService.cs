@@ -102,7 +102,7 @@ namespace fendaVan._0.Irsaliye.Service
 			var response = new ResponseInfo<OnEkResponse>();
 
 			var _client = eIrsaliyeQuery_Servisi();
-			DespatchQueryWS.DocumentQueryResponse _querResponse;
+			DespatchQueryWS.DocumentQueryResponse queryResponse;
 
 			// Credentials go both into the WCF client credentials and into plain HTTP headers on
 			// each call. The headers are attached through the current OperationContext, so the
@@ -118,23 +118,23 @@ namespace fendaVan._0.Irsaliye.Service
 				var customPrefixList = new string[] { onekRequest.OnEk };
 				// The query accepts a list of prefixes, but only the request's single prefix is
 				// sent.
-				_querResponse = _client.GetLastReceiptAdviceIdAndDate(Genel.firmaVergiNo, customPrefixList);
+				queryResponse = _client.GetLastReceiptAdviceIdAndDate(Genel.firmaVergiNo, customPrefixList);
 			}
 
-			if (_querResponse == null)
+			if (queryResponse == null)
 			{
 				response.ErrorMessage = "Servisten yant alınamadı.";
 				return response;
 			}
 
-			if (_querResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
+			if (queryResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
 			{
-				response.ErrorMessage = string.Format("{0} - {1}", _querResponse.queryState, _querResponse.stateExplanation);
+				response.ErrorMessage = string.Format("{0} - {1}", queryResponse.queryState, queryResponse.stateExplanation);
 				return response;
 			}
 			// When no reply has been sent yet under this prefix, a zero-padded number is returned
 			// so the caller can start numbering from it. The number is built from the prefix.
-			if (_querResponse.documentsCount == 0)
+			if (queryResponse.documentsCount == 0)
 			{
 				response.Data = new OnEkResponse() { EvrakNo = onekRequest?.OnEk + "000000000", Tarih = DateTime.Today };
 				return response;
@@ -142,9 +142,9 @@ namespace fendaVan._0.Irsaliye.Service
 
 			// The service returns this literal text as the document id when the prefix is not
 			// accepted, so it is treated as an error and reported with the prefix.
-			if (_querResponse.documents[0].document_id == "HATALI MAKBUZ PREFIX")
+			if (queryResponse.documents[0].document_id == "HATALI MAKBUZ PREFIX")
 			{
-				response.ErrorMessage = _querResponse.documents[0].document_id + " " + onekRequest.OnEk;
+				response.ErrorMessage = queryResponse.documents[0].document_id + " " + onekRequest.OnEk;
 				return response;
 			}
 
@@ -153,10 +153,10 @@ namespace fendaVan._0.Irsaliye.Service
 			// under the current culture.
 			response.Data = new OnEkResponse()
 			{
-				EvrakNo = _querResponse.documents[0].document_id,
-				Tarih = string.IsNullOrWhiteSpace(_querResponse.documents[0].document_issue_date) ||
-						_querResponse.documents[0].document_issue_date == "0000-00-00" ? new DateTime(2019, 7, 1) :
-						Convert.ToDateTime(_querResponse.documents[0].document_issue_date)
+				EvrakNo = queryResponse.documents[0].document_id,
+				Tarih = string.IsNullOrWhiteSpace(queryResponse.documents[0].document_issue_date) ||
+						queryResponse.documents[0].document_issue_date == "0000-00-00" ? new DateTime(2019, 7, 1) :
+						Convert.ToDateTime(queryResponse.documents[0].document_issue_date)
 			};
 			return response;
 		}
@@ -286,7 +286,7 @@ namespace fendaVan._0.Irsaliye.Service
 		{
 			var response = new ResponseInfo<SorguResponse>();
 			var _client = eIrsaliyeQuery_Servisi();
-			DespatchQueryWS.DocumentQueryResponse _querResponse;
+			DespatchQueryWS.DocumentQueryResponse queryResponse;
 
 			using (new OperationContextScope(_client.InnerChannel))
 			{
@@ -297,22 +297,22 @@ namespace fendaVan._0.Irsaliye.Service
 				operationContext.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
 				// Searches the inbox by document UUID and asks for XML content. No null check is
 				// made on the reply before queryState is read.
-				_querResponse = _client.QueryInboxDocument("Document_UUID", sorguRequest.Ettn, "XML");
+				queryResponse = _client.QueryInboxDocument("Document_UUID", sorguRequest.Ettn, "XML");
 			}
 
-			if (_querResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
+			if (queryResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
 			{
-				response.ErrorMessage = _querResponse.stateExplanation;
+				response.ErrorMessage = queryResponse.stateExplanation;
 				return response;
 			}
 
-			if (_querResponse.documentsCount == 0)
+			if (queryResponse.documentsCount == 0)
 			{
 				response.ErrorMessage = string.Format("{0} ettnli evrak bulunamadı.", sorguRequest.Ettn);
 				return response;
 			}
 
-			var dokuman = _querResponse.documents[0];
+			var dokuman = queryResponse.documents[0];
 
 			if (dokuman.document_content == null)
 			{
@@ -478,7 +478,7 @@ namespace fendaVan._0.Irsaliye.Service
 		{
 			var response = new ResponseInfo<SorguResponse>();
 			var _client = eIrsaliyeQuery_Servisi();
-			DespatchQueryWS.DocumentQueryResponse _querResponse;
+			DespatchQueryWS.DocumentQueryResponse queryResponse;
 
 			using (new OperationContextScope(_client.InnerChannel))
 			{
@@ -489,22 +489,22 @@ namespace fendaVan._0.Irsaliye.Service
 				operationContext.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
 				// Searches the outbox by UUID, because the reply status belongs to a document this
 				// side sent.
-				_querResponse = _client.QueryOutboxDocument("Document_UUID", sorguRequest.Ettn, "XML");
+				queryResponse = _client.QueryOutboxDocument("Document_UUID", sorguRequest.Ettn, "XML");
 			}
 
-			if (_querResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
+			if (queryResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
 			{
-				response.ErrorMessage = _querResponse.stateExplanation;
+				response.ErrorMessage = queryResponse.stateExplanation;
 				return response;
 			}
 
-			if (_querResponse.documentsCount == 0)
+			if (queryResponse.documentsCount == 0)
 			{
 				response.ErrorMessage = string.Format("{0} ettnli evrak bulunamadı.", sorguRequest.Ettn);
 				return response;
 			}
 
-			var dokuman = _querResponse.documents[0];
+			var dokuman = queryResponse.documents[0];
 			response.Data = new SorguResponse()
 			{
 				Dokuman = dokuman.document_content,
@@ -535,7 +535,7 @@ namespace fendaVan._0.Irsaliye.Service
 		{
 			var response = new ResponseInfo<BelgeIndirResponse>();
 			var _client = eIrsaliyeQuery_Servisi();
-			DespatchQueryWS.DocumentQueryResponse _querResponse;
+			DespatchQueryWS.DocumentQueryResponse queryResponse;
 
 			using (new OperationContextScope(_client.InnerChannel))
 			{
@@ -546,27 +546,27 @@ namespace fendaVan._0.Irsaliye.Service
 				operationContext.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
 				// The output type is passed as the enum's name, so the enum names must match the
 				// format strings the service accepts.
-				_querResponse = _client.QueryInboxDocument("Document_UUID", belgeIndirRequest.Ettn, belgeIndirRequest.CiktiTipi.ToString());
+				queryResponse = _client.QueryInboxDocument("Document_UUID", belgeIndirRequest.Ettn, belgeIndirRequest.CiktiTipi.ToString());
 			}
 
-			if (_querResponse == null)
+			if (queryResponse == null)
 			{
 				response.ErrorMessage = "Servisten yanıt alınamadı.";
 				return response;
 			}
-			if (_querResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
+			if (queryResponse.queryState != fendaVan._0.DespatchQueryWS.QueryStateEnum.SUCCESS)
 			{
-				response.ErrorMessage = string.Format("{0} - {1}", _querResponse.queryState, _querResponse.stateExplanation);
+				response.ErrorMessage = string.Format("{0} - {1}", queryResponse.queryState, queryResponse.stateExplanation);
 				return response;
 			}
 
-			if (_querResponse.documentsCount == 0)
+			if (queryResponse.documentsCount == 0)
 			{
 				response.ErrorMessage = string.Format("{0} ettnli evrak bulunamadı.", belgeIndirRequest.Ettn);
 				return response;
 			}
 
-			var dokuman = _querResponse.documents[0];
+			var dokuman = queryResponse.documents[0];
 			response.Data = new BelgeIndirResponse()
 			{
 				Dokuman = dokuman.document_content

@@ -250,7 +250,7 @@ namespace fendaVan._0.Ubl.Mm
                 {
                     ID = CustomerID(mmModel)
                 },
-                PostalAddress = MustomerPostalAddress(mmModel),
+                PostalAddress = CustomerPostalAddress(mmModel),
                 PartyTaxScheme = new PartyTaxScheme()
                 {
                     TaxScheme = new TaxScheme()
@@ -293,7 +293,7 @@ namespace fendaVan._0.Ubl.Mm
             }
             return customerParty;
         }
-        private PostalAddress MustomerPostalAddress(eMmModel mmModel)
+        private PostalAddress CustomerPostalAddress(eMmModel mmModel)
         {
             PostalAddress customerPostalAddress = new PostalAddress()
             {

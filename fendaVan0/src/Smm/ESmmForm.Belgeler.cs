@@ -33,7 +33,7 @@ namespace fendaVan._0.Smm
                 // Pending means no status yet or one of the codes 9999, 10000 or 11111, sorted
                 // oldest first so the grid shows sending order; everything else falls to the sent
                 // list or neither.
-                gonderilecekList = response.Where(x => string.IsNullOrWhiteSpace(x.DurumKodu) || x.DurumKodu == 9999.ToString() || x.DurumKodu == 11111.ToString() || x.DurumKodu == 10000.ToString()).OrderBy(x => x.BelgeTarihi).ThenBy(x => x.MakbuzNo).ToList();
+                gonderilecekList = response.Where(x => string.IsNullOrWhiteSpace(x.DurumKodu) || x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Kuyruk).ToString() || x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.HataliBelge).ToString() || x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Isleniyor).ToString()).OrderBy(x => x.BelgeTarihi).ThenBy(x => x.MakbuzNo).ToList();
                 dgGonderilecekBelgeler.DataSource = gonderilecekList;
 
                 // Only codes that parse as integers above 11111 go to the sent list; a null or blank
@@ -90,7 +90,7 @@ namespace fendaVan._0.Smm
             txtGonderilenUnvan.Text = string.Empty;
             txtGonderilenYerelEvrakNo.Text = string.Empty;
             // Loads the whole working year, from 1 January to 31 December, with status 14000 only.
-            var dt = _smmBusiness.SmmleriGetir(new DateTime(Convert.ToInt32(Genel.CalismaYili), 1, 1), new DateTime(Convert.ToInt32(Genel.CalismaYili), 12, 31), 14000.ToString()).OrderByDescending(x => x.BelgeTarihi).ThenByDescending(x => x.MakbuzNo).ToList();
+            var dt = _smmBusiness.SmmleriGetir(new DateTime(Convert.ToInt32(Genel.CalismaYili), 1, 1), new DateTime(Convert.ToInt32(Genel.CalismaYili), 12, 31), ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Basarili).ToString()).OrderByDescending(x => x.BelgeTarihi).ThenByDescending(x => x.MakbuzNo).ToList();
             gonderilenList = dt;
             dgGonderilenBelgeler.DataSource = gonderilenList;
             SetLoadingGonderilen(false);
@@ -132,22 +132,20 @@ namespace fendaVan._0.Smm
             eSmmModel eSmmModel;
             // Only rows whose checkbox cell holds true are taken; an unset cell is null and
             // skipped rather than cast.
-            foreach (DataGridViewRow row1 in dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value))
+            foreach (DataGridViewRow row in dgGonderilecekBelgeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["GonderilecekSec"].Value != null && (bool)x.Cells["GonderilecekSec"].Value))
             {
-                ISmmBusiness smmBusiness = _smmBusiness;
-                string str  = row1.Cells["GonderilecekP_Id"].Value.ToString();
-                var row = row1.Cells["GonderilecekVeriTabani"].Value;
+                string pId  = row.Cells["GonderilecekP_Id"].Value.ToString();
+                var veriTabaniHucresi = row.Cells["GonderilecekVeriTabani"].Value;
                 string veriTabani;
                 // A null database cell passes as null to the lookup instead of throwing on
                 // ToString.
-                if ((row != null ? row.ToString() : (string)null) != null)
+                if ((veriTabaniHucresi != null ? veriTabaniHucresi.ToString() : null) != null)
                 {
-                    var row2 = row1.Cells["GonderilecekVeriTabani"].Value;
-                    veriTabani = row2.ToString();
+                    veriTabani = row.Cells["GonderilecekVeriTabani"].Value.ToString();
                 }
                 else
-                    veriTabani = (string)null;
-                eSmmModel = smmBusiness.SmmGetirByPId(str, veriTabani);
+                    veriTabani = null;
+                eSmmModel = _smmBusiness.SmmGetirByPId(pId, veriTabani);
                 // Documents the lookup cannot find are dropped silently, so the result may be
                 // shorter than the selection.
                 if (eSmmModel != null)
@@ -198,7 +196,7 @@ namespace fendaVan._0.Smm
 
             // Queued documents (9999) block single sends only; bulk sending skips this check.
             if (!topluGonderim)
-                if (gonderilecekList.Any(x => x.DurumKodu != null && x.DurumKodu == 9999.ToString()))
+                if (gonderilecekList.Any(x => x.DurumKodu != null && x.DurumKodu == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.Kuyruk).ToString()))
                     responseModel.ErrorMessage = "Entegratör sistemine iletilmiş ama durum bilgisi alınamamış (Kuyruğa alındı) durumunda belgeleriniz bulunmaktadır. Öncelikle bu belgelerin durumları sorgulandıktan sonra belge gönderilebilir.";
 
             DateTime evrakTarihi = (DateTime)row.Cells["GonderilecekTarih"].Value;
@@ -206,7 +204,7 @@ namespace fendaVan._0.Smm
             // The value taken here is the 13 characters after the 3-character prefix of the
             // 16-character number; a shorter number throws before the length message above can be
             // returned.
-            decimal paraBirimi = Convert.ToDecimal(row.Cells["GonderilecekEvrakNo"].Value.ToString().Substring(3, 13));
+            decimal evrakSiraNo = Convert.ToDecimal(row.Cells["GonderilecekEvrakNo"].Value.ToString().Substring(3, 13));
             // Blocks sending while an earlier unsent document with the same prefix, dated on or
             // after the integrator start date, is still in the grid. Unsent means an empty status
             // or 11111. The check applies only when sayi is 1.
@@ -215,19 +213,19 @@ namespace fendaVan._0.Smm
                     if (x.Cells["GonderilecekDurumKodu"].Value == null ||
                         string.IsNullOrWhiteSpace(x.Cells["GonderilecekDurumKodu"].Value.ToString()) ||
                         (x.Cells["GonderilecekDurumKodu"].Value != null &&
-                         x.Cells["GonderilecekDurumKodu"].Value.ToString() == 11111.ToString()))
+                         x.Cells["GonderilecekDurumKodu"].Value.ToString() == ((int)fendaVan._0.Enums.DurumKodlari.SmmDurumKodlari.HataliBelge).ToString()))
                         return ((DateTime)x.Cells["GonderilecekTarih"].Value >= Genel.EntegratorTarihi) && (sayi == 1 && x.Cells["GonderilecekOnek"].Value.ToString() == onEk && ((DateTime)x.Cells["GonderilecekTarih"].Value < evrakTarihi));
                     return false;
                 }))
             {
                 responseModel.ErrorMessage = evrakTarihi.ToString("dd-MM-yyyy") + " tarihinden daha önce gönderilmemiş " + onEk + " ön ekli  belge(ler) vardır. Öncelikle bu belgelerin gönderilmesi gerekmektedir.";
             }
-            DataRow[] xy = _smmBusiness.SonBelgeTarihi(onEk, row.Cells["GonderilecekVeriTabani"].Value != null ? row.Cells["GonderilecekVeriTabani"].Value.ToString() : (string)null);
-            if (xy != null && xy.Length != 0)
+            DataRow[] sonBelge = _smmBusiness.SonBelgeTarihi(onEk, row.Cells["GonderilecekVeriTabani"].Value != null ? row.Cells["GonderilecekVeriTabani"].Value.ToString() : null);
+            if (sonBelge != null && sonBelge.Length != 0)
             {
                 // Only the first returned row is read as the last sent document date for this
                 // prefix and database.
-                DateTime tarih = Convert.ToDateTime(xy[0]["EVRAKTAR"]);
+                DateTime tarih = Convert.ToDateTime(sonBelge[0]["EVRAKTAR"]);
                 // The row date is cut to its date part before comparing, so a document on the same
                 // day as the last sent one passes and only strictly earlier days are refused.
                 if (Convert.ToDateTime(row.Cells["GonderilecekTarih"].Value.ToDateTime().ToShortDateString()) < tarih)

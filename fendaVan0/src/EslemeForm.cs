@@ -267,7 +267,7 @@ namespace fendaVan._0
             MmDetayEk.ZDK = (int)zdk;
             MmDetayEk.DURUMKODU = zdk.GetDescription();
             // GONDERILDI is 1 only when the mapped code equals 1300.
-            MmDetayEk.GONDERILDI = (int)zdk == 1300 ? 1 : 0;
+            MmDetayEk.GONDERILDI = zdk == UBL_Xml.ZdkEnum.Gonderildi ? 1 : 0;
             MmDetayEk.SVCMESSAGE = gibReponse.Data.DurumAciklama;
             var res = _mmBusiness.MmDetayEkDuzenle(MmDetayEk);
             if (res <= 0)
@@ -334,7 +334,7 @@ namespace fendaVan._0
             IrsaliyeDetayEk.KONTROLZAMANI = DateTime.Now;
             IrsaliyeDetayEk.ZDK = (int)zdk;
             IrsaliyeDetayEk.DURUMKODU = zdk.GetDescription();
-            IrsaliyeDetayEk.GONDERILDI = (int)zdk == 1300 ? 1 : 0;
+            IrsaliyeDetayEk.GONDERILDI = zdk == UBL_Xml.ZdkEnum.Gonderildi ? 1 : 0;
             IrsaliyeDetayEk.ZARFGUID = gibReponse.Data.ZarfEttn;
             IrsaliyeDetayEk.DURUMACIKLAMA = gibReponse.Data.DurumAciklama;
             IrsaliyeDetayEk.CEVAPGELDIMI = gibReponse.Data.CevapGeldiMi;
@@ -374,7 +374,7 @@ namespace fendaVan._0
                         }
                         zdk = responseCoz.Data.Zdk;
                         // Only a reply mapping to 1330 rewrites the line quantities.
-                        if ((int)zdk == 1330)
+                        if (zdk == UBL_Xml.ZdkEnum.KismiReddedildi)
                             KismiRetKalemDuzenle(IrsaliyeDetayEk.P_ID, responseCoz.Data.EslemeKalemResponse);
                     }
                     else

@@ -429,20 +429,20 @@ namespace fendaVan._0
             {
                 // A line matches only when line reference, stock code and quantity all agree. With
                 // duplicates, the first match is used.
-                var irsaliyeshalt = irsaliyeAltList.FirstOrDefault(x =>
+                var irsaliyeAlt = irsaliyeAltList.FirstOrDefault(x =>
                         x.IRSSATIRREF == yanitKalem.Id
                         && x.STK == yanitKalem.StokKodu
                         && x.MIKTAR == yanitKalem.Miktar);
-                if (irsaliyeshalt == null)
+                if (irsaliyeAlt == null)
                     continue;
                 // A remaining quantity of 0 leaves the local line as it is.
                 if (yanitKalem.KalanMiktar == 0)
                     continue;
                 // Both quantities come from the reply. For example, a line of 10 with 3 remaining
                 // and 7 delivered stores 3 and 7.
-                irsaliyeshalt.KALANMIKTAR = yanitKalem.KalanMiktar;
-                irsaliyeshalt.TESLIMMIKTAR = yanitKalem.TeslimMiktari;
-                _irsaliyeBusiness.IrsaliyeAltMiktarDuzenle(irsaliyeshalt);
+                irsaliyeAlt.KALANMIKTAR = yanitKalem.KalanMiktar;
+                irsaliyeAlt.TESLIMMIKTAR = yanitKalem.TeslimMiktari;
+                _irsaliyeBusiness.IrsaliyeAltMiktarDuzenle(irsaliyeAlt);
             }
         }
         /// <summary>

@@ -739,7 +739,7 @@ namespace fendaVan._0.Fatura.Service
                                 PARABIRIMI = item.currency_code != null ? item.currency_code : "TRY",
                                 GIBDK = 0,
                                 ZDK = (int)ZdkEnum.CevapGonderilmedi,
-                                DURUMKODU = ((ZdkEnum)(ZdkEnum.CevapGonderilmedi)).GetDescription(),
+                                DURUMKODU = ZdkEnum.CevapGonderilmedi.GetDescription(),
                                 KAYDEDILDI = "0",
                                 RecordId = serviceResult.maxRecordIdinList,
                                 Dokuman = item.document_content

@@ -76,7 +76,7 @@ namespace fendaVan._0.ArsivFatura.Service
             DocumentQueryResponse evrakSonucu;
             // The OperationContextScope attaches the Username and Password HTTP headers to this
             // one call only. The call must stay inside the scope, or the headers are not sent.
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -129,7 +129,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             UserQueryResponse kullaniciSonucu;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -174,7 +174,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var invoice_document_duzenle = (InputDocument)gonderilecekRequest.GonderilecekDokuman;
 
             EntResponse[] responses;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -217,7 +217,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var invoice_document = (InputDocument)gonderilecekRequest.GonderilecekDokuman;
 
             EntResponse[] responses;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -260,7 +260,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             DocumentQueryResponse queryResponse;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -319,7 +319,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             DocumentQueryResponse queryResponse;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -390,7 +390,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             EntResponse cancelResponse;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -430,7 +430,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             EntResponse checkResult;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -481,7 +481,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             DocumentQueryResponse queryResponse;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -539,7 +539,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             DocumentQueryResponse evrakSonucu;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -595,7 +595,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             DocumentQueryResponse queryResponse;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -642,7 +642,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             DocumentQueryResponse queryResponse;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -695,7 +695,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             XsltListResponse xsltListResponse;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -775,7 +775,7 @@ namespace fendaVan._0.ArsivFatura.Service
             try
             {
                 EntResponse response;
-                using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+                using (new OperationContextScope(service_client.InnerChannel))
                 {
                     var httpRequestProperty = new HttpRequestMessageProperty();
                     httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -815,7 +815,7 @@ namespace fendaVan._0.ArsivFatura.Service
             try
             {
                 EntResponse response;
-                using (var scope = new OperationContextScope((IContextChannel)service_client.InnerChannel))
+                using (var scope = new OperationContextScope(service_client.InnerChannel))
                 {
                     var httpRequestProperty = new HttpRequestMessageProperty();
                     httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -854,7 +854,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             CreditInfo creditResult;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);
@@ -901,7 +901,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             CreditAction[] creditActionList;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
 
                 var httpRequestProperty = new HttpRequestMessageProperty();
@@ -1010,7 +1010,7 @@ namespace fendaVan._0.ArsivFatura.Service
             var service_client = eArsivFatura_Servisi();
 
             DocumentQueryResponse evrakSonucu;
-            using (new OperationContextScope((IContextChannel)service_client.InnerChannel))
+            using (new OperationContextScope(service_client.InnerChannel))
             {
                 var httpRequestProperty = new HttpRequestMessageProperty();
                 httpRequestProperty.Headers.Add("Username", UBL_Xml.Genel.KullaniciAdi);

@@ -5520,8 +5520,7 @@ namespace fendaVan._0.Dorlaria.Converter
             // Index 7 is the first character kept; the seven characters before it are discarded
             // without being checked.
             string value = id.PrimitiveValue.Substring(7);
-            int result = Convert.ToInt32(value);
-            return result;
+            return Convert.ToInt32(value);
         }
 
         #endregion

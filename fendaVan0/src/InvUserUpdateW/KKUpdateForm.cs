@@ -227,13 +227,13 @@ namespace InvUserUpdateW
 
         private string GondericiBirimAyarla(string v)
         {
-            string navd = ReverseString(v);
-            int kpPos = navd.IndexOf("kp");
+            string tersAlias = ReverseString(v);
+            int kpPos = tersAlias.IndexOf("kp");
             if (kpPos > 0)
             {
-                navd = string.Empty;
+                tersAlias = string.Empty;
             }
-            return navd;
+            return tersAlias;
         }
         public static string ReverseString(string s){
             char[] charArray = s.ToCharArray();

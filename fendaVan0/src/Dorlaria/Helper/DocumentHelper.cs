@@ -105,16 +105,12 @@ namespace fendaVan._0.Dorlaria.Helper
 
         public string SmmPdfEklerindenJsonOku(byte[] pdf)
         {
-            var data = PdfEkHazirla(pdf, ".txt");
-
-            return data;
+            return PdfEkHazirla(pdf, ".txt");
         }
 
         public string SmmPdfEklerindenXmlOku(byte[] pdf)
         {
-            var data = PdfEkHazirla(pdf, ".xml");
-
-            return data;
+            return PdfEkHazirla(pdf, ".xml");
         }
 
         public string FaturaNumarasi(string gibSeriNo, string gibNo)
@@ -131,9 +127,7 @@ namespace fendaVan._0.Dorlaria.Helper
 
         public DateTime ToDate(DateTime date)
         {
-            var result = Convert.ToDateTime(date.ToString("yyyy-MM-dd"));
-
-            return result;
+            return Convert.ToDateTime(date.ToString("yyyy-MM-dd"));
         }       
     }
 }

@@ -156,14 +156,14 @@ namespace fendaVan._0
                 if (Type.GetType("Mono.Runtime") != null)
                     SaydamYazilariOpakYap((Control)eSMMFaturaForm ?? (Control)eMMFaturaForm ?? (Control)eIrsaliyeFaturaForm ?? (Control)eArsivSablonFaturaForm ?? e_FaturaForm);
 
-                Genel.CalisanEmodulAdi = eModulTipi.ToString();
+                Genel.CalisanEmodulAdi = eModulTipi;
 
                 bool Olusturuldu;
                 // The mutex name joins the module type and the company guide name, so one instance
                 // runs per module per company; different modules or companies can run side by
                 // side. With no Modul parameter eModulTipi stays empty, so the name becomes
                 // "JalbetroEDonusum--" plus the company.
-                Mutex m = new Mutex(true, "JalbetroEDonusum-" + eModulTipi.ToString() + "-" + Genel.parametreler["KlavuzAdi"].ToString(), out Olusturuldu);
+                Mutex m = new Mutex(true, "JalbetroEDonusum-" + eModulTipi + "-" + Genel.parametreler["KlavuzAdi"].ToString(), out Olusturuldu);
                 // The static field keeps the mutex reachable while the program runs; if it were
                 // collected early, the named mutex could be released and a second instance could start.
                 tekOrnekMutex = m;

@@ -267,7 +267,7 @@ namespace fendaVan._0
             MmDetayEk.ZDK = (int)zdk;
             MmDetayEk.DURUMKODU = zdk.GetDescription();
             // GONDERILDI is 1 only when the mapped code equals 1300.
-            MmDetayEk.GONDERILDI = (int)zdk == 1300 ? 1 : 0;
+            MmDetayEk.GONDERILDI = zdk == UBL_Xml.ZdkEnum.Gonderildi ? 1 : 0;
             MmDetayEk.SVCMESSAGE = gibReponse.Data.DurumAciklama;
             var res = _mmBusiness.MmDetayEkDuzenle(MmDetayEk);
             if (res <= 0)
@@ -334,7 +334,7 @@ namespace fendaVan._0
             IrsaliyeDetayEk.KONTROLZAMANI = DateTime.Now;
             IrsaliyeDetayEk.ZDK = (int)zdk;
             IrsaliyeDetayEk.DURUMKODU = zdk.GetDescription();
-            IrsaliyeDetayEk.GONDERILDI = (int)zdk == 1300 ? 1 : 0;
+            IrsaliyeDetayEk.GONDERILDI = zdk == UBL_Xml.ZdkEnum.Gonderildi ? 1 : 0;
             IrsaliyeDetayEk.ZARFGUID = gibReponse.Data.ZarfEttn;
             IrsaliyeDetayEk.DURUMACIKLAMA = gibReponse.Data.DurumAciklama;
             IrsaliyeDetayEk.CEVAPGELDIMI = gibReponse.Data.CevapGeldiMi;
@@ -374,7 +374,7 @@ namespace fendaVan._0
                         }
                         zdk = responseCoz.Data.Zdk;
                         // Only a reply mapping to 1330 rewrites the line quantities.
-                        if ((int)zdk == 1330)
+                        if (zdk == UBL_Xml.ZdkEnum.KismiReddedildi)
                             KismiRetKalemDuzenle(IrsaliyeDetayEk.P_ID, responseCoz.Data.EslemeKalemResponse);
                     }
                     else
@@ -429,20 +429,20 @@ namespace fendaVan._0
             {
                 // A line matches only when line reference, stock code and quantity all agree. With
                 // duplicates, the first match is used.
-                var irsaliyeshalt = irsaliyeAltList.FirstOrDefault(x =>
+                var irsaliyeAlt = irsaliyeAltList.FirstOrDefault(x =>
                         x.IRSSATIRREF == yanitKalem.Id
                         && x.STK == yanitKalem.StokKodu
                         && x.MIKTAR == yanitKalem.Miktar);
-                if (irsaliyeshalt == null)
+                if (irsaliyeAlt == null)
                     continue;
                 // A remaining quantity of 0 leaves the local line as it is.
                 if (yanitKalem.KalanMiktar == 0)
                     continue;
                 // Both quantities come from the reply. For example, a line of 10 with 3 remaining
                 // and 7 delivered stores 3 and 7.
-                irsaliyeshalt.KALANMIKTAR = yanitKalem.KalanMiktar;
-                irsaliyeshalt.TESLIMMIKTAR = yanitKalem.TeslimMiktari;
-                _irsaliyeBusiness.IrsaliyeAltMiktarDuzenle(irsaliyeshalt);
+                irsaliyeAlt.KALANMIKTAR = yanitKalem.KalanMiktar;
+                irsaliyeAlt.TESLIMMIKTAR = yanitKalem.TeslimMiktari;
+                _irsaliyeBusiness.IrsaliyeAltMiktarDuzenle(irsaliyeAlt);
             }
         }
         /// <summary>

@@ -188,7 +188,7 @@ namespace LiquidTechnologies.Runtime.Net35
         public ElementInfoSeqUntpdColAttribute(string name, string ns) : base(name, ns) { Untyped = true; }
     }
 
-    /// <summary>Element metadata of the classes in cac/Tr_Main_Types.cs; DisplayOrder gives the child order.</summary>
+    /// <summary>Element metadata of the classes in cac/DisbursementPaymentTerms-DocumentDistribution.cs; DisplayOrder gives the child order.</summary>
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public class XmlObjectElementAttribute : ElementInfoAttribute
     {

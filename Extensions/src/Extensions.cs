@@ -188,7 +188,7 @@ namespace Extensions
 
             using (var memoryStream = new MemoryStream())
             {
-                using (var xmlWriter = MtxXmlWriter.Create(memoryStream, settings))
+                using (var xmlWriter = NoDeclarationXmlWriter.Create(memoryStream, settings))
                 {
                     // A leading processing instruction (the XML declaration) is removed so the
                     // output starts at the root element. The writer's no-BOM UTF-8 setting matches
@@ -214,7 +214,7 @@ namespace Extensions
 
             using (var memoryStream = new MemoryStream())
             {
-                using (MtxXmlWriter xmlWriter = MtxXmlWriter.Create(memoryStream, settings))
+                using (NoDeclarationXmlWriter xmlWriter = NoDeclarationXmlWriter.Create(memoryStream, settings))
                 {
                     // This removes the declaration from the caller's document itself, not from a
                     // copy.

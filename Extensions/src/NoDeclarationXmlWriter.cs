@@ -8,20 +8,20 @@ namespace Extensions
     /// and settings, except that it writes no XML declaration: its callers remove the document's
     /// declaration so that the text starts at the root element.
     /// </summary>
-    public class MtxXmlWriter : XmlWriter
+    public class NoDeclarationXmlWriter : XmlWriter
     {
         private readonly XmlWriter writer;
 
-        private MtxXmlWriter(XmlWriter writer)
+        private NoDeclarationXmlWriter(XmlWriter writer)
         {
             this.writer = writer;
         }
 
-        public static new MtxXmlWriter Create(Stream output, XmlWriterSettings settings)
+        public static new NoDeclarationXmlWriter Create(Stream output, XmlWriterSettings settings)
         {
             XmlWriterSettings ayarlar = settings.Clone();
             ayarlar.OmitXmlDeclaration = true;
-            return new MtxXmlWriter(XmlWriter.Create(output, ayarlar));
+            return new NoDeclarationXmlWriter(XmlWriter.Create(output, ayarlar));
         }
 
         public override XmlWriterSettings Settings => writer.Settings;

@@ -26,13 +26,12 @@ public partial class Fatura_Import : Form
             {
                 if (FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric != null)
                 {
-                    decimal? primitiveValue = FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric.PrimitiveValue;
-                    decimal? num = FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric.PrimitiveValue;
+                    decimal? carpan = FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric.PrimitiveValue;
                     // A factor strictly between 0 and 1 is taken as a fraction and scaled to a
                     // percent: 0.15 gives INDY 15. A factor above 1 is taken as already a percent.
                     // Exactly 0 or exactly 1 writes nothing here, so INDY is then derived from the
                     // amounts below.
-                    if (num > 0m && num < 1m)
+                    if (carpan > 0m && carpan < 1m)
                     {
                         Row["INDY"] = Extensions.Extensions.ToDecimalZrv(FaturaSatir.AllowanceCharge[0].MultiplierFactorNumeric.PrimitiveValue.ToString()) * 100m;
                     }
@@ -79,11 +78,11 @@ public partial class Fatura_Import : Form
     /// </summary>
     public void SatirVergileriGetir(cac.InvoiceLine FaturaSatir, DataRow Row)
     {
-        bool flag = false;
-        bool flag2 = false;
-        bool flag3 = false;
-        bool flag4 = false;
-        bool flag5 = false;
+        bool kdvOkundu = false;
+        bool otvOkundu = false;
+        bool tevkifatOkundu = false;
+        bool oivOkundu = false;
+        bool stopajOkundu = false;
         // These type codes all feed the same OTV columns, so only the first of them found on the
         // line is used.
         string[] otvCodes = new string[6] { "0071", "0073", "0074", "0075", "0076", "0077" };
@@ -100,11 +99,10 @@ public partial class Fatura_Import : Form
                 }
                 // Besides the rate and amount, this branch adds the amount to SatirKDV_toplami.
                 // That field is never reset here, so it keeps growing across calls.
-                if (item.TaxCategory.TaxScheme.TaxTypeCode != null && item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "0015" && !flag)
+                if (item.TaxCategory.TaxScheme.TaxTypeCode != null && item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "0015" && !kdvOkundu)
                 {
                     if (item.Percent != null)
                     {
-                        decimal? primitiveValue = item.Percent.PrimitiveValue;
                         Row["KDVY"] = item.Percent.PrimitiveValue;
                     }
                     if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
@@ -117,29 +115,29 @@ public partial class Fatura_Import : Form
                         Row["KDVTL"] = item.TaxAmount.PrimitiveValue;
                     }
                     SatirKDV_toplami += item.TaxAmount.PrimitiveValue;
-                    flag = true;
+                    kdvOkundu = true;
                     // The KDVIST columns are derived only when both an exemption reason and a
                     // reason code are present.
                     if (item.TaxCategory.TaxExemptionReason != null && item.TaxCategory.TaxExemptionReasonCode != null)
                     {
-                        decimal primitiveValue2 = ((item.TaxableAmount != null) ? item.TaxableAmount.PrimitiveValue : 0.00m);
-                        decimal? primitiveValue = ((item.Percent != null) ? item.Percent.PrimitiveValue : (decimal?)null);
-                        decimal primitiveValue3 = item.TaxAmount.PrimitiveValue;
+                        decimal matrah = ((item.TaxableAmount != null) ? item.TaxableAmount.PrimitiveValue : 0.00m);
+                        decimal? oran = ((item.Percent != null) ? item.Percent.PrimitiveValue : (decimal?)null);
+                        decimal vergiTutari = item.TaxAmount.PrimitiveValue;
                         // A missing Percent is read as null, which leads to the zeroing branch.
-                        if (primitiveValue > 0m)
+                        if (oran > 0m)
                         {
                             // The expected tax is taxable amount × percent / 100, and the
                             // effective rate is actual tax × 100 / expected. For example, taxable
                             // 1000 at 20% expects 200; an actual tax of 100 gives KDVISTY 50 and
                             // KDVISTTUTAR 1000 / 100 × 50 = 500.
-                            decimal num = primitiveValue2 / 100m * primitiveValue.Value;
-                            if (num != 0m)
+                            decimal beklenenVergi = matrah / 100m * oran.Value;
+                            if (beklenenVergi != 0m)
                             {
-                                decimal num2 = primitiveValue3 * 100m / num;
-                                if (num2 > 0m)
+                                decimal istisnaOrani = vergiTutari * 100m / beklenenVergi;
+                                if (istisnaOrani > 0m)
                                 {
-                                    Row["KDVISTY"] = num2;
-                                    Row["KDVISTTUTAR"] = primitiveValue2 / 100m * num2;
+                                    Row["KDVISTY"] = istisnaOrani;
+                                    Row["KDVISTTUTAR"] = matrah / 100m * istisnaOrani;
                                     Row["KDVISTKODU"] = item.TaxCategory.TaxExemptionReasonCode.PrimitiveValue;
                                     if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
                                     {
@@ -165,11 +163,10 @@ public partial class Fatura_Import : Form
                         }
                     }
                 }
-                if (otvCodes.Contains(item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue) && !flag2)
+                if (otvCodes.Contains(item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue) && !otvOkundu)
                 {
                     if (item.Percent != null)
                     {
-                        decimal? primitiveValue = item.Percent.PrimitiveValue;
                         Row["OTVY"] = item.Percent.PrimitiveValue;
                     }
                     if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
@@ -192,13 +189,12 @@ public partial class Fatura_Import : Form
                     {
                         Row["SOTVBRFD"] = Extensions.Extensions.ToDecimalZrv(Row["OTVD"].ToString()) / Extensions.Extensions.ToDecimalZrv(Row["MIKTAR"].ToString());
                     }
-                    flag2 = true;
+                    otvOkundu = true;
                 }
-                if (item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "9015" && !flag3)
+                if (item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "9015" && !tevkifatOkundu)
                 {
                     if (item.Percent != null)
                     {
-                        decimal? primitiveValue = item.Percent.PrimitiveValue;
                         Row["TEVKY"] = item.Percent.PrimitiveValue;
                         // TEVKORANI stores the raw percent text here. The WithholdingTaxTotal path
                         // below formats it as "n/10" instead.
@@ -213,13 +209,12 @@ public partial class Fatura_Import : Form
                     {
                         Row["TEVKTL"] = item.TaxAmount.PrimitiveValue;
                     }
-                    flag3 = true;
+                    tevkifatOkundu = true;
                 }
-                if (item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "4080" && !flag4)
+                if (item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "4080" && !oivOkundu)
                 {
                     if (item.Percent != null)
                     {
-                        decimal? primitiveValue = item.Percent.PrimitiveValue;
                         Row["OIVY"] = item.Percent.PrimitiveValue;
                     }
                     if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
@@ -231,17 +226,16 @@ public partial class Fatura_Import : Form
                     {
                         Row["OIVTL"] = item.TaxAmount.PrimitiveValue;
                     }
-                    flag4 = true;
+                    oivOkundu = true;
                 }
                 // The last branch uses an inverted test with continue. Only the first subtotal of
                 // this type reaches the GVSTOPAJ assignments.
-                if (!(item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "0003") || flag5)
+                if (!(item.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue == "0003") || stopajOkundu)
                 {
                     continue;
                 }
                 if (item.Percent != null)
                 {
-                    decimal? primitiveValue = item.Percent.PrimitiveValue;
                     Row["GVSTOPAJY"] = item.Percent.PrimitiveValue;
                 }
                 if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
@@ -253,30 +247,29 @@ public partial class Fatura_Import : Form
                 {
                     Row["GVSTOPAJTL"] = item.TaxAmount.PrimitiveValue;
                 }
-                flag5 = true;
+                stopajOkundu = true;
             }
         }
         if (FaturaSatir.WithholdingTaxTotal != null)
         {
-            // Withholding subtotals are used only if no TaxTotal subtotal already set flag3. Any
+            // Withholding subtotals are used only if no TaxTotal subtotal already set tevkifatOkundu. Any
             // non-empty type code counts, and only the first one writes the TEVK columns.
             foreach (cac.WithholdingTaxTotal item2 in FaturaSatir.WithholdingTaxTotal)
             {
                 foreach (cac.TaxSubtotal item3 in item2.TaxSubtotal)
                 {
-                    if (string.IsNullOrEmpty(item3.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue) || flag3)
+                    if (string.IsNullOrEmpty(item3.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue) || tevkifatOkundu)
                     {
                         continue;
                     }
                     if (item3.Percent != null)
                     {
-                        decimal? primitiveValue = item3.Percent.PrimitiveValue;
                         Row["TEVKY"] = item3.Percent.PrimitiveValue;
                         // Integer division drops the remainder: 90 gives "9/10", and 25 gives
                         // "2/10".
-                        int num3 = item3.Percent.PrimitiveValue.ToInt();
-                        num3 /= 10;
-                        Row["TEVKORANI"] = num3 + "/10";
+                        int tevkifatOnda = item3.Percent.PrimitiveValue.ToInt();
+                        tevkifatOnda /= 10;
+                        Row["TEVKORANI"] = tevkifatOnda + "/10";
                     }
                     if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
                     {
@@ -287,7 +280,7 @@ public partial class Fatura_Import : Form
                     {
                         Row["TEVKTL"] = item3.TaxAmount.PrimitiveValue;
                     }
-                    flag3 = true;
+                    tevkifatOkundu = true;
                 }
             }
         }
@@ -428,29 +421,29 @@ public partial class Fatura_Import : Form
         {
             faturaalt["GRMIK"] = faturaalt["MIKTAR"];
             faturaalt["GRBRFTL"] = faturaalt["BRFTL"];
-            decimal num = decimal.Parse(faturaalt["MIKTAR"].ToString(), System.Globalization.NumberStyles.Currency);
-            decimal num2 = decimal.Parse(faturaalt["BRFTL"].ToString(), System.Globalization.NumberStyles.Currency);
-            faturaalt["GRTUTARTL"] = num * num2;
+            decimal miktar = decimal.Parse(faturaalt["MIKTAR"].ToString(), System.Globalization.NumberStyles.Currency);
+            decimal birimFiyat = decimal.Parse(faturaalt["BRFTL"].ToString(), System.Globalization.NumberStyles.Currency);
+            faturaalt["GRTUTARTL"] = miktar * birimFiyat;
         }
         else if (faturaalt["BIRIMKODU"].ToString() == "2" && faturaalt["FATIP"].ToString() == "N")
         {
-            decimal num3 = 1m;
+            decimal carpan = 1m;
             // A "*" operation multiplies by ANABROR2, and any other operation divides by it. For
             // example, a ratio of 12 with "*" turns 5 units at 120 into GRMIK 60 and GRBRFTL 1440.
             // A ratio of 0 with division throws.
-            num3 = ((!(seciliKart["BR2ISLEM"].ToString() == "*")) ? (1m / decimal.Parse(seciliKart["ANABROR2"].ToString(), System.Globalization.NumberStyles.Currency)) : decimal.Parse(seciliKart["ANABROR2"].ToString(), System.Globalization.NumberStyles.Currency));
+            carpan = ((!(seciliKart["BR2ISLEM"].ToString() == "*")) ? (1m / decimal.Parse(seciliKart["ANABROR2"].ToString(), System.Globalization.NumberStyles.Currency)) : decimal.Parse(seciliKart["ANABROR2"].ToString(), System.Globalization.NumberStyles.Currency));
             // The direct decimal casts require MIKTAR and BRFTL to already hold decimal values and
             // not strings.
-            faturaalt["GRMIK"] = (decimal)faturaalt["MIKTAR"] * num3;
-            faturaalt["GRBRFTL"] = (decimal)faturaalt["BRFTL"] * num3;
+            faturaalt["GRMIK"] = (decimal)faturaalt["MIKTAR"] * carpan;
+            faturaalt["GRBRFTL"] = (decimal)faturaalt["BRFTL"] * carpan;
             faturaalt["GRTUTARTL"] = (decimal)faturaalt["GRMIK"] * (decimal)faturaalt["GRBRFTL"];
         }
         else if (faturaalt["BIRIMKODU"].ToString() == "3" && faturaalt["FATIP"].ToString() == "N")
         {
-            decimal num4 = 1m;
-            num4 = ((!(seciliKart["BR3ISLEM"].ToString() == "*")) ? (1m / decimal.Parse(seciliKart["ANABROR3"].ToString(), System.Globalization.NumberStyles.Currency)) : decimal.Parse(seciliKart["ANABROR3"].ToString(), System.Globalization.NumberStyles.Currency));
-            faturaalt["GRMIK"] = (decimal)faturaalt["MIKTAR"] * num4;
-            faturaalt["GRBRFTL"] = (decimal)faturaalt["BRFTL"] * num4;
+            decimal carpan = 1m;
+            carpan = ((!(seciliKart["BR3ISLEM"].ToString() == "*")) ? (1m / decimal.Parse(seciliKart["ANABROR3"].ToString(), System.Globalization.NumberStyles.Currency)) : decimal.Parse(seciliKart["ANABROR3"].ToString(), System.Globalization.NumberStyles.Currency));
+            faturaalt["GRMIK"] = (decimal)faturaalt["MIKTAR"] * carpan;
+            faturaalt["GRBRFTL"] = (decimal)faturaalt["BRFTL"] * carpan;
             faturaalt["GRTUTARTL"] = (decimal)faturaalt["GRMIK"] * (decimal)faturaalt["GRBRFTL"];
         }
         // Foreign-currency lines get a unit price in the invoice currency, GRBRFTL / UGDK. Local
@@ -500,50 +493,46 @@ public partial class Fatura_Import : Form
         {
             // Stock matches are looked up by name and seller item id. Expense matches below use
             // the name only.
-            DataRow dataRow = EFStok_Bul(dtrow["STA"].ToString(), sellerItemId);
-            if (dataRow == null)
+            DataRow efStok = EFStok_Bul(dtrow["STA"].ToString(), sellerItemId);
+            if (efStok == null)
             {
-                DataRow dataRow2 = EFStoklar.NewRow();
-                dataRow2["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
-                dataRow2["STOKADI"] = dtrow["STA"].ToString();
-                dataRow2["BIRIMKODU"] = dtrow["BIRIMKODU"].ToString();
-                dataRow2["CARIP_ID"] = GelenCarip_id;
-                dataRow2["FATIP"] = "N";
-                dataRow2["SELLERITEMID"] = sellerItemId;
-                string text = string.Empty;
-                text = dtrow["FATIP"].ToString();
-                dataRow2["FATIP"] = text;
-                EFStoklar.Rows.Add(dataRow2);
+                DataRow yeniEfStok = EFStoklar.NewRow();
+                yeniEfStok["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
+                yeniEfStok["STOKADI"] = dtrow["STA"].ToString();
+                yeniEfStok["BIRIMKODU"] = dtrow["BIRIMKODU"].ToString();
+                yeniEfStok["CARIP_ID"] = GelenCarip_id;
+                yeniEfStok["FATIP"] = "N";
+                yeniEfStok["SELLERITEMID"] = sellerItemId;
+                yeniEfStok["FATIP"] = dtrow["FATIP"].ToString();
+                EFStoklar.Rows.Add(yeniEfStok);
                 result = true;
             }
             else
             {
                 // An existing match is repointed to the newly chosen stock instead of adding a
                 // duplicate row.
-                dataRow["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
+                efStok["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
                 result = true;
             }
         }
         else if (dtrow["FATIP"].ToString() == "M")
         {
-            DataRow dataRow3 = EFGider_Bul(dtrow["STA"].ToString());
-            if (dataRow3 == null)
+            DataRow efGider = EFGider_Bul(dtrow["STA"].ToString());
+            if (efGider == null)
             {
-                DataRow dataRow4 = EFStoklar.NewRow();
-                dataRow4["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
-                dataRow4["STOKADI"] = dtrow["STA"].ToString();
+                DataRow yeniEfGider = EFStoklar.NewRow();
+                yeniEfGider["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
+                yeniEfGider["STOKADI"] = dtrow["STA"].ToString();
                 // Expense matches always use unit 1 and store no seller item id.
-                dataRow4["BIRIMKODU"] = "1";
-                dataRow4["CARIP_ID"] = GelenCarip_id;
-                string text2 = string.Empty;
-                text2 = dtrow["FATIP"].ToString();
-                dataRow4["FATIP"] = text2;
-                EFStoklar.Rows.Add(dataRow4);
+                yeniEfGider["BIRIMKODU"] = "1";
+                yeniEfGider["CARIP_ID"] = GelenCarip_id;
+                yeniEfGider["FATIP"] = dtrow["FATIP"].ToString();
+                EFStoklar.Rows.Add(yeniEfGider);
                 result = true;
             }
             else
             {
-                dataRow3["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
+                efGider["STOKP_ID"] = dtrow["STOKP_ID"].ToString();
                 result = true;
             }
         }

@@ -1940,7 +1940,7 @@ namespace TorneLio
 
         }
 
-        public static bool LogKaydi_Ekle(connType ConnType, DbConnection cnnFirmaTicari, LogInfo logIngo)
+        public static bool LogKaydi_Ekle(connType ConnType, DbConnection cnnFirmaTicari, LogInfo logInfo)
         {
             DbCommand cmd = null;
             if (ConnType == connType.SqlClient)
@@ -1956,20 +1956,20 @@ namespace TorneLio
             // column list; SqlClient binds them by name.
             cmd.CommandText = string.Format(@"set dateformat dmy insert into EFATURA_LOG  (UUID,FATURA_UUID,FATURA_EVRAKNO,TARIH,ISLEM,ISLEMACIKLAMASI,ZARF_UUID,HATAMESAJI,LOGTURU,ISLEMSONUCU,KULLANICI,AORS,GIBEVRAKNO,FATURAP_ID) 
                     values ({0})", ConnType == connType.SqlClient ? "@UUID,@FATURA_UUID,@FATURA_EVRAKNO,@TARIH,@ISLEM,@ISLEMACIKLAMASI,@ZARF_UUID,@HATAMESAJI,@LOGTURU,@ISLEMSONUCU,@KULLANICI,@AORS,@GIBEVRAKNO,@FATURAP_ID" : "?,?,?,?,?,?,?,?,?,?,?,?,?,?");
-            cmd.AddParameterWithValue("@UUID", logIngo.UUID);
-            cmd.AddParameterWithValue("@FATURA_UUID", logIngo.Fatura_UUID);
-            cmd.AddParameterWithValue("@FATURA_EVRAKNO", logIngo.Fatura_Evrakno);
-            cmd.AddParameterWithValue("@TARIH", logIngo.Tarih.ToString());
-            cmd.AddParameterWithValue("@ISLEM", logIngo.Islem.ToString());
-            cmd.AddParameterWithValue("@ISLEMACIKLAMASI", logIngo.IslemAciklamasi);
-            cmd.AddParameterWithValue("@ZARF_UUID", logIngo.Zarf_UUID);
-            cmd.AddParameterWithValue("@HATAMESAJI", (object)logIngo.HataMesaji ?? DBNull.Value);
-            cmd.AddParameterWithValue("@LOGTURU", logIngo.LogTuru.ToString());
-            cmd.AddParameterWithValue("@ISLEMSONUCU", logIngo.IslemSonucu);
-            cmd.AddParameterWithValue("@KULLANICI", logIngo.Kullanici);
-            cmd.AddParameterWithValue("@AORS", logIngo.Aors);
-            cmd.AddParameterWithValue("@GIBEVRAKNO", logIngo.GibEvrakno);
-            cmd.AddParameterWithValue("@FATURAP_ID", (object)logIngo.Faturap_id ?? DBNull.Value);
+            cmd.AddParameterWithValue("@UUID", logInfo.UUID);
+            cmd.AddParameterWithValue("@FATURA_UUID", logInfo.Fatura_UUID);
+            cmd.AddParameterWithValue("@FATURA_EVRAKNO", logInfo.Fatura_Evrakno);
+            cmd.AddParameterWithValue("@TARIH", logInfo.Tarih.ToString());
+            cmd.AddParameterWithValue("@ISLEM", logInfo.Islem.ToString());
+            cmd.AddParameterWithValue("@ISLEMACIKLAMASI", logInfo.IslemAciklamasi);
+            cmd.AddParameterWithValue("@ZARF_UUID", logInfo.Zarf_UUID);
+            cmd.AddParameterWithValue("@HATAMESAJI", (object)logInfo.HataMesaji ?? DBNull.Value);
+            cmd.AddParameterWithValue("@LOGTURU", logInfo.LogTuru.ToString());
+            cmd.AddParameterWithValue("@ISLEMSONUCU", logInfo.IslemSonucu);
+            cmd.AddParameterWithValue("@KULLANICI", logInfo.Kullanici);
+            cmd.AddParameterWithValue("@AORS", logInfo.Aors);
+            cmd.AddParameterWithValue("@GIBEVRAKNO", logInfo.GibEvrakno);
+            cmd.AddParameterWithValue("@FATURAP_ID", (object)logInfo.Faturap_id ?? DBNull.Value);
             return Veritabanina_Yaz(cmd, ConnType, cnnFirmaTicari);
         }
 

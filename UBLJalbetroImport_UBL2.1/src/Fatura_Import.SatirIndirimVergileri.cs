@@ -254,31 +254,31 @@ public partial class Fatura_Import : Form
         {
             // Withholding subtotals are used only if no TaxTotal subtotal already set tevkifatOkundu. Any
             // non-empty type code counts, and only the first one writes the TEVK columns.
-            foreach (cac.WithholdingTaxTotal item2 in FaturaSatir.WithholdingTaxTotal)
+            foreach (cac.WithholdingTaxTotal tevkifatToplami in FaturaSatir.WithholdingTaxTotal)
             {
-                foreach (cac.TaxSubtotal item3 in item2.TaxSubtotal)
+                foreach (cac.TaxSubtotal tevkifatAltToplami in tevkifatToplami.TaxSubtotal)
                 {
-                    if (string.IsNullOrEmpty(item3.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue) || tevkifatOkundu)
+                    if (string.IsNullOrEmpty(tevkifatAltToplami.TaxCategory.TaxScheme.TaxTypeCode.PrimitiveValue) || tevkifatOkundu)
                     {
                         continue;
                     }
-                    if (item3.Percent != null)
+                    if (tevkifatAltToplami.Percent != null)
                     {
-                        Row["TEVKY"] = item3.Percent.PrimitiveValue;
+                        Row["TEVKY"] = tevkifatAltToplami.Percent.PrimitiveValue;
                         // Integer division drops the remainder: 90 gives "9/10", and 25 gives
                         // "2/10".
-                        int tevkifatOnda = item3.Percent.PrimitiveValue.ToInt();
+                        int tevkifatOnda = tevkifatAltToplami.Percent.PrimitiveValue.ToInt();
                         tevkifatOnda /= 10;
                         Row["TEVKORANI"] = tevkifatOnda + "/10";
                     }
                     if (Extensions.Extensions.ToDecimalZrv(Row["UGDK"].ToString()) > 0m)
                     {
-                        Row["TEVKTL"] = item3.TaxAmount.PrimitiveValue * FaturaUgdk;
-                        Row["TEVKD"] = item3.TaxAmount.PrimitiveValue;
+                        Row["TEVKTL"] = tevkifatAltToplami.TaxAmount.PrimitiveValue * FaturaUgdk;
+                        Row["TEVKD"] = tevkifatAltToplami.TaxAmount.PrimitiveValue;
                     }
                     else
                     {
-                        Row["TEVKTL"] = item3.TaxAmount.PrimitiveValue;
+                        Row["TEVKTL"] = tevkifatAltToplami.TaxAmount.PrimitiveValue;
                     }
                     tevkifatOkundu = true;
                 }

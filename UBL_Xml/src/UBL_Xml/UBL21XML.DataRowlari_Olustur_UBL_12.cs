@@ -54,8 +54,8 @@ namespace UBL_Xml
 
                 // Every value pasted into SQL has single quotes doubled, and a null id becomes an
                 // empty string.
-                string s3 = "'" + (Genel.InvoiceTypeCode_Pid ?? "").Replace("'", "''") + "'";
-                sSql = sSql.Replace("@P_ID", s3).Replace("@PATT", "'" + (Genel.pattern ?? "").Replace("'", "''") + "'");
+                string invoiceTypeCodePid = "'" + (Genel.InvoiceTypeCode_Pid ?? "").Replace("'", "''") + "'";
+                sSql = sSql.Replace("@P_ID", invoiceTypeCodePid).Replace("@PATT", "'" + (Genel.pattern ?? "").Replace("'", "''") + "'");
 
                 this.zrvUBLXML.FaturaTypeCode = this.zrvUBLXML.TicariConnection.TablodanRowOku(sSql, this.zrvUBLXML.ConnType);
                 Genel.DataRowHatasi = " -- cari kart özel bilgiler okuma hatası ";

@@ -157,7 +157,7 @@ namespace UBLJalbetroImport_UBL2._1
             using (komut)
             {
                 komut.CommandText = string.Format(komutMetni, UBL_Xml.Genel.ConnType == connType.Ole ? "?" : "@DEGER");
-                komut.AddParameterWithValue("@DEGER", (object)deger ?? "");
+                komut.AddParameterWithValue("@DEGER", deger ?? "");
                 // The shared connection is opened only when it is not already open, and it is left
                 // open afterwards.
                 if (UBL_Xml.Genel.ticariConn.State != ConnectionState.Open) UBL_Xml.Genel.ticariConn.Open();

@@ -129,7 +129,7 @@ namespace TorneLio
                 }
                 try
                 {
-                    EskiYildanDizanlariKontrolEt(ConnectionTuru, cnnFirmaTicari, klavuzadi, oncekiYil, IsEArsiv);
+                    EskiYildanDizaynlariKontrolEt(ConnectionTuru, cnnFirmaTicari, klavuzadi, oncekiYil, IsEArsiv);
                 }
                 catch (Exception ext)
                 {
@@ -149,7 +149,7 @@ namespace TorneLio
             return sonuc;
         }
 
-        public static void EskiYildanDizanlariKontrolEt(int connectionTuru, DbConnection cnnFirmaTicari, string klavuzadi, string oncekiYil, bool IsEArsiv)
+        public static void EskiYildanDizaynlariKontrolEt(int connectionTuru, DbConnection cnnFirmaTicari, string klavuzadi, string oncekiYil, bool IsEArsiv)
         {
             // These filters pick the e-invoice document types, or the e-archive and internet-sale
             // types when IsEArsiv is set. The same filter is used for the local check and for the

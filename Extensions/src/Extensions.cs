@@ -311,17 +311,17 @@ namespace Extensions
         /// <returns></returns>
         public static bool ToInValues(this decimal s, decimal[] liste)
         {
-            bool tt = false;
+            bool bulundu = false;
             // A null list throws. An empty list gives false.
             foreach (var item in liste)
             {
                 if (s == item)
                 {
-                    tt = true;
+                    bulundu = true;
                     break;
                 }
             }
-            return tt;
+            return bulundu;
         }
 
         /// <summary>

@@ -252,7 +252,6 @@ namespace Extensions
                     try
                     {
                         adp.Fill(table);
-                        int a = table.Rows.Count;
                     }
                     catch (Exception exp)
                     {

@@ -28,6 +28,6 @@ namespace UBL_Xml
         /// Holds the shared UBL 2.1 XML generator. It stays null until a caller assigns it, and any
         /// caller may replace it because the setter is public.
         /// </summary>
-        public UBL21_Xml.ZrvUbl_Xml solnolixUBLXML { get; set; }
+        public UBL21_Xml.SolnolixUbl_Xml solnolixUBLXML { get; set; }
     }
 }

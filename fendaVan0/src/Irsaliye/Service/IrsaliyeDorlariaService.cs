@@ -347,7 +347,7 @@ namespace fendaVan._0.Irsaliye.Service
                         PARABIRIMI = item.DespatchCurrencyCode != null ? item.DespatchCurrencyCode : "TRY",
                         GIBDK = 0,
                         ZDK = 220,
-                        DURUMKODU = ((ZdkEnum)220).GetDescription(),
+                        DURUMKODU = ZdkEnum.YanitBekliyorGelen.GetDescription(),
                         AKTARILDI = false,
                         RecordId = 0
                     };

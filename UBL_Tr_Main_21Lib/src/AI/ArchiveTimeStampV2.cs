@@ -14,7 +14,7 @@ namespace AI
       false, true, 
       LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_none, null, 
       false)]
-   public class ArchiveTimeStampV2 : XmlCommonBase, DORTENOR.IGenericTimeStampType, XmlObjectInterface, System.ICloneable
+   public class ArchiveTimeStampV2 : XmlCommonBase, Xades.IGenericTimeStampType, XmlObjectInterface, System.ICloneable
    {
       /// <summary>
       /// The Id attribute is stored as a value plus a validity flag, so an unset Id can be told
@@ -22,9 +22,9 @@ namespace AI
       /// </summary>
       protected bool m_IsValidId;
       protected string m_Id;
-      protected DORTENOR.GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
+      protected Xades.GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
       protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
-      protected XmlObjectCollection<DORTENOR.GenericTimeStampType_Type_ChoiceA> @m_GenericTimeStampType_Type_ChoiceA;
+      protected XmlObjectCollection<Xades.GenericTimeStampType_Type_ChoiceA> @m_GenericTimeStampType_Type_ChoiceA;
 
       /// <summary>
       /// The element name defaults to the type name; the overload below lets the same type be
@@ -53,7 +53,7 @@ namespace AI
          m_CanonicalizationMethod = null;
          // The choice collection is built with a minimum of one and no upper bound, so an instance
          // straight after Init holds fewer items than that minimum until one is added.
-         this.@m_GenericTimeStampType_Type_ChoiceA = new XmlObjectCollection<DORTENOR.GenericTimeStampType_Type_ChoiceA>("GenericTimeStampType_Type_ChoiceA", "", 1, -1, true);
+         this.@m_GenericTimeStampType_Type_ChoiceA = new XmlObjectCollection<Xades.GenericTimeStampType_Type_ChoiceA>("GenericTimeStampType_Type_ChoiceA", "", 1, -1, true);
       }
 
       /// <summary>
@@ -69,7 +69,7 @@ namespace AI
          cx.m_GenericTimeStampType_Type_Choice = null;
          if (m_GenericTimeStampType_Type_Choice != null)
          {
-            cx.m_GenericTimeStampType_Type_Choice = (DORTENOR.GenericTimeStampType_Type_Choice)m_GenericTimeStampType_Type_Choice.Clone();
+            cx.m_GenericTimeStampType_Type_Choice = (Xades.GenericTimeStampType_Type_Choice)m_GenericTimeStampType_Type_Choice.Clone();
          }
 
          cx.m_CanonicalizationMethod = null;
@@ -78,9 +78,9 @@ namespace AI
             cx.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
          }
 
-         foreach (DORTENOR.GenericTimeStampType_Type_ChoiceA x in this.@m_GenericTimeStampType_Type_ChoiceA)
+         foreach (Xades.GenericTimeStampType_Type_ChoiceA x in this.@m_GenericTimeStampType_Type_ChoiceA)
          {
-            cx.@m_GenericTimeStampType_Type_ChoiceA.Add((DORTENOR.GenericTimeStampType_Type_ChoiceA)x.Clone());
+            cx.@m_GenericTimeStampType_Type_ChoiceA.Add((Xades.GenericTimeStampType_Type_ChoiceA)x.Clone());
          }
 
          return cx;
@@ -133,8 +133,8 @@ namespace AI
       }
 
       [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice", "", 
-          XmlObjectBase.XmlElementType.PseudoElement, typeof(DORTENOR.GenericTimeStampType_Type_Choice))]
-      public DORTENOR.GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
+          XmlObjectBase.XmlElementType.PseudoElement, typeof(Xades.GenericTimeStampType_Type_Choice))]
+      public Xades.GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
       {
          // Null is accepted and means the optional element is left out.
          set
@@ -176,7 +176,7 @@ namespace AI
       /// </summary>
       [ElementInfoSeqClsCol("GenericTimeStampType_Type_ChoiceA", "", 
           XmlObjectBase.XmlElementType.PseudoElement)]
-      public XmlObjectCollection<DORTENOR.GenericTimeStampType_Type_ChoiceA> GenericTimeStampType_Type_ChoiceA
+      public XmlObjectCollection<Xades.GenericTimeStampType_Type_ChoiceA> GenericTimeStampType_Type_ChoiceA
       {
          get { return this.@m_GenericTimeStampType_Type_ChoiceA; }
       }

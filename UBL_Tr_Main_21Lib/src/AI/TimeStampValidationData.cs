@@ -22,8 +22,8 @@ namespace AI
       protected string m_Id;
       protected bool m_IsValidUR;
       protected string m_UR;
-      protected DORTENOR.CertificateValues m_CertificateValues;
-      protected DORTENOR.RevocationValues m_RevocationValues;
+      protected Xades.CertificateValues m_CertificateValues;
+      protected Xades.RevocationValues m_RevocationValues;
 
       public TimeStampValidationData()
       {
@@ -66,13 +66,13 @@ namespace AI
          cx.m_CertificateValues = null;
          if (m_CertificateValues != null)
          {
-            cx.m_CertificateValues = (DORTENOR.CertificateValues)m_CertificateValues.Clone();
+            cx.m_CertificateValues = (Xades.CertificateValues)m_CertificateValues.Clone();
          }
 
          cx.m_RevocationValues = null;
          if (m_RevocationValues != null)
          {
-            cx.m_RevocationValues = (DORTENOR.RevocationValues)m_RevocationValues.Clone();
+            cx.m_RevocationValues = (Xades.RevocationValues)m_RevocationValues.Clone();
          }
 
          return cx;
@@ -157,8 +157,8 @@ namespace AI
       /// CertificateValues is optional; null leaves the element out.
       /// </summary>
       [ElementInfoSeqClsOpt("CertificateValues", "http://uri.etsi.org/01903/v1.3.2#", 
-          XmlObjectBase.XmlElementType.Element, typeof(DORTENOR.CertificateValues))]
-      public DORTENOR.CertificateValues CertificateValues
+          XmlObjectBase.XmlElementType.Element, typeof(Xades.CertificateValues))]
+      public Xades.CertificateValues CertificateValues
       {
          set
          {
@@ -179,8 +179,8 @@ namespace AI
       /// RevocationValues is optional in the same way; null leaves the element out.
       /// </summary>
       [ElementInfoSeqClsOpt("RevocationValues", "http://uri.etsi.org/01903/v1.3.2#", 
-          XmlObjectBase.XmlElementType.Element, typeof(DORTENOR.RevocationValues))]
-      public DORTENOR.RevocationValues RevocationValues
+          XmlObjectBase.XmlElementType.Element, typeof(Xades.RevocationValues))]
+      public Xades.RevocationValues RevocationValues
       {
          set
          {

@@ -3,7 +3,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
    //********************************************************************
    /// <summary>
@@ -55,7 +55,7 @@ namespace DORTENOR
       /// </summary>
       public override object Clone()
       {
-         DORTENOR.AllDataObjectsTimeStamp cx = new DORTENOR.AllDataObjectsTimeStamp(_elementName);
+         Xades.AllDataObjectsTimeStamp cx = new Xades.AllDataObjectsTimeStamp(_elementName);
          cx.m_Id = m_Id;
          cx.m_IsValidId = m_IsValidId;
          cx.m_GenericTimeStampType_Type_Choice = null;

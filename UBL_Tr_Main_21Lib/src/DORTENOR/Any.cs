@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
    //********************************************************************
    /// <summary>
@@ -47,7 +47,7 @@ namespace DORTENOR
       /// </summary>
       public override object Clone()
       {
-         DORTENOR.Any cx = new DORTENOR.Any(_elementName);
+         Xades.Any cx = new Xades.Any(_elementName);
          foreach (Any_Group x in this.@m_Any_Group)
          {
             cx.@m_Any_Group.Add((Any_Group)x.Clone());

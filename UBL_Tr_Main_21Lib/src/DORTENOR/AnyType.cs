@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Element of the XAdES namespace whose content is any number of wildcard groups, any attributes

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
    //********************************************************************
    /// <summary>
@@ -38,7 +38,7 @@ namespace DORTENOR
 
       public override object Clone()
       {
-         DORTENOR.Any_Group cx = new DORTENOR.Any_Group(_elementName);
+         Xades.Any_Group cx = new Xades.Any_Group(_elementName);
          cx.@m_AnyElement = null;
          if (this.@m_AnyElement != null)
          {

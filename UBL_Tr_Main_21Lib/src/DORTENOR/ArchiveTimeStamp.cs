@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Time stamp element whose Id attribute is optional and tracked by a validity flag.
@@ -82,7 +82,7 @@ namespace DORTENOR
     }
 
     protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice", "", XmlObjectBase.XmlElementType.Group, typeof(DORTENOR.GenericTimeStampType_Type_Choice))]
+    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice", "", XmlObjectBase.XmlElementType.Group, typeof(Xades.GenericTimeStampType_Type_Choice))]
     public GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
     {
       get

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// One choice between an encapsulated X.509 certificate and another certificate; at most one is

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Certificate reference element where CertRefs is mandatory.
@@ -79,7 +79,7 @@ namespace DORTENOR
     }
 
     protected CertIDListType m_CertRefs;
-    [ElementInfoSeqClsMnd("CertRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(DORTENOR.CertIDListType), true)]
+    [ElementInfoSeqClsMnd("CertRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(Xades.CertIDListType), true)]
     public CertIDListType CertRefs
     {
       get

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Revocation reference element whose CRL, OCSP and other reference children are all optional.
@@ -79,7 +79,7 @@ namespace DORTENOR
     }
 
     protected CRLRefsType m_CRLRefs;
-    [ElementInfoSeqClsOpt("CRLRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(DORTENOR.CRLRefsType))]
+    [ElementInfoSeqClsOpt("CRLRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(Xades.CRLRefsType))]
     public CRLRefsType CRLRefs
     {
       get
@@ -103,7 +103,7 @@ namespace DORTENOR
     }
 
     protected OCSPRefsType m_OCSPRefs;
-    [ElementInfoSeqClsOpt("OCSPRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(DORTENOR.OCSPRefsType))]
+    [ElementInfoSeqClsOpt("OCSPRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(Xades.OCSPRefsType))]
     public OCSPRefsType OCSPRefs
     {
       get
@@ -127,7 +127,7 @@ namespace DORTENOR
     }
 
     protected OtherCertStatusRefsType m_OtherRefs;
-    [ElementInfoSeqClsOpt("OtherRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(DORTENOR.OtherCertStatusRefsType))]
+    [ElementInfoSeqClsOpt("OtherRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.Element, typeof(Xades.OtherCertStatusRefsType))]
     public OtherCertStatusRefsType OtherRefs
     {
       get

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Holds the revocation data of a signature: optional CRL, OCSP and other status values, plus

@@ -2,7 +2,7 @@ using System;
 
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Maps the CRLIdentifier content of the XAdES namespace; Issuer and IssueTime are mandatory,

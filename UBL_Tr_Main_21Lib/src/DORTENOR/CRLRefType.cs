@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// One CRL reference: a mandatory digest and an optional identifier.
@@ -19,15 +19,15 @@ namespace DORTENOR
 			Init();
 		}
 
-		protected DORTENOR.DigestAlgAndValueType m_DigestAlgAndValue;
-		protected DORTENOR.CRLIdentifierType m_CRLIdentifier;
+		protected Xades.DigestAlgAndValueType m_DigestAlgAndValue;
+		protected Xades.CRLIdentifierType m_CRLIdentifier;
 
 		protected override void Init()
 		{
 			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator =  0;
 			// The mandatory digest is created up front so it is never null after construction,
 			// while the optional identifier starts absent.
-			m_DigestAlgAndValue = new DORTENOR.DigestAlgAndValueType("DigestAlgAndValue");
+			m_DigestAlgAndValue = new Xades.DigestAlgAndValueType("DigestAlgAndValue");
 			m_CRLIdentifier  = null;
 		}
 
@@ -38,13 +38,13 @@ namespace DORTENOR
 			copy.m_DigestAlgAndValue = null;
 			if (m_DigestAlgAndValue != null)
 			{
-				copy.m_DigestAlgAndValue = (DORTENOR.DigestAlgAndValueType)m_DigestAlgAndValue.Clone();
+				copy.m_DigestAlgAndValue = (Xades.DigestAlgAndValueType)m_DigestAlgAndValue.Clone();
 			}
 
 			copy.m_CRLIdentifier = null;
 			if (m_CRLIdentifier != null)
 			{
-				copy.m_CRLIdentifier = (DORTENOR.CRLIdentifierType)m_CRLIdentifier.Clone();
+				copy.m_CRLIdentifier = (Xades.CRLIdentifierType)m_CRLIdentifier.Clone();
 			}
 
 			return copy;
@@ -58,8 +58,8 @@ namespace DORTENOR
 			}
 		}
 
-		[ElementInfoSeqClsMndAttribute("DigestAlgAndValue", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(DORTENOR.DigestAlgAndValueType), true)]
-		public DORTENOR.DigestAlgAndValueType DigestAlgAndValue
+		[ElementInfoSeqClsMndAttribute("DigestAlgAndValue", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(Xades.DigestAlgAndValueType), true)]
+		public Xades.DigestAlgAndValueType DigestAlgAndValue
 		{
 			get
 			{
@@ -80,8 +80,8 @@ namespace DORTENOR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CRLIdentifier", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(DORTENOR.CRLIdentifierType))]
-		public DORTENOR.CRLIdentifierType CRLIdentifier
+		[ElementInfoSeqClsOptAttribute("CRLIdentifier", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(Xades.CRLIdentifierType))]
+		public Xades.CRLIdentifierType CRLIdentifier
 		{
 			get
 			{

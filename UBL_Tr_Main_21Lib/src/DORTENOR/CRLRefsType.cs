@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Wraps the list of CRLRef entries.

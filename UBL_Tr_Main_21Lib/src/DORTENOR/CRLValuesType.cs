@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Holds the encapsulated CRL values.
@@ -19,14 +19,14 @@ namespace DORTENOR
 			Init();
 		}
 
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<DORTENOR.EncapsulatedPKIDataType> m_EncapsulatedCRLValue;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<Xades.EncapsulatedPKIDataType> m_EncapsulatedCRLValue;
 
 		protected override void Init()
 		{
 			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator =  0;
 			// One or more EncapsulatedCRLValue items, with no upper limit (-1); an empty list does
 			// not meet the declared minimum.
-			m_EncapsulatedCRLValue = new UBL_Tr_Main_21Lib.XmlObjectCollection<DORTENOR.EncapsulatedPKIDataType>("EncapsulatedCRLValue", "http://uri.etsi.org/01903/v1.3.2#", 1, -1, false);
+			m_EncapsulatedCRLValue = new UBL_Tr_Main_21Lib.XmlObjectCollection<Xades.EncapsulatedPKIDataType>("EncapsulatedCRLValue", "http://uri.etsi.org/01903/v1.3.2#", 1, -1, false);
 		}
 
 		public override object Clone()
@@ -34,9 +34,9 @@ namespace DORTENOR
 			CRLValuesType copy = new CRLValuesType(_elementName);
 
 			// Each item is cloned so the copy's list holds independent objects.
-			foreach (DORTENOR.EncapsulatedPKIDataType obj in m_EncapsulatedCRLValue)
+			foreach (Xades.EncapsulatedPKIDataType obj in m_EncapsulatedCRLValue)
 			{
-				copy.m_EncapsulatedCRLValue.Add((DORTENOR.EncapsulatedPKIDataType)obj.Clone());
+				copy.m_EncapsulatedCRLValue.Add((Xades.EncapsulatedPKIDataType)obj.Clone());
 			}
 
 			return copy;
@@ -51,7 +51,7 @@ namespace DORTENOR
 		}
 
 		[ElementInfoSeqClsColAttribute("EncapsulatedCRLValue", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None)]
-		public UBL_Tr_Main_21Lib.XmlObjectCollection<DORTENOR.EncapsulatedPKIDataType> EncapsulatedCRLValue
+		public UBL_Tr_Main_21Lib.XmlObjectCollection<Xades.EncapsulatedPKIDataType> EncapsulatedCRLValue
 		{
 			get
 			{

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// This is one certificate reference. The digest and issuer/serial are required; the URI

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// A CertificateValues element holds an optional Id attribute and zero or more certificate

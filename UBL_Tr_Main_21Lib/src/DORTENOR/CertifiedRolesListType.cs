@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// The certified role list needs at least one CertifiedRole entry.

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Groups the CRL, OCSP and other revocation references, each optional, plus an optional Id
@@ -22,9 +22,9 @@ namespace DORTENOR
 
 		protected bool m_IsValidId;
 		protected string m_Id;
-		protected DORTENOR.CRLRefsType m_CRLRefs;
-		protected DORTENOR.OCSPRefsType m_OCSPRefs;
-		protected DORTENOR.OtherCertStatusRefsType m_OtherRefs;
+		protected Xades.CRLRefsType m_CRLRefs;
+		protected Xades.OCSPRefsType m_OCSPRefs;
+		protected Xades.OtherCertStatusRefsType m_OtherRefs;
 
 		protected override void Init()
 		{
@@ -49,19 +49,19 @@ namespace DORTENOR
 			copy.m_CRLRefs = null;
 			if (m_CRLRefs != null)
 			{
-				copy.m_CRLRefs = (DORTENOR.CRLRefsType)m_CRLRefs.Clone();
+				copy.m_CRLRefs = (Xades.CRLRefsType)m_CRLRefs.Clone();
 			}
 
 			copy.m_OCSPRefs = null;
 			if (m_OCSPRefs != null)
 			{
-				copy.m_OCSPRefs = (DORTENOR.OCSPRefsType)m_OCSPRefs.Clone();
+				copy.m_OCSPRefs = (Xades.OCSPRefsType)m_OCSPRefs.Clone();
 			}
 
 			copy.m_OtherRefs = null;
 			if (m_OtherRefs != null)
 			{
-				copy.m_OtherRefs = (DORTENOR.OtherCertStatusRefsType)m_OtherRefs.Clone();
+				copy.m_OtherRefs = (Xades.OtherCertStatusRefsType)m_OtherRefs.Clone();
 			}
 
 			return copy;
@@ -113,8 +113,8 @@ namespace DORTENOR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CRLRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(DORTENOR.CRLRefsType))]
-		public DORTENOR.CRLRefsType CRLRefs
+		[ElementInfoSeqClsOptAttribute("CRLRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(Xades.CRLRefsType))]
+		public Xades.CRLRefsType CRLRefs
 		{
 			get
 			{
@@ -134,8 +134,8 @@ namespace DORTENOR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("OCSPRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(DORTENOR.OCSPRefsType))]
-		public DORTENOR.OCSPRefsType OCSPRefs
+		[ElementInfoSeqClsOptAttribute("OCSPRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(Xades.OCSPRefsType))]
+		public Xades.OCSPRefsType OCSPRefs
 		{
 			get
 			{
@@ -154,8 +154,8 @@ namespace DORTENOR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("OtherRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(DORTENOR.OtherCertStatusRefsType))]
-		public DORTENOR.OtherCertStatusRefsType OtherRefs
+		[ElementInfoSeqClsOptAttribute("OtherRefs", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(Xades.OtherCertStatusRefsType))]
+		public Xades.OtherCertStatusRefsType OtherRefs
 		{
 			get
 			{

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Wraps a mandatory signature from the xmldsig namespace inside an element of the XAdES

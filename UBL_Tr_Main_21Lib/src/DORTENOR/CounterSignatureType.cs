@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Same shape as CounterSignature but named CounterSignatureType; it holds one mandatory

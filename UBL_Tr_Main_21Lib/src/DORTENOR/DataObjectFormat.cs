@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Describes one signed data object: a required ObjectReference attribute, and optional
@@ -23,7 +23,7 @@ namespace DORTENOR
 		protected string m_ObjectReference;
 		protected bool m_IsValidDescription;
 		protected string m_Description;
-		protected DORTENOR.ObjectIdentifierType m_ObjectIdentifier;
+		protected Xades.ObjectIdentifierType m_ObjectIdentifier;
 		protected bool m_IsValidMimeType;
 		protected string m_MimeType;
 		protected bool m_IsValidEncoding;
@@ -59,7 +59,7 @@ namespace DORTENOR
 			copy.m_ObjectIdentifier = null;
 			if (m_ObjectIdentifier != null)
 			{
-				copy.m_ObjectIdentifier = (DORTENOR.ObjectIdentifierType)m_ObjectIdentifier.Clone();
+				copy.m_ObjectIdentifier = (Xades.ObjectIdentifierType)m_ObjectIdentifier.Clone();
 			}
 
 			copy.m_MimeType = m_MimeType;
@@ -135,8 +135,8 @@ namespace DORTENOR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ObjectIdentifier", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(DORTENOR.ObjectIdentifierType))]
-		public DORTENOR.ObjectIdentifierType ObjectIdentifier
+		[ElementInfoSeqClsOptAttribute("ObjectIdentifier", "http://uri.etsi.org/01903/v1.3.2#", XmlObjectBase.XmlElementType.None, typeof(Xades.ObjectIdentifierType))]
+		public Xades.ObjectIdentifierType ObjectIdentifier
 		{
 			get
 			{

@@ -3,7 +3,7 @@ using System.Collections.Specialized;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
    //*********************************************************************************
    public class Enumerations

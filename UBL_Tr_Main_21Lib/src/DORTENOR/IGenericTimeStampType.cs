@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
-namespace DORTENOR
+namespace Xades
 {
     /// <summary>
     /// Time stamp element from the XAdES signature namespace, with an optional Id attribute.

@@ -1,9 +1,9 @@
 using SELVARIA;
-using DORTENOR;
+using Xades;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
     /// <summary>
     /// Maps the XML type IdentifierType in the ETSI XAdES namespace; the element has simple string

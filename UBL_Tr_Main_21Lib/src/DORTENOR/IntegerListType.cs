@@ -1,9 +1,9 @@
 using SELVARIA;
-using DORTENOR;
+using Xades;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
     /// <summary>
     /// List of BigInteger values, each written as its own "int" element in the XAdES namespace.

@@ -1,6 +1,6 @@
 #pragma warning restore 1591
 
-namespace DORTENOR
+namespace Xades
 {
     /// <summary>Define un conjunto de elementos adicionales de cómputo opcional. </summary>
     /// <remarks><para>Defined in: ETSI TS 101 903 V1.3.2</para>

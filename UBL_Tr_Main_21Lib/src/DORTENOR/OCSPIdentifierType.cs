@@ -1,10 +1,10 @@
 using System;
 using SELVARIA;
-using DORTENOR;
+using Xades;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
     /// <summary>
     /// Identifies an OCSP response: optional URI attribute, required ResponderID and required

@@ -1,9 +1,9 @@
 using SELVARIA;
-using DORTENOR;
+using Xades;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {
     /// <summary>
     /// Same structure as ObjectIdentifier but bound to the type name ObjectIdentifierType, for

@@ -1,10 +1,10 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using DORTENOR;
+using Xades;
 using SELVARIA;
 
-namespace DORTENOR
+namespace Xades
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Unset, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, "OtherTimeStampType", "http://uri.etsi.org/01903/v1.3.2#", false, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Unset,  null, false)]
 	public partial class OtherTimeStampType : UBL_Tr_Main_21Lib.XmlCommonBase, IGenericTimeStampType

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 #pragma warning disable 1591 // warning CS1591: Missing XML Comment for publicly visible 
 #pragma warning disable 219  // warning CS0219: The variable assigned but its value never used
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Binds the SigAndRefsTimeStamp element in the XAdES namespace as a sequence: an optional
@@ -65,7 +65,7 @@ namespace DORTENOR
       // source.
       foreach (GenericTimeStampType_Type_ChoiceA generictimestamptypeTypechoicea in m_GenericTimeStampType_Type_ChoiceA)
       {
-        objectToBeCloned.m_GenericTimeStampType_Type_ChoiceA.Add((DORTENOR.GenericTimeStampType_Type_ChoiceA)(generictimestamptypeTypechoicea.Clone()));
+        objectToBeCloned.m_GenericTimeStampType_Type_ChoiceA.Add((Xades.GenericTimeStampType_Type_ChoiceA)(generictimestamptypeTypechoicea.Clone()));
       }
       return objectToBeCloned;
     }
@@ -119,8 +119,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice","",XmlObjectBase.XmlElementType.PseudoElement,typeof(global::DORTENOR.GenericTimeStampType_Type_Choice))]
-    public global::DORTENOR.GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
+    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice","",XmlObjectBase.XmlElementType.PseudoElement,typeof(global::Xades.GenericTimeStampType_Type_Choice))]
+    public global::Xades.GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
     {
       get
       {

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 #pragma warning disable 1591 // warning CS1591: Missing XML Comment for publicly visible 
 #pragma warning disable 219  // warning CS0219: The variable assigned but its value never used
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Sequence of SigPolicyId, optional Transforms, SigPolicyHash and optional SigPolicyQualifiers,
@@ -47,7 +47,7 @@ namespace DORTENOR
       objectToBeCloned.m_SigPolicyId = null;
       if (null != m_SigPolicyId)
       {
-        objectToBeCloned.m_SigPolicyId = ((DORTENOR.ObjectIdentifierType)m_SigPolicyId.Clone());
+        objectToBeCloned.m_SigPolicyId = ((Xades.ObjectIdentifierType)m_SigPolicyId.Clone());
       }
       objectToBeCloned.m_Transforms = null;
       if (null != m_Transforms)
@@ -57,12 +57,12 @@ namespace DORTENOR
       objectToBeCloned.m_SigPolicyHash = null;
       if (null != m_SigPolicyHash)
       {
-        objectToBeCloned.m_SigPolicyHash = ((DORTENOR.DigestAlgAndValueType)m_SigPolicyHash.Clone());
+        objectToBeCloned.m_SigPolicyHash = ((Xades.DigestAlgAndValueType)m_SigPolicyHash.Clone());
       }
       objectToBeCloned.m_SigPolicyQualifiers = null;
       if (null != m_SigPolicyQualifiers)
       {
-        objectToBeCloned.m_SigPolicyQualifiers = ((DORTENOR.SigPolicyQualifiersListType)m_SigPolicyQualifiers.Clone());
+        objectToBeCloned.m_SigPolicyQualifiers = ((Xades.SigPolicyQualifiersListType)m_SigPolicyQualifiers.Clone());
       }
       return objectToBeCloned;
     }
@@ -75,8 +75,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsMnd("SigPolicyId","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::DORTENOR.ObjectIdentifierType),true)]
-    public global::DORTENOR.ObjectIdentifierType SigPolicyId
+    [ElementInfoSeqClsMnd("SigPolicyId","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::Xades.ObjectIdentifierType),true)]
+    public global::Xades.ObjectIdentifierType SigPolicyId
     {
       get
       {
@@ -115,8 +115,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsMnd("SigPolicyHash","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::DORTENOR.DigestAlgAndValueType),true)]
-    public global::DORTENOR.DigestAlgAndValueType SigPolicyHash
+    [ElementInfoSeqClsMnd("SigPolicyHash","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::Xades.DigestAlgAndValueType),true)]
+    public global::Xades.DigestAlgAndValueType SigPolicyHash
     {
       get
       {
@@ -135,8 +135,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsOpt("SigPolicyQualifiers","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::DORTENOR.SigPolicyQualifiersListType))]
-    public global::DORTENOR.SigPolicyQualifiersListType SigPolicyQualifiers
+    [ElementInfoSeqClsOpt("SigPolicyQualifiers","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::Xades.SigPolicyQualifiersListType))]
+    public global::Xades.SigPolicyQualifiersListType SigPolicyQualifiers
     {
       get
       {

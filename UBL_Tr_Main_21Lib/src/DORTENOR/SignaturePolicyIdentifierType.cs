@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 #pragma warning disable 1591 // warning CS1591: Missing XML Comment for publicly visible 
 #pragma warning disable 219  // warning CS0219: The variable assigned but its value never used
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Same choice rule as SignaturePolicyIdentifier, bound under the type name; the two classes must
@@ -53,7 +53,7 @@ namespace DORTENOR
       objectToBeCloned.m_SignaturePolicyId = null;
       if (null != m_SignaturePolicyId)
       {
-        objectToBeCloned.m_SignaturePolicyId = ((DORTENOR.SignaturePolicyIdType)m_SignaturePolicyId.Clone());
+        objectToBeCloned.m_SignaturePolicyId = ((Xades.SignaturePolicyIdType)m_SignaturePolicyId.Clone());
       }
       objectToBeCloned.m_SignaturePolicyImplied = null;
       if (null != m_SignaturePolicyImplied)
@@ -72,8 +72,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoChoiceClsOpt("SignaturePolicyId","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::DORTENOR.SignaturePolicyIdType))]
-    public global::DORTENOR.SignaturePolicyIdType SignaturePolicyId
+    [ElementInfoChoiceClsOpt("SignaturePolicyId","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::Xades.SignaturePolicyIdType))]
+    public global::Xades.SignaturePolicyIdType SignaturePolicyId
     {
       get
       {

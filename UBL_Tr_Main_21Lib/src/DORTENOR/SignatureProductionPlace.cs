@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 #pragma warning disable 1591 // warning CS1591: Missing XML Comment for publicly visible 
 #pragma warning disable 219  // warning CS0219: The variable assigned but its value never used
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// SignatureProductionPlace: four optional text elements, each paired with a validity flag that

@@ -1,6 +1,6 @@
 using System;
 
-namespace DORTENOR
+namespace Xades
 {
   #region class SignedDataObjectProperties
 

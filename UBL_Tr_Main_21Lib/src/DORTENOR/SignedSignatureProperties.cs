@@ -2,7 +2,7 @@ using System;
 using System.Xml.Xsl;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {  
    /// <summary>
    /// Data-binding class for the SignedSignatureProperties element: an optional Id attribute, an

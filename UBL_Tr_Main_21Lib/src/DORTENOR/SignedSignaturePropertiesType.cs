@@ -2,7 +2,7 @@ using System;
 using System.Xml.Xsl;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {  
    /// <summary>
    /// Data-binding class for the SignedSignaturePropertiesType complex type; its fields and rules

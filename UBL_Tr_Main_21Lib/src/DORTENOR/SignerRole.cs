@@ -1,7 +1,7 @@
 using System.Xml.Xsl;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace DORTENOR
+namespace Xades
 {  
    /// <summary>
    /// Data-binding class for the SignerRole element, holding optional lists of claimed and

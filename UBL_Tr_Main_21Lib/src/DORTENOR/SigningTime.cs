@@ -1,4 +1,4 @@
-namespace DORTENOR {
+namespace Xades {
 	using System;
 	using LiquidTechnologies.Runtime.Net35;
 	using static LiquidTechnologies.Runtime.Net35.Conversions;

@@ -1,4 +1,4 @@
-namespace DORTENOR
+namespace Xades
 {
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "QualifyingPropertiesReference", "http://uri.etsi.org/01903/v1.3.2#", true, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_none, null, false)]
     public class QualifyingPropertiesReference : UBL_Tr_Main_21Lib.XmlCommonBase

@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 
 
-namespace DORTENOR
+namespace Xades
 {
             [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.NullType , XmlObjectBase.XmlElementType.ComplexElement, "CommitmentTypeIndication", "http://uri.etsi.org/01903/v1.3.2#", false, false )]
     public class CommitmentTypeIndication: UBL_Tr_Main_21Lib.XmlCommonBase

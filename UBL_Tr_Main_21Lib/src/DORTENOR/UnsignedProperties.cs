@@ -1,4 +1,4 @@
-namespace DORTENOR {
+namespace Xades {
 	using LiquidTechnologies.Runtime.Net35;
 	using static LiquidTechnologies.Runtime.Net35.Conversions;
 	using UBL_Tr_Main_21Lib;

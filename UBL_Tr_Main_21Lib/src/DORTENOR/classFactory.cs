@@ -2,7 +2,7 @@ using System.Xml;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
    //*********************************************************************************
    public class ClassFactory : ClassFactoryBase
@@ -41,43 +41,43 @@ namespace DORTENOR
          // name found under a different namespace does not match.
          if (xmlObjectBase == null && elementName == "SigAndRefsTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.SigAndRefsTimeStamp();
+            xmlObjectBase = new Xades.SigAndRefsTimeStamp();
          } 
          if (xmlObjectBase == null && elementName == "XAdESTimeStampType" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.XAdESTimeStampType();
+            xmlObjectBase = new Xades.XAdESTimeStampType();
          } 
          if (xmlObjectBase == null && elementName == "SignatureTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.SignatureTimeStamp();
+            xmlObjectBase = new Xades.SignatureTimeStamp();
          } 
          if (xmlObjectBase == null && elementName == "IndividualDataObjectsTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.IndividualDataObjectsTimeStamp();
+            xmlObjectBase = new Xades.IndividualDataObjectsTimeStamp();
          } 
          if (xmlObjectBase == null && elementName == "OtherTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.OtherTimeStamp();
+            xmlObjectBase = new Xades.OtherTimeStamp();
          } 
          if (xmlObjectBase == null && elementName == "OtherTimeStampType" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.OtherTimeStampType();
+            xmlObjectBase = new Xades.OtherTimeStampType();
          } 
          if (xmlObjectBase == null && elementName == "XAdESTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.XAdESTimeStamp();
+            xmlObjectBase = new Xades.XAdESTimeStamp();
          } 
          if (xmlObjectBase == null && elementName == "AllDataObjectsTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.AllDataObjectsTimeStamp();
+            xmlObjectBase = new Xades.AllDataObjectsTimeStamp();
          } 
          if (xmlObjectBase == null && elementName == "RefsOnlyTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.RefsOnlyTimeStamp();
+            xmlObjectBase = new Xades.RefsOnlyTimeStamp();
          } 
          if (xmlObjectBase == null && elementName == "ArchiveTimeStamp" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.3.2#")
          {
-            xmlObjectBase = new DORTENOR.ArchiveTimeStamp();
+            xmlObjectBase = new Xades.ArchiveTimeStamp();
          } 
          // ArchiveTimeStampV2 is the only case matched in the 1.4.1 namespace, and it creates a
          // type from the AI namespace; all the other cases use 1.3.2.

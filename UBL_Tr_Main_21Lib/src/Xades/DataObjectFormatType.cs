@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Holds the data object format part of the signature properties; each optional string element

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 using SELVARIA;
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Pairs a digest method with the digest bytes; both elements are mandatory and belong to the

@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Same shape as EncapsulatedPKIData but a separate named type; the time stamp choice uses this

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-namespace DORTENOR
+namespace Xades
 {
 	/// <summary>
 	/// Choice between a list of Include elements and a list of ReferenceInfo elements; only one

@@ -5,7 +5,7 @@ using UBL_Tr_Main_21Lib;
 using TALRETRA;
 using AE;
 using SELVARIA;
-using DORTENOR;
+using Xades;
 using IXSANO;
 
 namespace cbc

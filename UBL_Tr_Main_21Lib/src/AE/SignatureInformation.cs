@@ -63,7 +63,7 @@ namespace AE
       }
       if (this.m_Signature != null) 
       {
-        b.m_Signature = (SELVARIA.Signature)((SELVARIA.Signature)this.m_Signature).Clone();
+        b.m_Signature = (ds.Signature)((ds.Signature)this.m_Signature).Clone();
       }
       else 
       {
@@ -128,8 +128,8 @@ namespace AE
     //<summary>
     //Get/Set the value of element Signature
     //</summary>
-    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("Signature", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(SELVARIA.Signature))]
-    public SELVARIA.Signature Signature 
+    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("Signature", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(ds.Signature))]
+    public ds.Signature Signature 
     {
       get 
       {
@@ -163,6 +163,6 @@ namespace AE
     }
     protected cbc.ID m_ID;
     protected AF.ReferencedSignatureID m_ReferencedSignatureID;
-    protected SELVARIA.Signature m_Signature;
+    protected ds.Signature m_Signature;
   }
 }

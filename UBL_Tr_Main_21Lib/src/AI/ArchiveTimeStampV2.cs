@@ -23,7 +23,7 @@ namespace AI
       protected bool m_IsValidId;
       protected string m_Id;
       protected Xades.GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-      protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+      protected ds.CanonicalizationMethod m_CanonicalizationMethod;
       protected XmlObjectCollection<Xades.GenericTimeStampType_Type_ChoiceA> @m_GenericTimeStampType_Type_ChoiceA;
 
       /// <summary>
@@ -75,7 +75,7 @@ namespace AI
          cx.m_CanonicalizationMethod = null;
          if (m_CanonicalizationMethod != null)
          {
-            cx.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+            cx.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
          }
 
          foreach (Xades.GenericTimeStampType_Type_ChoiceA x in this.@m_GenericTimeStampType_Type_ChoiceA)
@@ -153,8 +153,8 @@ namespace AI
       }
 
       [ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", 
-          XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.CanonicalizationMethod))]
-      public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+          XmlObjectBase.XmlElementType.Element, typeof(ds.CanonicalizationMethod))]
+      public ds.CanonicalizationMethod CanonicalizationMethod
       {
          set
          {

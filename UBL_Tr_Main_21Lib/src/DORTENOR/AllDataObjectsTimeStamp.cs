@@ -23,7 +23,7 @@ namespace Xades
       protected bool m_IsValidId;
       protected string m_Id;
       protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-      protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+      protected ds.CanonicalizationMethod m_CanonicalizationMethod;
       protected XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> @m_GenericTimeStampType_Type_ChoiceA;
 
       public AllDataObjectsTimeStamp()
@@ -67,7 +67,7 @@ namespace Xades
          cx.m_CanonicalizationMethod = null;
          if (m_CanonicalizationMethod != null)
          {
-            cx.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+            cx.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
          }
 
          foreach (GenericTimeStampType_Type_ChoiceA x in this.@m_GenericTimeStampType_Type_ChoiceA)
@@ -138,8 +138,8 @@ namespace Xades
       }
 
       [ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", 
-          XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.CanonicalizationMethod))]
-      public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+          XmlObjectBase.XmlElementType.Element, typeof(ds.CanonicalizationMethod))]
+      public ds.CanonicalizationMethod CanonicalizationMethod
       {
          // Null leaves the optional CanonicalizationMethod out; the element belongs to the xmldsig
          // namespace.

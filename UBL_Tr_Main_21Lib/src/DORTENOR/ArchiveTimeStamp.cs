@@ -104,9 +104,9 @@ namespace Xades
       }
     }
 
-    protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
-    [ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.CanonicalizationMethod))]
-    public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+    protected ds.CanonicalizationMethod m_CanonicalizationMethod;
+    [ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.Element, typeof(ds.CanonicalizationMethod))]
+    public ds.CanonicalizationMethod CanonicalizationMethod
     {
       get
       {
@@ -162,7 +162,7 @@ namespace Xades
       tmp.m_CanonicalizationMethod = null;
       if (m_CanonicalizationMethod != null)
       {
-        tmp.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+        tmp.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
       }
       foreach (GenericTimeStampType_Type_ChoiceA item in m_GenericTimeStampType_Type_ChoiceA)
       {

@@ -15,7 +15,7 @@ namespace Xades
 		protected bool m_IsValidURI;
 		protected string m_URI;
 		protected DigestAlgAndValueType m_CertDigest;
-		protected SELVARIA.X509IssuerSerialType m_IssuerSerial;
+		protected ds.X509IssuerSerialType m_IssuerSerial;
 
 		public CertIDType() {
 			_elementName = "CertIDType";
@@ -35,7 +35,7 @@ namespace Xades
 			// The required children are created up front under their own element names, so a new
 			// object never has them null.
 			m_CertDigest = new DigestAlgAndValueType("CertDigest");
-			m_IssuerSerial = new SELVARIA.X509IssuerSerialType("IssuerSerial");
+			m_IssuerSerial = new ds.X509IssuerSerialType("IssuerSerial");
 		}
 
 		public override object Clone() {
@@ -52,7 +52,7 @@ namespace Xades
 			}
 			iXmlObject.m_IssuerSerial = null;
 			if (m_IssuerSerial != null) { 
-				iXmlObject.m_IssuerSerial = (SELVARIA.X509IssuerSerialType)m_IssuerSerial.Clone(); 
+				iXmlObject.m_IssuerSerial = (ds.X509IssuerSerialType)m_IssuerSerial.Clone(); 
 			}
 
 			return iXmlObject;
@@ -132,8 +132,8 @@ namespace Xades
 		//
 		// IssuerSerial property
 		//
-		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMndAttribute("IssuerSerial", "http://uri.etsi.org/01903/v1.3.2#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Standard, typeof(SELVARIA.X509IssuerSerialType), true)]
-		public SELVARIA.X509IssuerSerialType IssuerSerial
+		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMndAttribute("IssuerSerial", "http://uri.etsi.org/01903/v1.3.2#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Standard, typeof(ds.X509IssuerSerialType), true)]
+		public ds.X509IssuerSerialType IssuerSerial
 		{
 			get {return m_IssuerSerial;}
 			set 

@@ -20,14 +20,14 @@ namespace Xades
 			Init();
 		}
 
-		protected SELVARIA.Signature m_Signature;
+		protected ds.Signature m_Signature;
 
 		protected override void Init()
 		{
 			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator =  0;
 			// A signature is created at construction so the mandatory child is never null unless
 			// the setter replaces it.
-			m_Signature = new SELVARIA.Signature("Signature");
+			m_Signature = new ds.Signature("Signature");
 		}
 
 		public override object Clone()
@@ -37,7 +37,7 @@ namespace Xades
 			copy.m_Signature = null;
 			if (m_Signature != null)
 			{
-				copy.m_Signature = (SELVARIA.Signature)m_Signature.Clone();
+				copy.m_Signature = (ds.Signature)m_Signature.Clone();
 			}
 
 			return copy;
@@ -51,8 +51,8 @@ namespace Xades
 			}
 		}
 
-		[ElementInfoSeqClsMndAttribute("Signature", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.None, typeof(SELVARIA.Signature), true)]
-		public SELVARIA.Signature Signature
+		[ElementInfoSeqClsMndAttribute("Signature", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.None, typeof(ds.Signature), true)]
+		public ds.Signature Signature
 		{
 			get
 			{

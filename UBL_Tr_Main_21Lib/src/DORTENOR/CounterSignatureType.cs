@@ -20,13 +20,13 @@ namespace Xades
 			Init();
 		}
 
-		protected SELVARIA.Signature m_Signature;
+		protected ds.Signature m_Signature;
 
 		protected override void Init()
 		{
 			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator =  0;
 			// The mandatory signature exists from construction on.
-			m_Signature = new SELVARIA.Signature("Signature");
+			m_Signature = new ds.Signature("Signature");
 		}
 
 		public override object Clone()
@@ -36,7 +36,7 @@ namespace Xades
 			copy.m_Signature = null;
 			if (m_Signature != null)
 			{
-				copy.m_Signature = (SELVARIA.Signature)m_Signature.Clone();
+				copy.m_Signature = (ds.Signature)m_Signature.Clone();
 			}
 
 			return copy;
@@ -50,8 +50,8 @@ namespace Xades
 			}
 		}
 
-		[ElementInfoSeqClsMndAttribute("Signature", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.None, typeof(SELVARIA.Signature), true)]
-		public SELVARIA.Signature Signature
+		[ElementInfoSeqClsMndAttribute("Signature", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.None, typeof(ds.Signature), true)]
+		public ds.Signature Signature
 		{
 			get
 			{

@@ -24,7 +24,7 @@ namespace Xades
         GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice {
         	get; set;
         }
-        SELVARIA.CanonicalizationMethod CanonicalizationMethod {
+        ds.CanonicalizationMethod CanonicalizationMethod {
         	get; set;
         }
         /// <summary>

@@ -539,7 +539,7 @@ namespace Xades
         protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
 
         /// <summary>Almacén de datos privado para la propiedad "CanonicalizationMethod".</summary>
-        protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+        protected ds.CanonicalizationMethod m_CanonicalizationMethod;
 
         /// <summary>Almacén de datos privado para la propiedad "GenericTimeStampType_Type_ChoiceA".</summary>
         protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
@@ -606,7 +606,7 @@ namespace Xades
             cl.m_CanonicalizationMethod = null;
             if (this.m_CanonicalizationMethod != null)
             {
-                cl.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)((LiquidTechnologies.Runtime.Net35.XmlObjectBase)this.m_CanonicalizationMethod).Clone();
+                cl.m_CanonicalizationMethod = (ds.CanonicalizationMethod)((LiquidTechnologies.Runtime.Net35.XmlObjectBase)this.m_CanonicalizationMethod).Clone();
             }
             // Each item is cloned, so the copy owns its own items. Item order is preserved.
             foreach( GenericTimeStampType_Type_ChoiceA obj1 in this.m_GenericTimeStampType_Type_ChoiceA)
@@ -694,9 +694,9 @@ namespace Xades
         /// <remarks>
         /// <para>Note: required/fixed/default values will be enforced/generated during serialization.</para>
         /// </remarks>
-        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.CanonicalizationMethod))]
+        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(ds.CanonicalizationMethod))]
         #pragma warning disable 1591
-		public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+		public ds.CanonicalizationMethod CanonicalizationMethod
         {
             get
             {
@@ -765,7 +765,7 @@ namespace Xades
         protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
 
         /// <summary>Almacén de datos privado para la propiedad "CanonicalizationMethod".</summary>
-        protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+        protected ds.CanonicalizationMethod m_CanonicalizationMethod;
 
         /// <summary>Almacén de datos privado para la propiedad "GenericTimeStampType_Type_ChoiceA".</summary>
         protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
@@ -827,7 +827,7 @@ namespace Xades
             cl.m_CanonicalizationMethod = null;
             if (this.m_CanonicalizationMethod != null)
             {
-                cl.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)((LiquidTechnologies.Runtime.Net35.XmlObjectBase)this.m_CanonicalizationMethod).Clone();
+                cl.m_CanonicalizationMethod = (ds.CanonicalizationMethod)((LiquidTechnologies.Runtime.Net35.XmlObjectBase)this.m_CanonicalizationMethod).Clone();
             }
             // Each item is cloned in order into the clone's empty collection.
             foreach( GenericTimeStampType_Type_ChoiceA obj1 in this.m_GenericTimeStampType_Type_ChoiceA)
@@ -913,9 +913,9 @@ namespace Xades
         /// <remarks>
         /// <para>Note: required/fixed/default values will be enforced/generated during serialization.</para>
         /// </remarks>
-        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.CanonicalizationMethod))]
+        [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(ds.CanonicalizationMethod))]
         #pragma warning disable 1591
-		public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+		public ds.CanonicalizationMethod CanonicalizationMethod
         {
             get
             {

@@ -1,4 +1,4 @@
-using SELVARIA;
+using ds;
 using Xades;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;

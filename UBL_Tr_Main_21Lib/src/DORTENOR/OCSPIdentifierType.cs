@@ -1,5 +1,5 @@
 using System;
-using SELVARIA;
+using ds;
 using Xades;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;

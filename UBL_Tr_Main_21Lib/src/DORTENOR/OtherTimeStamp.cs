@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using Xades;
-using SELVARIA;
+using ds;
 
 namespace Xades
 {
@@ -18,7 +18,7 @@ namespace Xades
 		//Child Element Properties
 		//
 		protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-		protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+		protected ds.CanonicalizationMethod m_CanonicalizationMethod;
 		protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
 
 		//
@@ -79,7 +79,7 @@ namespace Xades
 			clone.m_CanonicalizationMethod = null;
 			if (m_CanonicalizationMethod != null)
 			{
-				clone.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+				clone.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
 			}
 			//
 			//For Repeating Child Elements
@@ -172,8 +172,8 @@ namespace Xades
 		/// This element belongs to the XML-DSig namespace, not the XAdES one, and its setter leaves
 		/// the value's element name as it is.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, typeof(SELVARIA.CanonicalizationMethod))]
-		public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, typeof(ds.CanonicalizationMethod))]
+		public ds.CanonicalizationMethod CanonicalizationMethod
 		{
 			get
 			{

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using Xades;
-using SELVARIA;
+using ds;
 
 namespace Xades
 {
@@ -18,7 +18,7 @@ namespace Xades
 		//Child Element Properties
 		//
 		protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-		protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+		protected ds.CanonicalizationMethod m_CanonicalizationMethod;
 		protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
 
 		//
@@ -80,7 +80,7 @@ namespace Xades
 			clone.m_CanonicalizationMethod = null;
 			if (m_CanonicalizationMethod != null)
 			{
-				clone.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+				clone.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
 			}
 			//
 			//For Repeating Child Elements
@@ -171,8 +171,8 @@ namespace Xades
 		/// This element is read and written in the XML-DSig namespace, and its setter does not
 		/// rename the assigned object.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, typeof(SELVARIA.CanonicalizationMethod))]
-		public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, typeof(ds.CanonicalizationMethod))]
+		public ds.CanonicalizationMethod CanonicalizationMethod
 		{
 			get
 			{

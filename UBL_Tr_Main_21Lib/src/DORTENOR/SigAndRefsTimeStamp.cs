@@ -16,7 +16,7 @@ namespace Xades
     protected bool m_IsValidId;
     protected String m_Id;
     protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-    protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+    protected ds.CanonicalizationMethod m_CanonicalizationMethod;
     protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
 
     public SigAndRefsTimeStamp () : base()
@@ -59,7 +59,7 @@ namespace Xades
       objectToBeCloned.m_CanonicalizationMethod = null;
       if (null != m_CanonicalizationMethod)
       {
-        objectToBeCloned.m_CanonicalizationMethod = ((SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone());
+        objectToBeCloned.m_CanonicalizationMethod = ((ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone());
       }
       // Each collection item is cloned one by one, so the copy shares no child objects with the
       // source.
@@ -137,8 +137,8 @@ namespace Xades
       }
     }
 
-    [ElementInfoSeqClsOpt("CanonicalizationMethod","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(SELVARIA.CanonicalizationMethod))]
-    public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+    [ElementInfoSeqClsOpt("CanonicalizationMethod","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(ds.CanonicalizationMethod))]
+    public ds.CanonicalizationMethod CanonicalizationMethod
     {
       get
       {

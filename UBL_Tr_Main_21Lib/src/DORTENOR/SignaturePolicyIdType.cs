@@ -14,7 +14,7 @@ namespace Xades
   public class SignaturePolicyIdType : UBL_Tr_Main_21Lib.XmlCommonBase
   {
     protected ObjectIdentifierType m_SigPolicyId;
-    protected SELVARIA.Transforms m_Transforms;
+    protected ds.Transforms m_Transforms;
     protected DigestAlgAndValueType m_SigPolicyHash;
     protected SigPolicyQualifiersListType m_SigPolicyQualifiers;
 
@@ -52,7 +52,7 @@ namespace Xades
       objectToBeCloned.m_Transforms = null;
       if (null != m_Transforms)
       {
-        objectToBeCloned.m_Transforms = ((SELVARIA.Transforms)m_Transforms.Clone());
+        objectToBeCloned.m_Transforms = ((ds.Transforms)m_Transforms.Clone());
       }
       objectToBeCloned.m_SigPolicyHash = null;
       if (null != m_SigPolicyHash)
@@ -97,8 +97,8 @@ namespace Xades
     /// <summary>
     /// Transforms sits in the XML-DSig namespace, not the XAdES one used by its siblings.
     /// </summary>
-    [ElementInfoSeqClsOpt("Transforms","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(global::SELVARIA.Transforms))]
-    public global::SELVARIA.Transforms Transforms
+    [ElementInfoSeqClsOpt("Transforms","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(global::ds.Transforms))]
+    public global::ds.Transforms Transforms
     {
       get
       {

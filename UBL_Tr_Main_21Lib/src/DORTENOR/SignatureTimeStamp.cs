@@ -20,7 +20,7 @@ namespace Xades
     // The two single children below start as null. Null means the element has not been supplied
     // yet, even though the schema requires it.
     protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice = null;
-    protected global::SELVARIA.CanonicalizationMethod m_CanonicalizationMethod = null;
+    protected global::ds.CanonicalizationMethod m_CanonicalizationMethod = null;
 
     #endregion // Members
 
@@ -91,7 +91,7 @@ namespace Xades
       newSignatureTimeStamp.m_CanonicalizationMethod = null;
       if (null != m_CanonicalizationMethod)
       {
-        newSignatureTimeStamp.m_CanonicalizationMethod = (global::SELVARIA.CanonicalizationMethod) m_CanonicalizationMethod.Clone();
+        newSignatureTimeStamp.m_CanonicalizationMethod = (global::ds.CanonicalizationMethod) m_CanonicalizationMethod.Clone();
       }
       // Each item is cloned one by one and added in the same order, so the sequence order of the
       // choices is kept.
@@ -176,8 +176,8 @@ namespace Xades
     }
 
     // <xsd:element name="CanonicalizationMethod" type="ds:CanonicalizationMethodType" minOccurs="1" maxOccurs="1"/>
-    [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Standard, typeof(global::SELVARIA.CanonicalizationMethod))]
-    public global::SELVARIA.CanonicalizationMethod CanonicalizationMethod
+    [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOptAttribute("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Standard, typeof(global::ds.CanonicalizationMethod))]
+    public global::ds.CanonicalizationMethod CanonicalizationMethod
     {
       get
       {

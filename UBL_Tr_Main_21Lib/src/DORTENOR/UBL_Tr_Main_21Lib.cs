@@ -134,7 +134,7 @@ namespace Xades
         protected string m_Id;
         protected bool m_IsValidURI;
         protected string m_URI;
-        protected SELVARIA.DigestMethod m_DigestMethod;
+        protected ds.DigestMethod m_DigestMethod;
         protected LiquidTechnologies.Runtime.Net35.BinaryData m_DigestValue;
     
         public ReferenceInfo() { _elementName = "ReferenceInfo"; Init(); }
@@ -151,7 +151,7 @@ namespace Xades
             m_IsValidId = false;
             m_URI = "";
             m_IsValidURI = false;
-            m_DigestMethod = new SELVARIA.DigestMethod("DigestMethod");
+            m_DigestMethod = new ds.DigestMethod("DigestMethod");
             m_DigestValue = LiquidTechnologies.Runtime.Net35.BinaryData.Empty;
         }
         
@@ -169,7 +169,7 @@ namespace Xades
             newObject.m_DigestMethod = null;    
             if (m_DigestMethod != null)
             {
-                newObject.m_DigestMethod = (SELVARIA.DigestMethod)m_DigestMethod.Clone();
+                newObject.m_DigestMethod = (ds.DigestMethod)m_DigestMethod.Clone();
             }
             newObject.m_DigestValue = m_DigestValue;
             return(newObject);
@@ -266,8 +266,8 @@ namespace Xades
     	/// DigestMethod is mandatory. Init gives it a default element named "DigestMethod", and the
     	/// setter below refuses null.
     	/// </summary>
-    	[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMnd("DigestMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.DigestMethod), false)]
-    	public SELVARIA.DigestMethod DigestMethod
+    	[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMnd("DigestMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(ds.DigestMethod), false)]
+    	public ds.DigestMethod DigestMethod
     	{
     	    get 
     	    { 
@@ -322,7 +322,7 @@ namespace Xades
         protected bool m_IsValidId;
         protected string m_Id;
         protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-        protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+        protected ds.CanonicalizationMethod m_CanonicalizationMethod;
         protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
     
         public RefsOnlyTimeStamp() { _elementName = "RefsOnlyTimeStamp"; Init(); }
@@ -361,7 +361,7 @@ namespace Xades
             newObject.m_CanonicalizationMethod = null;    
             if (m_CanonicalizationMethod != null)
             {
-                newObject.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+                newObject.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
             }
             // Items are cloned in order into the new object's own collection, which Init has
             // already created empty.
@@ -445,8 +445,8 @@ namespace Xades
     	/// <summary>
     	/// Optional xmldsig CanonicalizationMethod. Null removes it and stays null after Init.
     	/// </summary>
-    	[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.CanonicalizationMethod))]
-    	public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+    	[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, typeof(ds.CanonicalizationMethod))]
+    	public ds.CanonicalizationMethod CanonicalizationMethod
     	{
     	    get 
     	    { 

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 
-namespace SELVARIA
+namespace ds
 {
 		#region Class
 

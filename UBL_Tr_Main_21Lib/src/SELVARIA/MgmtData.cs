@@ -1,4 +1,4 @@
-namespace SELVARIA
+namespace ds
 {
     using System.Xml.Serialization;
     using UBL_Tr_Main_21Lib;

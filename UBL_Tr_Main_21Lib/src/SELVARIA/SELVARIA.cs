@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-namespace SELVARIA
+namespace ds
 {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", true, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
 public class CanonicalizationMethod : XmlCommonBase
@@ -85,7 +85,7 @@ public class CanonicalizationMethod : XmlCommonBase
 	public override XmlObjectBase GetBase() { return this; }
 }
 }
-namespace SELVARIA
+namespace ds
 {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DigestMethod", "http://www.w3.org/2000/09/xmldsig#", true, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
 public class DigestMethod : XmlCommonBase
@@ -164,7 +164,7 @@ public class DigestMethod : XmlCommonBase
 	public override XmlObjectBase GetBase() { return this; }
 }
 }
-namespace SELVARIA
+namespace ds
 {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DigestValue", "http://www.w3.org/2000/09/xmldsig#", true, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_base64Binary, null, false)]
 public class DigestValue : XmlCommonBase
@@ -213,7 +213,7 @@ public class DigestValue : XmlCommonBase
 	public override XmlObjectBase GetBase() { return this; }
 }
 }
-namespace SELVARIA
+namespace ds
 {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DSAKeyValue", "http://www.w3.org/2000/09/xmldsig#", false, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_none, null, false)]
 public class DSAKeyValue : XmlCommonBase
@@ -415,7 +415,7 @@ public class DSAKeyValue : XmlCommonBase
 	public override XmlObjectBase GetBase() { return this; }
 }
 }
-namespace SELVARIA
+namespace ds
 {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement,"DSAKeyValue_Seq", "http://www.w3.org/2000/09/xmldsig#", false, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_none, null, false)]
 public class DSAKeyValue_Seq : XmlCommonBase
@@ -485,7 +485,7 @@ public class DSAKeyValue_Seq : XmlCommonBase
 	public override XmlObjectBase GetBase() { return this; }
 }
 }
-namespace SELVARIA
+namespace ds
 {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement,"DSAKeyValue_SeqA", "http://www.w3.org/2000/09/xmldsig#", false, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_none, null, false)]
 public class DSAKeyValue_SeqA : XmlCommonBase
@@ -555,7 +555,7 @@ public class DSAKeyValue_SeqA : XmlCommonBase
 	public override XmlObjectBase GetBase() { return this; }
 }
 }
-namespace SELVARIA
+namespace ds
 {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"KeyInfo", "http://www.w3.org/2000/09/xmldsig#", false, false, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
 public class KeyInfo : XmlCommonBase

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace SELVARIA
+namespace ds
 {
 
 

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace SELVARIA
+namespace ds
 {
 
 
@@ -22,7 +22,7 @@ public partial class @Transforms : UBL_Tr_Main_21Lib.XmlCommonBase
 
 	// Member variables
 
-		protected UBL_Tr_Main_21Lib.XmlObjectCollection<SELVARIA.Transform> m_Transform;
+		protected UBL_Tr_Main_21Lib.XmlObjectCollection<ds.Transform> m_Transform;
 
 
 	// Constructors
@@ -52,7 +52,7 @@ public partial class @Transforms : UBL_Tr_Main_21Lib.XmlCommonBase
 
 			// At least one Transform is expected and there is no upper limit (1, -1), matching
 			// maxOccurs="unbounded" in the schema.
-			m_Transform = new UBL_Tr_Main_21Lib.XmlObjectCollection<SELVARIA.Transform>("Transform", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
+			m_Transform = new UBL_Tr_Main_21Lib.XmlObjectCollection<ds.Transform>("Transform", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
 
 		}
 
@@ -65,9 +65,9 @@ public partial class @Transforms : UBL_Tr_Main_21Lib.XmlCommonBase
 
 			// Each Transform is cloned on its own, so editing the copy's list or items never
 			// touches this instance.
-			foreach (SELVARIA.Transform o in m_Transform)
+			foreach (ds.Transform o in m_Transform)
 			{
-				b.m_Transform.Add((SELVARIA.Transform)o.Clone());
+				b.m_Transform.Add((ds.Transform)o.Clone());
 			}
 			return b;
 		}
@@ -80,7 +80,7 @@ public partial class @Transforms : UBL_Tr_Main_21Lib.XmlCommonBase
 		}
 		
 		[ElementInfoSeqClsCol("Transform", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.@Element)]
-		public UBL_Tr_Main_21Lib.XmlObjectCollection<SELVARIA.Transform> @Transform
+		public UBL_Tr_Main_21Lib.XmlObjectCollection<ds.Transform> @Transform
 		{
 			get 
 			{	

@@ -1,4 +1,4 @@
-namespace SELVARIA
+namespace ds
 {
     using System;
     
@@ -231,7 +231,7 @@ namespace SELVARIA
             /// The collection is declared with a minimum of 1 and no upper bound (-1), because at
             /// least one SignatureProperty is expected. Its initial state is still empty.
             /// </summary>
-            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SignatureProperty> m_SignatureProperty = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SignatureProperty>("SignatureProperty", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
+            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SignatureProperty> m_SignatureProperty = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SignatureProperty>("SignatureProperty", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
         
                 public SignatureProperties()
                 {
@@ -255,7 +255,7 @@ namespace SELVARIA
             this.m_IsValidId = false;
             // A fresh collection discards any existing children. References the caller kept to the
             // old collection go stale.
-            this.m_SignatureProperty = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SignatureProperty>("SignatureProperty", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
+            this.m_SignatureProperty = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SignatureProperty>("SignatureProperty", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
         }
 
     public override object Clone()
@@ -267,10 +267,10 @@ namespace SELVARIA
                 v_Copy.m_IsValidId = this.m_IsValidId;
 
 
-                    foreach (global::SELVARIA.SignatureProperty v_Obj in this.m_SignatureProperty)
+                    foreach (global::ds.SignatureProperty v_Obj in this.m_SignatureProperty)
                     {
                             // Each property is cloned, so the copies are independent.
-                            v_Copy.m_SignatureProperty.Add((global::SELVARIA.SignatureProperty)v_Obj.Clone());
+                            v_Copy.m_SignatureProperty.Add((global::ds.SignatureProperty)v_Obj.Clone());
                     }
 
 
@@ -336,7 +336,7 @@ namespace SELVARIA
     /// <summary>Expose field as property</summary>
     /// <returns>Field m_SignatureProperty</returns>
     [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsColAttribute("SignatureProperty", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global)]
-    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SignatureProperty> SignatureProperty
+    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SignatureProperty> SignatureProperty
         {
             get
             {
@@ -711,11 +711,11 @@ namespace SELVARIA
             /// The default child is named CanonicalizationMethod, so a new SignedInfo already has
             /// one.
             /// </summary>
-            protected global::SELVARIA.CanonicalizationMethod m_CanonicalizationMethod = new global::SELVARIA.CanonicalizationMethod("CanonicalizationMethod");
+            protected global::ds.CanonicalizationMethod m_CanonicalizationMethod = new global::ds.CanonicalizationMethod("CanonicalizationMethod");
 
-            protected global::SELVARIA.SignatureMethod m_SignatureMethod = new global::SELVARIA.SignatureMethod("SignatureMethod");
+            protected global::ds.SignatureMethod m_SignatureMethod = new global::ds.SignatureMethod("SignatureMethod");
 
-            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Reference> m_Reference = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Reference>("Reference", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
+            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Reference> m_Reference = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Reference>("Reference", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
         
                 public SignedInfo()
                 {
@@ -737,10 +737,10 @@ namespace SELVARIA
             global::UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
             this.m_Id = "";
             this.m_IsValidId = false;
-            this.m_CanonicalizationMethod = new global::SELVARIA.CanonicalizationMethod("CanonicalizationMethod");
-            this.m_SignatureMethod = new global::SELVARIA.SignatureMethod("SignatureMethod");
+            this.m_CanonicalizationMethod = new global::ds.CanonicalizationMethod("CanonicalizationMethod");
+            this.m_SignatureMethod = new global::ds.SignatureMethod("SignatureMethod");
             // The References collection requires at least one entry but starts empty.
-            this.m_Reference = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Reference>("Reference", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
+            this.m_Reference = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Reference>("Reference", "http://www.w3.org/2000/09/xmldsig#", 1, -1, false);
         }
 
     public override object Clone()
@@ -760,7 +760,7 @@ namespace SELVARIA
                 {
                     // This is a deep copy, so changes to the copy's canonicalization method never
                     // reach the source.
-                    v_Copy.m_CanonicalizationMethod = (global::SELVARIA.CanonicalizationMethod)this.m_CanonicalizationMethod.Clone();
+                    v_Copy.m_CanonicalizationMethod = (global::ds.CanonicalizationMethod)this.m_CanonicalizationMethod.Clone();
                 }
 
                 // This follows the same pattern as above. A null SignatureMethod in the source is
@@ -768,16 +768,16 @@ namespace SELVARIA
                 v_Copy.m_SignatureMethod = null;
                 if ( this.m_SignatureMethod != null )
                 {
-                    v_Copy.m_SignatureMethod = (global::SELVARIA.SignatureMethod)this.m_SignatureMethod.Clone();
+                    v_Copy.m_SignatureMethod = (global::ds.SignatureMethod)this.m_SignatureMethod.Clone();
                 }
 
 
                     // Each Reference is cloned, so the two trees share no Reference objects. The
                     // collection was built with a minimum of 1, but copying an empty source still
                     // gives an empty copy.
-                    foreach (global::SELVARIA.Reference v_Obj in this.m_Reference)
+                    foreach (global::ds.Reference v_Obj in this.m_Reference)
                     {
-                            v_Copy.m_Reference.Add((global::SELVARIA.Reference)v_Obj.Clone());
+                            v_Copy.m_Reference.Add((global::ds.Reference)v_Obj.Clone());
                     }
 
 
@@ -838,8 +838,8 @@ namespace SELVARIA
 
     /// <summary>Expose field as property</summary>
     /// <returns>Field m_CanonicalizationMethod</returns>
-    [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMndAttribute("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global, typeof(global::SELVARIA.CanonicalizationMethod), false)]
-    public global::SELVARIA.CanonicalizationMethod CanonicalizationMethod
+    [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMndAttribute("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global, typeof(global::ds.CanonicalizationMethod), false)]
+    public global::ds.CanonicalizationMethod CanonicalizationMethod
         {
             get
             {
@@ -856,8 +856,8 @@ namespace SELVARIA
 
     /// <summary>Expose field as property</summary>
     /// <returns>Field m_SignatureMethod</returns>
-    [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMndAttribute("SignatureMethod", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global, typeof(global::SELVARIA.SignatureMethod), false)]
-    public global::SELVARIA.SignatureMethod SignatureMethod
+    [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsMndAttribute("SignatureMethod", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global, typeof(global::ds.SignatureMethod), false)]
+    public global::ds.SignatureMethod SignatureMethod
         {
             get
             {
@@ -875,7 +875,7 @@ namespace SELVARIA
     /// <summary>Expose field as property</summary>
     /// <returns>Field m_Reference</returns>
     [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsColAttribute("Reference", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Global)]
-    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Reference> Reference
+    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Reference> Reference
         {
             get
             {
@@ -918,7 +918,7 @@ namespace SELVARIA
             /// The minimum is 1 and there is no maximum, and the last argument is true, unlike the
             /// SignatureProperty and Reference collections, which pass false.
             /// </summary>
-            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SPKIData_Group> m_SPKIData_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SPKIData_Group>("SPKIData_Group", "http://www.w3.org/2000/09/xmldsig#", 1, -1, true);
+            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SPKIData_Group> m_SPKIData_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SPKIData_Group>("SPKIData_Group", "http://www.w3.org/2000/09/xmldsig#", 1, -1, true);
         
                 public SPKIData()
                 {
@@ -938,7 +938,7 @@ namespace SELVARIA
     protected override void Init()
         {
             global::UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
-            this.m_SPKIData_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SPKIData_Group>("SPKIData_Group", "http://www.w3.org/2000/09/xmldsig#", 1, -1, true);
+            this.m_SPKIData_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SPKIData_Group>("SPKIData_Group", "http://www.w3.org/2000/09/xmldsig#", 1, -1, true);
         }
 
     public override object Clone()
@@ -947,9 +947,9 @@ namespace SELVARIA
 
 
                     // Each group child is deep-cloned into the copy's own collection.
-                    foreach (global::SELVARIA.SPKIData_Group v_Obj in this.m_SPKIData_Group)
+                    foreach (global::ds.SPKIData_Group v_Obj in this.m_SPKIData_Group)
                     {
-                            v_Copy.m_SPKIData_Group.Add((global::SELVARIA.SPKIData_Group)v_Obj.Clone());
+                            v_Copy.m_SPKIData_Group.Add((global::ds.SPKIData_Group)v_Obj.Clone());
                     }
 
 
@@ -971,7 +971,7 @@ namespace SELVARIA
     /// <summary>Expose field as property</summary>
     /// <returns>Field m_SPKIData_Group</returns>
     [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsColAttribute("SPKIData_Group", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Local)]
-    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.SPKIData_Group> SPKIData_Group
+    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.SPKIData_Group> SPKIData_Group
         {
             get
             {
@@ -1151,7 +1151,7 @@ namespace SELVARIA
             /// The minimum is 0 here, so a Transform with no group children is allowed. The last
             /// argument is true, as in SPKIData.
             /// </summary>
-            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Transform_Group> m_Transform_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Transform_Group>("Transform_Group", "http://www.w3.org/2000/09/xmldsig#", 0, -1, true);
+            protected global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Transform_Group> m_Transform_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Transform_Group>("Transform_Group", "http://www.w3.org/2000/09/xmldsig#", 0, -1, true);
 
             protected string _primitiveValue = "";
 
@@ -1176,7 +1176,7 @@ namespace SELVARIA
             global::UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
             this.m_Algorithm = "";
             // Init replaces the group collection, so any earlier content is discarded.
-            this.m_Transform_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Transform_Group>("Transform_Group", "http://www.w3.org/2000/09/xmldsig#", 0, -1, true);
+            this.m_Transform_Group = new global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Transform_Group>("Transform_Group", "http://www.w3.org/2000/09/xmldsig#", 0, -1, true);
             this._primitiveValue = "";
         }
 
@@ -1189,9 +1189,9 @@ namespace SELVARIA
 
                     // Each group child is deep-cloned. The copy keeps the same order as the
                     // source.
-                    foreach (global::SELVARIA.Transform_Group v_Obj in this.m_Transform_Group)
+                    foreach (global::ds.Transform_Group v_Obj in this.m_Transform_Group)
                     {
-                            v_Copy.m_Transform_Group.Add((global::SELVARIA.Transform_Group)v_Obj.Clone());
+                            v_Copy.m_Transform_Group.Add((global::ds.Transform_Group)v_Obj.Clone());
                     }
 
 
@@ -1232,7 +1232,7 @@ namespace SELVARIA
     /// <summary>Expose field as property</summary>
     /// <returns>Field m_Transform_Group</returns>
     [global::LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsColAttribute("Transform_Group", "http://www.w3.org/2000/09/xmldsig#", global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Local)]
-    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::SELVARIA.Transform_Group> Transform_Group
+    public global::UBL_Tr_Main_21Lib.XmlObjectCollection<global::ds.Transform_Group> Transform_Group
         {
             get
             {

@@ -1,4 +1,4 @@
-namespace SELVARIA
+namespace ds
 {
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace SELVARIA
+namespace ds
 {
 
 
@@ -30,7 +30,7 @@ public partial class @X509Data_Group : UBL_Tr_Main_21Lib.XmlCommonBase
 
 	// Member variables
 
-		protected SELVARIA.X509IssuerSerialType m_X509IssuerSerial;
+		protected ds.X509IssuerSerialType m_X509IssuerSerial;
 		protected System.Boolean m_IsValidX509SKI;
 		protected LiquidTechnologies.Runtime.Net35.BinaryData m_X509SKI;
 		protected System.Boolean m_IsValidX509SubjectName;
@@ -133,7 +133,7 @@ public partial class @X509Data_Group : UBL_Tr_Main_21Lib.XmlCommonBase
 			if (m_X509IssuerSerial != null)
 			{
 				// The issuer/serial pair is cloned deeply so edits on the copy stay local.
-				b.m_X509IssuerSerial = (SELVARIA.X509IssuerSerialType)m_X509IssuerSerial.Clone();
+				b.m_X509IssuerSerial = (ds.X509IssuerSerialType)m_X509IssuerSerial.Clone();
 			}
 
 
@@ -179,8 +179,8 @@ public partial class @X509Data_Group : UBL_Tr_Main_21Lib.XmlCommonBase
 			get { return "http://www.w3.org/2000/09/xmldsig#"; }
 		}
 		
-		[ElementInfoChoiceClsOpt("X509IssuerSerial", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.@Element, typeof(SELVARIA.X509IssuerSerialType))]
-		public SELVARIA.X509IssuerSerialType @X509IssuerSerial
+		[ElementInfoChoiceClsOpt("X509IssuerSerial", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.@Element, typeof(ds.X509IssuerSerialType))]
+		public ds.X509IssuerSerialType @X509IssuerSerial
 		{
 			get 
 			{	

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SELVARIA
+namespace ds
 {
     // A class factory to help with the creation of .NET Objects from this type library
     /// <summary>Provides a class factory for instantiating new .NET objects for the types declared within this XML Schema</summary>

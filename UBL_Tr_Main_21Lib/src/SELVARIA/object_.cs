@@ -1,4 +1,4 @@
-namespace SELVARIA
+namespace ds
 {
     using System;
     using System.Xml.Serialization;

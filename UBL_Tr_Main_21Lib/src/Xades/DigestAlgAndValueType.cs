@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-using SELVARIA;
+using ds;
 namespace Xades
 {
 	/// <summary>

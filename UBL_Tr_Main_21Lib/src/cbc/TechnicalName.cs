@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using TALRETRA;
 using AE;
-using SELVARIA;
+using ds;
 using Xades;
 using IXSANO;
 

@@ -33,13 +33,13 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "AmountType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.AmountType();
+        newObject = new udt.AmountType();
       }
       // Any type not matched above is handed to AA.ClassFactory, whose result, possibly null, is
       // returned as is.
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.IAmountTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.IAmountTypeCreateObject(xmlParent);
       }
 
       return newObject;
@@ -66,30 +66,30 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "BinaryObjectType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.BinaryObjectType();
+        newObject = new udt.BinaryObjectType();
       }
       // The checks below run only when AA.ClassFactory also returned null, so a class it returns
       // for a type name takes precedence over them.
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.IBinaryObjectTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.IBinaryObjectTypeCreateObject(xmlParent);
       }
       // If none of the checks matches, null is returned to the caller.
       if (newObject == null && elementType == "GraphicType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.GraphicType();
+        newObject = new udt.GraphicType();
       }
       if (newObject == null && elementType == "VideoType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.VideoType();
+        newObject = new udt.VideoType();
       }
       if (newObject == null && elementType == "SoundType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.SoundType();
+        newObject = new udt.SoundType();
       }
       if (newObject == null && elementType == "PictureType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.PictureType();
+        newObject = new udt.PictureType();
       }
 
       return newObject;
@@ -115,11 +115,11 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "CodeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.CodeType();
+        newObject = new udt.CodeType();
       }
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.ICodeTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.ICodeTypeCreateObject(xmlParent);
       }
 
       return newObject;
@@ -145,11 +145,11 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "IdentifierType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.IdentifierType();
+        newObject = new udt.IdentifierType();
       }
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.IIdentifierTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.IIdentifierTypeCreateObject(xmlParent);
       }
 
       return newObject;
@@ -175,11 +175,11 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "MeasureType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.MeasureType();
+        newObject = new udt.MeasureType();
       }
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.IMeasureTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.IMeasureTypeCreateObject(xmlParent);
       }
 
       return newObject;
@@ -206,34 +206,34 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "NumericType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.NumericType();
+        newObject = new udt.NumericType();
       }
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.INumericTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.INumericTypeCreateObject(xmlParent);
       }
       if (newObject == null && elementType == "PercentType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.PercentType();
+        newObject = new udt.PercentType();
       }
       // Reached only when no numeric or percent class was found, so a percent object can come back
       // through the numeric factory.
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.IPercentTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.IPercentTypeCreateObject(xmlParent);
       }
       if (newObject == null && elementType == "RateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.RateType();
+        newObject = new udt.RateType();
       }
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.IRateTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.IRateTypeCreateObject(xmlParent);
       }
       // ValueType is the last candidate; if it does not match, null is returned.
       if (newObject == null && elementType == "ValueType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.ValueType();
+        newObject = new udt.ValueType();
       }
 
       return newObject;
@@ -259,11 +259,11 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "QuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.QuantityType();
+        newObject = new udt.QuantityType();
       }
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.IQuantityTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.IQuantityTypeCreateObject(xmlParent);
       }
 
       return newObject;
@@ -290,20 +290,20 @@ namespace IXSANO
       }
       if (newObject == null && elementType == "TextType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.TextType();
+        newObject = new udt.TextType();
       }
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.ITextTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.ITextTypeCreateObject(xmlParent);
       }
       if (newObject == null && elementType == "NameType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
       {
-        newObject = new TALRETRA.NameType();
+        newObject = new udt.NameType();
       }
       // The name factory's result is the final answer, null included.
       if (newObject == null)
       {
-        newObject = TALRETRA.ClassFactory.INameTypeCreateObject(xmlParent);
+        newObject = udt.ClassFactory.INameTypeCreateObject(xmlParent);
       }
 
       return newObject;

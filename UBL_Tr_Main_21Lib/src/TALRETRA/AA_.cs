@@ -4,7 +4,7 @@ using System.Xml;
 using UBL_Tr_Main_21Lib;
 
 
-namespace TALRETRA
+namespace udt
 {
     public partial class ClassFactory : ClassFactoryBase
     {
@@ -40,312 +40,312 @@ namespace TALRETRA
             // declared type name.
             if (returnObject == null && thisType == "LastRevisionTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.LastRevisionTime();
+                returnObject = new udt.cbc.LastRevisionTime();
             }
 
             if (returnObject == null && thisType == "LastRevisionTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.LastRevisionTimeType();
+                returnObject = new udt.cbc.LastRevisionTimeType();
             }
 
             if (returnObject == null && thisType == "LatestDeliveryTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.LatestDeliveryTime();
+                returnObject = new udt.cbc.LatestDeliveryTime();
             }
 
             if (returnObject == null && thisType == "LatestDeliveryTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.LatestDeliveryTimeType();
+                returnObject = new udt.cbc.LatestDeliveryTimeType();
             }
 
             if (returnObject == null && thisType == "RegisteredTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RegisteredTime();
+                returnObject = new udt.cbc.RegisteredTime();
             }
 
             if (returnObject == null && thisType == "RegisteredTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RegisteredTimeType();
+                returnObject = new udt.cbc.RegisteredTimeType();
             }
 
             if (returnObject == null && thisType == "EarliestPickupTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EarliestPickupTime();
+                returnObject = new udt.cbc.EarliestPickupTime();
             }
 
             if (returnObject == null && thisType == "EarliestPickupTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EarliestPickupTimeType();
+                returnObject = new udt.cbc.EarliestPickupTimeType();
             }
 
             if (returnObject == null && thisType == "EndTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EndTime();
+                returnObject = new udt.cbc.EndTime();
             }
 
             if (returnObject == null && thisType == "EndTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EndTimeType();
+                returnObject = new udt.cbc.EndTimeType();
             }
 
             if (returnObject == null && thisType == "StartTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.StartTime();
+                returnObject = new udt.cbc.StartTime();
             }
 
             if (returnObject == null && thisType == "StartTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.StartTimeType();
+                returnObject = new udt.cbc.StartTimeType();
             }
 
             if (returnObject == null && thisType == "ResolutionTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ResolutionTime();
+                returnObject = new udt.cbc.ResolutionTime();
             }
 
             if (returnObject == null && thisType == "ResolutionTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ResolutionTimeType();
+                returnObject = new udt.cbc.ResolutionTimeType();
             }
 
             if (returnObject == null && thisType == "ActualDeliveryTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ActualDeliveryTime();
+                returnObject = new udt.cbc.ActualDeliveryTime();
             }
 
             if (returnObject == null && thisType == "ActualDeliveryTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ActualDeliveryTimeType();
+                returnObject = new udt.cbc.ActualDeliveryTimeType();
             }
 
             if (returnObject == null && thisType == "IssueTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.IssueTime();
+                returnObject = new udt.cbc.IssueTime();
             }
 
             if (returnObject == null && thisType == "IssueTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.IssueTimeType();
+                returnObject = new udt.cbc.IssueTimeType();
             }
 
             if (returnObject == null && thisType == "LatestPickupTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.LatestPickupTime();
+                returnObject = new udt.cbc.LatestPickupTime();
             }
 
             if (returnObject == null && thisType == "LatestPickupTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.LatestPickupTimeType();
+                returnObject = new udt.cbc.LatestPickupTimeType();
             }
 
             if (returnObject == null && thisType == "ActualPickupTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ActualPickupTime();
+                returnObject = new udt.cbc.ActualPickupTime();
             }
 
             if (returnObject == null && thisType == "ActualPickupTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ActualPickupTimeType();
+                returnObject = new udt.cbc.ActualPickupTimeType();
             }
 
             if (returnObject == null && thisType == "ActualDespatchTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ActualDespatchTime();
+                returnObject = new udt.cbc.ActualDespatchTime();
             }
 
             if (returnObject == null && thisType == "ActualDespatchTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ActualDespatchTimeType();
+                returnObject = new udt.cbc.ActualDespatchTimeType();
             }
 
             if (returnObject == null && thisType == "ReferenceTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ReferenceTime();
+                returnObject = new udt.cbc.ReferenceTime();
             }
 
             if (returnObject == null && thisType == "ReferenceTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ReferenceTimeType();
+                returnObject = new udt.cbc.ReferenceTimeType();
             }
 
             if (returnObject == null && thisType == "NominationTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.NominationTime();
+                returnObject = new udt.cbc.NominationTime();
             }
 
             if (returnObject == null && thisType == "NominationTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.NominationTimeType();
+                returnObject = new udt.cbc.NominationTimeType();
             }
 
             if (returnObject == null && thisType == "ManufactureTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ManufactureTime();
+                returnObject = new udt.cbc.ManufactureTime();
             }
 
             if (returnObject == null && thisType == "ManufactureTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ManufactureTimeType();
+                returnObject = new udt.cbc.ManufactureTimeType();
             }
 
             if (returnObject == null && thisType == "EffectiveTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EffectiveTime();
+                returnObject = new udt.cbc.EffectiveTime();
             }
 
             if (returnObject == null && thisType == "EffectiveTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EffectiveTimeType();
+                returnObject = new udt.cbc.EffectiveTimeType();
             }
 
             if (returnObject == null && thisType == "SourceForecastIssueTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.SourceForecastIssueTime();
+                returnObject = new udt.cbc.SourceForecastIssueTime();
             }
 
             if (returnObject == null && thisType == "SourceForecastIssueTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.SourceForecastIssueTimeType();
+                returnObject = new udt.cbc.SourceForecastIssueTimeType();
             }
 
             if (returnObject == null && thisType == "ExpiryTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ExpiryTime();
+                returnObject = new udt.cbc.ExpiryTime();
             }
 
             if (returnObject == null && thisType == "ExpiryTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ExpiryTimeType();
+                returnObject = new udt.cbc.ExpiryTimeType();
             }
 
             if (returnObject == null && thisType == "RevisionTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RevisionTime();
+                returnObject = new udt.cbc.RevisionTime();
             }
 
             if (returnObject == null && thisType == "RevisionTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RevisionTimeType();
+                returnObject = new udt.cbc.RevisionTimeType();
             }
 
             if (returnObject == null && thisType == "RequestedDespatchTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RequestedDespatchTime();
+                returnObject = new udt.cbc.RequestedDespatchTime();
             }
 
             if (returnObject == null && thisType == "RequestedDespatchTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RequestedDespatchTimeType();
+                returnObject = new udt.cbc.RequestedDespatchTimeType();
             }
 
             if (returnObject == null && thisType == "AwardTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.AwardTime();
+                returnObject = new udt.cbc.AwardTime();
             }
 
             if (returnObject == null && thisType == "AwardTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.AwardTimeType();
+                returnObject = new udt.cbc.AwardTimeType();
             }
 
             if (returnObject == null && thisType == "ValidationTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ValidationTime();
+                returnObject = new udt.cbc.ValidationTime();
             }
 
             if (returnObject == null && thisType == "ValidationTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ValidationTimeType();
+                returnObject = new udt.cbc.ValidationTimeType();
             }
 
             if (returnObject == null && thisType == "ComparisonForecastIssueTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ComparisonForecastIssueTime();
+                returnObject = new udt.cbc.ComparisonForecastIssueTime();
             }
 
             if (returnObject == null && thisType == "ComparisonForecastIssueTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ComparisonForecastIssueTimeType();
+                returnObject = new udt.cbc.ComparisonForecastIssueTimeType();
             }
 
             if (returnObject == null && thisType == "CallTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.CallTime();
+                returnObject = new udt.cbc.CallTime();
             }
 
             if (returnObject == null && thisType == "CallTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.CallTimeType();
+                returnObject = new udt.cbc.CallTimeType();
             }
 
             if (returnObject == null && thisType == "EstimatedDespatchTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EstimatedDespatchTime();
+                returnObject = new udt.cbc.EstimatedDespatchTime();
             }
 
             if (returnObject == null && thisType == "EstimatedDespatchTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EstimatedDespatchTimeType();
+                returnObject = new udt.cbc.EstimatedDespatchTimeType();
             }
 
             if (returnObject == null && thisType == "ResponseTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ResponseTime();
+                returnObject = new udt.cbc.ResponseTime();
             }
 
             if (returnObject == null && thisType == "ResponseTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.ResponseTimeType();
+                returnObject = new udt.cbc.ResponseTimeType();
             }
 
             if (returnObject == null && thisType == "OccurrenceTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.OccurrenceTime();
+                returnObject = new udt.cbc.OccurrenceTime();
             }
 
             if (returnObject == null && thisType == "OccurrenceTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.OccurrenceTimeType();
+                returnObject = new udt.cbc.OccurrenceTimeType();
             }
 
             if (returnObject == null && thisType == "GuaranteedDespatchTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.GuaranteedDespatchTime();
+                returnObject = new udt.cbc.GuaranteedDespatchTime();
             }
 
             if (returnObject == null && thisType == "GuaranteedDespatchTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.GuaranteedDespatchTimeType();
+                returnObject = new udt.cbc.GuaranteedDespatchTimeType();
             }
 
             if (returnObject == null && thisType == "PaidTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.PaidTime();
+                returnObject = new udt.cbc.PaidTime();
             }
 
             if (returnObject == null && thisType == "PaidTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.PaidTimeType();
+                returnObject = new udt.cbc.PaidTimeType();
             }
 
             if (returnObject == null && thisType == "RequiredDeliveryTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RequiredDeliveryTime();
+                returnObject = new udt.cbc.RequiredDeliveryTime();
             }
 
             if (returnObject == null && thisType == "RequiredDeliveryTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.RequiredDeliveryTimeType();
+                returnObject = new udt.cbc.RequiredDeliveryTimeType();
             }
 
             if (returnObject == null && thisType == "EstimatedDeliveryTime" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EstimatedDeliveryTime();
+                returnObject = new udt.cbc.EstimatedDeliveryTime();
             }
 
             if (returnObject == null && thisType == "EstimatedDeliveryTimeType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                returnObject = new TALRETRA.cbc.EstimatedDeliveryTimeType();
+                returnObject = new udt.cbc.EstimatedDeliveryTimeType();
             }
 
 
@@ -358,7 +358,7 @@ namespace TALRETRA
 }
 
 
-namespace TALRETRA
+namespace udt
 {
     public class Enumerations
     {
@@ -367,7 +367,7 @@ namespace TALRETRA
 }
 
 
-namespace TALRETRA
+namespace udt
 {
 
     /// <summary>

@@ -1,4 +1,4 @@
-namespace TALRETRA
+namespace udt
 {
 	using LiquidTechnologies.Runtime.Net35;
 	using System;

@@ -1,4 +1,4 @@
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// Factory class to create instances of the schema global elements and types
@@ -24,17 +24,17 @@ namespace TALRETRA
             // is the default path, and it never returns null.
             if(elementTypeName == "")
             {
-                return new TALRETRA.QuantityType();
+                return new udt.QuantityType();
             }
             
             // "QuantityType" appears twice in this method: here in the UnqualifiedDataTypes-2
             // namespace, and again further down in the CommonBasicComponents-2 namespace. The
             // local name alone cannot tell them apart, so the namespace check is what routes the
-            // first to TALRETRA.QuantityType and the second to TALRETRA.cbc.QuantityType. Dropping
+            // first to udt.QuantityType and the second to udt.cbc.QuantityType. Dropping
             // or loosening either namespace comparison would make one of them unreachable.
             if(newObj == null && elementTypeName == "QuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
             {
-                newObj = new TALRETRA.QuantityType();
+                newObj = new udt.QuantityType();
             }
             // From here on, each schema element appears as a pair of checks: the element name
             // itself, then the same name with a "Type" suffix. Each maps to its own cbc class, so
@@ -44,7 +44,7 @@ namespace TALRETRA
             // and the method return null.
             if(newObj == null && elementTypeName == "ReceivedForeignTenderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedForeignTenderQuantity();
+                newObj = new udt.cbc.ReceivedForeignTenderQuantity();
             }
             // Every local name below is distinct within the CommonBasicComponents-2 namespace, so
             // at most one check can match. Reordering the pairs does not change which object is
@@ -52,542 +52,542 @@ namespace TALRETRA
             // apart.
             if(newObj == null && elementTypeName == "ReceivedForeignTenderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedForeignTenderQuantityType();
+                newObj = new udt.cbc.ReceivedForeignTenderQuantityType();
             }
             if(newObj == null && elementTypeName == "TotalMeteredQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalMeteredQuantity();
+                newObj = new udt.cbc.TotalMeteredQuantity();
             }
             if(newObj == null && elementTypeName == "TotalMeteredQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalMeteredQuantityType();
+                newObj = new udt.cbc.TotalMeteredQuantityType();
             }
             if(newObj == null && elementTypeName == "PreviousMeterQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PreviousMeterQuantity();
+                newObj = new udt.cbc.PreviousMeterQuantity();
             }
             if(newObj == null && elementTypeName == "PreviousMeterQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PreviousMeterQuantityType();
+                newObj = new udt.cbc.PreviousMeterQuantityType();
             }
             if(newObj == null && elementTypeName == "TargetInventoryQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TargetInventoryQuantity();
+                newObj = new udt.cbc.TargetInventoryQuantity();
             }
             if(newObj == null && elementTypeName == "TargetInventoryQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TargetInventoryQuantityType();
+                newObj = new udt.cbc.TargetInventoryQuantityType();
             }
             if(newObj == null && elementTypeName == "MaximumOperatorQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumOperatorQuantity();
+                newObj = new udt.cbc.MaximumOperatorQuantity();
             }
             if(newObj == null && elementTypeName == "MaximumOperatorQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumOperatorQuantityType();
+                newObj = new udt.cbc.MaximumOperatorQuantityType();
             }
             if(newObj == null && elementTypeName == "ValueQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ValueQuantity();
+                newObj = new udt.cbc.ValueQuantity();
             }
             if(newObj == null && elementTypeName == "ValueQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ValueQuantityType();
+                newObj = new udt.cbc.ValueQuantityType();
             }
             if(newObj == null && elementTypeName == "ConsignmentQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsignmentQuantity();
+                newObj = new udt.cbc.ConsignmentQuantity();
             }
             if(newObj == null && elementTypeName == "ConsignmentQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsignmentQuantityType();
+                newObj = new udt.cbc.ConsignmentQuantityType();
             }
             if(newObj == null && elementTypeName == "MinimumOrderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumOrderQuantity();
+                newObj = new udt.cbc.MinimumOrderQuantity();
             }
             if(newObj == null && elementTypeName == "MinimumOrderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumOrderQuantityType();
+                newObj = new udt.cbc.MinimumOrderQuantityType();
             }
             if(newObj == null && elementTypeName == "ConsumptionWaterQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsumptionWaterQuantity();
+                newObj = new udt.cbc.ConsumptionWaterQuantity();
             }
             if(newObj == null && elementTypeName == "ConsumptionWaterQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsumptionWaterQuantityType();
+                newObj = new udt.cbc.ConsumptionWaterQuantityType();
             }
             if(newObj == null && elementTypeName == "ReceivedElectronicTenderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedElectronicTenderQuantity();
+                newObj = new udt.cbc.ReceivedElectronicTenderQuantity();
             }
             if(newObj == null && elementTypeName == "ReceivedElectronicTenderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedElectronicTenderQuantityType();
+                newObj = new udt.cbc.ReceivedElectronicTenderQuantityType();
             }
             // InvoicedQuantity and its type follow the same pattern as the other pairs. Both
             // resolve only under the CommonBasicComponents-2 namespace.
             if(newObj == null && elementTypeName == "InvoicedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.InvoicedQuantity();
+                newObj = new udt.cbc.InvoicedQuantity();
             }
             if(newObj == null && elementTypeName == "InvoicedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.InvoicedQuantityType();
+                newObj = new udt.cbc.InvoicedQuantityType();
             }
             if(newObj == null && elementTypeName == "SharesNumberQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.SharesNumberQuantity();
+                newObj = new udt.cbc.SharesNumberQuantity();
             }
             if(newObj == null && elementTypeName == "SharesNumberQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.SharesNumberQuantityType();
+                newObj = new udt.cbc.SharesNumberQuantityType();
             }
             if(newObj == null && elementTypeName == "TotalTransportHandlingUnitQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalTransportHandlingUnitQuantity();
+                newObj = new udt.cbc.TotalTransportHandlingUnitQuantity();
             }
             if(newObj == null && elementTypeName == "TotalTransportHandlingUnitQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalTransportHandlingUnitQuantityType();
+                newObj = new udt.cbc.TotalTransportHandlingUnitQuantityType();
             }
             if(newObj == null && elementTypeName == "PackQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PackQuantity();
+                newObj = new udt.cbc.PackQuantity();
             }
             if(newObj == null && elementTypeName == "PackQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PackQuantityType();
+                newObj = new udt.cbc.PackQuantityType();
             }
             if(newObj == null && elementTypeName == "ActualTemperatureReductionQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ActualTemperatureReductionQuantity();
+                newObj = new udt.cbc.ActualTemperatureReductionQuantity();
             }
             if(newObj == null && elementTypeName == "ActualTemperatureReductionQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ActualTemperatureReductionQuantityType();
+                newObj = new udt.cbc.ActualTemperatureReductionQuantityType();
             }
             // MaximumQuantity and MinimumQuantity are matched on the whole string. A longer name
             // such as MaximumOrderQuantity, MaximumOperatorQuantity or MaximumVariantQuantity is
             // therefore never caught here, wherever its check sits in the list.
             if(newObj == null && elementTypeName == "MaximumQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumQuantity();
+                newObj = new udt.cbc.MaximumQuantity();
             }
             if(newObj == null && elementTypeName == "MaximumQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumQuantityType();
+                newObj = new udt.cbc.MaximumQuantityType();
             }
             if(newObj == null && elementTypeName == "TotalGoodsItemQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalGoodsItemQuantity();
+                newObj = new udt.cbc.TotalGoodsItemQuantity();
             }
             if(newObj == null && elementTypeName == "TotalGoodsItemQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalGoodsItemQuantityType();
+                newObj = new udt.cbc.TotalGoodsItemQuantityType();
             }
             if(newObj == null && elementTypeName == "MaximumVariantQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumVariantQuantity();
+                newObj = new udt.cbc.MaximumVariantQuantity();
             }
             if(newObj == null && elementTypeName == "MaximumVariantQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumVariantQuantityType();
+                newObj = new udt.cbc.MaximumVariantQuantityType();
             }
             if(newObj == null && elementTypeName == "ReturnableQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReturnableQuantity();
+                newObj = new udt.cbc.ReturnableQuantity();
             }
             if(newObj == null && elementTypeName == "ReturnableQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReturnableQuantityType();
+                newObj = new udt.cbc.ReturnableQuantityType();
             }
             if(newObj == null && elementTypeName == "BatchQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BatchQuantity();
+                newObj = new udt.cbc.BatchQuantity();
             }
             if(newObj == null && elementTypeName == "BatchQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BatchQuantityType();
+                newObj = new udt.cbc.BatchQuantityType();
             }
             // "Quantity" and "QuantityType" below are the generic cbc quantity element and its
             // type. They are separate from the unqualified QuantityType used as the fallback at
             // the top. An element with no type name never reaches these two checks.
             if(newObj == null && elementTypeName == "Quantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.Quantity();
+                newObj = new udt.cbc.Quantity();
             }
             // This uses the same local name as the unqualified check near the top. Only the
             // CommonBasicComponents-2 namespace sends it to the cbc class instead of the root
-            // TALRETRA.QuantityType.
+            // udt.QuantityType.
             if(newObj == null && elementTypeName == "QuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.QuantityType();
+                newObj = new udt.cbc.QuantityType();
             }
             if(newObj == null && elementTypeName == "OversupplyQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.OversupplyQuantity();
+                newObj = new udt.cbc.OversupplyQuantity();
             }
             if(newObj == null && elementTypeName == "OversupplyQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.OversupplyQuantityType();
+                newObj = new udt.cbc.OversupplyQuantityType();
             }
             if(newObj == null && elementTypeName == "TotalPackageQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalPackageQuantity();
+                newObj = new udt.cbc.TotalPackageQuantity();
             }
             if(newObj == null && elementTypeName == "TotalPackageQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalPackageQuantityType();
+                newObj = new udt.cbc.TotalPackageQuantityType();
             }
             if(newObj == null && elementTypeName == "TimeDeltaDaysQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TimeDeltaDaysQuantity();
+                newObj = new udt.cbc.TimeDeltaDaysQuantity();
             }
             if(newObj == null && elementTypeName == "TimeDeltaDaysQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TimeDeltaDaysQuantityType();
+                newObj = new udt.cbc.TimeDeltaDaysQuantityType();
             }
             // BackorderQuantity, MaximumBackorderQuantity and MinimumBackorderQuantity are three
             // separate local names. An exact comparison never lets one match another, even though
             // one name contains another.
             if(newObj == null && elementTypeName == "BackorderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BackorderQuantity();
+                newObj = new udt.cbc.BackorderQuantity();
             }
             if(newObj == null && elementTypeName == "BackorderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BackorderQuantityType();
+                newObj = new udt.cbc.BackorderQuantityType();
             }
             if(newObj == null && elementTypeName == "ContentUnitQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ContentUnitQuantity();
+                newObj = new udt.cbc.ContentUnitQuantity();
             }
             if(newObj == null && elementTypeName == "ContentUnitQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ContentUnitQuantityType();
+                newObj = new udt.cbc.ContentUnitQuantityType();
             }
             if(newObj == null && elementTypeName == "MinimumInventoryQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumInventoryQuantity();
+                newObj = new udt.cbc.MinimumInventoryQuantity();
             }
             if(newObj == null && elementTypeName == "MinimumInventoryQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumInventoryQuantityType();
+                newObj = new udt.cbc.MinimumInventoryQuantityType();
             }
             if(newObj == null && elementTypeName == "ExpectedOperatorQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ExpectedOperatorQuantity();
+                newObj = new udt.cbc.ExpectedOperatorQuantity();
             }
             if(newObj == null && elementTypeName == "ExpectedOperatorQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ExpectedOperatorQuantityType();
+                newObj = new udt.cbc.ExpectedOperatorQuantityType();
             }
             if(newObj == null && elementTypeName == "MaximumBackorderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumBackorderQuantity();
+                newObj = new udt.cbc.MaximumBackorderQuantity();
             }
             if(newObj == null && elementTypeName == "MaximumBackorderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumBackorderQuantityType();
+                newObj = new udt.cbc.MaximumBackorderQuantityType();
             }
             if(newObj == null && elementTypeName == "GasPressureQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.GasPressureQuantity();
+                newObj = new udt.cbc.GasPressureQuantity();
             }
             if(newObj == null && elementTypeName == "GasPressureQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.GasPressureQuantityType();
+                newObj = new udt.cbc.GasPressureQuantityType();
             }
             if(newObj == null && elementTypeName == "VarianceQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.VarianceQuantity();
+                newObj = new udt.cbc.VarianceQuantity();
             }
             if(newObj == null && elementTypeName == "VarianceQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.VarianceQuantityType();
+                newObj = new udt.cbc.VarianceQuantityType();
             }
             if(newObj == null && elementTypeName == "OperatingYearsQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.OperatingYearsQuantity();
+                newObj = new udt.cbc.OperatingYearsQuantity();
             }
             if(newObj == null && elementTypeName == "OperatingYearsQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.OperatingYearsQuantityType();
+                newObj = new udt.cbc.OperatingYearsQuantityType();
             }
             if(newObj == null && elementTypeName == "MinimumQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumQuantity();
+                newObj = new udt.cbc.MinimumQuantity();
             }
             if(newObj == null && elementTypeName == "MinimumQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumQuantityType();
+                newObj = new udt.cbc.MinimumQuantityType();
             }
             if(newObj == null && elementTypeName == "MinimumBackorderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumBackorderQuantity();
+                newObj = new udt.cbc.MinimumBackorderQuantity();
             }
             if(newObj == null && elementTypeName == "MinimumBackorderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MinimumBackorderQuantityType();
+                newObj = new udt.cbc.MinimumBackorderQuantityType();
             }
             if(newObj == null && elementTypeName == "TotalDeliveredQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalDeliveredQuantity();
+                newObj = new udt.cbc.TotalDeliveredQuantity();
             }
             if(newObj == null && elementTypeName == "TotalDeliveredQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalDeliveredQuantityType();
+                newObj = new udt.cbc.TotalDeliveredQuantityType();
             }
             if(newObj == null && elementTypeName == "TotalConsumedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalConsumedQuantity();
+                newObj = new udt.cbc.TotalConsumedQuantity();
             }
             if(newObj == null && elementTypeName == "TotalConsumedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalConsumedQuantityType();
+                newObj = new udt.cbc.TotalConsumedQuantityType();
             }
             if(newObj == null && elementTypeName == "MultipleOrderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MultipleOrderQuantity();
+                newObj = new udt.cbc.MultipleOrderQuantity();
             }
             if(newObj == null && elementTypeName == "MultipleOrderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MultipleOrderQuantityType();
+                newObj = new udt.cbc.MultipleOrderQuantityType();
             }
             if(newObj == null && elementTypeName == "NormalTemperatureReductionQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.NormalTemperatureReductionQuantity();
+                newObj = new udt.cbc.NormalTemperatureReductionQuantity();
             }
             if(newObj == null && elementTypeName == "NormalTemperatureReductionQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.NormalTemperatureReductionQuantityType();
+                newObj = new udt.cbc.NormalTemperatureReductionQuantityType();
             }
             // TotalPackagesQuantity and the earlier TotalPackageQuantity differ by one letter and
             // map to different classes. Keep both checks, and check the spelling when editing
             // either one.
             if(newObj == null && elementTypeName == "TotalPackagesQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalPackagesQuantity();
+                newObj = new udt.cbc.TotalPackagesQuantity();
             }
             if(newObj == null && elementTypeName == "TotalPackagesQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.TotalPackagesQuantityType();
+                newObj = new udt.cbc.TotalPackagesQuantityType();
             }
             if(newObj == null && elementTypeName == "ShortQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ShortQuantity();
+                newObj = new udt.cbc.ShortQuantity();
             }
             if(newObj == null && elementTypeName == "ShortQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ShortQuantityType();
+                newObj = new udt.cbc.ShortQuantityType();
             }
             if(newObj == null && elementTypeName == "DifferenceTemperatureReductionQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.DifferenceTemperatureReductionQuantity();
+                newObj = new udt.cbc.DifferenceTemperatureReductionQuantity();
             }
             if(newObj == null && elementTypeName == "DifferenceTemperatureReductionQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.DifferenceTemperatureReductionQuantityType();
+                newObj = new udt.cbc.DifferenceTemperatureReductionQuantityType();
             }
             // DeliveredQuantity and TotalDeliveredQuantity are distinct names with distinct
             // classes. The exact comparison keeps a "Total" name from matching the shorter check.
             if(newObj == null && elementTypeName == "DeliveredQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.DeliveredQuantity();
+                newObj = new udt.cbc.DeliveredQuantity();
             }
             if(newObj == null && elementTypeName == "DeliveredQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.DeliveredQuantityType();
+                newObj = new udt.cbc.DeliveredQuantityType();
             }
             if(newObj == null && elementTypeName == "ConsumerUnitQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsumerUnitQuantity();
+                newObj = new udt.cbc.ConsumerUnitQuantity();
             }
             if(newObj == null && elementTypeName == "ConsumerUnitQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsumerUnitQuantityType();
+                newObj = new udt.cbc.ConsumerUnitQuantityType();
             }
             if(newObj == null && elementTypeName == "RejectedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.RejectedQuantity();
+                newObj = new udt.cbc.RejectedQuantity();
             }
             if(newObj == null && elementTypeName == "RejectedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.RejectedQuantityType();
+                newObj = new udt.cbc.RejectedQuantityType();
             }
             if(newObj == null && elementTypeName == "ReceivedTenderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedTenderQuantity();
+                newObj = new udt.cbc.ReceivedTenderQuantity();
             }
             if(newObj == null && elementTypeName == "ReceivedTenderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedTenderQuantityType();
+                newObj = new udt.cbc.ReceivedTenderQuantityType();
             }
             if(newObj == null && elementTypeName == "CrewQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.CrewQuantity();
+                newObj = new udt.cbc.CrewQuantity();
             }
             if(newObj == null && elementTypeName == "CrewQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.CrewQuantityType();
+                newObj = new udt.cbc.CrewQuantityType();
             }
             if(newObj == null && elementTypeName == "EstimatedOverallContractQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.EstimatedOverallContractQuantity();
+                newObj = new udt.cbc.EstimatedOverallContractQuantity();
             }
             if(newObj == null && elementTypeName == "EstimatedOverallContractQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.EstimatedOverallContractQuantityType();
+                newObj = new udt.cbc.EstimatedOverallContractQuantityType();
             }
             if(newObj == null && elementTypeName == "ChargeableQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ChargeableQuantity();
+                newObj = new udt.cbc.ChargeableQuantity();
             }
             if(newObj == null && elementTypeName == "ChargeableQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ChargeableQuantityType();
+                newObj = new udt.cbc.ChargeableQuantityType();
             }
             if(newObj == null && elementTypeName == "ConsumptionEnergyQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsumptionEnergyQuantity();
+                newObj = new udt.cbc.ConsumptionEnergyQuantity();
             }
             if(newObj == null && elementTypeName == "ConsumptionEnergyQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ConsumptionEnergyQuantityType();
+                newObj = new udt.cbc.ConsumptionEnergyQuantityType();
             }
             if(newObj == null && elementTypeName == "PassengerQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PassengerQuantity();
+                newObj = new udt.cbc.PassengerQuantity();
             }
             if(newObj == null && elementTypeName == "PassengerQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PassengerQuantityType();
+                newObj = new udt.cbc.PassengerQuantityType();
             }
             if(newObj == null && elementTypeName == "EmployeeQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.EmployeeQuantity();
+                newObj = new udt.cbc.EmployeeQuantity();
             }
             if(newObj == null && elementTypeName == "EmployeeQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.EmployeeQuantityType();
+                newObj = new udt.cbc.EmployeeQuantityType();
             }
             if(newObj == null && elementTypeName == "EstimatedConsumedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.EstimatedConsumedQuantity();
+                newObj = new udt.cbc.EstimatedConsumedQuantity();
             }
             if(newObj == null && elementTypeName == "EstimatedConsumedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.EstimatedConsumedQuantityType();
+                newObj = new udt.cbc.EstimatedConsumedQuantityType();
             }
             // ExpectedQuantity and ExpectedOperatorQuantity are separate pairs. Ordering between
             // them does not matter because the comparison is exact.
             if(newObj == null && elementTypeName == "ExpectedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ExpectedQuantity();
+                newObj = new udt.cbc.ExpectedQuantity();
             }
             if(newObj == null && elementTypeName == "ExpectedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ExpectedQuantityType();
+                newObj = new udt.cbc.ExpectedQuantityType();
             }
             if(newObj == null && elementTypeName == "ThresholdQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ThresholdQuantity();
+                newObj = new udt.cbc.ThresholdQuantity();
             }
             if(newObj == null && elementTypeName == "ThresholdQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ThresholdQuantityType();
+                newObj = new udt.cbc.ThresholdQuantityType();
             }
             if(newObj == null && elementTypeName == "BaseQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BaseQuantity();
+                newObj = new udt.cbc.BaseQuantity();
             }
             if(newObj == null && elementTypeName == "BaseQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BaseQuantityType();
+                newObj = new udt.cbc.BaseQuantityType();
             }
             if(newObj == null && elementTypeName == "ReceivedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedQuantity();
+                newObj = new udt.cbc.ReceivedQuantity();
             }
             if(newObj == null && elementTypeName == "ReceivedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ReceivedQuantityType();
+                newObj = new udt.cbc.ReceivedQuantityType();
             }
             if(newObj == null && elementTypeName == "ChildConsignmentQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ChildConsignmentQuantity();
+                newObj = new udt.cbc.ChildConsignmentQuantity();
             }
             if(newObj == null && elementTypeName == "ChildConsignmentQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.ChildConsignmentQuantityType();
+                newObj = new udt.cbc.ChildConsignmentQuantityType();
             }
             if(newObj == null && elementTypeName == "MaximumOrderQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumOrderQuantity();
+                newObj = new udt.cbc.MaximumOrderQuantity();
             }
             if(newObj == null && elementTypeName == "MaximumOrderQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.MaximumOrderQuantityType();
+                newObj = new udt.cbc.MaximumOrderQuantityType();
             }
             if(newObj == null && elementTypeName == "PerformanceValueQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PerformanceValueQuantity();
+                newObj = new udt.cbc.PerformanceValueQuantity();
             }
             if(newObj == null && elementTypeName == "PerformanceValueQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.PerformanceValueQuantityType();
+                newObj = new udt.cbc.PerformanceValueQuantityType();
             }
             if(newObj == null && elementTypeName == "LatestMeterQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.LatestMeterQuantity();
+                newObj = new udt.cbc.LatestMeterQuantity();
             }
             if(newObj == null && elementTypeName == "LatestMeterQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.LatestMeterQuantityType();
+                newObj = new udt.cbc.LatestMeterQuantityType();
             }
             if(newObj == null && elementTypeName == "OutstandingQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.OutstandingQuantity();
+                newObj = new udt.cbc.OutstandingQuantity();
             }
             if(newObj == null && elementTypeName == "OutstandingQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.OutstandingQuantityType();
+                newObj = new udt.cbc.OutstandingQuantityType();
             }
             if(newObj == null && elementTypeName == "BasicConsumedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BasicConsumedQuantity();
+                newObj = new udt.cbc.BasicConsumedQuantity();
             }
             if(newObj == null && elementTypeName == "BasicConsumedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.BasicConsumedQuantityType();
+                newObj = new udt.cbc.BasicConsumedQuantityType();
             }
             if(newObj == null && elementTypeName == "DebitedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.DebitedQuantity();
+                newObj = new udt.cbc.DebitedQuantity();
             }
             if(newObj == null && elementTypeName == "DebitedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.DebitedQuantityType();
+                newObj = new udt.cbc.DebitedQuantityType();
             }
             if(newObj == null && elementTypeName == "CustomsTariffQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.CustomsTariffQuantity();
+                newObj = new udt.cbc.CustomsTariffQuantity();
             }
             if(newObj == null && elementTypeName == "CustomsTariffQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.CustomsTariffQuantityType();
+                newObj = new udt.cbc.CustomsTariffQuantityType();
             }
             // This is the last pair. If none of the checks above matched, newObj is still null
             // when control reaches the return below.
             if(newObj == null && elementTypeName == "CreditedQuantity" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.CreditedQuantity();
+                newObj = new udt.cbc.CreditedQuantity();
             }
             if(newObj == null && elementTypeName == "CreditedQuantityType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             {
-                newObj = new TALRETRA.cbc.CreditedQuantityType();
+                newObj = new udt.cbc.CreditedQuantityType();
             }
 
             // This is null when the type name is not empty but matches none of the pairs above.

@@ -1,6 +1,6 @@
 using System.Xml;
 using LiquidTechnologies.Runtime.Net35;
-namespace TALRETRA
+namespace udt
 {
   public partial class ClassFactory:ClassFactoryBase
   {
@@ -15,46 +15,46 @@ namespace TALRETRA
       // An element with no declared type falls back to the plain RateType, returned directly
       // instead of through localObj.
       if(elementTypeName == "") {
-        return new TALRETRA.RateType();
+        return new udt.RateType();
       }
       else if(localObj == null && elementTypeName == "RateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2") {
-        localObj = new TALRETRA.RateType();
+        localObj = new udt.RateType();
       }
       else if(localObj == null && elementTypeName == "SourceCurrencyBaseRate" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.SourceCurrencyBaseRate();
+        localObj = new udt.cbc.SourceCurrencyBaseRate();
       }
       else if(localObj == null && elementTypeName == "SourceCurrencyBaseRateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.SourceCurrencyBaseRateType();
+        localObj = new udt.cbc.SourceCurrencyBaseRateType();
       }
       else if(localObj == null && elementTypeName == "Rate" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.Rate();
+        localObj = new udt.cbc.Rate();
       }
       else if(localObj == null && elementTypeName == "RateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.RateType();
+        localObj = new udt.cbc.RateType();
       }
       else if(localObj == null && elementTypeName == "TargetCurrencyBaseRate" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.TargetCurrencyBaseRate();
+        localObj = new udt.cbc.TargetCurrencyBaseRate();
       }
       else if(localObj == null && elementTypeName == "TargetCurrencyBaseRateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.TargetCurrencyBaseRateType();
+        localObj = new udt.cbc.TargetCurrencyBaseRateType();
       }
       else if(localObj == null && elementTypeName == "OrderableUnitFactorRate" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.OrderableUnitFactorRate();
+        localObj = new udt.cbc.OrderableUnitFactorRate();
       }
       else if(localObj == null && elementTypeName == "OrderableUnitFactorRateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.OrderableUnitFactorRateType();
+        localObj = new udt.cbc.OrderableUnitFactorRateType();
       }
       else if(localObj == null && elementTypeName == "AmountRate" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.AmountRate();
+        localObj = new udt.cbc.AmountRate();
       }
       else if(localObj == null && elementTypeName == "AmountRateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.AmountRateType();
+        localObj = new udt.cbc.AmountRateType();
       }
       else if(localObj == null && elementTypeName == "CalculationRate" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.CalculationRate();
+        localObj = new udt.cbc.CalculationRate();
       }
       else if(localObj == null && elementTypeName == "CalculationRateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2") {
-        localObj = new TALRETRA.cbc.CalculationRateType();
+        localObj = new udt.cbc.CalculationRateType();
       }
       // Reached with null for any unknown name, or a known name under a different namespace.
       return localObj;

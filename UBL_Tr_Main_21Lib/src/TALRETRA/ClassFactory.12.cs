@@ -7,7 +7,7 @@ using System.Xml;
 
 
 
-namespace TALRETRA {
+namespace udt {
     public partial class ClassFactory : ClassFactoryBase {
         #region Public Static Methods
         /// <summary>

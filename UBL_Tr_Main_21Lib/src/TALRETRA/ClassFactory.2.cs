@@ -1,4 +1,4 @@
-namespace TALRETRA
+namespace udt
 {
         // *** ClassFactory provides a mechanism to ensure that derived class instances are created and not base class instances
         // *** See ClassFactoryBase for more details
@@ -11,7 +11,7 @@ namespace TALRETRA
         /// </summary>
         public static IBinaryObjectType IBinaryObjectTypeCreateObject(System.Xml.XmlElement xmlParent)
         {
-            TALRETRA.IBinaryObjectType newSub = null;
+            udt.IBinaryObjectType newSub = null;
             string elementName = GetElementType(xmlParent);
             // An empty type name means no type was declared.
             if (elementName == "")
@@ -25,7 +25,7 @@ namespace TALRETRA
                 && elementName == "BinaryObjectType"
                 && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
             {
-                newSub = new TALRETRA.BinaryObjectType();
+                newSub = new udt.BinaryObjectType();
             }
             if (newSub == null
                 && elementName == "EmbeddedDocumentBinaryObject"

@@ -1,6 +1,6 @@
 using System;
 
-namespace TALRETRA {
+namespace udt {
     /// <summary>
     /// Provides type safe instatiation of classes that derive from LiquidTechnologies.Runtime.Net35.RuntimeBase
     /// </summary>

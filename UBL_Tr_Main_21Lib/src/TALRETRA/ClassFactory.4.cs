@@ -1,4 +1,4 @@
-namespace TALRETRA {
+namespace udt {
 	using System.Xml;
 	using LiquidTechnologies.Runtime.Net35;
 	
@@ -27,18 +27,18 @@ namespace TALRETRA {
 			strElementType = GetElementType(xmlParent);
 			
 			// An empty element type name skips every namespace comparison below and falls back to
-			// the plain DateType. Inside namespace TALRETRA, the unqualified name resolves to the
+			// the plain DateType. Inside namespace udt, the unqualified name resolves to the
 			// same class that the UnqualifiedDataTypes branch creates. This early return is the
 			// only path that yields an object without a namespace match.
 			if (strElementType == "")
 				return new DateType();
 
 			// The name "DateType" appears in two namespaces. This check maps the
-			// UnqualifiedDataTypes namespace to TALRETRA.DateType, and a later check maps the
+			// UnqualifiedDataTypes namespace to udt.DateType, and a later check maps the
 			// CommonBasicComponents namespace to cbc.DateType. Comparing only the name would pick
 			// the wrong class for one of them, so the namespace test cannot be dropped or merged.
 			if (Return == null && strElementType == "DateType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2") {
-				Return = new TALRETRA.DateType();
+				Return = new udt.DateType();
 			}
 
 			// From here on, every branch expects the CommonBasicComponents namespace, and each

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>Automatically generated:  Factory to create instances of a derived class given an XmlElement</summary>
     public partial class ClassFactory : ClassFactoryBase
@@ -23,7 +23,7 @@ public static IIndicatorType IIndicatorTypeCreateObject(System.Xml.XmlElement xm
             // comparison.
             if(rstrElementType == "")
             {
-                // Same class as the qualified TALRETRA.IndicatorType built in the next check. The
+                // Same class as the qualified udt.IndicatorType built in the next check. The
                 // untyped case and the explicitly typed UnqualifiedDataTypes case end up as the
                 // same kind of object.
                 return new IndicatorType();
@@ -36,7 +36,7 @@ public static IIndicatorType IIndicatorTypeCreateObject(System.Xml.XmlElement xm
             {
                 // This is written with the namespace prefix because the cbc classes below share
                 // the same naming pattern. The prefix keeps this reference on the base type.
-                robjReturn = new TALRETRA.IndicatorType();
+                robjReturn = new udt.IndicatorType();
             }
 
             // Every check from here on matches on both the local type name and the

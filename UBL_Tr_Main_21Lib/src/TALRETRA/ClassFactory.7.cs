@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace TALRETRA
+namespace udt
 {
 	/// <summary>
 	/// Factory to create instances of well known derived types. LiquidXML Studio 2018 will automatically

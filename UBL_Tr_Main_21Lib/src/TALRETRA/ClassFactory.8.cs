@@ -1,7 +1,7 @@
 using System.Xml;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace TALRETRA
+namespace udt
 {
 	/// <summary>
 	/// Provides static methods to create objects from XML.
@@ -23,7 +23,7 @@ namespace TALRETRA
 			// elements still bind; only a declared but unlisted type yields null.
 			if ( strElementName == "")
 			{
-				return new TALRETRA.NameType();
+				return new udt.NameType();
 			}
 
 			// Matching needs both the local type name and its namespace URI; "NameType" appears
@@ -31,7 +31,7 @@ namespace TALRETRA
 			// decides which class is built.
 			if (objRet == null && strElementName == "NameType" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
 			{
-				objRet = new TALRETRA.NameType();
+				objRet = new udt.NameType();
 			}
 
 			// Each test repeats objRet == null, so once a branch matches the rest are skipped and
@@ -56,7 +56,7 @@ namespace TALRETRA
 			}
 
 			// This is the CommonBasicComponents-2 "NameType", which maps to cbc.NameType, not to
-			// TALRETRA.NameType as the unqualified variant does.
+			// udt.NameType as the unqualified variant does.
 			if (objRet == null && strElementName == "NameType" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
 			{
 				objRet = new cbc.NameType();
@@ -292,15 +292,15 @@ namespace TALRETRA
 			// returning null.
 			if ( strElementName == "")
 			{
-				return new TALRETRA.NumericType();
+				return new udt.NumericType();
 			}
 
 			// Only "NumericType" in the UnqualifiedDataTypes-2 namespace maps to
-			// TALRETRA.NumericType; this factory has no CommonBasicComponents-2 "NumericType"
+			// udt.NumericType; this factory has no CommonBasicComponents-2 "NumericType"
 			// entry, so that pair returns null.
 			if (objRet == null && strElementName == "NumericType" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")
 			{
-				objRet = new TALRETRA.NumericType();
+				objRet = new udt.NumericType();
 			}
 
 			// From here on every entry uses the CommonBasicComponents-2 namespace; a matching

@@ -2,18 +2,18 @@ using System;
 using System.Xml;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace TALRETRA
+namespace udt
 {
 
   public partial class ClassFactory : ClassFactoryBase
   {
     /// <summary>Create an object based on the element type name in the instance document</summary>
-    public static TALRETRA.IPercentType IPercentTypeCreateObject(XmlElement xmlParent)
+    public static udt.IPercentType IPercentTypeCreateObject(XmlElement xmlParent)
     {
 		// Stays null until one pair matches. Every test below also checks for null, so the first
 		// match wins and later tests cannot replace it. Reordering the tests only matters if two
 		// of them could match the same name and namespace.
-		TALRETRA.IPercentType t = null;
+		udt.IPercentType t = null;
 
 		// The declared type name without any namespace prefix is compared against fixed names
 		// below. The namespace is looked up again in each test, and because of short-circuit
@@ -25,7 +25,7 @@ namespace TALRETRA
 		// name would match none of them and fall through to null.
 		if (sElementTypeRAW == "")
 		{
-			return new TALRETRA.PercentType();
+			return new udt.PercentType();
 		}
 		
 
@@ -34,7 +34,7 @@ namespace TALRETRA
 	   // namespace must match for each pair. The comparisons are exact and case-sensitive.
 	   if (t == null && sElementTypeRAW == "PercentType" && LiquidTechnologies.Runtime.Net35.ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == @"urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2") 
 		{
-			t = new TALRETRA.PercentType() ;
+			t = new udt.PercentType() ;
 		}
 	
 	   // From here on, each element name and its matching Type name map to separate classes in the

@@ -1,4 +1,4 @@
-namespace TALRETRA
+namespace udt
 {
 	/// <summary>
 	/// Factory that turns the type an element declares in xsi:type into the matching generated
@@ -10,9 +10,9 @@ namespace TALRETRA
 		/// Returns null when xsi:type is present but no name and namespace pair below matches it,
 		/// so callers must handle a null result.
 		/// </summary>
-		public static TALRETRA.IAmountType IAmountTypeCreateObject(System.Xml.XmlElement xmlParent)
+		public static udt.IAmountType IAmountTypeCreateObject(System.Xml.XmlElement xmlParent)
 		{
-			TALRETRA.IAmountType retVal = null;
+			udt.IAmountType retVal = null;
 			// An empty string here means the element carries no xsi:type, and that case is settled
 			// by the early return below.
 			string xmlElementType = LiquidTechnologies.Runtime.Net35.ClassFactoryBase.GetElementType(xmlParent);  
@@ -21,7 +21,7 @@ namespace TALRETRA
 			if(xmlElementType == "")
 			{
 				// No type in xsi:type, so we use the element type specified in the schema.
-				return  new TALRETRA.AmountType();
+				return  new udt.AmountType();
 			}
 			
 			// If we are here, we have a valid type specified in xsi:type, therefore try to create a class based upon it
@@ -32,7 +32,7 @@ namespace TALRETRA
 				// CommonBasicComponents-2, and each builds a different class.
 				if ((xmlElementType == "AmountType") && (LiquidTechnologies.Runtime.Net35.ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2"))  
 				{
-					retVal = new TALRETRA.AmountType();
+					retVal = new udt.AmountType();
 				}
 			}
 
@@ -261,7 +261,7 @@ namespace TALRETRA
 			if(retVal == null)
 			{
 				// Same local name as the first check, but under CommonBasicComponents-2, so this
-				// builds cbc.AmountType and not TALRETRA.AmountType.
+				// builds cbc.AmountType and not udt.AmountType.
 				if ((xmlElementType == "AmountType") && (LiquidTechnologies.Runtime.Net35.ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"))  
 				{
 					retVal = new cbc.AmountType();

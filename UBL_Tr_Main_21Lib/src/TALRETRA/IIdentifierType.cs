@@ -1,4 +1,4 @@
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// Identifier contract shared by CompanyID and CompanyIDType in this namespace.

@@ -1,4 +1,4 @@
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// Text contract shared by CompanyLegalForm, with two language attributes.

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
 	/// <summary>
 	/// 	<para>A class to represent the UBL XML element IdentifierType</para>

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// Maps this class to the schema type "NameType"; its text content is converted as a string.

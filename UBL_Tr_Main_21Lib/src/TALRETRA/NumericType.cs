@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// A decimal value with an optional format attribute. Unlike the other types in this set, it

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// A decimal rate with an optional format attribute. Like NumericType, it has no

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// Date value wrapper; the value is an XmlDateTime rather than DateTime, so XML date forms that

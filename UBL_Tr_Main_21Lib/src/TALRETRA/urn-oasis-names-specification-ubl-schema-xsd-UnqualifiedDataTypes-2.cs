@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 #pragma warning disable 1587
 #region Xml Namespace : urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2
-namespace TALRETRA
+namespace udt
 {
 /// <summary>
 ///  Generated from the element {urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2}SoundType

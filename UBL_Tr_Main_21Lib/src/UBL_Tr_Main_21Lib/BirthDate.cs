@@ -11,7 +11,7 @@ using UBL_Tr_Main_21Lib;
   {
     /// The date on which someone was born.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BirthDate", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]
-    public class BirthDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+    public class BirthDate : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
     {
       /// <summary>
       /// Holds a date-only value; Init replaces it on every construction, so it never starts null.
@@ -95,7 +95,7 @@ using UBL_Tr_Main_21Lib;
 
     /// A date which has different semantics based on the context in which it's used.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BirthDateType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null, false)]
-    public class BirthDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+    public class BirthDateType : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
     {
       /// <summary>
       /// Holds a date-only value; Init replaces it on every construction, so it never starts null.

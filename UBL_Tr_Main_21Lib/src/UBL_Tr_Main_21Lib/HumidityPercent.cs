@@ -20,7 +20,7 @@ namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasi
                    Conversions.ConversionType.type_decimal,
                    null,
                    false)]
-   public class HumidityPercent : XmlCommonBase, TALRETRA.IPercentType, XmlObjectInterface, ICloneable, IXSANO.INumericType
+   public class HumidityPercent : XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, IXSANO.INumericType
    {
 #region ===> Members <===
 

@@ -5,7 +5,7 @@ namespace cbc
   /// <summary>
   ///id: AcceptedVariantsDescriptionType
   /// </summary>
-  public class AcceptedVariantsDescriptionType : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+  public class AcceptedVariantsDescriptionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
   {
     /// <summary>
     /// Same layout as the element class: each attribute has a present-flag and a value, and a value

@@ -18,7 +18,7 @@ namespace cbc
 		ConversionType.NORMALIZED_STRING, 
 		null,
 		false)]
-	public class ActivityTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType
+	public class ActivityTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

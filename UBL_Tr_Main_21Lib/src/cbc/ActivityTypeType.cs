@@ -18,7 +18,7 @@ namespace cbc
 		ConversionType.NORMALIZED_STRING, 
 		null,
 		false)]
-	public class ActivityTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType
+	public class ActivityTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

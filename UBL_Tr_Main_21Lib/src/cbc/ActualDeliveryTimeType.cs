@@ -16,7 +16,7 @@ namespace cbc
 		LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.TIME, 
 		null,
 		false)]
-	public class ActualDeliveryTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType
+	public class ActualDeliveryTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType
 	{
 		protected XmlDateTime _primitiveValue;
 

@@ -16,7 +16,7 @@ namespace cbc
 		LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DATE, 
 		null,
 		false)]
-	public class ActualDespatchDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class ActualDespatchDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 		protected XmlDateTime _primitiveValue;
 

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using TALRETRA;
+using udt;
 
 //!-- Schemas Version #2.1;
 

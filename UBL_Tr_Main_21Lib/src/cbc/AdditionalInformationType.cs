@@ -8,7 +8,7 @@ namespace cbc
 	/// languageLocaleID are both optional.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.PRIMITIVE, "AdditionalInformationType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NORMALIZED_STRING, null, false)]
-	public class AdditionalInformationType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType
+	public class AdditionalInformationType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType
 	{
 		public AdditionalInformationType() {
 			_elementName = "AdditionalInformationType";

@@ -8,7 +8,7 @@ namespace cbc
 	/// and languageLocaleID are both optional.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.PRIMITIVE, "AdditionalStreetName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NORMALIZED_STRING, null, false)]
-	public class AdditionalStreetName : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.INameType
+	public class AdditionalStreetName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType
 	{
 		public AdditionalStreetName() {
 			_elementName = "AdditionalStreetName";

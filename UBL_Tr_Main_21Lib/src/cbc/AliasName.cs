@@ -10,7 +10,7 @@ namespace cbc {
 	XmlObjectBase.XmlElementGroupType.NO_GROUP, XmlObjectBase.XmlElementType.ELEMENT, "AliasName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 	true, true, ConversionType.STRING, null,
 	false)]
-	public class AliasName : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.INameType
+	public class AliasName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -9,7 +9,7 @@ namespace cbc {
 	XmlObjectBase.XmlElementGroupType.NO_GROUP, XmlObjectBase.XmlElementType.ELEMENT, "AllowanceChargeReasonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 	true, true, ConversionType.STRING, null,
 	false)]
-	public class AllowanceChargeReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType
+	public class AllowanceChargeReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

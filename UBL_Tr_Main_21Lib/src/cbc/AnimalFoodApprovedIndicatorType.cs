@@ -7,7 +7,7 @@ namespace cbc {
     /// element from it's owning XmlDocument.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.kGROUP_ELEMENT, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.kELEMENT_COMPLEXTYPE, "AnimalFoodApprovedIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.kConversionFlagXsiBool, null, false)]
-    public class AnimalFoodApprovedIndicatorType: UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable {
+    public class AnimalFoodApprovedIndicatorType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable {
         
         //Internal Data Members
        protected bool _primitiveValue;

@@ -2,7 +2,7 @@ namespace cbc
 {
 	// AwardDate
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.PrimitiveCharData, "AwardDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Xsd_Date, null, false)]
-	public class AwardDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class AwardDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 		public AwardDate()
 		{

@@ -2,7 +2,7 @@ namespace cbc
 {
 	// AwardDateType
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.PrimitiveCharData, "AwardDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Xsd_Date, null, false)]
-	public class AwardDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class AwardDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 		public AwardDateType()
 		{

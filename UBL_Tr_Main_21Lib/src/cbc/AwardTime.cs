@@ -9,7 +9,7 @@ namespace cbc
 	/// Maps AwardTime to an xs:time value through the Time conversion and has no attributes.
 	/// </summary>
 	[BB.XmlObjectInfo(BB.XmlObjectBase.XmlElementGroupType.None, BB.XmlObjectBase.XmlElementType.None, "AwardTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, BB.Conversions.ConversionType.Time, null, false)]
-	public class AwardTime : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType, BB.XmlObjectInterface, System.ICloneable
+	public class AwardTime : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType, BB.XmlObjectInterface, System.ICloneable
 	{
 		protected BB.XmlDateTime _primitiveValue;
 

@@ -9,7 +9,7 @@ namespace cbc
 	/// Schema type counterpart of AwardTime, holding an xs:time value and no attributes.
 	/// </summary>
 	[BB.XmlObjectInfo(BB.XmlObjectBase.XmlElementGroupType.None, BB.XmlObjectBase.XmlElementType.None, "AwardTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, BB.Conversions.ConversionType.Time, null, false)]
-	public class AwardTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType, BB.XmlObjectInterface, System.ICloneable
+	public class AwardTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType, BB.XmlObjectInterface, System.ICloneable
 	{
 		protected BB.XmlDateTime _primitiveValue;
 

@@ -14,7 +14,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
         XmlObjectBase.XmlElementType.Element, "CommentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
         true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CommentType: XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+    public class CommentType: XmlCommonBase, udt.ITextType, IXSANO.ITextType
     {
         #region Constructor methods
         public CommentType()
@@ -248,7 +248,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
         XmlObjectBase.XmlElementType.Element, "CommodityCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
         true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CommodityCode: XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+    public class CommodityCode: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
     {
         #region Constructor methods
         public CommodityCode()
@@ -805,7 +805,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
         XmlObjectBase.XmlElementType.Element, "CommodityCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
         true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CommodityCodeType: XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+    public class CommodityCodeType: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
     {
         #region Constructor methods
         public CommodityCodeType()

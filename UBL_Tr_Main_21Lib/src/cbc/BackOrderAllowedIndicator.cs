@@ -9,7 +9,7 @@ namespace cbc
 	/// namespace. The value has no attributes, so the only state is the flag and the element name.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "BackOrderAllowedIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_boolean, null, false)]
-	public class BackOrderAllowedIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class BackOrderAllowedIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 		public BackOrderAllowedIndicator()
 		{

@@ -8,7 +8,7 @@ namespace cbc
 	/// Same boolean shape as BackOrderAllowedIndicator, but its default tag name is
 	/// "BackOrderAllowedIndicatorType".
 	/// </summary>
-	public class BackOrderAllowedIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class BackOrderAllowedIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 		public BackOrderAllowedIndicatorType()
 		{

@@ -8,7 +8,7 @@ namespace cbc
 		/// <summary>
 		/// A yes/no element holding only a bool value, with no attributes to track.
 		/// </summary>
-		public class BalanceBroughtForwardIndicator: UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+		public class BalanceBroughtForwardIndicator: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 		{
 			protected				bool				_primitiveValue;
 		

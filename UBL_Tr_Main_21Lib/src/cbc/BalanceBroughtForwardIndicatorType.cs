@@ -11,7 +11,7 @@ namespace cbc
 		/// </summary>
 		[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Local, "BalanceBroughtForwardIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true, true, ConversionType.Boolean, null, false )]
-		public class BalanceBroughtForwardIndicatorType: UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+		public class BalanceBroughtForwardIndicatorType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 		{
 			protected				bool				_primitiveValue;
 		

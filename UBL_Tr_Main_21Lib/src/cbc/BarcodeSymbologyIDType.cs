@@ -9,7 +9,7 @@ namespace cbc
   /// Identifier value with seven optional scheme attributes. Each attribute keeps a string and an
   /// IsValid flag, and the flag, not the string, decides whether the attribute is set.
   /// </summary>
-  public class BarcodeSymbologyIDType : UBL_Tr_Main_21Lib.XmlCommonBase,  TALRETRA.IIdentifierType
+  public class BarcodeSymbologyIDType : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IIdentifierType
     , IXSANO.IIdentifierType
   {
     

@@ -10,7 +10,7 @@ namespace cbc
   /// currencyCodeListVersionID attributes, each tracked by its own IsValid flag.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Singleton, "BaseAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-  public class BaseAmount : UBL_Tr_Main_21Lib.XmlCommonBase,  TALRETRA.IAmountType
+  public class BaseAmount : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IAmountType
     , IXSANO.IAmountType
   {
     

@@ -10,7 +10,7 @@ namespace cbc
   /// IsValid flag that alone says whether it is set.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Singleton, "BaseQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-  public class BaseQuantity : UBL_Tr_Main_21Lib.XmlCommonBase,  TALRETRA.IQuantityType
+  public class BaseQuantity : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IQuantityType
     , IXSANO.IQuantityType
   {
     

@@ -9,7 +9,7 @@ namespace cbc
   /// as Bool.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Singleton, "BasedOnConsensusIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Bool, null, false)]
-  public class BasedOnConsensusIndicator : UBL_Tr_Main_21Lib.XmlCommonBase,  TALRETRA.IIndicatorType
+  public class BasedOnConsensusIndicator : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IIndicatorType
   {
     
     

@@ -8,7 +8,7 @@ namespace cbc
   /// Yes/no indicator with no attributes. It differs from BasedOnConsensusIndicator only in its
   /// default element name.
   /// </summary>
-  public class BasedOnConsensusIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase,  TALRETRA.IIndicatorType
+  public class BasedOnConsensusIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IIndicatorType
   {
     
     

@@ -8,7 +8,7 @@ namespace cbc {
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.Default, "BestBeforeDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.DateTimeType, null, false)]
 
-	public class BestBeforeDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable  {
+	public class BestBeforeDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable  {
 
 
 		protected XmlDateTime _primitiveValue;

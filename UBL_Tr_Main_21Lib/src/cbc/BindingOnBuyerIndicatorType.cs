@@ -8,7 +8,7 @@ namespace cbc {
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.Default, "BindingOnBuyerIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.BooleanType, null, false)]
 
-	public class BindingOnBuyerIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable  {
+	public class BindingOnBuyerIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable  {
 
 
 		protected bool _primitiveValue;

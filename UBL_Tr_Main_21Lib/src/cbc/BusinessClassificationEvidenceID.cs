@@ -3,7 +3,7 @@ namespace cbc {
     using System;
     using LiquidTechnologies.Runtime.Net35;
     using UBL_Tr_Main_21Lib;
-    using TALRETRA;
+    using udt;
     
     
     /// <summary>To identify linked evidence objects (for example, code lists) based on external sources.</summary>

@@ -3,7 +3,7 @@ namespace cbc {
     using System;
     using LiquidTechnologies.Runtime.Net35;
     using UBL_Tr_Main_21Lib;
-    using TALRETRA;
+    using udt;
     
     
     /// <summary>A type for identifying an object. An identifier is explicitly assigned to an object by the issuing agency.</summary>

@@ -18,7 +18,7 @@ namespace cbc
 
 	//Start of class cbc.AcceptedIndicator
 	[XmlObjectInfoAttribute (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AcceptedIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-	public class AcceptedIndicator : XmlCommonBase  , TALRETRA.IIndicatorType //1
+	public class AcceptedIndicator : XmlCommonBase  , udt.IIndicatorType //1
 	{
 		public AcceptedIndicator()
 		{
@@ -80,7 +80,7 @@ namespace cbc
 
 	//Start of class cbc.AcceptedIndicatorType
 	[XmlObjectInfoAttribute (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AcceptedIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-	public class AcceptedIndicatorType : XmlCommonBase  , TALRETRA.IIndicatorType //1
+	public class AcceptedIndicatorType : XmlCommonBase  , udt.IIndicatorType //1
 	{
 		public AcceptedIndicatorType()
 		{

@@ -9,7 +9,7 @@ namespace cbc
     /// Serialized as an xsd:date value with no attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateTime, null, false)]
-    public class CallDate : XmlCommonBase, TALRETRA.IDateType
+    public class CallDate : XmlCommonBase, udt.IDateType
     {
         
         protected XmlDateTime _primitiveValue;

@@ -10,7 +10,7 @@ namespace cbc
     /// a different element name.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-    public class CallDateType : XmlCommonBase, TALRETRA.IDateType
+    public class CallDateType : XmlCommonBase, udt.IDateType
     {
         
         protected XmlDateTime _primitiveValue;

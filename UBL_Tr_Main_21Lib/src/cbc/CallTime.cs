@@ -7,7 +7,7 @@ namespace cbc
     /// Serialized as an xsd:time value with no attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-    public class CallTime : XmlCommonBase, TALRETRA.ITimeType
+    public class CallTime : XmlCommonBase, udt.ITimeType
     {
         
         protected XmlDateTime _primitiveValue;

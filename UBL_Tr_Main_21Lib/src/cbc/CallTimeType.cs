@@ -8,7 +8,7 @@ namespace cbc
     /// element name.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-    public class CallTimeType : XmlCommonBase, TALRETRA.ITimeType
+    public class CallTimeType : XmlCommonBase, udt.ITimeType
     {
         
         protected XmlDateTime _primitiveValue;

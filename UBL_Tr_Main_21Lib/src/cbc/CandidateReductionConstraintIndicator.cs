@@ -6,7 +6,7 @@ namespace cbc
     /// <summary>
     ///  A type of indicator that is false by default
     /// </summary>
-    public class CandidateReductionConstraintIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+    public class CandidateReductionConstraintIndicator : XmlCommonBase, udt.IIndicatorType
     {
 
         #region Member Variables

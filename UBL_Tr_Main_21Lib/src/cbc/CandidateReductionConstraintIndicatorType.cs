@@ -7,7 +7,7 @@ namespace cbc
     ///  This is a type of indicator that is false by default
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unspecified, "CandidateReductionConstraintIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-    public class CandidateReductionConstraintIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+    public class CandidateReductionConstraintIndicatorType : XmlCommonBase, udt.IIndicatorType
     {
 
         #region Member Variables

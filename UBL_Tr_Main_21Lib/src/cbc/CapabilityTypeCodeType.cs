@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 namespace cbc
@@ -116,7 +116,7 @@ namespace cbc
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal,
 			"CapabilityTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true, true, Conversions.ConversionType.String, null, false)]
-		public class	CapabilityTypeCodeType	: XmlCommonBase , TALRETRA.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+		public class	CapabilityTypeCodeType	: XmlCommonBase , udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
 		{
 
 			#region Constructors and Init

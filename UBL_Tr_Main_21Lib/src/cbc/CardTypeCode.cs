@@ -13,7 +13,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
 
-using TALRETRA;
+using udt;
 
 using IXSANO;
 
@@ -31,7 +31,7 @@ namespace cbc
 // </remarks>
 
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CardTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (ConversionType)23, null, false)]
-public class CardTypeCode : XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+public class CardTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
 {
 		/// <summary>
 		/// Sets the default element name before Init, so a clone or an instance made with the other

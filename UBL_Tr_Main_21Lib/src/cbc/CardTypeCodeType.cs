@@ -13,7 +13,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
 
-using TALRETRA;
+using udt;
 
 using IXSANO;
 
@@ -26,7 +26,7 @@ namespace cbc
 /// Base class for element CardTypeCode<br />
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CardTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (ConversionType)23, null, false)]
-public class CardTypeCodeType : XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+public class CardTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
 {
 
 		/// <summary>

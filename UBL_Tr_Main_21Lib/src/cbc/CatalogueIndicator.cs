@@ -9,7 +9,7 @@ namespace cbc
     /// validity rules do not apply here.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.particle, XmlObjectBase.XmlElementType.element, "CatalogueIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.boolean, null, false)]
-    public class CatalogueIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class CatalogueIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
     {
         protected bool _primitiveValue;
 

@@ -9,7 +9,7 @@ namespace cbc
     /// name CatalogueIndicatorType.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.particle, XmlObjectBase.XmlElementType.element, "CatalogueIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.boolean, null, false)]
-    public class CatalogueIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class CatalogueIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
     {
         protected bool _primitiveValue;
 

@@ -7,13 +7,13 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-	using TALRETRA;
+	using udt;
 	/// <summary>
 	/// Binds this class to the ChannelCodeType element in the namespace below; the text content is
 	/// carried as a plain string.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "ChannelCodeType", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
-	public class ChannelCodeType: XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, System.ICloneable,
+	public class ChannelCodeType: XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable,
 		IXSANO.ICodeType
 	{
 		/*===== Attribute listID =====*/

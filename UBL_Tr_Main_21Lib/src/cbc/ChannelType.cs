@@ -7,12 +7,12 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-	using TALRETRA;
+	using udt;
 	/// <summary>
 	/// Binds the ChannelType text element; holds text with optional language and locale attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "ChannelType", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
-	public class ChannelType: XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, System.ICloneable,
+	public class ChannelType: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable,
 		IXSANO.ITextType
 	{
 		/*===== Attribute languageID =====*/

@@ -7,13 +7,13 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-	using TALRETRA;
+	using udt;
 	/// <summary>
 	/// Binds the Characteristics element; same layout as the other text types, with language and
 	/// locale attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "Characteristics", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
-	public class Characteristics: XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, System.ICloneable,
+	public class Characteristics: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable,
 		IXSANO.ITextType
 	{
 		/*===== Attribute languageID =====*/

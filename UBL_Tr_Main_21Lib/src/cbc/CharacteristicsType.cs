@@ -7,13 +7,13 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-	using TALRETRA;
+	using udt;
 	/// <summary>
 	/// Binds the CharacteristicsType element; it has the same members and rules as Characteristics
 	/// under a different element name.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "CharacteristicsType", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
-	public class CharacteristicsType: XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, System.ICloneable,
+	public class CharacteristicsType: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable,
 		IXSANO.ITextType
 	{
 		/*===== Attribute languageID =====*/

@@ -7,7 +7,7 @@ namespace cbc
 	/// A list of values indicating the current status of the application response.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApplicationStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ClearType, null, false)] 
-	public class ApplicationStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class ApplicationStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
 	{
 	
 		// Fields
@@ -390,7 +390,7 @@ namespace cbc
     /// not held as text.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApprovalDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ConvertDateTime, null, false)] 
-    public class ApprovalDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, System.ICloneable
+    public class ApprovalDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, XmlObjectInterface, System.ICloneable
     {
     
         // Fields
@@ -471,7 +471,7 @@ namespace cbc
     /// ApprovalDateType has the same shape as ApprovalDate. Only the default element name differs.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApprovalDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ConvertDateTime, null, false)] 
-    public class ApprovalDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, System.ICloneable
+    public class ApprovalDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, XmlObjectInterface, System.ICloneable
     {
     
         // Fields
@@ -546,7 +546,7 @@ namespace cbc
     /// A text value indicating whether an approval decision was taken.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApprovalStatus", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ClearType, null, false)] 
-    public class ApprovalStatus : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class ApprovalStatus : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
     {
     
         // Fields
@@ -699,7 +699,7 @@ namespace cbc
     /// A text value indicating whether an approval decision was taken.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApprovalStatusType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ClearType, null, false)] 
-    public class ApprovalStatusType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class ApprovalStatusType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
     {
     
         // Fields

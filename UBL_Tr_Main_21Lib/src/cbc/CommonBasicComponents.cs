@@ -8,7 +8,7 @@ namespace cbc {
     /// attribute pairs a value with a flag that says whether it is emitted.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "DutyType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsString, null, false)]
-    public class DutyType : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType {
+    public class DutyType : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
         public DutyType() {
             _elementName = "DutyType";
             // The element name is fixed before Init runs. The parameterless form uses the type's
@@ -141,7 +141,7 @@ namespace cbc {
     /// PrimitiveValue is never null after construction unless assigned null.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "EarliestPickupDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsDate, null, false)]
-    public class EarliestPickupDate : XmlCommonBase, TALRETRA.IDateType {
+    public class EarliestPickupDate : XmlCommonBase, udt.IDateType {
         public EarliestPickupDate() {
             _elementName = "EarliestPickupDate";
             Init();
@@ -191,7 +191,7 @@ namespace cbc {
     /// name.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "EarliestPickupDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsDate, null, false)]
-    public class EarliestPickupDateType : XmlCommonBase, TALRETRA.IDateType {
+    public class EarliestPickupDateType : XmlCommonBase, udt.IDateType {
         public EarliestPickupDateType() {
             _elementName = "EarliestPickupDateType";
             Init();
@@ -235,7 +235,7 @@ namespace cbc {
     /// This holds a time-only value. Init starts it as an XmlDateTime of Time kind.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "EarliestPickupTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsTime, null, false)]
-    public class EarliestPickupTime : XmlCommonBase, TALRETRA.ITimeType {
+    public class EarliestPickupTime : XmlCommonBase, udt.ITimeType {
         public EarliestPickupTime() {
             _elementName = "EarliestPickupTime";
             Init();
@@ -283,7 +283,7 @@ namespace cbc {
     /// name.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "EarliestPickupTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsTime, null, false)]
-    public class EarliestPickupTimeType : XmlCommonBase, TALRETRA.ITimeType {
+    public class EarliestPickupTimeType : XmlCommonBase, udt.ITimeType {
         public EarliestPickupTimeType() {
             _elementName = "EarliestPickupTimeType";
             Init();
@@ -328,7 +328,7 @@ namespace cbc {
     /// validity flag, and only flagged attributes count as present.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "EconomicOperatorRegistryURI", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsString, null, false)]
-    public class EconomicOperatorRegistryURI : XmlCommonBase, TALRETRA.IIdentifierType, IXSANO.IIdentifierType {
+    public class EconomicOperatorRegistryURI : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
         public EconomicOperatorRegistryURI() {
             _elementName = "EconomicOperatorRegistryURI";
             Init();

@@ -11,7 +11,7 @@ namespace cbc
     /// components namespace, with its content converted as a time value.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUndefinedGroup, XmlObjectBase.XmlElementType.XmlElement, "ComparisonForecastIssueTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_time, null, false)]
-    public class ComparisonForecastIssueTime : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::TALRETRA.ITimeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
+    public class ComparisonForecastIssueTime : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ITimeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
     {
         protected global::LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;
 

@@ -11,7 +11,7 @@ namespace cbc
     /// ComparisonForecastIssueTimeType, with content converted as a time value.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUndefinedGroup, XmlObjectBase.XmlElementType.XmlElement, "ComparisonForecastIssueTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_time, null, false)]
-    public class ComparisonForecastIssueTimeType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::TALRETRA.ITimeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
+    public class ComparisonForecastIssueTimeType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ITimeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
     {
         protected global::LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;
 

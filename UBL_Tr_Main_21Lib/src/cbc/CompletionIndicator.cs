@@ -10,7 +10,7 @@ namespace cbc
     /// Maps CompletionIndicator to a boolean element in the UBL common basic components namespace.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUndefinedGroup, XmlObjectBase.XmlElementType.XmlElement, "CompletionIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_boolean, null, false)]
-    public class CompletionIndicator : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::TALRETRA.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
+    public class CompletionIndicator : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
     {
         protected System.Boolean _primitiveValue;
 

@@ -11,7 +11,7 @@ namespace cbc
     /// CompletionIndicatorType.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUndefinedGroup, XmlObjectBase.XmlElementType.XmlElement, "CompletionIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_boolean, null, false)]
-    public class CompletionIndicatorType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::TALRETRA.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
+    public class CompletionIndicatorType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable
     {
         protected System.Boolean _primitiveValue;
 

@@ -8,7 +8,7 @@ namespace cbc
 	///  This object represents the global element ConsolidatableIndicator.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ConsolidatableIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.lsBoolean, null, false )]
-    public class ConsolidatableIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class ConsolidatableIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
                 
         /// <summary>

@@ -8,7 +8,7 @@ namespace cbc
 	///  This object represents the global element ConsolidatableIndicatorType.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ConsolidatableIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.lsBoolean, null, false )]
-    public class ConsolidatableIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class ConsolidatableIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
                 
         /// <summary>

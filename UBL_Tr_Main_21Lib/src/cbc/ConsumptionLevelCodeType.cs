@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
@@ -11,7 +11,7 @@ namespace cbc
 	/// attribute has a validity flag that marks it present or absent.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.RegularElement, XmlObjectBase.XmlElementType.Unspecified, "ConsumptionLevelCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class ConsumptionLevelCodeType : XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class ConsumptionLevelCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

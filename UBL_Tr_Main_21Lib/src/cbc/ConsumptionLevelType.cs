@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
@@ -11,7 +11,7 @@ namespace cbc
 	/// present or absent.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.RegularElement, XmlObjectBase.XmlElementType.Unspecified, "ConsumptionLevelType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class ConsumptionLevelType : XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class ConsumptionLevelType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

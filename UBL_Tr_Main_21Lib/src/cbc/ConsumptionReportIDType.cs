@@ -19,7 +19,7 @@ namespace cbc {
 )]
 public class ConsumptionReportIDType :
  UBL_Tr_Main_21Lib.XmlCommonBase,
- TALRETRA.IIdentifierType,
+ udt.IIdentifierType,
  IXSANO.IIdentifierType
 {
 	protected bool m_IsValidSchemeID;

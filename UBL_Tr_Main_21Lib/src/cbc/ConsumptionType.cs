@@ -19,7 +19,7 @@ namespace cbc {
 )]
 public class ConsumptionType :
  UBL_Tr_Main_21Lib.XmlCommonBase,
- TALRETRA.ITextType,
+ udt.ITextType,
  IXSANO.ITextType
 {
 	protected bool m_IsValidLanguageID;

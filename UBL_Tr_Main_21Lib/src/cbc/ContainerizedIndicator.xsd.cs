@@ -7,7 +7,7 @@ namespace cbc
     /// Binds the ContainerizedIndicator element to a single boolean text value with no attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ContainerizedIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-    public class ContainerizedIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+    public class ContainerizedIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
     {
         public ContainerizedIndicator()
         {

@@ -7,7 +7,7 @@ namespace cbc
     /// Indicator type holding one boolean and no attributes; it has no XmlObjectInfo attribute,
     /// unlike ContainerizedIndicator.
     /// </summary>
-    public class ContainerizedIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+    public class ContainerizedIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
     {
         public ContainerizedIndicatorType()
         {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LiquidTechnologies.Runtime.Net35;
-using TALRETRA;
+using udt;
 using IXSANO;
 namespace cbc
 {
@@ -15,7 +15,7 @@ namespace cbc
           Conversions.ConversionType.SimpleType,
           null, 
           false)]
-public class CreditNoteTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType 
+public class CreditNoteTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType 
 {    
 
 #region Module Implementation 

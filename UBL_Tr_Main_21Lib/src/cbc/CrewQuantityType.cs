@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LiquidTechnologies.Runtime.Net35;
-using TALRETRA;
+using udt;
 using IXSANO;
 namespace cbc
 {
@@ -15,7 +15,7 @@ namespace cbc
           Conversions.ConversionType.Decimal,
           null, 
           false)]
-public class CrewQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType 
+public class CrewQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType 
 {    
 
 #region Module Implementation 

@@ -11,7 +11,7 @@ namespace cbc{
   /// from Boolean.
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.Unknown,XmlElementType.Simple,@"CustomsImportClassifiedIndicator",@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.Boolean,null,false)]
-  public class CustomsImportClassifiedIndicator :XmlCommonBase,TALRETRA.IIndicatorType , XmlObjectInterface, ICloneable
+  public class CustomsImportClassifiedIndicator :XmlCommonBase,udt.IIndicatorType , XmlObjectInterface, ICloneable
   {
     //var
     protected bool _primitiveValue;

@@ -11,7 +11,7 @@ namespace cbc{
   /// CommonBasicComponents-2 namespace.
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.Unknown,XmlElementType.Simple,@"CustomsImportClassifiedIndicatorType",@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.Boolean,null,false)]
-  public class CustomsImportClassifiedIndicatorType :XmlCommonBase,TALRETRA.IIndicatorType , XmlObjectInterface, ICloneable
+  public class CustomsImportClassifiedIndicatorType :XmlCommonBase,udt.IIndicatorType , XmlObjectInterface, ICloneable
   {
     //var
     protected bool _primitiveValue;

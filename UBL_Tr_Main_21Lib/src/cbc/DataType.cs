@@ -17,7 +17,7 @@ namespace cbc
      
 
 
-    public class EncodingCodeType : XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+    public class EncodingCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
     {
    
         
@@ -613,7 +613,7 @@ namespace cbc
     /// <summary>
     ///A date, assigned to or associated with an object at a particular time, that represents the date that an agreement or contract comes to an end. This date can also be considered as the maximum date before which either party or one of the nominated parties to a contract can request a renegotiation or extension of that contract.
     /// </summary>
-    public class EndDate : XmlCommonBase, TALRETRA.IDateType
+    public class EndDate : XmlCommonBase, udt.IDateType
     {
         
         /// This constructor is provided so a subclass could overload
@@ -704,7 +704,7 @@ namespace cbc
     
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EndDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlDateTime, null, false)]
-    public class EndDateType : XmlCommonBase, TALRETRA.IDateType
+    public class EndDateType : XmlCommonBase, udt.IDateType
     {
         
         /// This constructor is provided so a subclass could overload
@@ -801,7 +801,7 @@ namespace cbc
      
 
 
-    public class EndpointID : XmlCommonBase, TALRETRA.IIdentifierType, IXSANO.IIdentifierType
+    public class EndpointID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
     {
    
         

@@ -27,7 +27,7 @@ namespace cbc
         null,
         false //isMixed
         )]
-    public class Date : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, System.ICloneable
+    public class Date : XmlCommonBase, udt.IDateType, XmlObjectInterface, System.ICloneable
     {
         /// <summary>
         /// The default element name matches the type name. Clone keeps whatever name the instance

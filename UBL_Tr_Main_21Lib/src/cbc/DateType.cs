@@ -27,7 +27,7 @@ namespace cbc
         null,
         false //isMixed
         )]
-    public class DateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, System.ICloneable
+    public class DateType : XmlCommonBase, udt.IDateType, XmlObjectInterface, System.ICloneable
     {
         /// <summary>
         /// Same shape as Date, but registered under the name DateType. Both wrap a date-only value

@@ -7,7 +7,7 @@ using WhitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Whitespa
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -19,7 +19,7 @@ namespace cbc
     /// that marks whether it is set, so an unset attribute can be told apart from one set to an
     /// empty string.
     /// </summary>
-    public class EconomicOperatorRegistryURIType : XmlCommonBase, TALRETRA.IIdentifierType, IXSANO.IIdentifierType
+    public class EconomicOperatorRegistryURIType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
     {
    
         protected bool m_IsValidSchemeID;

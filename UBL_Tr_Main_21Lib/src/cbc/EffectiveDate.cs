@@ -5,7 +5,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -16,7 +16,7 @@ namespace cbc
     /// The element's text is typed as ConversionType.Date, and the class has no attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EffectiveDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,ConversionType.Date)]
-    public class EffectiveDate : XmlCommonBase, TALRETRA.IDateType
+    public class EffectiveDate : XmlCommonBase, udt.IDateType
     {
    
 

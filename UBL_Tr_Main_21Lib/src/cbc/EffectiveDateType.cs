@@ -5,7 +5,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -17,7 +17,7 @@ namespace cbc
     /// "EffectiveDateType". Its text is typed as ConversionType.Date.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EffectiveDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,ConversionType.Date)]
-    public class EffectiveDateType : XmlCommonBase, TALRETRA.IDateType
+    public class EffectiveDateType : XmlCommonBase, udt.IDateType
     {
    
 

@@ -5,7 +5,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -16,7 +16,7 @@ namespace cbc
     /// The element text is typed as ConversionType.Time, unlike the Date-typed EffectiveDate.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EffectiveTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,ConversionType.Time)]
-    public class EffectiveTime : XmlCommonBase, TALRETRA.ITimeType
+    public class EffectiveTime : XmlCommonBase, udt.ITimeType
     {
    
 

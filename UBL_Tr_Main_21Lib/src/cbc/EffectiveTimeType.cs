@@ -5,7 +5,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -17,7 +17,7 @@ namespace cbc
     /// ConversionType.Time.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EffectiveTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,ConversionType.Time)]
-    public class EffectiveTimeType : XmlCommonBase, TALRETRA.ITimeType
+    public class EffectiveTimeType : XmlCommonBase, udt.ITimeType
     {
    
 

@@ -7,7 +7,7 @@ using WhitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Whitespa
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -18,7 +18,7 @@ namespace cbc
     /// Text with two optional language attributes. Each attribute has a set flag, so an absent
     /// attribute can be told apart from an empty one.
     /// </summary>
-    public class ElectronicDeviceDescription : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+    public class ElectronicDeviceDescription : XmlCommonBase, udt.ITextType, IXSANO.ITextType
     {
    
         protected bool m_IsValidLanguageID;

@@ -7,7 +7,7 @@ namespace cbc
 	/// Defined by xml schema type 'cbc:BinaryObjectType'
 	/// </summary>
 
-	public class EmbeddedDocumentBinaryObjectType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IBinaryObjectType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
+	public class EmbeddedDocumentBinaryObjectType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IBinaryObjectType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
 		, IXSANO.IBinaryObjectType		
 	{
 		// Member variables for attributes, elements and compositors

@@ -8,7 +8,7 @@ namespace cbc
     /// A time value with no attributes. Unlike EndTimeType, it carries no XmlObjectInfo attribute
     /// here.
     /// </summary>
-    public class EndTime : XmlCommonBase, TALRETRA.ITimeType
+    public class EndTime : XmlCommonBase, udt.ITimeType
     {
 				protected XmlDateTime _primitiveValue;
 

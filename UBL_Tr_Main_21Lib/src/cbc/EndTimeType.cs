@@ -16,7 +16,7 @@ namespace cbc
         true,  
         true, 
         Conversions.ConversionType.XmlDateTime)] 
-    public class EndTimeType : XmlCommonBase, TALRETRA.ITimeType
+    public class EndTimeType : XmlCommonBase, udt.ITimeType
     {
 				protected XmlDateTime _primitiveValue;
 

@@ -6,7 +6,7 @@ namespace cbc
 	/// be made in the other as well.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Text, "ExceptionStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class ExceptionStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,
+	public class ExceptionStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,
 		IXSANO.ICodeType
 	{
 		

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -7,7 +7,7 @@ namespace cbc
     /// Holds the same attributes and behaviour as ExpectedOperatorQuantity but has no
     /// XmlObjectInfoAttribute; the default element name is ExpectedOperatorQuantityType.
     /// </summary>
-    public class ExpectedOperatorQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, IXSANO.IQuantityType
+    public class ExpectedOperatorQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, IXSANO.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

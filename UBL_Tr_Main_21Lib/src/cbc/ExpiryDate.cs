@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
  
 namespace cbc
 {
@@ -11,7 +11,7 @@ namespace cbc
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ExpiryDate","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true, true, Conversions.ConversionType.type_date, null, false)]
 public class ExpiryDate : XmlCommonBase, 
-	TALRETRA.IDateType
+	udt.IDateType
 {
 	protected XmlDateTime _primitiveValue;
  

@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
  
 namespace cbc
@@ -11,7 +11,7 @@ namespace cbc
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Expression","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true, true, Conversions.ConversionType.type_string, null, false)]
 public class Expression : XmlCommonBase, 
-	TALRETRA.ITextType, IXSANO.ITextType
+	udt.ITextType, IXSANO.ITextType
 {
 	/// <summary>
 	/// As in the code types, each attribute pairs a value with a presence flag, and only the flag

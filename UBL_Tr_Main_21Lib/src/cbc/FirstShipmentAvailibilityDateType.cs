@@ -9,7 +9,7 @@ namespace cbc
     /// <para>&lt;xsd:element name="FirstShipmentAvailibilityDateType" type="cbc:dateType"/></para>
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "FirstShipmentAvailibilityDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NativeString, null, false)]
-    public class FirstShipmentAvailibilityDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, System.ICloneable
+    public class FirstShipmentAvailibilityDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, XmlObjectInterface, System.ICloneable
     {
         #region Class level fields
 

@@ -9,7 +9,7 @@ namespace cbc
     /// <para>&lt;xsd:element name="FollowupContractIndicatorType" type="cbc:indicatorType"/></para>
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "FollowupContractIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NativeLexicalOnly, null, false)]
-    public class FollowupContractIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, System.ICloneable
+    public class FollowupContractIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, System.ICloneable
     {
         #region Class level fields
 

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
@@ -12,7 +12,7 @@ namespace cbc
     /// with a validity flag, and only flagged attributes count as present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "ForwarderServiceInstructionsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ForwarderServiceInstructionsType : XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class ForwarderServiceInstructionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
     {
         public ForwarderServiceInstructionsType()
         {
@@ -165,7 +165,7 @@ namespace cbc
     /// Boolean scalar element holding only a value, with no attributes. It defaults to false.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "FreeOfChargeIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-    public class FreeOfChargeIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class FreeOfChargeIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
     {
         public FreeOfChargeIndicator()
         {
@@ -220,7 +220,7 @@ namespace cbc
     /// name.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "FreeOfChargeIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-    public class FreeOfChargeIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class FreeOfChargeIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
     {
         public FreeOfChargeIndicatorType()
         {
@@ -272,7 +272,7 @@ namespace cbc
     /// Each attribute is guarded by a validity flag, and both start out absent.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "FreeOnBoardValueAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class FreeOnBoardValueAmount : XmlCommonBase, TALRETRA.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+    public class FreeOnBoardValueAmount : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
     {
         public FreeOnBoardValueAmount()
         {
@@ -411,7 +411,7 @@ namespace cbc
     /// Same shape as FreeOnBoardValueAmount, registered under the type name.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "FreeOnBoardValueAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class FreeOnBoardValueAmountType : XmlCommonBase, TALRETRA.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+    public class FreeOnBoardValueAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
     {
         public FreeOnBoardValueAmountType()
         {

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
@@ -11,7 +11,7 @@ namespace cbc
     /// flag, starts out absent, and is copied on Clone.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "FreightForwarderAssignedID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class FreightForwarderAssignedID : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class FreightForwarderAssignedID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
     {
         public FreightForwarderAssignedID()
         {

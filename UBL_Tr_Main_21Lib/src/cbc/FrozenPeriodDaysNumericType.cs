@@ -15,7 +15,7 @@ namespace cbc
     public class
     FrozenPeriodDaysNumericType :
         XmlCommonBase,
-        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, TALRETRA.INumericType, IXSANO.INumericType
+        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, udt.INumericType, IXSANO.INumericType
     {
         protected bool m_IsValidFormat;
         protected string m_Format;

@@ -15,7 +15,7 @@ namespace cbc
     public class
     FullnessIndicationCode :
         XmlCommonBase,
-        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, TALRETRA.ICodeType, IXSANO.ICodeType
+        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, udt.ICodeType, IXSANO.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -13,7 +13,7 @@ namespace cbc
     public class
     FullyPaidSharesIndicator :
         XmlCommonBase,
-        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, TALRETRA.IIndicatorType
+        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, udt.IIndicatorType
     {
         protected bool _primitiveValue;
 

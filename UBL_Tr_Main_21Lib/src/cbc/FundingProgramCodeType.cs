@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -10,7 +10,7 @@ namespace cbc
 	/// read and written as a string.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Default, "FundingProgramCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class FundingProgramCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+	public class FundingProgramCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
 	{
 
 		protected bool m_IsValidListID;

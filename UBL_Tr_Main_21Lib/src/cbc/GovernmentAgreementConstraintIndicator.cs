@@ -15,7 +15,7 @@ namespace cbc {
             Conversions.ConversionType.Boolean,
             null,
             false)]
-    public class GovernmentAgreementConstraintIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable {
+    public class GovernmentAgreementConstraintIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable {
         protected bool _primitiveValue;
         
         public GovernmentAgreementConstraintIndicator() {

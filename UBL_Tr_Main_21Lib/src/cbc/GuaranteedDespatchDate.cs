@@ -8,7 +8,7 @@ namespace cbc
 	/// value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GuaranteedDespatchDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateValue, null, false)]
-	public class GuaranteedDespatchDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+	public class GuaranteedDespatchDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 

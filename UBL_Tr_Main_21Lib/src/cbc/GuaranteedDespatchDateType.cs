@@ -7,7 +7,7 @@ namespace cbc
 	/// Holds a date-only value under the element name GuaranteedDespatchDateType or the name passed
 	/// in.
 	/// </summary>
-	public class GuaranteedDespatchDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+	public class GuaranteedDespatchDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 

@@ -8,7 +8,7 @@ namespace cbc
 	/// value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GuaranteedDespatchTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.TimeValue, null, false)]
-	public class GuaranteedDespatchTime : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, ICloneable
+	public class GuaranteedDespatchTime : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType, XmlObjectInterface, ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 

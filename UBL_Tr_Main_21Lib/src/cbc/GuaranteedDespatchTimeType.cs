@@ -7,7 +7,7 @@ namespace cbc
 	/// Holds a time-only value under the element name GuaranteedDespatchTimeType or the name passed
 	/// in.
 	/// </summary>
-	public class GuaranteedDespatchTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, ICloneable
+	public class GuaranteedDespatchTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType, XmlObjectInterface, ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using cbc;
 
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -13,7 +13,7 @@ namespace cbc
     /// element name can be passed to the second constructor, and Clone keeps it.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ComplexElement, XmlObjectBase.XmlElementType.Element, "HazardClassIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Token, null, false)]
-    public class HazardClassIDType  : XmlCommonBase, TALRETRA.IIdentifierType, IXSANO.IIdentifierType
+    public class HazardClassIDType  : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
     {
         protected bool m_IsValidSchemeID = false;
         protected string m_SchemeID;

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
@@ -9,7 +9,7 @@ namespace cbc
 	/// <summary>
 	/// The Class for XML Type HazardousCategoryCodeType
 	/// </summary>
-	public class HazardousCategoryCodeType: XmlCommonBase, TALRETRA.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class HazardousCategoryCodeType: XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
 	{
 		protected bool     m_IsValidListID;
 		protected string   m_ListID;

@@ -16,7 +16,7 @@ namespace cbc
 	/// </para>
 	/// </remarks>
 	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "HazardousRiskIndicator", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)24, null, false)]
-	public class HazardousRiskIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+	public class HazardousRiskIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
 		#region HazardousRiskIndicator_Constructors
 		/// <summary>

@@ -29,7 +29,7 @@ namespace cbc
 	/// </para>
 	/// </summary>
 	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "HazardousRiskIndicatorType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)24, null, false)]
-	public class HazardousRiskIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+	public class HazardousRiskIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
 		#region HazardousRiskIndicatorType_Constructors
 		/// <summary>

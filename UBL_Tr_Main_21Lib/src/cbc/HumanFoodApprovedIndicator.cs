@@ -9,7 +9,7 @@ namespace cbc
     /// Binds the HumanFoodApprovedIndicator element as a boolean with no attributes.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HumanFoodApprovedIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.BOOLEAN, null, false)]
-    public class HumanFoodApprovedIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+    public class HumanFoodApprovedIndicator : XmlCommonBase, udt.IIndicatorType
     {
     	#region Constructors
 

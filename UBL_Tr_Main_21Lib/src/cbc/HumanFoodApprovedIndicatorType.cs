@@ -9,7 +9,7 @@ namespace cbc
     /// Binds the HumanFoodApprovedIndicatorType element as an attribute-free boolean.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HumanFoodApprovedIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.BOOLEAN, null, false)]
-    public class HumanFoodApprovedIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+    public class HumanFoodApprovedIndicatorType : XmlCommonBase, udt.IIndicatorType
     {
     	#region Constructors
 

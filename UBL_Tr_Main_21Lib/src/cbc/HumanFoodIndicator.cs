@@ -9,7 +9,7 @@ namespace cbc
     /// Binds the HumanFoodIndicator element as a boolean with no attributes.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HumanFoodIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.BOOLEAN, null, false)]
-    public class HumanFoodIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+    public class HumanFoodIndicator : XmlCommonBase, udt.IIndicatorType
     {
     	#region Constructors
 

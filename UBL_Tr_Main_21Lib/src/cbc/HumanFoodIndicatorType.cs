@@ -9,7 +9,7 @@ namespace cbc
     /// Binds the HumanFoodIndicatorType element as an attribute-free boolean.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HumanFoodIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.BOOLEAN, null, false)]
-    public class HumanFoodIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+    public class HumanFoodIndicatorType : XmlCommonBase, udt.IIndicatorType
     {
     	#region Constructors
 

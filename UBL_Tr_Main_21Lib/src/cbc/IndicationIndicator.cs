@@ -10,7 +10,7 @@ namespace cbc {
   /// has no validity flags.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.UseWithNone, XmlObjectBase.XmlElementType.ComplexType, @"IndicationIndicator", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Type24SBool, null, false)]
-  public class IndicationIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, System.ICloneable
+  public class IndicationIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, System.ICloneable
   {
       /// <summary>
       /// Defaults to false. Because there is no presence flag, an unset indicator cannot be told
@@ -88,7 +88,7 @@ namespace cbc {
   /// must be mirrored in both classes.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.UseWithNone, XmlObjectBase.XmlElementType.ComplexType, @"IndicationIndicatorType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Type24SBool, null, false)]
-  public class IndicationIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, System.ICloneable
+  public class IndicationIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, System.ICloneable
   {
       /// <summary>
       /// False until it is set, and an explicit false looks the same as an unset value.

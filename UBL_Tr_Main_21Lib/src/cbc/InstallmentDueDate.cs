@@ -11,7 +11,7 @@ namespace cbc {
       /// date value; the XML runtime reads this attribute when reading and writing documents.
       /// </summary>
       [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "InstallmentDueDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)19, null, false)]
-      public class InstallmentDueDate: XmlCommonBase, TALRETRA.IDateType
+      public class InstallmentDueDate: XmlCommonBase, udt.IDateType
       {
 
         protected XmlDateTime _primitiveValue;

@@ -11,7 +11,7 @@ namespace cbc {
       /// default element name differs to match.
       /// </summary>
       [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "InstallmentDueDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)19, null, false)]
-      public class InstallmentDueDateType: XmlCommonBase, TALRETRA.IDateType
+      public class InstallmentDueDateType: XmlCommonBase, udt.IDateType
       {
 
         protected XmlDateTime _primitiveValue;

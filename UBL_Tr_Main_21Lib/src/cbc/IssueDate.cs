@@ -7,7 +7,7 @@ namespace cbc
 {
   //cbc.IssueDate
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Particle, XmlObjectBase.XmlElementType.Element, "IssueDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,                   ConversionType.XsdDate, null,                                                                   false)]
-  public class IssueDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+  public class IssueDate : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
   {
     // Initializes the class
     public IssueDate()

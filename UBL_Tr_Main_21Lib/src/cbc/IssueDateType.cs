@@ -7,7 +7,7 @@ namespace cbc
 {
   //cbc.IssueDateType
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Particle, XmlObjectBase.XmlElementType.Element, "IssueDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,                   ConversionType.XsdDate, null,                                                                   false)]
-  public class IssueDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+  public class IssueDateType : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
   {
     // Initializes the class
     public IssueDateType()

@@ -9,7 +9,7 @@ namespace cbc
 	/// A yes/no element whose only state is its boolean content, with no attributes.
 	/// </summary>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType) 0, (XmlObjectBase.XmlElementType) 0, "ItemUpdateRequestIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (ConversionType) 24, null, false)]
-	public class ItemUpdateRequestIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+	public class ItemUpdateRequestIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
 		protected bool _primitiveValue;
 

@@ -10,7 +10,7 @@ namespace cbc
 	/// ItemUpdateRequestIndicatorType.
 	/// </summary>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType) 0, (XmlObjectBase.XmlElementType) 0, "ItemUpdateRequestIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (ConversionType) 24, null, false)]
-	public class ItemUpdateRequestIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+	public class ItemUpdateRequestIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
 		protected bool _primitiveValue;
 

@@ -8,7 +8,7 @@ namespace cbc
     /// Maps the LatestMeterReadingDate element. Its content is converted as a date-only value.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "LatestMeterReadingDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-    public class LatestMeterReadingDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+    public class LatestMeterReadingDate : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

@@ -9,7 +9,7 @@ namespace cbc
     /// "LatestMeterReadingDateType", but it has the same date conversion.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "LatestMeterReadingDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-    public class LatestMeterReadingDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+    public class LatestMeterReadingDateType : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

@@ -17,7 +17,7 @@ namespace cbc {
     ///Class to represent the LatestPickupTime element in the URN: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2.
     ///</summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "LatestPickupTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_time, null, false)]
-    public class LatestPickupTime : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType {
+    public class LatestPickupTime : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType {
         
         protected LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;
         

@@ -17,7 +17,7 @@ namespace cbc {
     ///Class to represent the LatestProposalAcceptanceDateType element in the URN: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2.
     ///</summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "LatestProposalAcceptanceDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_date, null, false)]
-    public class LatestProposalAcceptanceDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType {
+    public class LatestProposalAcceptanceDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType {
         
         protected LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;
         

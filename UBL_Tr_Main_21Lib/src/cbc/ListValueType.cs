@@ -9,7 +9,7 @@ namespace cbc
 ///A textual type that must be used to characterize objects whose value is defined using a code list. As an example codelist, the &lt;A code list of lists&gt; is suggested but not limited to this list.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "ListValueType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class ListValueType: XmlCommonBase, TALRETRA.ITextType
+public class ListValueType: XmlCommonBase, udt.ITextType
 , IXSANO.ITextType
 , System.ICloneable
 {

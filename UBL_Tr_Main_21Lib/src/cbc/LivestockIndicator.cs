@@ -9,7 +9,7 @@ namespace cbc
 ///A flag indicating if the ProductCharacteristics are applycable to livestock.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "LivestockIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-public class LivestockIndicator: XmlCommonBase, TALRETRA.IIndicatorType
+public class LivestockIndicator: XmlCommonBase, udt.IIndicatorType
 , System.ICloneable
 
 {

@@ -9,7 +9,7 @@ namespace cbc
 ///A framework for the different types of a flag indicating if the ProductCharacteristics are applycable to livestock.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "LivestockIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-public class LivestockIndicatorType: XmlCommonBase, TALRETRA.IIndicatorType
+public class LivestockIndicatorType: XmlCommonBase, udt.IIndicatorType
 , System.ICloneable
 
 {

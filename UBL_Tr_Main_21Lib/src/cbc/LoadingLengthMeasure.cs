@@ -9,7 +9,7 @@ namespace cbc
 ///Unit of measure that indicates the length over which a shipment is loaded.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "LoadingLengthMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class LoadingLengthMeasure: XmlCommonBase, TALRETRA.IMeasureType
+public class LoadingLengthMeasure: XmlCommonBase, udt.IMeasureType
 , IXSANO.IMeasureType
 , System.ICloneable
 {

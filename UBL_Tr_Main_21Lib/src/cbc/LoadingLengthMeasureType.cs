@@ -8,7 +8,7 @@ namespace cbc
 /// <summary>
 ///A framework for a unit of measure that indicates the length over which a shipment is loaded.
 /// </summary>
-public class LoadingLengthMeasureType: XmlCommonBase, TALRETRA.IMeasureType
+public class LoadingLengthMeasureType: XmlCommonBase, udt.IMeasureType
 , IXSANO.IMeasureType
 , System.ICloneable
 {

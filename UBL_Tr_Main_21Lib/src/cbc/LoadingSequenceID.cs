@@ -3,7 +3,7 @@ using UBL_Tr_Main_21Lib;
 using System;
 using System.Xml.Serialization;
 
-using TALRETRA;
+using udt;
 
 using IXSANO;
 
@@ -20,7 +20,7 @@ namespace cbc
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence
     , XmlObjectBase.XmlElementType.Element
     , "LoadingSequenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.UnicodeCharacterData, null, false)]
-    public class LoadingSequenceID : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable
+    public class LoadingSequenceID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable
     , IXSANO.IIdentifierType    
     {
 

@@ -3,7 +3,7 @@ using UBL_Tr_Main_21Lib;
 using System;
 using System.Xml.Serialization;
 
-using TALRETRA;
+using udt;
 
 using IXSANO;
 
@@ -17,7 +17,7 @@ namespace cbc
 //===============================
 // Class: LoadingSequenceIDType
 //===============================
-    public class LoadingSequenceIDType : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable
+    public class LoadingSequenceIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable
     , IXSANO.IIdentifierType    
     {
 

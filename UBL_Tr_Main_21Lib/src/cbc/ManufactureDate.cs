@@ -10,7 +10,7 @@ namespace cbc {
 /// expected form.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"ManufactureDate", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-public class ManufactureDate : XmlCommonBase, TALRETRA.IDateType
+public class ManufactureDate : XmlCommonBase, udt.IDateType
 {
     protected XmlDateTime _primitiveValue;
 

@@ -10,7 +10,7 @@ namespace cbc {
 /// name.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"ManufactureDateType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-public class ManufactureDateType : XmlCommonBase, TALRETRA.IDateType
+public class ManufactureDateType : XmlCommonBase, udt.IDateType
 {
     protected XmlDateTime _primitiveValue;
 

@@ -9,7 +9,7 @@ namespace cbc {
 /// The element's value converts as an xsd:time, a time of day with no date part.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"ManufactureTime", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-public class ManufactureTime : XmlCommonBase, TALRETRA.ITimeType
+public class ManufactureTime : XmlCommonBase, udt.ITimeType
 {
     protected XmlDateTime _primitiveValue;
 

@@ -10,7 +10,7 @@ namespace cbc {
 /// name.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"ManufactureTimeType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-public class ManufactureTimeType : XmlCommonBase, TALRETRA.ITimeType
+public class ManufactureTimeType : XmlCommonBase, udt.ITimeType
 {
     protected XmlDateTime _primitiveValue;
 

@@ -11,7 +11,7 @@ namespace cbc {
 /// or false value.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"MarkAttentionIndicator", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-public class MarkAttentionIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+public class MarkAttentionIndicator : XmlCommonBase, udt.IIndicatorType
 {
     protected bool _primitiveValue;
 

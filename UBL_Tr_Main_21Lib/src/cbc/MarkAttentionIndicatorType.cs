@@ -11,7 +11,7 @@ namespace cbc {
 /// type name.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"MarkAttentionIndicatorType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-public class MarkAttentionIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+public class MarkAttentionIndicatorType : XmlCommonBase, udt.IIndicatorType
 {
     protected bool _primitiveValue;
 

@@ -6,7 +6,7 @@ namespace cbc
     /// Boolean indicator element with no attributes. Its value is written as the element body.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.UNKNOWN, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.UNKNOWN, "MarkCareIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Boolean, null, false)]
-    public class MarkCareIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+    public class MarkCareIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
     {
         protected bool _primitiveValue;
 

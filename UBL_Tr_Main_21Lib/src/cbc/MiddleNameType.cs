@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -19,7 +19,7 @@ namespace cbc
                    ConversionType.type_string,
                    null,
                    false)]
-	public class MiddleNameType : XmlCommonBase, TALRETRA.INameType, IXSANO.ITextType
+	public class MiddleNameType : XmlCommonBase, udt.INameType, IXSANO.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

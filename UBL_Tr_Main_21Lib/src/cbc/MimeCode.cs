@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -11,7 +11,7 @@ namespace cbc
 	/// A code element carrying nine optional list and scheme attributes. Unlike the text classes,
 	/// its code text is collapsed on assignment.
 	/// </summary>
-	public class MimeCode : XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+	public class MimeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

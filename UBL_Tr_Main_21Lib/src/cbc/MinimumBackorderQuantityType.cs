@@ -20,7 +20,7 @@ namespace cbc
 		null,
 		false)] 
 	
-	public class MinimumBackorderQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+	public class MinimumBackorderQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
 	{
 		#region Member Variables
 		protected bool m_IsValidUnitCode;

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
@@ -6,14 +6,14 @@ using System.Linq;
 namespace cbc
 {
 #pragma warning disable 108, 472, 219, 414
-	using TALRETRA;
+	using udt;
 	using IXSANO;
 
 	/// <summary>
 	/// Definition for QuantityType Class
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MinimumOrderQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ConvStringWhiteSpacePreserve | Conversions.ConversionType.ConvDecimal, null, false)]
-	public class MinimumOrderQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType
+	public class MinimumOrderQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType
 	{
 
 		/// <summary>

@@ -1,11 +1,11 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 namespace cbc
 {
 #pragma warning disable 108, 472, 219, 414
-	using TALRETRA;
+	using udt;
 	using IXSANO;
 
 	/// <summary>

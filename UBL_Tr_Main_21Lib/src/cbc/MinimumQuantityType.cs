@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
@@ -6,13 +6,13 @@ using System.Linq;
 namespace cbc
 {
 #pragma warning disable 108, 472, 219, 414
-	using TALRETRA;
+	using udt;
 	using IXSANO;
 
 	/// <summary>
 	/// Definition for QuantityType Class
 	/// </summary>
-	public class MinimumQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType
+	public class MinimumQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType
 	{
 
 		/// <summary>

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using TALRETRA;
+using udt;
 using IXSANO;
 namespace cbc
 {
@@ -9,7 +9,7 @@ namespace cbc
   /// decides whether the getter may read it.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Local,"MinimumValue","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String,null,false)]
-  public class MinimumValue : UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ITextType,IXSANO.ITextType
+  public class MinimumValue : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,IXSANO.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

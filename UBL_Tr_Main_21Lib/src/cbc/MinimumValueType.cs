@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-using TALRETRA;
+using udt;
 using IXSANO;
 namespace cbc
 {
@@ -8,7 +8,7 @@ namespace cbc
   /// Same layout and rules as MinimumValue under a different element name.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Local,"MinimumValueType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String,null,false)]
-  public class MinimumValueType : UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ITextType,IXSANO.ITextType
+  public class MinimumValueType : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,IXSANO.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

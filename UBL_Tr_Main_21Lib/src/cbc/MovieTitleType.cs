@@ -6,7 +6,7 @@ namespace cbc
     /// Same members as MovieTitle but with no XmlObjectInfo attribute, so it carries no element
     /// mapping of its own; the default element name is "MovieTitleType".
     /// </summary>
-    public class MovieTitleType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class MovieTitleType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
     {
         
         #region Constructors
@@ -135,7 +135,7 @@ namespace cbc
         }
         #endregion
         
-        #region TALRETRA.ITextType Members
+        #region udt.ITextType Members
         protected string _primitiveValue;
         public string PrimitiveValue
         {

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
-	using TALRETRA;
+	using udt;
 
 	/// <summary>
 	/// Binds a UBL identifier value (PrimitiveValue) and its seven optional scheme attributes. Each

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
-	using TALRETRA;
+	using udt;
 
 	/// <summary>
 	/// Binds a UBL code value and its nine optional list attributes. Every attribute works like the

@@ -8,7 +8,7 @@ namespace cbc
 	/// xs:time value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSingle, XmlObjectBase.XmlElementType.kElement, "NominationTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.kXmlDateTime, null, false)]
-	public class NominationTime : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType
+	public class NominationTime : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType
 	{
 		#region NominationTime Constructors
         public NominationTime()

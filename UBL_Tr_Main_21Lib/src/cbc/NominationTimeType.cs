@@ -8,7 +8,7 @@ namespace cbc
 	/// two in step when changing either.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSingle, XmlObjectBase.XmlElementType.kElement, "NominationTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.kXmlDateTime, null, false)]
-	public class NominationTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType
+	public class NominationTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType
 	{
 		#region NominationTimeType Constructors
         public NominationTimeType()

@@ -20,7 +20,7 @@ namespace cbc
         false)]
     public class NotificationTypeCode :
         XmlCommonBase,
-        TALRETRA.ICodeType,
+        udt.ICodeType,
         XmlObjectInterface,
         ICloneable,
         IXSANO.ICodeType

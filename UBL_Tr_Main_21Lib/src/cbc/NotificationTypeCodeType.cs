@@ -20,7 +20,7 @@ namespace cbc
         false)]
 	public class NotificationTypeCodeType : 
         XmlCommonBase,
-        TALRETRA.ICodeType,
+        udt.ICodeType,
         XmlObjectInterface,
         ICloneable,
         IXSANO.ICodeType

@@ -20,7 +20,7 @@ namespace cbc
         false)]
     public class OccurrenceDate :
         XmlCommonBase,
-        TALRETRA.IDateType,
+        udt.IDateType,
         XmlObjectInterface,
         ICloneable
     {

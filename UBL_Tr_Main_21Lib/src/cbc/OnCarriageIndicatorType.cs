@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 

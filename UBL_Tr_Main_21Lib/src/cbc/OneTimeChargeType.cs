@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using LiquidTechnologies.Runtime.Net35;
 using IXSANO;
 using UBL_Tr_Main_21Lib;
@@ -10,7 +10,7 @@ namespace cbc
 	/// flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUnknownGroup, XmlObjectBase.XmlElementType.XmlUnknown, "OneTimeChargeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CT_String, null, false)]
-	public class OneTimeChargeType : XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, IXSANO.ITextType
+	public class OneTimeChargeType : XmlCommonBase, udt.ITextType, XmlObjectInterface, IXSANO.ITextType
 	{
 		/// <summary>
 		/// Each attribute is present only while its IsValid flag is true; the string alone cannot

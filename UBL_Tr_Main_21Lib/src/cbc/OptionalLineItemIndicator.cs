@@ -36,7 +36,7 @@ namespace cbc
 		Conversions.ConversionType.LtBoolean,
 		null,
 		false)]
-	public class OptionalLineItemIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+	public class OptionalLineItemIndicator : XmlCommonBase, udt.IIndicatorType
 	{
 		/// <summary>
 		/// There are no attributes, only the boolean content, which defaults to false.

@@ -19,7 +19,7 @@ namespace cbc
 		Conversions.ConversionType.LtBoolean,
 		null,
 		false)]
-	public class OptionalLineItemIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+	public class OptionalLineItemIndicatorType : XmlCommonBase, udt.IIndicatorType
 	{
 		/// <summary>
 		/// The boolean content is the only state besides the element name. It starts as false.

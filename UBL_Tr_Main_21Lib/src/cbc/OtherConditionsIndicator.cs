@@ -11,7 +11,7 @@ namespace cbc {
     /// attributes and no validity flag, so the value is always present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OtherConditionsIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-    public class OtherConditionsIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, System.ICloneable
+    public class OtherConditionsIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, System.ICloneable
     {
 		
 		protected bool _primitiveValue; 
@@ -91,7 +91,7 @@ namespace cbc {
     /// OtherConditionsIndicatorType.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OtherConditionsIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-    public class OtherConditionsIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, System.ICloneable
+    public class OtherConditionsIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, System.ICloneable
     {
 		
 		protected bool _primitiveValue; 

@@ -25,7 +25,7 @@ namespace cbc
   ///   &lt;/xsd:element></pre>
   /// </remarks>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "PaidDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conv.ConversionType.type_date, null, false)]
-  public class PaidDate : XmlCommonBase, TALRETRA.IDateType {
+  public class PaidDate : XmlCommonBase, udt.IDateType {
     /// <summary>
     /// Holds the date payload. Init gives it a date-only XmlDateTime, so it is never null after
     /// construction unless the setter is given null.

@@ -31,7 +31,7 @@ namespace cbc
   ///     &lt;/xsd:simpleContent>
   ///   &lt;/xsd:complexType></pre>
   /// </remarks>
-  public class PaidDateType : XmlCommonBase, TALRETRA.IDateType {
+  public class PaidDateType : XmlCommonBase, udt.IDateType {
     /// <summary>
     /// Holds the date payload for the named type. Init sets it to a date-only XmlDateTime.
     /// </summary>

@@ -25,7 +25,7 @@ namespace cbc
   ///   &lt;/xsd:element></pre>
   /// </remarks>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "PaidTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conv.ConversionType.type_time, null, false)]
-  public class PaidTime : XmlCommonBase, TALRETRA.ITimeType {
+  public class PaidTime : XmlCommonBase, udt.ITimeType {
     /// <summary>
     /// Holds the time payload. Init sets it to a time-only XmlDateTime, even though the type name
     /// says DateTime.

@@ -31,7 +31,7 @@ namespace cbc
   ///     &lt;/xsd:simpleContent>
   ///   &lt;/xsd:complexType></pre>
   /// </remarks>
-  public class PaidTimeType : XmlCommonBase, TALRETRA.ITimeType {
+  public class PaidTimeType : XmlCommonBase, udt.ITimeType {
     /// <summary>
     /// Holds the time payload for the named type. Init sets it to a time-only XmlDateTime.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
@@ -14,7 +14,7 @@ namespace cbc
 	/// mirrored in the other.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.StaticElement, XmlObjectBase.XmlElementType.Unknown, "ParentDocumentTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class ParentDocumentTypeCodeType : XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class ParentDocumentTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
 	{
 		/// <summary>
 		/// Each string is paired with a flag; the flag is true only after a value has been

@@ -7,7 +7,7 @@ namespace cbc
     /// with an IsValid flag that marks its presence.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Content, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "PartPresentationCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true,true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.StringType, null, false)]
-    public class PartPresentationCode : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType
+    public class PartPresentationCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

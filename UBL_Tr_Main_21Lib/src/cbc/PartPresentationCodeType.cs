@@ -4,7 +4,7 @@
 	
 	namespace cbc
 	{
-		using TALRETRA;
+		using udt;
 	
 		using IXSANO;
 	
@@ -13,7 +13,7 @@
 		/// each paired with a validity flag that decides whether the attribute may be read.
 		/// </summary>
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PartPresentationCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-		public  class PartPresentationCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ICodeType,IXSANO.ICodeType{
+		public  class PartPresentationCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,IXSANO.ICodeType{
 			public PartPresentationCodeType ()
 			{
 			    _elementName =  "PartPresentationCodeType";  

@@ -8,7 +8,7 @@ namespace cbc
   /// Yes/no indicator element. Its only content is a bool, and it has no attributes or flags.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PartialDeliveryIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-  public class PartialDeliveryIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType 
+  public class PartialDeliveryIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType 
   {
     protected bool _primitiveValue;
     public PartialDeliveryIndicator() 

@@ -7,7 +7,7 @@ namespace cbc
     /// as a boolean.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Content, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "PartialDeliveryIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true,true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.BooleanType, null, false)]
-    public class PartialDeliveryIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+    public class PartialDeliveryIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
     {
         protected bool _primitiveValue;
 

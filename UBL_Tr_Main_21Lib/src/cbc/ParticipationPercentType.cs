@@ -7,7 +7,7 @@ namespace cbc
     /// decimal value with an optional format attribute.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Content, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "ParticipationPercentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true,true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DecimalType, null, false)]
-    public class ParticipationPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IPercentType
+    public class ParticipationPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType
     {
         protected bool m_IsValidFormat;
         protected string m_Format;

@@ -4,7 +4,7 @@
 	
 	namespace cbc
 	{
-		using TALRETRA;
+		using udt;
 	
 		using IXSANO;
 	
@@ -13,7 +13,7 @@
 		/// guarded by a validity flag.
 		/// </summary>
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PartyCapacityAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-		public  class PartyCapacityAmount: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.IAmountType,IXSANO.IAmountType{
+		public  class PartyCapacityAmount: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,IXSANO.IAmountType{
 			public PartyCapacityAmount ()
 			{
 			    _elementName =  "PartyCapacityAmount";  

@@ -4,7 +4,7 @@
 	
 	namespace cbc
 	{
-		using TALRETRA;
+		using udt;
 	
 		using IXSANO;
 	
@@ -13,7 +13,7 @@
 		/// Same shape as PartyCapacityAmount but without the element info attribute, so it serves
 		/// as the type rather than the named element.
 		/// </summary>
-		public  class PartyCapacityAmountType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.IAmountType,IXSANO.IAmountType{
+		public  class PartyCapacityAmountType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,IXSANO.IAmountType{
 			public PartyCapacityAmountType ()
 			{
 			    _elementName =  "PartyCapacityAmountType";  

@@ -4,7 +4,7 @@
 	
 	namespace cbc
 	{
-		using TALRETRA;
+		using udt;
 	
 		using IXSANO;
 	
@@ -13,7 +13,7 @@
 		/// optional and guarded by flags.
 		/// </summary>
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PartyType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-		public  class PartyType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ITextType,IXSANO.ITextType{
+		public  class PartyType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,IXSANO.ITextType{
 			public PartyType ()
 			{
 			    _elementName =  "PartyType";  

@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 using AC;
 using AD;
@@ -17,7 +17,7 @@ namespace cbc
 		"PartyTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		true, true, Conversions.ConversionType.type_string, null,
 		false)]
-	public class PartyTypeType : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+	public class PartyTypeType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
 	{
 		#region Members
 		protected bool m_IsValidLanguageID;

@@ -17,7 +17,7 @@ namespace cbc
   /// </summary>
   public class PayPerViewType :
     UBL_Tr_Main_21Lib.XmlCommonBase,
-    TALRETRA.ITextType, IXSANO.ITextType    
+    udt.ITextType, IXSANO.ITextType    
   {
     #region Element specific implementation
         

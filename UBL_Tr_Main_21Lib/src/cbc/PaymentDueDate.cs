@@ -2,7 +2,7 @@ using System;
 using cac;
 using cbc;
 using ext;
-using TALRETRA;
+using udt;
 using IXSANO;
 using AC;
 using AD;
@@ -17,7 +17,7 @@ namespace cbc
 	/// Binds the PaymentDueDate element as a date-only value with no attributes to track.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentDueDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateTime, null, false)]
-	public class PaymentDueDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface
+	public class PaymentDueDate : XmlCommonBase, udt.IDateType, XmlObjectInterface
 	{
 		public PaymentDueDate() {
 			_elementName="PaymentDueDate";

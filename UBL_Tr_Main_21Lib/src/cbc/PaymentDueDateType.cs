@@ -2,7 +2,7 @@ using System;
 using cac;
 using cbc;
 using ext;
-using TALRETRA;
+using udt;
 using IXSANO;
 using AC;
 using AD;
@@ -18,7 +18,7 @@ namespace cbc
 	/// behaves the same as PaymentDueDate.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentDueDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateTime, null, false)]
-	public class PaymentDueDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface
+	public class PaymentDueDateType : XmlCommonBase, udt.IDateType, XmlObjectInterface
 	{
 		public PaymentDueDateType() {
 			_elementName="PaymentDueDateType";

@@ -2,7 +2,7 @@ using System;
 using cac;
 using cbc;
 using ext;
-using TALRETRA;
+using udt;
 using IXSANO;
 using AC;
 using AD;
@@ -19,7 +19,7 @@ namespace cbc
 	/// property regions.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentFrequencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Text, null, false)]
-	public class PaymentFrequencyCode : XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class PaymentFrequencyCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
 	{
 		public PaymentFrequencyCode() {
 			_elementName="PaymentFrequencyCode";

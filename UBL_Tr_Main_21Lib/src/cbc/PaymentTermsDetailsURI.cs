@@ -17,7 +17,7 @@ namespace cbc
   /// </summary>
   public class PaymentTermsDetailsURI :
     UBL_Tr_Main_21Lib.XmlCommonBase,
-    TALRETRA.IIdentifierType, IXSANO.IIdentifierType    
+    udt.IIdentifierType, IXSANO.IIdentifierType    
   {
     #region Element specific implementation
         

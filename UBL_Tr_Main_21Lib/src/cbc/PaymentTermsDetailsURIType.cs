@@ -19,7 +19,7 @@ namespace cbc
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentTermsDetailsURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
   public class PaymentTermsDetailsURIType :
     UBL_Tr_Main_21Lib.XmlCommonBase,
-    TALRETRA.IIdentifierType, IXSANO.IIdentifierType    
+    udt.IIdentifierType, IXSANO.IIdentifierType    
   {
     #region Element specific implementation
         

@@ -16,7 +16,7 @@ namespace cbc {
 			null,
 			false
 		)]
-	public class PenaltyAmount : XmlCommonBase, TALRETRA.IAmountType {
+	public class PenaltyAmount : XmlCommonBase, udt.IAmountType {
 		#region Member Fields
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

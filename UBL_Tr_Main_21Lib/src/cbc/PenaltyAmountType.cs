@@ -16,7 +16,7 @@ namespace cbc {
 			null,
 			false
 		)]
-	public class PenaltyAmountType : XmlCommonBase, TALRETRA.IAmountType {
+	public class PenaltyAmountType : XmlCommonBase, udt.IAmountType {
 		#region Member Fields
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

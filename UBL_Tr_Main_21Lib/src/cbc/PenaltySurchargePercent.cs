@@ -16,7 +16,7 @@ namespace cbc {
 			null,
 			false
 		)]
-	public class PenaltySurchargePercent : XmlCommonBase, TALRETRA.IPercentType {
+	public class PenaltySurchargePercent : XmlCommonBase, udt.IPercentType {
 		#region Member Fields
 		protected bool m_IsValidFormat;
 		protected string m_Format;

@@ -6,7 +6,7 @@ namespace cbc {
 	/// Same shape as PenaltySurchargePercent; the default element name is
 	/// PenaltySurchargePercentType.
 	/// </summary>
-	public class PenaltySurchargePercentType : XmlCommonBase, TALRETRA.IPercentType {
+	public class PenaltySurchargePercentType : XmlCommonBase, udt.IPercentType {
 		#region Member Fields
 		protected bool m_IsValidFormat;
 		protected string m_Format;

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using System;
 using System.Collections.Generic;
@@ -20,7 +20,7 @@ namespace cbc
 	public class PerUnitAmount
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 		, IXSANO.IAmountType
-		, TALRETRA.IAmountType
+		, udt.IAmountType
 	{
 		
 		#region Member Variables

@@ -6,7 +6,7 @@ namespace cbc {
 	/// Plain percentage element: a decimal value plus an optional format attribute, with the
 	/// element name Percent by default.
 	/// </summary>
-	public class Percent : XmlCommonBase, TALRETRA.IPercentType {
+	public class Percent : XmlCommonBase, udt.IPercentType {
 		#region Member Fields
 		protected bool m_IsValidFormat;
 		protected string m_Format;

@@ -5,7 +5,7 @@ namespace cbc {
 	/// <summary>
 	/// Same shape as Percent; the default element name is PercentType.
 	/// </summary>
-	public class PercentType : XmlCommonBase, TALRETRA.IPercentType {
+	public class PercentType : XmlCommonBase, udt.IPercentType {
 		#region Member Fields
 		protected bool m_IsValidFormat;
 		protected string m_Format;

@@ -1,6 +1,6 @@
 namespace cbc
 {
-	using TALRETRA;
+	using udt;
 	using LiquidTechnologies.Runtime.Net35;
 	using IXSANO;
 
@@ -8,7 +8,7 @@ namespace cbc
     /// Identifier with seven optional scheme attributes, each with its own validity flag; the value
     /// itself is a string with no flag.
     /// </summary>
-    public class PerformingCarrierAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIdentifierType, IXSANO.IIdentifierType
+    public class PerformingCarrierAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID = false;
 

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using System;
 using System.Xml.Schema;
@@ -15,7 +15,7 @@ namespace cbc
 	public class PerformingCarrierAssignedIDType
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 		, IXSANO.IIdentifierType
-		, TALRETRA.IIdentifierType
+		, udt.IIdentifierType
 	{
 		
 		#region Member Variables

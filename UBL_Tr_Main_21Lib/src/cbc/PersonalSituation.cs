@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using System;
 using System.Xml.Schema;
@@ -13,7 +13,7 @@ namespace cbc
 	public class PersonalSituation
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 		, IXSANO.ITextType
-		, TALRETRA.ITextType
+		, udt.ITextType
 	{
 		
 		#region Member Variables

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using System;
 using System.Xml.Schema;
@@ -10,7 +10,7 @@ namespace cbc
 	public class PersonalSituationType
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 		, IXSANO.ITextType
-		, TALRETRA.ITextType
+		, udt.ITextType
 	{
 		
 		#region Member Variables

@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime.Net35;
 namespace cbc
 {
 	// Class PlannedDate
-	public class PlannedDate: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, TALRETRA.IDateType
+	public class PlannedDate: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.IDateType
 	{
 		/// <summary>
 		/// This date element has no language attributes, only the date value.

@@ -8,7 +8,7 @@ namespace cbc
 {
 	// Class PlannedDateType
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "PlannedDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DATE, null, false)]
-	public class PlannedDateType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, TALRETRA.IDateType
+	public class PlannedDateType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.IDateType
 	{
 		/// <summary>
 		/// Holds a date only. Its XmlObjectInfo metadata uses the DATE conversion, whereas the text

@@ -9,7 +9,7 @@ namespace cbc
 	/// Power Indicator element.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PowerIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.BooleanNativeType, null, false)]
-	public class PowerIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+	public class PowerIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
 		/// <summary>
 		/// The element's only content is this yes or no value. There is no validity flag, so false

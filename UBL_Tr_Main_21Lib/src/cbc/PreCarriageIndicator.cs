@@ -9,7 +9,7 @@ namespace cbc
 	/// Indicator of Pre Carriage Information Definition Model.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PreCarriageIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.BooleanNativeType, null, false)]
-	public class PreCarriageIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+	public class PreCarriageIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
 		/// <summary>
 		/// The element's only content is this yes or no value. There is no validity flag, so false

@@ -6,7 +6,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PreCarriageIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.BooleanNativeType, null, false)]
-	public class PreCarriageIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+	public class PreCarriageIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
 	{
 		/// <summary>
 		/// The element's only content is this yes or no value. There is no validity flag, so false

@@ -5,7 +5,7 @@ namespace cbc
     /// Maps a UBL date element whose text content is a date-only value, with no attributes.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Primitive, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleContent, "PreviousMeterReadingDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Date, null, false)]
-    public class PreviousMeterReadingDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
+    public class PreviousMeterReadingDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
     {
         protected LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;
         public PreviousMeterReadingDate()

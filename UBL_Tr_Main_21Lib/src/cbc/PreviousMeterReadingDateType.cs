@@ -5,7 +5,7 @@ namespace cbc
     /// A date-only element like PreviousMeterReadingDate, but this class carries no XmlObjectInfo
     /// metadata attribute.
     /// </summary>
-    public class PreviousMeterReadingDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
+    public class PreviousMeterReadingDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
     {
         protected LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;
         public PreviousMeterReadingDateType()

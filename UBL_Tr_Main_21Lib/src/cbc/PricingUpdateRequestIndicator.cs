@@ -18,7 +18,7 @@ namespace cbc
 	/// 	</para>
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_PRIMITIVE, XmlObjectBase.XmlElementType.Unspecified, "PricingUpdateRequestIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.LtBool, null, false)]
-	public class PricingUpdateRequestIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+	public class PricingUpdateRequestIndicator : XmlCommonBase, udt.IIndicatorType
 	{
 		/// <summary>
 		/// The element's bool field value 

@@ -17,7 +17,7 @@ namespace cbc
 	/// 		This class models the type "PricingUpdateRequestIndicatorType".
 	/// 	</para>
 	/// </summary>
-	public class PricingUpdateRequestIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+	public class PricingUpdateRequestIndicatorType : XmlCommonBase, udt.IIndicatorType
 	{
 		/// <summary>
 		/// The element's bool field value 

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
-using TALRETRA;
+using udt;
 namespace cbc
 {
     /// <summary>
@@ -9,7 +9,7 @@ namespace cbc
     /// attribute pairs a string with a flag that says whether it is present.
     /// </summary>
     [XmlObjectInfo((global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotGrouped), (global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.JustElement), @"ProcurementTypeCode", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.AutoDetect), null, false)]
-    public class ProcurementTypeCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::TALRETRA.ICodeType, System.ICloneable, global::IXSANO.ICodeType
+    public class ProcurementTypeCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, System.ICloneable, global::IXSANO.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
@@ -14,7 +14,7 @@ namespace cbc
 	/// own validity flag, because "" is a legal value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Child, "ProfileExecutionID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class ProfileExecutionID : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+	public class ProfileExecutionID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
 	{
 		/// <summary>
 		/// The pairing rule holds here too: when a flag is false, its string is "" and the getter

@@ -9,7 +9,7 @@ namespace cbc {
     /// Boolean conversion.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SingletonGroup, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleType, "PublishAwardIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Boolean, null, false)]
-    public class PublishAwardIndicator : global::UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+    public class PublishAwardIndicator : global::UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
     {
     #region Constructors
 

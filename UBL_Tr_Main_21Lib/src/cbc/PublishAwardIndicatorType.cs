@@ -6,7 +6,7 @@ namespace cbc {
     /// <summary>
 	/// The PublishAwardIndicatorType XML Schema structure class.
     /// </summary>
-    public class PublishAwardIndicatorType : global::UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable {
+    public class PublishAwardIndicatorType : global::UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable {
     #region Constructors
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace cbc
 	/// They must stay in step with _elementName and Namespace below.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RefrigeratedIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Boolean, null, false)]
-	public class RefrigeratedIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class RefrigeratedIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 	
 		#region Constructors
@@ -85,7 +85,7 @@ namespace cbc
 	/// RefrigeratedIndicator.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RefrigeratedIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Boolean, null, false)]
-	public class RefrigeratedIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class RefrigeratedIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 	
 		#region Constructors
@@ -148,7 +148,7 @@ namespace cbc
 	/// This is a Boolean leaf, and its default is false after Init.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RefrigerationOnIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Boolean, null, false)]
-	public class RefrigerationOnIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class RefrigerationOnIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 	
 		#region Constructors
@@ -208,7 +208,7 @@ namespace cbc
 	}
 	
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RefrigerationOnIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Boolean, null, false)]
-	public class RefrigerationOnIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class RefrigerationOnIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 	
 		#region Constructors
@@ -275,7 +275,7 @@ namespace cbc
 	/// guarded by its own validity flag.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "Region", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class Region : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+	public class Region : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
 	{
 	
 		#region Constructors
@@ -426,7 +426,7 @@ namespace cbc
 	}
 	
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RegionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class RegionType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+	public class RegionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
 	{
 	
 		#region Constructors
@@ -568,7 +568,7 @@ namespace cbc
 	/// <summary>
 	/// This is a date leaf holding an XmlDateTime of the Date type.
 	/// </summary>
-	public class RegisteredDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class RegisteredDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 	
 		#region Constructors
@@ -637,7 +637,7 @@ namespace cbc
 	/// part.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RegisteredDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Date, null, false)]
-	public class RegisteredDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class RegisteredDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 	
 		#region Constructors
@@ -702,7 +702,7 @@ namespace cbc
 	/// <summary>
 	/// This is a time leaf holding an XmlDateTime of the Time type.
 	/// </summary>
-	public class RegisteredTime : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType
+	public class RegisteredTime : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType
 	{
 	
 		#region Constructors
@@ -769,7 +769,7 @@ namespace cbc
 	/// This uses the Time conversion, paired with the DateType.Time default set in Init.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RegisteredTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Time, null, false)]
-	public class RegisteredTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType
+	public class RegisteredTimeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType
 	{
 	
 		#region Constructors
@@ -832,7 +832,7 @@ namespace cbc
 
 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RegistrationDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Date, null, false)]
-	public class RegistrationDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class RegistrationDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 	
 		#region Constructors
@@ -894,7 +894,7 @@ namespace cbc
 	}
 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RegistrationDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Date, null, false)]
-	public class RegistrationDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class RegistrationDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 	
 		#region Constructors
@@ -957,7 +957,7 @@ namespace cbc
 
 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RegistrationExpirationDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Date, null, false)]
-	public class RegistrationExpirationDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class RegistrationExpirationDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 	
 		#region Constructors
@@ -1022,7 +1022,7 @@ namespace cbc
 	/// This is a date leaf that shares its Init and Clone behaviour with
 	/// RegistrationExpirationDate.
 	/// </summary>
-	public class RegistrationExpirationDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class RegistrationExpirationDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{
 	
 		#region Constructors

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
@@ -12,7 +12,7 @@ namespace cbc
 	/// LtInvalidStateException.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Inline, XmlObjectBase.XmlElementType.Inline, "ReceiptAdviceTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class ReceiptAdviceTypeCode : XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+	public class ReceiptAdviceTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
 	{
 
 		protected bool m_IsValidListID;

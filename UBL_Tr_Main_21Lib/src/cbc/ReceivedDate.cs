@@ -7,7 +7,7 @@ namespace cbc
 	/// Class to wrap XML Element
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ANY, XmlObjectBase.XmlElementType.ANY, "ReceivedDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DATETIME, null, false)]
-	public class ReceivedDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class ReceivedDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{		
 		/// <summary>
 		/// A date-only value. There is no flag for whether it has been set.

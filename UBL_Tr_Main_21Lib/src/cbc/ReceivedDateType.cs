@@ -7,7 +7,7 @@ namespace cbc
 	/// Class to wrap XML Element
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ANY, XmlObjectBase.XmlElementType.ANY, "ReceivedDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DATETIME, null, false)]
-	public class ReceivedDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+	public class ReceivedDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
 	{		
 		/// <summary>
 		/// Same shape as ReceivedDate: a date-only value with no set flag.

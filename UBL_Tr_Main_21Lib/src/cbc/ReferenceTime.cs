@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using LiquidTechnologies.Runtime.Net35;
 using IXSANO;
 using UBL_Tr_Main_21Lib;
@@ -8,7 +8,7 @@ namespace cbc
     /// <summary>
     /// A time-only value with no attributes, so there are no validity flags to track.
     /// </summary>
-    public class ReferenceTime : XmlCommonBase, TALRETRA.ITimeType
+    public class ReferenceTime : XmlCommonBase, udt.ITimeType
     {
         // Constructors
         public ReferenceTime()

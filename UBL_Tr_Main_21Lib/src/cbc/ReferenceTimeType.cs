@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using LiquidTechnologies.Runtime.Net35;
 using IXSANO;
 using UBL_Tr_Main_21Lib;
@@ -10,7 +10,7 @@ namespace cbc
     /// attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReferenceTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_time, null, false)]
-    public class ReferenceTimeType : XmlCommonBase, TALRETRA.ITimeType
+    public class ReferenceTimeType : XmlCommonBase, udt.ITimeType
     {
         // Constructors
         public ReferenceTimeType()

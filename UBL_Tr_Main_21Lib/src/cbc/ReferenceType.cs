@@ -1,5 +1,5 @@
 using System;
-using TALRETRA;
+using udt;
 using LiquidTechnologies.Runtime.Net35;
 using IXSANO;
 using UBL_Tr_Main_21Lib;
@@ -10,7 +10,7 @@ namespace cbc
     /// A text value with optional languageID and languageLocaleID attributes. Each attribute's
     /// getter throws until it is set.
     /// </summary>
-    public class ReferenceType : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+    public class ReferenceType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
     {
         // Constructors
         public ReferenceType()

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 using AC;
 
@@ -15,7 +15,7 @@ namespace cbc
     /// attribute has a flag that says whether it is present, so an empty string can be told apart
     /// from an absent attribute.
     /// </summary>
-    public class RegistrationNationalityIDType : XmlCommonBase, TALRETRA.IIdentifierType
+    public class RegistrationNationalityIDType : XmlCommonBase, udt.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

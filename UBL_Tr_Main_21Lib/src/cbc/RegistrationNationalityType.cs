@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 using AC;
 
@@ -14,7 +14,7 @@ namespace cbc
     /// A text value with optional language attributes. It follows the same present/absent flag
     /// pattern as the identifier types, but its element text keeps whitespace as written.
     /// </summary>
-    public class RegistrationNationalityType : XmlCommonBase, TALRETRA.ITextType
+    public class RegistrationNationalityType : XmlCommonBase, udt.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

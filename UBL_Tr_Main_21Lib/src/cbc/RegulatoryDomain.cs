@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using IXSANO;
 using AC;
 
@@ -15,7 +15,7 @@ namespace cbc
     /// namespace. The element's content converts as a string.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xeNamespaceScoped, XmlObjectBase.XmlElementType.qualified, "RegulatoryDomain", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.ctToString, null, false)]
-    public class RegulatoryDomain : XmlCommonBase, TALRETRA.ITextType
+    public class RegulatoryDomain : XmlCommonBase, udt.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

@@ -1,6 +1,6 @@
 namespace cbc {
     using IXSANO;
-    using TALRETRA;
+    using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
     using UBL_Tr_Main_21Lib;
@@ -9,7 +9,7 @@ namespace cbc {
     /// <summary>
     /// Class corresponding to element Remarks
     /// </summary>
-    public class Remarks : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType {
+    public class Remarks : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
         
         /// <summary>
         /// Same layout as RemarksType: each attribute has a flag that records presence separately

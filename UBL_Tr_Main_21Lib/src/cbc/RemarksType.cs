@@ -1,6 +1,6 @@
 namespace cbc {
     using IXSANO;
-    using TALRETRA;
+    using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
     using UBL_Tr_Main_21Lib;
@@ -10,7 +10,7 @@ namespace cbc {
     /// Class corresponding to complex type RemarksType
     /// </summary>
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.xoeGroupTypeNONE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.xoeElement, "RemarksType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NT_STRING, null, false)]
-    public class RemarksType : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType {
+    public class RemarksType : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
         
         /// <summary>
         /// Each string attribute is paired with a validity flag; the flag, not the string, decides

@@ -1,6 +1,6 @@
 namespace cbc {
     using IXSANO;
-    using TALRETRA;
+    using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
     using UBL_Tr_Main_21Lib;
@@ -10,7 +10,7 @@ namespace cbc {
     /// Class corresponding to element ReminderSequenceNumeric
     /// </summary>
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.xoeGroupTypeNONE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.xoeElement, "ReminderSequenceNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NT_DECIMAL, null, false)]
-    public class ReminderSequenceNumeric : XmlCommonBase, TALRETRA.INumericType, IXSANO.INumericType {
+    public class ReminderSequenceNumeric : XmlCommonBase, udt.INumericType, IXSANO.INumericType {
         
         /// <summary>
         /// Format presence is tracked by its own flag; the decimal value always exists and starts

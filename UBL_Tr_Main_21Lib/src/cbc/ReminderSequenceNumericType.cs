@@ -1,6 +1,6 @@
 namespace cbc {
     using IXSANO;
-    using TALRETRA;
+    using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
     using UBL_Tr_Main_21Lib;
@@ -9,7 +9,7 @@ namespace cbc {
     /// <summary>
     /// Class corresponding to complex type ReminderSequenceNumericType
     /// </summary>
-    public class ReminderSequenceNumericType : XmlCommonBase, TALRETRA.INumericType, IXSANO.INumericType {
+    public class ReminderSequenceNumericType : XmlCommonBase, udt.INumericType, IXSANO.INumericType {
         
         /// <summary>
         /// The format attribute has a presence flag; the numeric value has none and always holds a

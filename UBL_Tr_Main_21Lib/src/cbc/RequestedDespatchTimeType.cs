@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 
 namespace cbc {
 /// <summary>

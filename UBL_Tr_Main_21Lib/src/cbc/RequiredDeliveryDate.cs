@@ -12,7 +12,7 @@ using LiquidTechnologies.Runtime.Net35;
       /// no attributes.
       /// </summary>
       [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.Property, "RequiredDeliveryDate", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-      public class @RequiredDeliveryDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+      public class @RequiredDeliveryDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
       {
       
         protected XmlDateTime _primitiveValue;

@@ -12,7 +12,7 @@ using LiquidTechnologies.Runtime.Net35;
       /// no attributes.
       /// </summary>
       [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.Property, "RequiredDeliveryTime", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-      public class @RequiredDeliveryTime : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, ICloneable
+      public class @RequiredDeliveryTime : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITimeType, XmlObjectInterface, ICloneable
       {
       
         protected XmlDateTime _primitiveValue;

@@ -5,7 +5,7 @@ using UBL_Tr_Main_21Lib;
 /// <summary>
 /// Holds a date-only value. It has no attributes and no presence flag.
 /// </summary>
-public class ResolutionDate: XmlCommonBase, TALRETRA.IDateType
+public class ResolutionDate: XmlCommonBase, udt.IDateType
    {
 
 protected XmlDateTime _primitiveValue; 

@@ -5,7 +5,7 @@ using UBL_Tr_Main_21Lib;
 /// <summary>
 /// Holds a time value. It has no attributes and no presence flag.
 /// </summary>
-public class ResolutionTime: XmlCommonBase, TALRETRA.ITimeType
+public class ResolutionTime: XmlCommonBase, udt.ITimeType
    {
 
 protected XmlDateTime _primitiveValue; 

@@ -5,7 +5,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ONLY_ONE, XmlObjectBase.XmlElementType.ELEMENT, "ResolutionTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DATETIME, null, false)]
-	public class ResolutionTimeType : XmlCommonBase, TALRETRA.ITimeType
+	public class ResolutionTimeType : XmlCommonBase, udt.ITimeType
 	{
 		protected XmlDateTime _primitiveValue;
 

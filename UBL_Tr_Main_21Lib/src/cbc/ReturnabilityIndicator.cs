@@ -8,7 +8,7 @@ namespace cbc
     /// Maps to the ReturnabilityIndicator element and uses the library's boolean conversion.
     /// </summary>
     [XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ReturnabilityIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)24, (string)null, false)]
-    public class ReturnabilityIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+    public class ReturnabilityIndicator : XmlCommonBase, udt.IIndicatorType
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace cbc
     /// Same shape as ReturnabilityIndicator but mapped under the type's own name.
     /// </summary>
     [XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ReturnabilityIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)24, (string)null, false)]
-    public class ReturnabilityIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+    public class ReturnabilityIndicatorType : XmlCommonBase, udt.IIndicatorType
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace cbc
     /// This indicator carries no element mapping attribute; it is named only through the element
     /// name passed in.
     /// </summary>
-    public class ReturnableMaterialIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+    public class ReturnableMaterialIndicator : XmlCommonBase, udt.IIndicatorType
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "RevisionTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.PrimitiveXmlDateTime, null, false)]
-  public class RevisionTime : XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, ICloneable 
+  public class RevisionTime : XmlCommonBase, udt.ITimeType, XmlObjectInterface, ICloneable 
   {        
     public            RevisionTime()                      {                              _elementName = "RevisionTime"  ; Init();}
     public            RevisionTime(string elementName)    {_elementName = elementName   ; Init();}

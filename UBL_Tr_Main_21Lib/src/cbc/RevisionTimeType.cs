@@ -6,7 +6,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "RevisionTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.PrimitiveXmlDateTime, null, false)]
-  public class RevisionTimeType : XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, ICloneable 
+  public class RevisionTimeType : XmlCommonBase, udt.ITimeType, XmlObjectInterface, ICloneable 
   {        
     public            RevisionTimeType()                      {                              _elementName = "RevisionTimeType"  ; Init();}
     public            RevisionTimeType(string elementName)    {_elementName = elementName   ; Init();}

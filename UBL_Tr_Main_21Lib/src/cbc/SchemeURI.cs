@@ -11,7 +11,7 @@ namespace cbc
     /// false throws instead of returning a default.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SchemeURI", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.StringW3CSchemaType, null, false)]
-    public class SchemeURI : XmlCommonBase, TALRETRA.IIdentifierType,XmlObjectInterface, ICloneable
+    public class SchemeURI : XmlCommonBase, udt.IIdentifierType,XmlObjectInterface, ICloneable
 ,IXSANO.IIdentifierType    {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

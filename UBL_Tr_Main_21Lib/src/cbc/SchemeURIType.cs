@@ -11,7 +11,7 @@ namespace cbc
     /// is true.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SchemeURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.StringW3CSchemaType, null, false)]
-    public class SchemeURIType : XmlCommonBase, TALRETRA.IIdentifierType,XmlObjectInterface, ICloneable
+    public class SchemeURIType : XmlCommonBase, udt.IIdentifierType,XmlObjectInterface, ICloneable
 ,IXSANO.IIdentifierType    {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

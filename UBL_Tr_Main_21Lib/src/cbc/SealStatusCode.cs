@@ -6,7 +6,7 @@ namespace cbc
     /// Code value with nine optional list and language attributes. Each attribute has its own
     /// validity flag, and its getter throws while that flag is false.
     /// </summary>
-    public class SealStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType
+    public class SealStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType
     , IXSANO.ICodeType
     {
         protected bool m_IsValidListID;

@@ -12,7 +12,7 @@ namespace cbc
         true , true , LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.ctLiquid ,
         null , false )]
          
-    public class SecurityID : UBL_Tr_Main_21Lib.XmlCommonBase ,TALRETRA.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
+    public class SecurityID : UBL_Tr_Main_21Lib.XmlCommonBase ,udt.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
  , IXSANO.IIdentifierType {
 
         protected bool m_IsValidSchemeID;

@@ -7,7 +7,7 @@ namespace cbc
     /// rules are identical: each attribute is a string with an IsValid flag, and reading an unset
     /// attribute throws.
     /// </summary>
-    public class SecurityIDType : UBL_Tr_Main_21Lib.XmlCommonBase ,TALRETRA.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
+    public class SecurityIDType : UBL_Tr_Main_21Lib.XmlCommonBase ,udt.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
  , IXSANO.IIdentifierType {
 
         protected bool m_IsValidSchemeID;

@@ -1,11 +1,11 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
 {
 	//This Class  implements the following interfaces
-	public class SequenceNumeric : UBL_Tr_Main_21Lib.XmlCommonBase , TALRETRA.INumericType , IXSANO.INumericType
+	public class SequenceNumeric : UBL_Tr_Main_21Lib.XmlCommonBase , udt.INumericType , IXSANO.INumericType
 	{
 		/// <summary>
 		/// A format flag paired with its value, so that an empty format can be told apart from an

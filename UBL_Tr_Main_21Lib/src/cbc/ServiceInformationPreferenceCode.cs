@@ -7,7 +7,7 @@ namespace cbc
     /// whether it is set; only attributes whose flag is true count as present, and reading an unset
     /// one throws.
     /// </summary>
-    public class ServiceInformationPreferenceCode : XmlCommonBase, TALRETRA.ICodeType
+    public class ServiceInformationPreferenceCode : XmlCommonBase, udt.ICodeType
     {
         //Default constructor
         public ServiceInformationPreferenceCode()

@@ -6,7 +6,7 @@ namespace cbc
     /// Same layout as ServiceInformationPreferenceCode but with a different default element name;
     /// the two must be kept in step by hand when either changes.
     /// </summary>
-    public class ServiceInformationPreferenceCodeType : XmlCommonBase, TALRETRA.ICodeType
+    public class ServiceInformationPreferenceCodeType : XmlCommonBase, udt.ICodeType
     {
         //Default constructor
         public ServiceInformationPreferenceCodeType()

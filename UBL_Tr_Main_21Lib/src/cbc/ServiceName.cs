@@ -7,7 +7,7 @@ namespace cbc
     /// content.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ServiceName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class ServiceName : XmlCommonBase, TALRETRA.INameType
+    public class ServiceName : XmlCommonBase, udt.INameType
     {
         //Default constructor
         public ServiceName()

@@ -10,7 +10,7 @@ namespace cbc
 	/// the constructor argument.
 	/// </summary>
 	public  class ServiceNameType : UBL_Tr_Main_21Lib.XmlCommonBase
-		, TALRETRA.INameType
+		, udt.INameType
 		, IXSANO.ITextType
 	{
 		#region Constructors

@@ -10,7 +10,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NormalXmlElement, @"ServiceNumberCalledType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
 	public  class ServiceNumberCalledType : UBL_Tr_Main_21Lib.XmlCommonBase
-		, TALRETRA.ITextType
+		, udt.ITextType
 		, IXSANO.ITextType
 	{
 		#region Constructors

@@ -10,7 +10,7 @@ namespace cbc
 	/// from the constructor.
 	/// </summary>
 	public  class ServiceTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase
-		, TALRETRA.ICodeType
+		, udt.ICodeType
 		, IXSANO.ICodeType
 	{
 		#region Constructors

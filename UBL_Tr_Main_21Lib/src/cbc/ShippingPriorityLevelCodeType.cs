@@ -20,7 +20,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 public class ShippingPriorityLevelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, 
 	//representation classes
-	TALRETRA.ICodeType, IXSANO.ICodeType
+	udt.ICodeType, IXSANO.ICodeType
 {
 	public ShippingPriorityLevelCodeType() 
 	{ 

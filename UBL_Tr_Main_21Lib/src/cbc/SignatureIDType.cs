@@ -14,7 +14,7 @@ namespace cbc {
   [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible")]
   public class SignatureIDType
     : UBL_Tr_Main_21Lib.XmlCommonBase
-    , TALRETRA.IIdentifierType
+    , udt.IIdentifierType
     , IXSANO.IIdentifierType
   {
 

@@ -13,7 +13,7 @@ namespace cbc {
   [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible")]
   public class SignatureMethod
     : UBL_Tr_Main_21Lib.XmlCommonBase
-    , TALRETRA.ITextType
+    , udt.ITextType
     , IXSANO.ITextType
   {
 

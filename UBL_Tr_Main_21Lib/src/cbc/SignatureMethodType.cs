@@ -18,7 +18,7 @@ namespace cbc {
      "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null,false)] 
   public class SignatureMethodType
     : UBL_Tr_Main_21Lib.XmlCommonBase
-    , TALRETRA.ITextType
+    , udt.ITextType
     , IXSANO.ITextType
   {
 

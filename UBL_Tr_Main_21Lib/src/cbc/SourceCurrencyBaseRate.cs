@@ -6,7 +6,7 @@ namespace cbc{
 /// metadata to drive reading and writing.
 /// </summary>
 [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleElement, "SourceCurrencyBaseRate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
-public class SourceCurrencyBaseRate : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::TALRETRA.IRateType
+public class SourceCurrencyBaseRate : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IRateType
 {
 	protected bool m_IsValidFormat;
 

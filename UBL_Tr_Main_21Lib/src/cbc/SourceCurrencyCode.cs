@@ -6,7 +6,7 @@ namespace cbc{
 /// or written.
 /// </summary>
 [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleElement, "SourceCurrencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-public class SourceCurrencyCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::TALRETRA.ICodeType
+public class SourceCurrencyCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType
 {
 	protected bool m_IsValidListID;
 

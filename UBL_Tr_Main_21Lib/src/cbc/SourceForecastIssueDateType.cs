@@ -8,7 +8,7 @@ namespace cbc
     /// attributes.
     /// </summary>
     [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SourceForecastIssueDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Date, null, false)]
-    public class SourceForecastIssueDateType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.IDateType, XmlObjectInterface,ICloneable
+    public class SourceForecastIssueDateType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IDateType, XmlObjectInterface,ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

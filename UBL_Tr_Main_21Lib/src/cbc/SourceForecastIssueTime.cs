@@ -7,7 +7,7 @@ namespace cbc
     /// Binds a UBL element whose text is an xs:time value, with no attributes.
     /// </summary>
     [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SourceForecastIssueTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Time, null, false)]
-    public class SourceForecastIssueTime: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ITimeType, XmlObjectInterface,ICloneable
+    public class SourceForecastIssueTime: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITimeType, XmlObjectInterface,ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

@@ -8,7 +8,7 @@ namespace cbc
     /// attributes.
     /// </summary>
     [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SourceForecastIssueTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Time, null, false)]
-    public class SourceForecastIssueTimeType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ITimeType, XmlObjectInterface,ICloneable
+    public class SourceForecastIssueTimeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITimeType, XmlObjectInterface,ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

@@ -11,7 +11,7 @@ namespace cbc
   /// Specifies if goods belonging to a Consignment are transported in separate means of transports, e.g. in different trucks.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.enNamedType, XmlObjectBase.XmlElementType.enElement, "SplitConsignmentIndicator", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-  public class SplitConsignmentIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+  public class SplitConsignmentIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
   {
 
 
@@ -96,7 +96,7 @@ namespace cbc
   /// Specifies if goods belonging to a Consignment are transported in separate means of transports, e.g. in different trucks.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.enNamedType, XmlObjectBase.XmlElementType.enElement, "SplitConsignmentIndicatorType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
-  public class SplitConsignmentIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+  public class SplitConsignmentIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
   {
 
 

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using IXSANO;
-using TALRETRA;
+using udt;
 
 
 namespace cbc
@@ -17,7 +17,7 @@ namespace cbc
 		Conversions.ConversionType.XmlSimpleTypeStringType, null, false)]
 	public class StatementTypeCode : 
 		XmlCommonBase
-	, TALRETRA.ICodeType, IXSANO.ICodeType
+	, udt.ICodeType, IXSANO.ICodeType
 	{
 		
 		// listID attribute 1

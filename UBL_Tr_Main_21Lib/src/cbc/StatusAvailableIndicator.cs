@@ -6,7 +6,7 @@ namespace cbc
 	/// <summary>
 	/// Boolean indicator element with no attributes; the value defaults to false.
 	/// </summary>
-	public class StatusAvailableIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface
+	public class StatusAvailableIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface
 	{
 		
 		#region Choice base class

@@ -15,7 +15,7 @@ namespace cbc
 					Conversions.ConversionType.xs_boolean,
 					null,
 					false)]
-	public class StatusAvailableIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface
+	public class StatusAvailableIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface
 	{
 		
 		#region Choice base class

@@ -16,7 +16,7 @@ namespace cbc
 					Conversions.ConversionType.xs_string,
 					null,
 					false)]
-	public class StatusCode : XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class StatusCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
 	{
 		
 		/// <summary>

@@ -12,7 +12,7 @@ namespace cbc
     /// plain string.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Prefixed, "SubmissionDueDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.FormatTag | ConversionType.Date_IsoAll | ConversionType.Time_IsoAll, null, false)]
-    public class SubmissionDueDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+    public class SubmissionDueDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
     {
         /// <summary>
         /// The default constructor uses the type's own tag name. The overload below lets the same
@@ -115,7 +115,7 @@ namespace cbc
     /// members. Only the default element name differs.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Prefixed, "SubmissionDueDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.FormatTag | ConversionType.Date_IsoAll | ConversionType.Time_IsoAll, null, false)]
-    public class SubmissionDueDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+    public class SubmissionDueDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
     {
         public SubmissionDueDateType()
         {

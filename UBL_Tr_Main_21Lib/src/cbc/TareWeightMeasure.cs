@@ -14,7 +14,7 @@ namespace cbc
 		true, true, Conversions.ConversionType.Decimal, 
 		null, false)]
 	public class TareWeightMeasure : UBL_Tr_Main_21Lib.XmlCommonBase,
-		TALRETRA.IMeasureType, IXSANO.IMeasureType
+		udt.IMeasureType, IXSANO.IMeasureType
 	{
 		#region Fields	
 		

@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.COMPLEX, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexNotMixed, "TareWeightMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Custom, null, false)]
-	public class TareWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IMeasureType, IXSANO.IMeasureType
+	public class TareWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
 	{
 		public TareWeightMeasureType()
 		{

@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.COMPLEX, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexNotMixed, "TargetCurrencyBaseRateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Custom, null, false)]
-	public class TargetCurrencyBaseRateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IRateType, IXSANO.INumericType
+	public class TargetCurrencyBaseRateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, IXSANO.INumericType
 	{
 		public TargetCurrencyBaseRateType()
 		{

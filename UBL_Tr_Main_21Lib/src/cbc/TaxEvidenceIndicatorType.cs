@@ -8,7 +8,7 @@ namespace cbc {
     /// content as Boolean.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.EmptyGroup, XmlObjectBase.XmlElementType.Element, "TaxEvidenceIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Boolean, null, false)]
-    public class TaxEvidenceIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface {
+    public class TaxEvidenceIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface {
         
         protected bool _primitiveValue;
         

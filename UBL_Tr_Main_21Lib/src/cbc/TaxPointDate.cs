@@ -9,7 +9,7 @@ namespace cbc {
     /// Wraps the TaxPointDate element. Its only content is a date-only value, with no attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown , XmlObjectBase.XmlElementType.NormalElement , "TaxPointDate" , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" , true , true , Conversions.ConversionType.Date , null , false)]
-    public class TaxPointDate : XmlCommonBase, TALRETRA.IDateType {
+    public class TaxPointDate : XmlCommonBase, udt.IDateType {
         
         protected XmlDateTime _primitiveValue;
 

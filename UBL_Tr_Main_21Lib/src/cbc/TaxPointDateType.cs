@@ -9,7 +9,7 @@ namespace cbc {
     /// The same as TaxPointDate, with no element info attribute and a default name of
     /// "TaxPointDateType".
     /// </summary>
-    public class TaxPointDateType : XmlCommonBase, TALRETRA.IDateType {
+    public class TaxPointDateType : XmlCommonBase, udt.IDateType {
         
         protected XmlDateTime _primitiveValue;
 

@@ -2,7 +2,7 @@ using System;
 
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using AE;
 using ds;
 using Xades;
@@ -14,7 +14,7 @@ namespace cbc
 	/// Holds one text value of the CommonBasicComponents-2 namespace plus optional languageID and
 	/// languageLocaleID attributes, each paired with a flag that records whether it is set.
 	/// </summary>
-	public  class TechnicalCommitteeDescriptionType : XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public  class TechnicalCommitteeDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
 	{
 		public TechnicalCommitteeDescriptionType()
 		{

@@ -2,7 +2,7 @@ using System;
 
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using AE;
 using ds;
 using Xades;
@@ -15,7 +15,7 @@ namespace cbc
 	/// CommonBasicComponents-2 namespace, holding one string value.
 	/// </summary>
 	[XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.ELEMENT, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlPrimitive, "TechnicalName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRING, null, false)]
-	public  class TechnicalName : XmlCommonBase, TALRETRA.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public  class TechnicalName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
 	{
 		public TechnicalName()
 		{

@@ -2,7 +2,7 @@ using System;
 
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
+using udt;
 using AE;
 using ds;
 using Xades;
@@ -14,7 +14,7 @@ namespace cbc
 	/// Holds one code value with eight optional code-list attributes, each paired with a flag that
 	/// records whether it is set.
 	/// </summary>
-	public  class TelecommunicationsServiceCallCode : XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public  class TelecommunicationsServiceCallCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
 	{
 		public TelecommunicationsServiceCallCode()
 		{

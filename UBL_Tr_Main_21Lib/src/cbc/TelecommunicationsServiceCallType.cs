@@ -8,7 +8,7 @@ namespace cbc
     /// optional language and locale and its text is kept as given.
     /// </summary>
     public class TelecommunicationsServiceCallType : UBL_Tr_Main_21Lib.XmlCommonBase, 
-        TALRETRA.ITextType, 
+        udt.ITextType, 
         LiquidTechnologies.Runtime.Net35.XmlObjectInterface, 
         System.ICloneable, 
         IXSANO.ITextType

@@ -8,7 +8,7 @@ namespace cbc
     /// TelecommunicationsServiceCallType field for field, only the default element name differs.
     /// </summary>
     public class TelecommunicationsServiceCategory : UBL_Tr_Main_21Lib.XmlCommonBase, 
-        TALRETRA.ITextType, 
+        udt.ITextType, 
         LiquidTechnologies.Runtime.Net35.XmlObjectInterface,
         System.ICloneable, 
         IXSANO.ITextType

@@ -1,4 +1,4 @@
-using TALRETRA;
+using udt;
 using IXSANO;
 using LiquidTechnologies.Runtime.Net35;
 using System;
@@ -7,7 +7,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
     // Local Element with Simple Content. Parent is *Element [Declared in schema]*
-    public class TendererRequirementTypeCode : XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+    public class TendererRequirementTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
 	{
 		/// <summary>
 		/// This class mirrors the Type class field for field. Apart from the default element name,

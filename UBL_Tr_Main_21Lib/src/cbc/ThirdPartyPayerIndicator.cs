@@ -10,7 +10,7 @@ namespace cbc
 	/// optional attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "ThirdPartyPayerIndicator", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Boolean, null, false)]
-	public class ThirdPartyPayerIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class ThirdPartyPayerIndicator : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 	
 

@@ -8,7 +8,7 @@ namespace cbc
 	/// Boolean indicator with no attributes; the default element name is
 	/// ThirdPartyPayerIndicatorType.
 	/// </summary>
-	public class ThirdPartyPayerIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class ThirdPartyPayerIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 	
 

@@ -8,7 +8,7 @@ namespace cbc {
     /// field for field alike.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ELEMENT, "TimeAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRING, null, false)]
-    public class TimeAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
+    public class TimeAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
     , IXSANO.ITextType {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

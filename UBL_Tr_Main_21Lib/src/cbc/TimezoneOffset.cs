@@ -1,14 +1,14 @@
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 using System;
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc
 {
 	#pragma warning disable 219, 649
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.GLOBAL_ELEMENT, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.COMPLEX, "TimezoneOffset", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NONE, null, false)]
-	public class TimezoneOffset : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+	public class TimezoneOffset : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

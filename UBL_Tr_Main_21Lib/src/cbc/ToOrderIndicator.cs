@@ -8,7 +8,7 @@ namespace cbc
 /// <summary>
 /// A boolean indicator with no attributes. It carries no XmlObjectInfo attribute.
 /// </summary>
-public class ToOrderIndicator : XmlCommonBase, TALRETRA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+public class ToOrderIndicator : XmlCommonBase, udt.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 {  
 	#region Fields
 	 protected bool _primitiveValue;

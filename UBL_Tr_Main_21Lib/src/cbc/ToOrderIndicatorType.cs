@@ -10,7 +10,7 @@ namespace cbc
 /// written as an XML boolean.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"ToOrderIndicatorType",@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Boolean, null, false)]
-public class ToOrderIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+public class ToOrderIndicatorType : XmlCommonBase, udt.IIndicatorType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
 {  
 	#region Fields
 	 protected bool _primitiveValue;

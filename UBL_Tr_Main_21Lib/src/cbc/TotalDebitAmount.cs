@@ -4,7 +4,7 @@ namespace cbc
     using System.Xml.Schema;
     using System.Xml.Serialization;
 
-    using AA = TALRETRA;
+    using AA = udt;
 
     using AB = IXSANO;
 

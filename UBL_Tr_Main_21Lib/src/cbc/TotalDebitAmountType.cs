@@ -5,7 +5,7 @@ namespace cbc
     using System.Xml;
     using System.Xml.Serialization;
 
-    using AA = TALRETRA;
+    using AA = udt;
 
     using AB = IXSANO;
 

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
@@ -13,7 +13,7 @@ namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicCompone
 	/// Quantity.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Local, XmlObjectBase.XmlElementType.Element, "TotalPackageQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Quantity, null, false)]
-	public class TotalPackageQuantity : XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+	public class TotalPackageQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
 	{
 		/// <summary>
 		/// Each attribute has a flag beside its text. The flag alone decides whether the attribute

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
@@ -12,7 +12,7 @@ namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicCompone
 	/// Maps this class to the TotalPackagesQuantity element; the content converts as a Quantity.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Local, XmlObjectBase.XmlElementType.Element, "TotalPackagesQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Quantity, null, false)]
-	public class TotalPackagesQuantity : XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+	public class TotalPackagesQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
 	{
 		/// <summary>
 		/// A true flag means the attribute is present, even when its text is empty. A false flag

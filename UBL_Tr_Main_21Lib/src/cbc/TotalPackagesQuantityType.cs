@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-using TALRETRA;
+using udt;
 using IXSANO;
 
 namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
@@ -12,7 +12,7 @@ namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicCompone
 	/// Quantity value with optional unit attributes; presence of each attribute is tracked
 	/// separately from its text.
 	/// </summary>
-	public class TotalPackagesQuantityType : XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+	public class TotalPackagesQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
 	{
 		/// <summary>
 		/// The flags, not the strings, decide whether an attribute is present, because empty text

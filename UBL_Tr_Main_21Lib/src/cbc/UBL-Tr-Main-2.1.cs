@@ -12,7 +12,7 @@ namespace cbc
 	/// must equal the one returned by TargetNamespace and Namespace.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedConsumedQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class EstimatedConsumedQuantityType : XmlCommonBase, TALRETRA.IQuantityType, System.ICloneable, IXSANO.IQuantityType
+	public class EstimatedConsumedQuantityType : XmlCommonBase, udt.IQuantityType, System.ICloneable, IXSANO.IQuantityType
 	{
 		/// <summary>
 		/// Each m_IsValid flag records whether its attribute is present. The string field alone
@@ -213,7 +213,7 @@ namespace cbc
 	/// other makes the held value's kind disagree with how it is converted.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDeliveryDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-	public class EstimatedDeliveryDate : XmlCommonBase, TALRETRA.IDateType, System.ICloneable
+	public class EstimatedDeliveryDate : XmlCommonBase, udt.IDateType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -258,7 +258,7 @@ namespace cbc
 	/// Same shape as EstimatedDeliveryDate. Only the default element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDeliveryDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-	public class EstimatedDeliveryDateType : XmlCommonBase, TALRETRA.IDateType, System.ICloneable
+	public class EstimatedDeliveryDateType : XmlCommonBase, udt.IDateType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -300,7 +300,7 @@ namespace cbc
 	/// Conversion type Time pairs with the XsdTime kind created in Init.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDeliveryTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-	public class EstimatedDeliveryTime : XmlCommonBase, TALRETRA.ITimeType, System.ICloneable
+	public class EstimatedDeliveryTime : XmlCommonBase, udt.ITimeType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -343,7 +343,7 @@ namespace cbc
 	/// Same shape as EstimatedDeliveryTime. Only the default element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDeliveryTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-	public class EstimatedDeliveryTimeType : XmlCommonBase, TALRETRA.ITimeType, System.ICloneable
+	public class EstimatedDeliveryTimeType : XmlCommonBase, udt.ITimeType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -385,7 +385,7 @@ namespace cbc
 	/// Conversion type Date pairs with the XsdDate kind created in Init.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDespatchDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-	public class EstimatedDespatchDate : XmlCommonBase, TALRETRA.IDateType, System.ICloneable
+	public class EstimatedDespatchDate : XmlCommonBase, udt.IDateType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -427,7 +427,7 @@ namespace cbc
 	/// Same shape as EstimatedDespatchDate. Only the default element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDespatchDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Date, null, false)]
-	public class EstimatedDespatchDateType : XmlCommonBase, TALRETRA.IDateType, System.ICloneable
+	public class EstimatedDespatchDateType : XmlCommonBase, udt.IDateType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -469,7 +469,7 @@ namespace cbc
 	/// Conversion type Time pairs with the XsdTime kind created in Init.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDespatchTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-	public class EstimatedDespatchTime : XmlCommonBase, TALRETRA.ITimeType, System.ICloneable
+	public class EstimatedDespatchTime : XmlCommonBase, udt.ITimeType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -511,7 +511,7 @@ namespace cbc
 	/// Same shape as EstimatedDespatchTime. Only the default element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedDespatchTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
-	public class EstimatedDespatchTimeType : XmlCommonBase, TALRETRA.ITimeType, System.ICloneable
+	public class EstimatedDespatchTimeType : XmlCommonBase, udt.ITimeType, System.ICloneable
 	{
 		protected XmlDateTime _primitiveValue;
 
@@ -554,7 +554,7 @@ namespace cbc
 	/// equal the one in TargetNamespace and Namespace.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedOverallContractAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class EstimatedOverallContractAmount : XmlCommonBase, TALRETRA.IAmountType, System.ICloneable, IXSANO.IAmountType
+	public class EstimatedOverallContractAmount : XmlCommonBase, udt.IAmountType, System.ICloneable, IXSANO.IAmountType
 	{
 		/// <summary>
 		/// Presence flag for CurrencyID. It is false after Init, so reading CurrencyID throws until

@@ -12,7 +12,7 @@ namespace cbc {
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "NetWeightMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
     public class NetWeightMeasureType
         :
-        XmlCommonBase, TALRETRA.IMeasureType, XmlObjInt,
+        XmlCommonBase, udt.IMeasureType, XmlObjInt,
         System.ICloneable, IXSANO.IMeasureType
 
         {
@@ -207,7 +207,7 @@ namespace cbc {
     /// </summary>
     public class NetworkID
         :
-        XmlCommonBase, TALRETRA.IIdentifierType, XmlObjInt,
+        XmlCommonBase, udt.IIdentifierType, XmlObjInt,
         System.ICloneable,
         IXSANO.IIdentifierType
         {
@@ -592,7 +592,7 @@ namespace cbc {
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "NetworkIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
     public class NetworkIDType
         :
-        XmlCommonBase, TALRETRA.IIdentifierType, XmlObjInt,
+        XmlCommonBase, udt.IIdentifierType, XmlObjInt,
         System.ICloneable, IXSANO.IIdentifierType
 
         {
@@ -966,7 +966,7 @@ namespace cbc {
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "NominationDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Date, null, false)]
     public class NominationDate
         :
-        XmlCommonBase, TALRETRA.IDateType, XmlObjInt,
+        XmlCommonBase, udt.IDateType, XmlObjInt,
         System.ICloneable
 
         {
@@ -1051,7 +1051,7 @@ namespace cbc {
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "NominationDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Date, null, false)]
     public class NominationDateType
         :
-        XmlCommonBase, TALRETRA.IDateType, XmlObjInt,
+        XmlCommonBase, udt.IDateType, XmlObjInt,
         System.ICloneable
 
         {

@@ -15,7 +15,7 @@ namespace cbc
             true,
             true,
             Conversions.ConversionType.XmlDate)]
-    public class RequestedPublicationDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+    public class RequestedPublicationDate : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
     {
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace cbc
             true,
             true,
             Conversions.ConversionType.XmlDate)]
-    public class RequestedPublicationDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, ICloneable
+    public class RequestedPublicationDateType : XmlCommonBase, udt.IDateType, XmlObjectInterface, ICloneable
     {
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace cbc
             true,
             true,
             Conversions.ConversionType.XmlString)]
-    public class RequestForQuotationLineID : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class RequestForQuotationLineID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
     {
 
         /// <summary>
@@ -979,7 +979,7 @@ _primitiveValue = _primitiveValue
             true,
             true,
             Conversions.ConversionType.XmlString)]
-    public class RequestForQuotationLineIDType : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class RequestForQuotationLineIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
     {
 
         /// <summary>
@@ -1704,7 +1704,7 @@ _primitiveValue = _primitiveValue
             true,
             true,
             Conversions.ConversionType.XmlBoolean)]
-    public class RequiredCurriculaIndicator : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class RequiredCurriculaIndicator : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
     {
 
         /// <summary>
@@ -1820,7 +1820,7 @@ _primitiveValue = _primitiveValue
             true,
             true,
             Conversions.ConversionType.XmlBoolean)]
-    public class RequiredCurriculaIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType, XmlObjectInterface, ICloneable
+    public class RequiredCurriculaIndicatorType : XmlCommonBase, udt.IIndicatorType, XmlObjectInterface, ICloneable
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace cbc
 	/// list attributes follow the members below.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.None, "SubcontractingConditionsCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class SubcontractingConditionsCode : UBL_Tr_Main_21Lib.XmlCommonBase , TALRETRA.ICodeType, IXSANO.ICodeType
+	public class SubcontractingConditionsCode : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, IXSANO.ICodeType
 	{
 		#region Class Members
 		
@@ -591,7 +591,7 @@ namespace cbc
 	/// other.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.None, "SubcontractingConditionsCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class SubcontractingConditionsCodeType : UBL_Tr_Main_21Lib.XmlCommonBase , TALRETRA.ICodeType, IXSANO.ICodeType
+	public class SubcontractingConditionsCodeType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, IXSANO.ICodeType
 	{
 		#region Class Members
 		
@@ -1130,7 +1130,7 @@ namespace cbc
 	/// Holds a SubmissionDate element as a date-only value. It has no attributes, so its whole
 	/// state is the element name and the date.
 	/// </summary>
-	public class SubmissionDate : UBL_Tr_Main_21Lib.XmlCommonBase , TALRETRA.IDateType
+	public class SubmissionDate : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IDateType
 	{
 		#region Class Members
 		
@@ -1228,7 +1228,7 @@ namespace cbc
 	/// written as a date.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.None, "SubmissionDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Date, null, false)]
-	public class SubmissionDateType : UBL_Tr_Main_21Lib.XmlCommonBase , TALRETRA.IDateType
+	public class SubmissionDateType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IDateType
 	{
 		#region Class Members
 		

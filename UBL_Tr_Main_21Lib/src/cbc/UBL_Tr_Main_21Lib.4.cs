@@ -6,7 +6,7 @@ using WhitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Whitespa
 
 namespace cbc
 {
-    public     class GasPressureQuantityType : XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+    public     class GasPressureQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
     {
         ////////////////////////////////////////////////////////////////
         #region Constructors
@@ -353,7 +353,7 @@ namespace cbc
                    true, true,
                    (ConversionType)(ConversionType.XmlNMTOKEN | ConversionType.XmlString),
                    null, false)]
-    public    class GenderCode : XmlCommonBase, TALRETRA.ICodeType, IXSANO.ICodeType
+    public    class GenderCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
     {
         ////////////////////////////////////////////////////////////////
         #region Constructors

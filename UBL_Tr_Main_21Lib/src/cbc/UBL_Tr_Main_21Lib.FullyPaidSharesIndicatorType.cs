@@ -8,7 +8,7 @@ namespace cbc
 	/// Holds a single yes/no value with no attributes. Because the value defaults to false, a flag
 	/// that was never set cannot be told apart from an explicit false.
 	/// </summary>
-	public class FullyPaidSharesIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IIndicatorType
+	public class FullyPaidSharesIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndicatorType
 	{
 		protected bool _primitiveValue;
 		

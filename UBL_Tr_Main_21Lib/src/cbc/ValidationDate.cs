@@ -25,7 +25,7 @@ namespace cbc{
 		, Conversions.ConversionType.eDate
 		, null
 		, false)]
-public class ValidationDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, System.ICloneable
+public class ValidationDate : XmlCommonBase, udt.IDateType, XmlObjectInterface, System.ICloneable
 {
 	public ValidationDate()
 	{

@@ -16,7 +16,7 @@ namespace cbc{
 /// <para>XSD Type: ValidationDateType</para><para></para><para></para><para>Definition: To be added.</para>
 ///</remarks>
 #endregion //Schema Documentation
-public class ValidationDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface, System.ICloneable
+public class ValidationDateType : XmlCommonBase, udt.IDateType, XmlObjectInterface, System.ICloneable
 {
 	public ValidationDateType()
 	{

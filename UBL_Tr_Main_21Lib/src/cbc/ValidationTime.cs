@@ -9,7 +9,7 @@ namespace cbc
     /// the element name is the time.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NOGROUP, XmlObjectBase.XmlElementType.None, "ValidationTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.xsd_time, null, false)]
-    public class ValidationTime : XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, ICloneable
+    public class ValidationTime : XmlCommonBase, udt.ITimeType, XmlObjectInterface, ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

@@ -8,7 +8,7 @@ namespace cbc
     /// This has the same shape as ValidationTime, but with a default element name of
     /// "ValidationTimeType" and no XmlObjectInfo attribute on the class.
     /// </summary>
-    public class ValidationTimeType : XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, ICloneable
+    public class ValidationTimeType : XmlCommonBase, udt.ITimeType, XmlObjectInterface, ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

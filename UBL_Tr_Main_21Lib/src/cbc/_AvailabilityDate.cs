@@ -8,7 +8,7 @@ namespace cbc
   /// date.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AvailabilityDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null,false)]
-  public class AvailabilityDate : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+  public class AvailabilityDate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
   {
   
     /// <summary>
@@ -93,7 +93,7 @@ namespace cbc
   /// Has the same shape as AvailabilityDate, but its default element name is AvailabilityDateType.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AvailabilityDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_date, null,false)]
-  public class AvailabilityDateType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IDateType
+  public class AvailabilityDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
   {
   
     protected LiquidTechnologies.Runtime.Net35.XmlDateTime _primitiveValue;

@@ -10,7 +10,7 @@ namespace cbc
 	/// </Summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReturnableMaterialIndicatorType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_boolean, null, false)]
 	public class ReturnableMaterialIndicatorType
-			: XmlCommonBase, TALRETRA.IIndicatorType
+			: XmlCommonBase, udt.IIndicatorType
 	{
 #region Fields
 		protected bool _primitiveValue;
@@ -106,7 +106,7 @@ namespace cbc
 	/// </Summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReturnableQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
 	public class ReturnableQuantity
-			: XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+			: XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
 	{
 #region Fields
 		protected  bool m_IsValidUnitCode;
@@ -368,7 +368,7 @@ namespace cbc
 	/// </Summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReturnableQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
 	public class ReturnableQuantityType
-			: XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+			: XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
 	{
 #region Fields
 		protected  bool m_IsValidUnitCode;
@@ -604,7 +604,7 @@ namespace cbc
 	/// </Summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RevisedForecastLineID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
 	public class RevisedForecastLineID
-			: XmlCommonBase, TALRETRA.IIdentifierType, IXSANO.IIdentifierType
+			: XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
 	{
 #region Fields
 		protected  bool m_IsValidSchemeID;

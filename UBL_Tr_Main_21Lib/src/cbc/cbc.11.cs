@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-  public class ValueQuantityType : XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+  public class ValueQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
   {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;
@@ -213,7 +213,7 @@ namespace cbc
   /// PrimitiveValue, and the language details are carried as optional attributes.
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.HasNoChildElements, "ValueType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-  public class ValueType : XmlCommonBase, TALRETRA.ITextType, IXSANO.ITextType
+  public class ValueType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;
@@ -336,7 +336,7 @@ namespace cbc
   /// PrimitiveValue, and the unit code details are optional attributes.
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.HasNoChildElements, "VarianceQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-  public class VarianceQuantity : XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+  public class VarianceQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
   {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;
@@ -518,7 +518,7 @@ namespace cbc
   /// "VarianceQuantityType".
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.HasNoChildElements, "VarianceQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-  public class VarianceQuantityType : XmlCommonBase, TALRETRA.IQuantityType, IXSANO.IQuantityType
+  public class VarianceQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
   {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;
@@ -692,7 +692,7 @@ namespace cbc
   /// <summary>
   /// Holds a single yes/no value with no attributes.
   /// </summary>
-  public class VariantConstraintIndicator : XmlCommonBase, TALRETRA.IIndicatorType
+  public class VariantConstraintIndicator : XmlCommonBase, udt.IIndicatorType
   {
     protected bool _primitiveValue;
 
@@ -737,7 +737,7 @@ namespace cbc
   /// Holds a single yes/no value with no attributes, like VariantConstraintIndicator but under its
   /// own element name.
   /// </summary>
-  public class VariantConstraintIndicatorType : XmlCommonBase, TALRETRA.IIndicatorType
+  public class VariantConstraintIndicatorType : XmlCommonBase, udt.IIndicatorType
   {
     protected bool _primitiveValue;
 

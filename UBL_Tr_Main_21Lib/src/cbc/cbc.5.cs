@@ -11,7 +11,7 @@ using System.Xml.Schema;
     /// through the trim-whitespace conversion when read or written.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Simple, "IssuerID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ToString_TrimWhitespace, null, false)]
-    public class IssuerID : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class IssuerID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
     {
         /// <summary>
         /// Each text field is paired with the flag below it. A flag of false means the attribute is
@@ -360,7 +360,7 @@ using System.Xml.Schema;
     }
 
        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Simple, "IssuerIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ToString_TrimWhitespace, null, false)]
-    public class IssuerIDType : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class IssuerIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;
@@ -684,7 +684,7 @@ using System.Xml.Schema;
        /// This element holds a time. Its text goes through the default date-time string conversion.
        /// </summary>
        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Simple, "IssueTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ToDateTimeDefaultString, null, false)]
-    public class IssueTime : XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, System.ICloneable
+    public class IssueTime : XmlCommonBase, udt.ITimeType, XmlObjectInterface, System.ICloneable
     {
         protected XmlDateTime _primitiveValue;
 
@@ -737,7 +737,7 @@ using System.Xml.Schema;
         /// IssueTimeType.
         /// </summary>
         [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Simple, "IssueTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ToDateTimeDefaultString, null, false)]
-    public class IssueTimeType : XmlCommonBase, TALRETRA.ITimeType, XmlObjectInterface, System.ICloneable
+    public class IssueTimeType : XmlCommonBase, udt.ITimeType, XmlObjectInterface, System.ICloneable
     {
         protected XmlDateTime _primitiveValue;
 

@@ -7,7 +7,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"ResponseCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.String, null, false)]
-  public class ResponseCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ICodeType,IXSANO.ICodeType 
+  public class ResponseCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,IXSANO.ICodeType 
    {
      #region Construction and Initialisation
      public ResponseCodeType() 
@@ -560,7 +560,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"ResponseDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.Date, null, false)]
-  public class ResponseDate: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.IDateType 
+  public class ResponseDate: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IDateType 
    {
      #region Construction and Initialisation
      public ResponseDate() 
@@ -652,7 +652,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"ResponseDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.Date, null, false)]
-  public class ResponseDateType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.IDateType 
+  public class ResponseDateType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IDateType 
    {
      #region Construction and Initialisation
      public ResponseDateType() 
@@ -736,7 +736,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"ResponseTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.Time, null, false)]
-  public class ResponseTime: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ITimeType 
+  public class ResponseTime: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITimeType 
    {
      #region Construction and Initialisation
      public ResponseTime() 
@@ -823,7 +823,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"ResponseTimeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.Time, null, false)]
-  public class ResponseTimeType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.ITimeType 
+  public class ResponseTimeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITimeType 
    {
      #region Construction and Initialisation
      public ResponseTimeType() 
@@ -907,7 +907,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"RetailEventName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.String, null, false)]
-  public class RetailEventName: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.INameType,IXSANO.ITextType 
+  public class RetailEventName: UBL_Tr_Main_21Lib.XmlCommonBase,udt.INameType,IXSANO.ITextType 
    {
      #region Construction and Initialisation
      public RetailEventName() 
@@ -1096,7 +1096,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"RetailEventNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.String, null, false)]
-  public class RetailEventNameType: UBL_Tr_Main_21Lib.XmlCommonBase,TALRETRA.INameType,IXSANO.ITextType 
+  public class RetailEventNameType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.INameType,IXSANO.ITextType 
    {
      #region Construction and Initialisation
      public RetailEventNameType() 

@@ -9,7 +9,7 @@ namespace cbc
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "PaymentChannelCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
     public  class PaymentChannelCode : UBL_Tr_Main_21Lib.XmlCommonBase
         ,
-        TALRETRA.ICodeType   ,
+        udt.ICodeType   ,
         IXSANO.ICodeType   
     {
         // Attribute Identifiers for PaymentChannelCode
@@ -598,7 +598,7 @@ namespace cbc
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "PaymentChannelCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
     public  class PaymentChannelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase
         ,
-        TALRETRA.ICodeType   ,
+        udt.ICodeType   ,
         IXSANO.ICodeType   
     {
         // Attribute Identifiers for PaymentChannelCodeType

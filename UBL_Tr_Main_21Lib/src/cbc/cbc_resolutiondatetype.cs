@@ -6,7 +6,7 @@ using UBL_Tr_Main_21Lib;
 /// Marked as the schema type for dates in the CommonBasicComponents namespace, using date
 /// conversion for the content.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ResolutionDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  true, true, Conversions.ConversionType.Date, null, false)]  public class ResolutionDateType: XmlCommonBase, TALRETRA.IDateType
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ResolutionDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  true, true, Conversions.ConversionType.Date, null, false)]  public class ResolutionDateType: XmlCommonBase, udt.IDateType
    {
 
 protected XmlDateTime _primitiveValue; 

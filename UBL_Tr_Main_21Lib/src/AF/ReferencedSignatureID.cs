@@ -8,7 +8,7 @@ namespace AF
   //</summary>
   [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SeqElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, "ReferencedSignatureID", "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
   [LiquidTechnologies.Runtime.Net35.SchemaFragment("\r\n  <xsd:element name=\"ReferencedSignatureID\" type=\"ReferencedSignatureIDType\"/>\r\n")]
-  public class ReferencedSignatureID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+  public class ReferencedSignatureID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
   {
 
     /// <summary>

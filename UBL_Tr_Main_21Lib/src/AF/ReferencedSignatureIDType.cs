@@ -7,7 +7,7 @@ namespace AF
   ///Class created from element ReferencedSignatureIDType
   //</summary>
   [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SeqElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, "ReferencedSignatureIDType", "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-  public class ReferencedSignatureIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+  public class ReferencedSignatureIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
   {
 
     /// <summary>

@@ -3,7 +3,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace IXSANO
+namespace ccts_cct
 {
   /// <summary>
   /// A monetary amount: a decimal value with optional currencyID and currencyCodeListVersionID

@@ -3,7 +3,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace IXSANO
+namespace ccts_cct
 {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.LocalElement, XmlObjectBase.XmlElementType.TopLevelElement, "BinaryObjectType", @"urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2", true, true, Conversions.ConversionType.xsd_base64Binary, null, false)]
   public class BinaryObjectType : XmlCommonBase, IBinaryObjectType, XmlObjectInterface, ICloneable

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace IXSANO
+namespace ccts_cct
 {
 // =================== Start XmlObject Class 'NumericType' ============================
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "NumericType", "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2", true, true, Conversions.ConversionType.type_decimal, null, false)]

@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 
-namespace IXSANO
+namespace ccts_cct
 {
   /// <summary>
   /// Picks the concrete class for an XML element from its declared type name and that type's

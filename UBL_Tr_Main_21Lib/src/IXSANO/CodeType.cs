@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using System;
 
-namespace IXSANO
+namespace ccts_cct
 {
     /// <summary>
     /// Maps this class to the XML complex type "CodeType" in the core component namespace; the text

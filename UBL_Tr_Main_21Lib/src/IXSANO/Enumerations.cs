@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 
-namespace IXSANO
+namespace ccts_cct
 {
   /// <summary>
   /// Holds no members; no enumerations are defined here.

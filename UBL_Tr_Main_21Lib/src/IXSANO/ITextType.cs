@@ -1,4 +1,4 @@
-namespace IXSANO
+namespace ccts_cct
 {
     /// <summary>
     /// Same text contract as AA, so one class can satisfy both.

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using System;
 
-namespace IXSANO
+namespace ccts_cct
 {
     /// <summary>
     /// XML complex type "IdentifierType": a string identifier with optional scheme attributes. It

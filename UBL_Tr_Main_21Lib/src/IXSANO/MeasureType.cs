@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using System;
 
-namespace IXSANO
+namespace ccts_cct
 {
     /// <summary>
     /// XML complex type "MeasureType": a decimal quantity with an optional unit code. The text

@@ -375,7 +375,7 @@ namespace udt
     /// element holds a decimal value with two optional attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ALL, XmlObjectBase.XmlElementType.ELEMENT, "AmountType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-    public class AmountType : XmlCommonBase, IAmountType,IXSANO.IAmountType
+    public class AmountType : XmlCommonBase, IAmountType,ccts_cct.IAmountType
     {
 
         /// <summary>

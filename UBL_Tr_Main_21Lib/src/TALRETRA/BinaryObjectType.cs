@@ -2,14 +2,14 @@ namespace udt
 {
 	using LiquidTechnologies.Runtime.Net35;
 	using System;
-	using IXSANO;
+	using ccts_cct;
 
 	/// <summary>
 	/// A base64Binary element value with optional attributes for format, MIME code, encoding,
 	/// character set, uri and filename.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "BinaryObjectType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.type_base64Binary, null, false)]
-	public class BinaryObjectType : UBL_Tr_Main_21Lib.XmlCommonBase, IBinaryObjectType, IXSANO.IBinaryObjectType
+	public class BinaryObjectType : UBL_Tr_Main_21Lib.XmlCommonBase, IBinaryObjectType, ccts_cct.IBinaryObjectType
 	{
 		protected System.Boolean m_IsValidFormat;
 

@@ -2,14 +2,14 @@ namespace udt
 {
 	using LiquidTechnologies.Runtime.Net35;
 	using System;
-	using IXSANO;
+	using ccts_cct;
 
 	/// <summary>
 	/// A collapsed string code value, with optional attributes describing the list, agency,
 	/// language and URIs that define it.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "CodeType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class CodeType : UBL_Tr_Main_21Lib.XmlCommonBase, ICodeType, IXSANO.ICodeType
+	public class CodeType : UBL_Tr_Main_21Lib.XmlCommonBase, ICodeType, ccts_cct.ICodeType
 	{
 		protected System.Boolean m_IsValidListID;
 

@@ -2,7 +2,7 @@ namespace udt
 {
 	using LiquidTechnologies.Runtime.Net35;
 	using System;
-	using IXSANO;
+	using ccts_cct;
 
 	/// <summary>
 	/// A date-only element value with no attributes.

@@ -11,7 +11,7 @@ namespace udt
 	///		<para>Warning: this code is generated, do not modify.</para>
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SIMPLE_CONTENT, XmlObjectBase.XmlElementType.TYPE, "GraphicType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.CT_NONE, null, false)]
-	public class GraphicType : XmlCommonBase, IXSANO.IBinaryObjectType
+	public class GraphicType : XmlCommonBase, ccts_cct.IBinaryObjectType
 	{
 
 		#region Private fields

@@ -10,7 +10,7 @@ namespace udt
 	///		<para>Warning: this code is generated, do not modify.</para>
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SIMPLE_CONTENT, XmlObjectBase.XmlElementType.TYPE, "IdentifierType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.CT_NORMALIZED_STRING, null, false)]
-	public class IdentifierType : XmlCommonBase, IIdentifierType, IXSANO.IIdentifierType
+	public class IdentifierType : XmlCommonBase, IIdentifierType, ccts_cct.IIdentifierType
 	{
 
 		#region Private fields

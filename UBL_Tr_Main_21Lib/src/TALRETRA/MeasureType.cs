@@ -10,7 +10,7 @@ namespace udt
 	///		<para>Warning: this code is generated, do not modify.</para>
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SIMPLE_CONTENT, XmlObjectBase.XmlElementType.TYPE, "MeasureType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.CT_DECIMAL, null, false)]
-	public class MeasureType : XmlCommonBase, IMeasureType, IXSANO.IMeasureType
+	public class MeasureType : XmlCommonBase, IMeasureType, ccts_cct.IMeasureType
 	{
 
 		#region Private fields

@@ -8,7 +8,7 @@ namespace udt
     /// Maps this class to the schema type "NameType"; its text content is converted as a string.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NameType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class NameType : XmlCommonBase, INameType,global::IXSANO.ITextType
+    public class NameType : XmlCommonBase, INameType,global::ccts_cct.ITextType
     {
         #region    constructor/destructor
 

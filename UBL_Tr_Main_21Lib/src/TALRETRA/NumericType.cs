@@ -8,7 +8,7 @@ namespace udt
     /// A decimal value with an optional format attribute. Unlike the other types in this set, it
     /// has no XmlObjectInfoAttribute.
     /// </summary>
-    public class NumericType : XmlCommonBase, INumericType,global::IXSANO.INumericType
+    public class NumericType : XmlCommonBase, INumericType,global::ccts_cct.INumericType
     {
         #region    constructor/destructor
 

@@ -8,7 +8,7 @@ namespace udt
     /// Maps to the schema type "PercentType"; its content is converted as a decimal.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PercentType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-    public class PercentType : XmlCommonBase, IPercentType,global::IXSANO.INumericType
+    public class PercentType : XmlCommonBase, IPercentType,global::ccts_cct.INumericType
     {
         #region    constructor/destructor
 

@@ -8,7 +8,7 @@ namespace udt
     /// Maps to the schema type "PictureType"; its content is converted as base64 binary.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PictureType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.type_base64Binary, null, false)]
-    public class PictureType : XmlCommonBase, global::IXSANO.IBinaryObjectType
+    public class PictureType : XmlCommonBase, global::ccts_cct.IBinaryObjectType
     {
         #region    constructor/destructor
 

@@ -8,7 +8,7 @@ namespace udt
     /// Maps to the schema type "QuantityType"; its content is converted as a decimal.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "QuantityType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-    public class QuantityType : XmlCommonBase, IQuantityType,global::IXSANO.IQuantityType
+    public class QuantityType : XmlCommonBase, IQuantityType,global::ccts_cct.IQuantityType
     {
         #region    constructor/destructor
 

@@ -8,7 +8,7 @@ namespace udt
     /// A decimal rate with an optional format attribute. Like NumericType, it has no
     /// XmlObjectInfoAttribute.
     /// </summary>
-    public class RateType : XmlCommonBase, IRateType,global::IXSANO.INumericType
+    public class RateType : XmlCommonBase, IRateType,global::ccts_cct.INumericType
     {
         #region    constructor/destructor
 

@@ -103,7 +103,7 @@ namespace udt
     }
 }
 
-namespace IXSANO
+namespace ccts_cct
 {
     /// <summary>
     /// Monetary amount; the decimal value is meaningful only together with CurrencyID, for example

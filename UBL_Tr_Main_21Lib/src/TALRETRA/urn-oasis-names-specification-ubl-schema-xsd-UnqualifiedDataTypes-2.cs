@@ -59,7 +59,7 @@ namespace udt
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Default, 
     "SoundType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", 
     true, true, Conversions.ConversionType.Base64Binary, null, false)]
-public class SoundType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.IBinaryObjectType
+public class SoundType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.IBinaryObjectType
 {
 	protected bool m_IsValidFormat;
 	protected string m_Format;
@@ -542,7 +542,7 @@ public class SoundType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Run
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Default, 
     "TextType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", 
     true, true, Conversions.ConversionType.String, null, false)]
-public class TextType : UBL_Tr_Main_21Lib.XmlCommonBase, ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType
+public class TextType : UBL_Tr_Main_21Lib.XmlCommonBase, ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType
 {
 	protected bool m_IsValidLanguageID;
 	protected string m_LanguageID;
@@ -853,7 +853,7 @@ public class TimeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runt
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Default, 
     "ValueType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", 
     true, true, Conversions.ConversionType.Decimal, null, false)]
-public class ValueType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.INumericType
+public class ValueType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.INumericType
 {
 	protected bool m_IsValidFormat;
 	protected string m_Format;
@@ -1036,7 +1036,7 @@ public class ValueType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Run
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Default, 
     "VideoType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", 
     true, true, Conversions.ConversionType.Base64Binary, null, false)]
-public class VideoType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.IBinaryObjectType
+public class VideoType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.IBinaryObjectType
 {
 	protected bool m_IsValidFormat;
 	protected string m_Format;

@@ -11,7 +11,7 @@ using UBL_Tr_Main_21Lib;
   {
     /// A human expression of the location of birth.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BirthplaceName", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class BirthplaceName : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable,IXSANO.ITextType
+    public class BirthplaceName : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable,ccts_cct.ITextType
     {
       /// <summary>
       /// Each optional attribute pairs a validity flag with its text; the text is only readable
@@ -189,7 +189,7 @@ using UBL_Tr_Main_21Lib;
 
     /// A name which has different semantics based on the context in which it is used.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BirthplaceNameType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class BirthplaceNameType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable,IXSANO.ITextType
+    public class BirthplaceNameType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable,ccts_cct.ITextType
     {
       /// <summary>
       /// Each optional attribute pairs a validity flag with its text; the text is only readable

@@ -11,7 +11,7 @@ using UBL_Tr_Main_21Lib;
   {
     /// A name for a building block. This is to help the user to identify the building block in a list of CBBs.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BlockName", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class BlockName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,IXSANO.ITextType
+    public class BlockName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,ccts_cct.ITextType
     {
       /// <summary>
       /// Each optional attribute pairs a validity flag with its text; the text is only readable
@@ -188,7 +188,7 @@ using UBL_Tr_Main_21Lib;
 
     /// A name which has different semantics based on the context in which it is used.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BlockNameType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class BlockNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,IXSANO.ITextType
+    public class BlockNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,ccts_cct.ITextType
     {
       /// <summary>
       /// Each optional attribute pairs a validity flag with its text; the text is only readable

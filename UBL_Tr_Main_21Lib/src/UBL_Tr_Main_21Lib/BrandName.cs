@@ -11,7 +11,7 @@ using UBL_Tr_Main_21Lib;
   {
     /// A name of the brand.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BrandName", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class BrandName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,IXSANO.ITextType
+    public class BrandName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,ccts_cct.ITextType
     {
       /// <summary>
       /// Each optional attribute pairs a validity flag with its text; the text is only readable
@@ -188,7 +188,7 @@ using UBL_Tr_Main_21Lib;
 
     /// A name which has different semantics based on the context in which it is used.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BrandNameType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class BrandNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,IXSANO.ITextType
+    public class BrandNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable,ccts_cct.ITextType
     {
       /// <summary>
       /// Each optional attribute pairs a validity flag with its text; the text is only readable

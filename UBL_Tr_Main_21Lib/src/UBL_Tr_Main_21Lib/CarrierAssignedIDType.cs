@@ -9,7 +9,7 @@ using UBL_Tr_Main_21Lib;
 		/// An identifier assigned by a carrier.
 		/// </summary> 
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.XMLOBJECT, "CarrierAssignedIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-		public class CarrierAssignedIDType : XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+		public class CarrierAssignedIDType : XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
 		{						
 			/// <summary>
 			/// Each optional attribute is a pair: a flag saying whether the attribute is present,

@@ -9,7 +9,7 @@ using UBL_Tr_Main_21Lib;
 		/// Carrier instructions to handle the delivery.
 		/// </summary> 
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.XMLOBJECT, "CarrierServiceInstructions", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-		public class CarrierServiceInstructions : XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+		public class CarrierServiceInstructions : XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 		{						
 			/// <summary>
 			/// These are the optional language attributes of the instruction text. Each has a

@@ -20,7 +20,7 @@ namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasi
                    Conversions.ConversionType.type_decimal,
                    null,
                    false)]
-   public class HumidityPercent : XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, IXSANO.INumericType
+   public class HumidityPercent : XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, ccts_cct.INumericType
    {
 #region ===> Members <===
 

@@ -16,7 +16,7 @@ using UBL_Tr_Main_21Lib;
 		/// is a string paired with a validity flag, and the getter throws until the attribute has
 		/// been set.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "OneTimeChargeTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)] public class OneTimeChargeTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.ICodeType, IXSANO.ICodeType
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "OneTimeChargeTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)] public class OneTimeChargeTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.ICodeType, ccts_cct.ICodeType
 		{
 			protected bool m_IsValidListID;
 			protected string m_ListID;

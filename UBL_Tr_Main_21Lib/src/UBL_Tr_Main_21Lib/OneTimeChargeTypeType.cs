@@ -15,7 +15,7 @@ using UBL_Tr_Main_21Lib;
 		/// Data-binding class for a text value with optional languageID and languageLocaleID
 		/// attributes. Each attribute is tracked by a flag and throws on read while unset.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "OneTimeChargeTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)] public class OneTimeChargeTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.ITextType, IXSANO.ITextType
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "OneTimeChargeTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)] public class OneTimeChargeTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.ITextType, ccts_cct.ITextType
 		{
 			protected bool m_IsValidLanguageID;
 			protected string m_LanguageID;

@@ -15,7 +15,7 @@ using UBL_Tr_Main_21Lib;
 		/// Data-binding class for an identifier value with seven optional scheme attributes. Each
 		/// attribute has a validity flag, and the getter throws until the attribute is set.
 		/// </summary>
-		public class OntologyURI : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.IIdentifierType, IXSANO.IIdentifierType
+		public class OntologyURI : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.IIdentifierType, ccts_cct.IIdentifierType
 		{
 			protected bool m_IsValidSchemeID;
 			protected string m_SchemeID;

@@ -9,7 +9,7 @@ using UBL_Tr_Main_21Lib;
 		/// a value field and a flag that says whether it is present.
 		/// </summary>
 		[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NONE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.UNDEFINED, "PerformanceMetricTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRING, null, false)]
-		public class PerformanceMetricTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
+		public class PerformanceMetricTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 		{
 			#region Local Attribute Fields
 			/// <summary>

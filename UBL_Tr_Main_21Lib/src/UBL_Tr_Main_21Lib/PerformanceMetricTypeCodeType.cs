@@ -7,7 +7,7 @@ using UBL_Tr_Main_21Lib;
 		/// Type-named twin of PerformanceMetricTypeCode, with the same fields and rules but no
 		/// element-info attribute. Its default element name is "PerformanceMetricTypeCodeType".
 		/// </summary>
-		public class PerformanceMetricTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
+		public class PerformanceMetricTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase,  LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 		{
 			#region Local Attribute Fields
 

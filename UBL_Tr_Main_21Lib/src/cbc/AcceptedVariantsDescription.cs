@@ -6,7 +6,7 @@ namespace cbc
   ///id: AcceptedVariantsDescription
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NoModel, "AcceptedVariantsDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class AcceptedVariantsDescription : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class AcceptedVariantsDescription : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     /// <summary>
     /// Each attribute is a pair of fields: the flag says whether the attribute is present, and the

@@ -5,7 +5,7 @@ namespace cbc
   /// <summary>
   ///id: AcceptedVariantsDescriptionType
   /// </summary>
-  public class AcceptedVariantsDescriptionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class AcceptedVariantsDescriptionType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     /// <summary>
     /// Same layout as the element class: each attribute has a present-flag and a value, and a value

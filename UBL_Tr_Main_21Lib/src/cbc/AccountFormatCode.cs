@@ -6,7 +6,7 @@ namespace cbc
   ///id: AccountFormatCode
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NoModel, "AccountFormatCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class AccountFormatCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+  public class AccountFormatCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
   {
     /// <summary>
     /// Nine code-list attributes, each stored as a present-flag plus a value. A value counts only

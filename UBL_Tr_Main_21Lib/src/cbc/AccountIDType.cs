@@ -10,7 +10,7 @@ namespace cbc
     /// a string plus an IsValid flag, and only attributes whose flag is true count as set.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.NotSet, "AccountIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.AsyTa, null, false)]
-    public class AccountIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class AccountIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
     {
         /// <summary>
         /// Each IsValid flag guards the string beside it: the getter throws while the flag is

@@ -10,7 +10,7 @@ namespace cbc
 	/// plus an m_IsValid flag.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Default, "AccountTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class AccountTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class AccountTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

@@ -10,7 +10,7 @@ namespace cbc
     /// string plus an IsValid flag, and the getter throws until that flag is true.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.NotSet, "AccountingCostCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.AsyTa, null, false)]
-    public class AccountingCostCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class AccountingCostCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

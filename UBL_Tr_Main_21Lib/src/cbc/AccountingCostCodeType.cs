@@ -10,7 +10,7 @@ namespace cbc
 	/// with an m_IsValid flag, and the flag alone decides whether the attribute counts as set.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Default, "AccountingCostCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class AccountingCostCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class AccountingCostCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

@@ -13,7 +13,7 @@ namespace cbc
 	/// flag that decides whether it has a value and is written.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ActualTemperatureReductionQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class ActualTemperatureReductionQuantity : XmlCommonBase, IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+	public class ActualTemperatureReductionQuantity : XmlCommonBase, IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Each string has a matching flag; the getter throws while the flag is false, whatever the

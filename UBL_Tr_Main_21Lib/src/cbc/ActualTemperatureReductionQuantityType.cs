@@ -12,7 +12,7 @@ namespace cbc
 	/// Quantity type binding with the same four flagged unit attributes; it has no XmlObjectInfo
 	/// attribute, unlike the element class.
 	/// </summary>
-	public class ActualTemperatureReductionQuantityType : XmlCommonBase, IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+	public class ActualTemperatureReductionQuantityType : XmlCommonBase, IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Each attribute string is paired with a flag; the getter throws while the flag is false.

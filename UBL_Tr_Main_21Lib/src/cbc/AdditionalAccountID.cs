@@ -7,7 +7,7 @@ namespace cbc
     /// attribute.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Unspecified, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "AdditionalAccountID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.LaxString, null, false)]
-    public class AdditionalAccountID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class AdditionalAccountID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
     {
         /// <summary>
         /// Whenever a flag is false, the paired string is meant to be "". Init and the IsValid

@@ -5,7 +5,7 @@ namespace cbc
     /// tracked by IsValid flags.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Unspecified, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "AdditionalConditions", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.LaxString, null, false)]
-    public class AdditionalConditions : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class AdditionalConditions : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
         /// <summary>
         /// Whenever a flag is false, the paired string is meant to be "". Init and the IsValid

@@ -7,7 +7,7 @@ namespace cbc {
 /// the code list, and its text content is PrimitiveValue.
 /// </summary>
 [XmlObjectInfoAttribute (XmlElementGroupType.None, XmlElementType.None, "AdjustmentReasonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ClosedEnum, null,  false)]
-  public class AdjustmentReasonCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+  public class AdjustmentReasonCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
   {
     protected bool m_IsValidListID;
     protected string m_ListID;
@@ -468,7 +468,7 @@ namespace cbc {
   /// name differs. Any change to one class should be made in both.
   /// </summary>
   [XmlObjectInfoAttribute (XmlElementGroupType.None, XmlElementType.None, "AdjustmentReasonCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ClosedEnum, null,  false)]
-  public class AdjustmentReasonCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+  public class AdjustmentReasonCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
   {
     protected bool m_IsValidListID;
     protected string m_ListID;

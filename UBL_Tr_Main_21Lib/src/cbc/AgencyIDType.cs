@@ -4,7 +4,7 @@ namespace cbc {
 	/// type : adhoc
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "AgencyIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-	public class AgencyIDType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class AgencyIDType : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// The element name defaults to the type name; the other constructor lets the same type be

@@ -8,7 +8,7 @@ namespace cbc {
 	/// attribute is tracked by its flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AirFlowPercent", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_decimal, null, false)]
-	public class AirFlowPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.INumericType {
+	public class AirFlowPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.INumericType {
 		#region Class fields
 
 		// INSTANCE FIELDS

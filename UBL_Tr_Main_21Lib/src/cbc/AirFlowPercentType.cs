@@ -6,7 +6,7 @@ namespace cbc {
 	/// <summary>
 	/// Has the same members and rules as AirFlowPercent. Its default element name is the type name.
 	/// </summary>
-	public class AirFlowPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.INumericType {
+	public class AirFlowPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.INumericType {
 		#region Class fields
 
 		// INSTANCE FIELDS

@@ -14,7 +14,7 @@ namespace cbc
 	/// <para>must have a listName attribute.</para>
 	/// </summary>
 	[XmlObjectInfo(XmlElementGroupType.Element, XmlElementType.Unknown, "AllowanceChargeReasonCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class AllowanceChargeReasonCodeType: XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class AllowanceChargeReasonCodeType: XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional attribute is a pair: the string holds the value and the flag records

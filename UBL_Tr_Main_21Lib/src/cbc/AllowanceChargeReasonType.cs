@@ -14,7 +14,7 @@ namespace cbc
 	/// <para>length must be between 1 and null.</para>
 	/// </summary>
 	[XmlObjectInfo(XmlElementGroupType.Element, XmlElementType.Unknown, "AllowanceChargeReasonType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class AllowanceChargeReasonType: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+	public class AllowanceChargeReasonType: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Each language attribute is a value with a presence flag. A false flag makes the getter

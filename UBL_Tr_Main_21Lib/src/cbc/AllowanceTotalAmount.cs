@@ -14,7 +14,7 @@ namespace cbc
 	/// <para>maximum 2 fractional digits</para>
 	/// </summary>
 	[XmlObjectInfo(XmlElementGroupType.Element, XmlElementType.Unknown, "AllowanceTotalAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class AllowanceTotalAmount: XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+	public class AllowanceTotalAmount: XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType
 	{
 		/// <summary>
 		/// The currency attributes follow the same rule of a value plus a presence flag. An amount

@@ -13,7 +13,7 @@ namespace cbc
 	/// <para>Total of allowance amounts, without VAT, in an Invoice as an amount type.  The scheme data is the currency of amounts.</para>
 	/// </summary>
 	[XmlObjectInfo(XmlElementGroupType.Element, XmlElementType.Unknown, "AllowanceTotalAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class AllowanceTotalAmountType: XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+	public class AllowanceTotalAmountType: XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType
 	{
 		/// <summary>
 		/// These fields have the same layout as AllowanceTotalAmount: a currency and a code list

@@ -7,7 +7,7 @@ namespace cbc {
     /// element from it's owning XmlDocument.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.kGROUP_ELEMENT, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.kELEMENT_COMPLEXTYPE, "AltitudeMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.kConversionFlagXsiDecimal, null, false)]
-    public class AltitudeMeasure: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IMeasureType {
+    public class AltitudeMeasure: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IMeasureType {
         
         //Internal Data Members
         protected bool m_IsValidUnitCode;

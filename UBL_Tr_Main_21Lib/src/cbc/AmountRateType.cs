@@ -7,7 +7,7 @@ namespace cbc {
     /// element from it's owning XmlDocument.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.kGROUP_ELEMENT, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.kELEMENT_COMPLEXTYPE, "AmountRateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.kConversionFlagXsiDecimal, null, false)]
-    public class AmountRateType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.INumericType {
+    public class AmountRateType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.INumericType {
         
         //Internal Data Members
         protected bool m_IsValidFormat;

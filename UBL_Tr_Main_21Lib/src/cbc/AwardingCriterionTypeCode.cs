@@ -11,7 +11,7 @@ namespace cbc
 	/// 
     /// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AwardingCriterionTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class AwardingCriterionTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class AwardingCriterionTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each attribute is a pair: a validity flag and a value. The flag alone decides whether

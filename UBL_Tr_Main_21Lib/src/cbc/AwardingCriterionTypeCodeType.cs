@@ -10,7 +10,7 @@ namespace cbc
 	/// element type representation (&lt;AwardingCriterionTypeCodeType listAgencyID="" listAgencyName="" listID="" listName="" listSchemeURI="" listURI="" listVersionID="" languageID="" name=""&gt; ... &lt;/AwardingCriterionTypeCodeType&gt;).
 	/// 
     /// </summary>
-	public class AwardingCriterionTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class AwardingCriterionTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// This class mirrors AwardingCriterionTypeCode field for field. Each attribute is a

@@ -11,7 +11,7 @@ namespace cbc
 	/// a validity flag.
 	/// </summary>
 	[BB.XmlObjectInfo(BB.XmlObjectBase.XmlElementGroupType.None, BB.XmlObjectBase.XmlElementType.None, "AwardingMethodTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, BB.Conversions.ConversionType.String, null, false)]
-	public class AwardingMethodTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, BB.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class AwardingMethodTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, BB.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		protected bool	m_IsValidListID;
 		protected string	m_ListID;

@@ -10,7 +10,7 @@ namespace cbc
 	/// kept in step when attributes change.
 	/// </summary>
 	[BB.XmlObjectInfo(BB.XmlObjectBase.XmlElementGroupType.None, BB.XmlObjectBase.XmlElementType.None, "AwardingMethodTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, BB.Conversions.ConversionType.String, null, false)]
-	public class AwardingMethodTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, BB.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class AwardingMethodTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, BB.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		protected bool	m_IsValidListID;
 		protected string	m_ListID;

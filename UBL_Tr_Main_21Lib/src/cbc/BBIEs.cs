@@ -14,7 +14,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
         XmlObjectBase.XmlElementType.Element, "CommentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
         true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CommentType: XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CommentType: XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         #region Constructor methods
         public CommentType()
@@ -248,7 +248,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
         XmlObjectBase.XmlElementType.Element, "CommodityCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
         true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CommodityCode: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CommodityCode: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         #region Constructor methods
         public CommodityCode()
@@ -805,7 +805,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
         XmlObjectBase.XmlElementType.Element, "CommodityCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
         true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CommodityCodeType: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CommodityCodeType: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         #region Constructor methods
         public CommodityCodeType()

@@ -9,7 +9,7 @@ namespace cbc
 	/// a stored value plus a flag saying whether it is present.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "BackorderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-	public class BackorderQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class BackorderQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		public BackorderQuantity()
 		{

@@ -12,7 +12,7 @@ namespace cbc
 		/// </summary>
 		[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Local, "BalanceAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true, true, ConversionType.Decimal, null, false )]
-		public class BalanceAmount: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+		public class BalanceAmount: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType
 		{
 			/// <summary>
 			/// A false flag means the attribute is absent. The CurrencyID getter throws until the

@@ -11,7 +11,7 @@ namespace cbc
 		/// </summary>
 		[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Local, "BalanceAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true, true, ConversionType.Decimal, null, false )]
-		public class BalanceAmountType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+		public class BalanceAmountType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType
 		{
 			/// <summary>
 			/// A false flag means absent. The matching getter throws until the flag is true.

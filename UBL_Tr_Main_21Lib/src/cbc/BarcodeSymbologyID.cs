@@ -11,7 +11,7 @@ namespace cbc
 		/// </summary>
 		[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Local, "BarcodeSymbologyID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true, true, ConversionType.String, null, false )]
-		public class BarcodeSymbologyID: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+		public class BarcodeSymbologyID: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
 		{
 			/// <summary>
 			/// Each string is paired with a flag. A false flag means the attribute is absent,

@@ -10,7 +10,7 @@ namespace cbc
   /// IsValid flag, and the flag, not the string, decides whether the attribute is set.
   /// </summary>
   public class BarcodeSymbologyIDType : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IIdentifierType
-    , IXSANO.IIdentifierType
+    , ccts_cct.IIdentifierType
   {
     
     protected bool                m_IsValidSchemeID;

@@ -11,7 +11,7 @@ namespace cbc
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Singleton, "BaseAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
   public class BaseAmount : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IAmountType
-    , IXSANO.IAmountType
+    , ccts_cct.IAmountType
   {
     
     protected bool              m_IsValidCurrencyID;

@@ -11,7 +11,7 @@ namespace cbc
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Singleton, "BaseQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
   public class BaseQuantity : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IQuantityType
-    , IXSANO.IQuantityType
+    , ccts_cct.IQuantityType
   {
     
     protected bool              m_IsValidUnitCode;

@@ -5,7 +5,7 @@ namespace cbc {
 	/// plus collapsed unit code and list version attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BaseUnitMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class BaseUnitMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType {
+	public class BaseUnitMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType {
 
 		#region Property Backing Values
 

@@ -6,7 +6,7 @@ namespace cbc
 {
      // Contains the definition of the BrokerAssignedID object type. 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "BrokerAssignedID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class BrokerAssignedID: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class BrokerAssignedID: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 
 		//Constructor
@@ -400,7 +400,7 @@ namespace cbc
 
 	 // Contains the definition of the BrokerAssignedIDType object type. 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "BrokerAssignedIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class BrokerAssignedIDType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class BrokerAssignedIDType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 
 		//Constructor

@@ -6,7 +6,7 @@ namespace cbc
 {
      // Contains the definition of the BudgetYearNumeric object type. 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "BudgetYearNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-	public class BudgetYearNumeric: UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, IXSANO.INumericType
+	public class BudgetYearNumeric: UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, ccts_cct.INumericType
 	{
 
 		//Constructor
@@ -120,7 +120,7 @@ namespace cbc
 
 	 // Contains the definition of the BudgetYearNumericType object type. 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "BudgetYearNumericType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-	public class BudgetYearNumericType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, IXSANO.INumericType
+	public class BudgetYearNumericType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, ccts_cct.INumericType
 	{
 
 		//Constructor

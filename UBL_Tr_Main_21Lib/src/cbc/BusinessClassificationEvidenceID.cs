@@ -8,7 +8,7 @@ namespace cbc {
     
     /// <summary>To identify linked evidence objects (for example, code lists) based on external sources.</summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BusinessClassificationEvidenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NonPrimitive, null, false)]
-    public class BusinessClassificationEvidenceID : XmlCommonBase, IIdentifierType, IXSANO.IIdentifierType
+    public class BusinessClassificationEvidenceID : XmlCommonBase, IIdentifierType, ccts_cct.IIdentifierType
     {
         /// <summary>Idetnifies a scheme.</summary>
         protected bool m_IsValidSchemeID;

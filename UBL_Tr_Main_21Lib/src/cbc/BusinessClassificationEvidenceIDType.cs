@@ -8,7 +8,7 @@ namespace cbc {
     
     /// <summary>A type for identifying an object. An identifier is explicitly assigned to an object by the issuing agency.</summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BusinessClassificationEvidenceIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NonPrimitive, null, false)]
-    public class BusinessClassificationEvidenceIDType : XmlCommonBase, IIdentifierType, IXSANO.IIdentifierType
+    public class BusinessClassificationEvidenceIDType : XmlCommonBase, IIdentifierType, ccts_cct.IIdentifierType
     {
         /// <summary>Identifies the identification scheme identifier of the identifier.</summary>
         protected bool m_IsValidSchemeID;

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 
 #pragma warning disable 109
@@ -12,7 +12,7 @@ namespace cbc
 	/// whether it can be read.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NotAnElement, "BusinessIdentityEvidenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlString, null, false)]
-	public class BusinessIdentityEvidenceID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class BusinessIdentityEvidenceID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		public BusinessIdentityEvidenceID()
 		{

@@ -13,7 +13,7 @@ namespace cbc
 	/// seven scheme attributes follow the same flag rules.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "BuyerProfileURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class BuyerProfileURIType : XmlCommonBase, udt.IIdentifierType , XmlObjectInterface, System.ICloneable , IXSANO.IIdentifierType 
+	public class BuyerProfileURIType : XmlCommonBase, udt.IIdentifierType , XmlObjectInterface, System.ICloneable , ccts_cct.IIdentifierType 
 	{
 
 

@@ -43,7 +43,7 @@ namespace cbc
  	 * </pre>
      */
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProfileStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class ProfileStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class ProfileStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         protected bool			        m_IsValidListID;
         protected string		        m_ListID;
@@ -645,7 +645,7 @@ namespace cbc
  	 * </pre>
      */
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProgressPercent", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-    public class ProgressPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, IXSANO.INumericType
+    public class ProgressPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, ccts_cct.INumericType
     {
         protected bool			        m_IsValidFormat;
         protected string		        m_Format;
@@ -801,7 +801,7 @@ namespace cbc
  	 * </pre>
      */
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProgressPercentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-    public class ProgressPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, IXSANO.INumericType
+    public class ProgressPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, ccts_cct.INumericType
     {
         protected bool			        m_IsValidFormat;
         protected string		        m_Format;

@@ -4,7 +4,7 @@ namespace cbc
 	///Generated from complex element [urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2]CV2ID
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "CV2ID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CTString, null, false)]
-	public class CV2ID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+	public class CV2ID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

@@ -10,7 +10,7 @@ namespace cbc
 	/// optional code-list attributes that each have their own validity flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CalculationExpressionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class CalculationExpressionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class CalculationExpressionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		public CalculationExpressionCode()
 		{

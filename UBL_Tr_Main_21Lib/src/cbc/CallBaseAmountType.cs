@@ -10,7 +10,7 @@ namespace cbc
     /// string with a validity flag, so "absent" is tracked apart from "empty".
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallBaseAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class CallBaseAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class CallBaseAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         protected bool m_IsValidCurrencyID = false;
         protected string m_CurrencyID;

@@ -10,7 +10,7 @@ namespace cbc
     /// attributes. Each attribute is guarded by a validity flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CallExtensionAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class CallExtensionAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class CallExtensionAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         protected bool m_IsValidCurrencyID = false;
         protected string m_CurrencyID;

@@ -9,7 +9,7 @@ namespace cbc
     /// Decimal amount with two optional attributes, each tracked by its own validity flag. It
     /// carries no XmlObjectInfo attribute, unlike the other amount classes.
     /// </summary>
-    public class CallExtensionAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class CallExtensionAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         protected bool m_IsValidCurrencyID = false;
         protected string m_CurrencyID;

@@ -10,7 +10,7 @@ namespace cbc
     /// guarded by a validity flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CancellationNote", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class CancellationNote : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CancellationNote : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID = false;
         protected string m_LanguageID;

@@ -10,7 +10,7 @@ namespace cbc
     /// shape as CancellationNote under another element name.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unspecified, "CancellationNoteType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class CancellationNoteType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CancellationNoteType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID = false;
         protected string m_LanguageID;

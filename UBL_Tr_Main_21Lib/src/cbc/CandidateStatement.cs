@@ -7,7 +7,7 @@ namespace cbc
     ///  A text value that represent a legal statement concerning liabilities or responsibilities. Fo example, a template below the corporate documentation of a financial institution stating their legal liability under different constraints (also called limitation of liabilities).
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unspecified, "CandidateStatement", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CandidateStatement : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CandidateStatement : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
 
         #region Member Variables

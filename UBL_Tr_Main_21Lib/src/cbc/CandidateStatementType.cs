@@ -7,7 +7,7 @@ namespace cbc
     ///  Text that represents a statement which may be attached to a document for legal purposes describing liability.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unspecified, "CandidateStatementType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CandidateStatementType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CandidateStatementType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
 
         #region Member Variables

@@ -7,7 +7,7 @@ namespace cbc
     ///  An algorithm applied to the XML Signature element containing either a processing instruction, and identified by a URI, or a process that is performed prior to the signature calculation.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unspecified, "CanonicalizationMethod", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CanonicalizationMethod : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CanonicalizationMethod : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
 
         #region Member Variables

@@ -7,7 +7,7 @@ namespace cbc
     ///  An algorithm applied to the XML Signature element to select the method to be applied to the XML signature.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unspecified, "CanonicalizationMethodType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CanonicalizationMethodType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CanonicalizationMethodType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
 
         #region Member Variables

@@ -116,7 +116,7 @@ namespace cbc
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal,
 			"CapabilityTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true, true, Conversions.ConversionType.String, null, false)]
-		public class	CapabilityTypeCodeType	: XmlCommonBase , udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+		public class	CapabilityTypeCodeType	: XmlCommonBase , udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 		{
 
 			#region Constructors and Init

@@ -14,7 +14,7 @@ namespace cbc
 	/// decides whether the attribute is present.
 	/// </summary>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "CardChipCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-	public class CardChipCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class CardChipCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 

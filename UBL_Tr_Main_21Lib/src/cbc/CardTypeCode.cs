@@ -15,7 +15,7 @@ using UBL_Tr_Main_21Lib;
 
 using udt;
 
-using IXSANO;
+using ccts_cct;
 
 #endregion
 
@@ -31,7 +31,7 @@ namespace cbc
 // </remarks>
 
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CardTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (ConversionType)23, null, false)]
-public class CardTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class CardTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
 		/// <summary>
 		/// Sets the default element name before Init, so a clone or an instance made with the other

@@ -15,7 +15,7 @@ using UBL_Tr_Main_21Lib;
 
 using udt;
 
-using IXSANO;
+using ccts_cct;
 
 #endregion
 
@@ -26,7 +26,7 @@ namespace cbc
 /// Base class for element CardTypeCode<br />
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CardTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (ConversionType)23, null, false)]
-public class CardTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class CardTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
 
 		/// <summary>

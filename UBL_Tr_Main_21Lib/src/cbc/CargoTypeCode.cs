@@ -7,7 +7,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 
 namespace cbc
@@ -17,7 +17,7 @@ namespace cbc
 	/// kept as a string and a flag saying whether it is set.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CargoTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-	public class CargoTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class CargoTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		// Attribute local variable declarations.
 		protected bool m_IsValidListID;

@@ -7,7 +7,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 
 namespace cbc
@@ -17,7 +17,7 @@ namespace cbc
 	/// default element name is different.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CargoTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-	public class CargoTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class CargoTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		// Attribute local variable declarations.
 		protected bool m_IsValidListID;

@@ -8,7 +8,7 @@ namespace cbc
     /// Carries a text value plus two optional attributes, languageID and languageLocaleID, each
     /// paired with a flag that says whether it is present.
     /// </summary>
-    public class CarrierServiceInstructionsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class CarrierServiceInstructionsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

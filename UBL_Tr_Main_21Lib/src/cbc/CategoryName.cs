@@ -9,7 +9,7 @@ namespace cbc
     /// a validity flag that controls whether it can be read.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.particle, XmlObjectBase.XmlElementType.element, "CategoryName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.@string, null, false)]
-    public class CategoryName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class CategoryName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

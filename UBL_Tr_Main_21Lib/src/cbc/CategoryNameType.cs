@@ -9,7 +9,7 @@ namespace cbc
     /// CategoryNameType.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.particle, XmlObjectBase.XmlElementType.element, "CategoryNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.@string, null, false)]
-    public class CategoryNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class CategoryNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

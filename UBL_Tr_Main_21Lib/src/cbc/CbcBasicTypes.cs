@@ -11,7 +11,7 @@ namespace cbc
    /// separately in PrimitiveValue.
    /// </summary>
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "PaymentCurrencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-   public class PaymentCurrencyCode : XmlCommonBase, udt.ICodeType, System.ICloneable, XmlObjectInterface, IXSANO.ICodeType
+   public class PaymentCurrencyCode : XmlCommonBase, udt.ICodeType, System.ICloneable, XmlObjectInterface, ccts_cct.ICodeType
    {
       protected bool m_IsValidListID;
       protected string m_ListID;
@@ -308,7 +308,7 @@ namespace cbc
    /// This has the same members and rules as PaymentCurrencyCode. It has no XmlObjectInfo
    /// attribute, and its default element name is "PaymentCurrencyCodeType".
    /// </summary>
-   public class PaymentCurrencyCodeType : XmlCommonBase, udt.ICodeType, System.ICloneable, XmlObjectInterface, IXSANO.ICodeType
+   public class PaymentCurrencyCodeType : XmlCommonBase, udt.ICodeType, System.ICloneable, XmlObjectInterface, ccts_cct.ICodeType
    {
       protected bool m_IsValidListID;
       protected string m_ListID;
@@ -575,7 +575,7 @@ namespace cbc
    /// code elements, its text keeps whitespace.
    /// </summary>
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "PaymentDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-   public class PaymentDescription : XmlCommonBase, udt.ITextType, System.ICloneable, XmlObjectInterface, IXSANO.ITextType
+   public class PaymentDescription : XmlCommonBase, udt.ITextType, System.ICloneable, XmlObjectInterface, ccts_cct.ITextType
    {
       protected bool m_IsValidLanguageID;
       protected string m_LanguageID;

@@ -1,7 +1,7 @@
 using System;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc {
 	/// <summary>
@@ -9,7 +9,7 @@ namespace cbc {
 	/// content is read and written as a plain string.
 	/// </summary>
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "RailCarID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.TString, null, false)]
-	public class RailCarID: XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType, System.ICloneable {
+	public class RailCarID: XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType, System.ICloneable {
 	
 		/// <summary>
 		/// Each attribute keeps a flag beside its string, so an attribute set to "" can still be
@@ -397,7 +397,7 @@ namespace cbc {
 	/// Same fields and rules as RailCarID, but with no element attribute; the default element name
 	/// is RailCarIDType.
 	/// </summary>
-	public class RailCarIDType: XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType, System.ICloneable {
+	public class RailCarIDType: XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType, System.ICloneable {
 	
 		protected bool		m_IsValidSchemeID;
 		protected string		m_SchemeID;

@@ -15,7 +15,7 @@ namespace cbc
     /// IsValid flag that records whether it is present.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SingleElement, XmlObjectBase.XmlElementType.Field, "CertificateTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false ) ]
-	public class CertificateTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable,  IXSANO.ICodeType
+	public class CertificateTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable,  ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each attribute below has a value field and a flag. The value is readable only while its

@@ -15,7 +15,7 @@ namespace cbc
     /// differs.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SingleElement, XmlObjectBase.XmlElementType.Field, "CertificateTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false ) ]
-	public class CertificateTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable,  IXSANO.ICodeType
+	public class CertificateTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable,  ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Every attribute value is paired with a presence flag. The getter throws while the flag

@@ -14,7 +14,7 @@ namespace cbc
     /// are languageID and languageLocaleID.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SingleElement, XmlObjectBase.XmlElementType.Field, "CertificateTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false ) ]
-	public class CertificateTypeType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable,  IXSANO.ITextType
+	public class CertificateTypeType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable,  ccts_cct.ITextType
 	{
 		/// <summary>
 		/// The getter throws unless the flag is true. The flag starts false.

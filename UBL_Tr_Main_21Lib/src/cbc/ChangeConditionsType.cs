@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Primitive, "ChangeConditionsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlToken, null, false)]
-	public class ChangeConditionsType: XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+	public class ChangeConditionsType: XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
 		public ChangeConditionsType() {
 			_elementName = "ChangeConditionsType";
 			Init();

@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-    public class Channel : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class Channel : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         public Channel()
         {

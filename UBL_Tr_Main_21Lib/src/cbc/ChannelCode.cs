@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Primitive, "ChannelCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XmlToken, null, false)]
-	public class ChannelCode: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+	public class ChannelCode: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
 		public ChannelCode() {
 			_elementName = "ChannelCode";
 			Init();

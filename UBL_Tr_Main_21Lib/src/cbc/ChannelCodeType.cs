@@ -14,7 +14,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "ChannelCodeType", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
 	public class ChannelCodeType: XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable,
-		IXSANO.ICodeType
+		ccts_cct.ICodeType
 	{
 		/*===== Attribute listID =====*/
 		protected bool m_IsValidListID;

@@ -13,7 +13,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "ChannelType", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
 	public class ChannelType: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable,
-		IXSANO.ITextType
+		ccts_cct.ITextType
 	{
 		/*===== Attribute languageID =====*/
 		protected bool m_IsValidLanguageID;

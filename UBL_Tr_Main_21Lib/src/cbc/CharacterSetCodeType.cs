@@ -8,7 +8,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc {
 	// This typed element restricts the more general 'cbc::CodeType' complex type
 	[ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Element, "CharacterSetCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false) ]
-	public class CharacterSetCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType 
+	public class CharacterSetCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType 
 	{
 	    protected bool m_IsValidListID; 
 	    protected string m_ListID; 

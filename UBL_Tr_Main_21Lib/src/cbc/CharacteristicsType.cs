@@ -14,7 +14,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "CharacteristicsType", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
 	public class CharacteristicsType: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable,
-		IXSANO.ITextType
+		ccts_cct.ITextType
 	{
 		/*===== Attribute languageID =====*/
 		protected bool m_IsValidLanguageID;

@@ -10,7 +10,7 @@ namespace cbc
 	/// attribute has a flag saying whether it is present.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "ChargeTotalAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NONE, null, false)]
-	public class ChargeTotalAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable ,IXSANO.IAmountType
+	public class ChargeTotalAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable ,ccts_cct.IAmountType
 	{
 		#region Attribute Support
 

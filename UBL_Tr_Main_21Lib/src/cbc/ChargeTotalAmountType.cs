@@ -9,7 +9,7 @@ namespace cbc
 	/// Only the default element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "ChargeTotalAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NONE, null, false)]
-	public class ChargeTotalAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable ,IXSANO.IAmountType
+	public class ChargeTotalAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable ,ccts_cct.IAmountType
 	{
 		#region Attribute Support
 

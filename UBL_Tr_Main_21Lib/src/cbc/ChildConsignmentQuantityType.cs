@@ -9,7 +9,7 @@ namespace cbc
 	/// ChildConsignmentQuantity. Only the default element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "ChildConsignmentQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NONE, null, false)]
-	public class ChildConsignmentQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable ,IXSANO.IQuantityType
+	public class ChildConsignmentQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable ,ccts_cct.IQuantityType
 	{
 		#region Attribute Support
 

@@ -31,7 +31,7 @@ namespace cbc
     /// </list>
     /// </remarks>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "ChipApplicationID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ChipApplicationID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ChipApplicationID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         /// <summary>Constructor which sets the Liquid Technologies element name to ChipApplicationID</summary>
         public ChipApplicationID()

@@ -31,7 +31,7 @@ namespace cbc
     /// </list>
     /// </remarks>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "ChipApplicationIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ChipApplicationIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ChipApplicationIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         /// <summary>Constructor which sets the Liquid Technologies element name to ChipApplicationIDType</summary>
         public ChipApplicationIDType()

@@ -31,7 +31,7 @@ namespace cbc
     /// </list>
     /// </remarks>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "CityName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class CityName : XmlCommonBase, udt.INameType, IXSANO.ITextType
+    public class CityName : XmlCommonBase, udt.INameType, ccts_cct.ITextType
     {
         /// <summary>Constructor which sets the Liquid Technologies element name to CityName</summary>
         public CityName()

@@ -19,7 +19,7 @@ namespace cbc {
 /// </summary>
  
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CitySubdivisionNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-public class CitySubdivisionNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+public class CitySubdivisionNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 {
     /// <summary>
     /// The flag, not the string, records whether the languageID attribute is present. An empty

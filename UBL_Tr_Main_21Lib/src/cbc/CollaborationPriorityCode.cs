@@ -9,7 +9,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CollaborationPriorityCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ConvertToString, null, false)]
 
-	public class CollaborationPriorityCode : XmlCommonBase , udt.ICodeType, IXSANO.ICodeType
+	public class CollaborationPriorityCode : XmlCommonBase , udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

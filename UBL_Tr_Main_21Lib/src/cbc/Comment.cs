@@ -7,7 +7,7 @@ namespace cbc
 	/// Holds free text with an optional language and locale, each kept as a value plus a validity
 	/// flag.
 	/// </summary>
-	public class Comment : XmlCommonBase , udt.ITextType, IXSANO.ITextType
+	public class Comment : XmlCommonBase , udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -11,7 +11,7 @@ namespace cbc {
     /// <para>Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.ValueOnly, "ConsumerUnitQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-    public class ConsumerUnitQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType {
+    public class ConsumerUnitQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType {
         // UnitCode
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;
@@ -251,7 +251,7 @@ namespace cbc {
     /// <para>Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.ValueOnly, "ConsumptionEnergyQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-    public class ConsumptionEnergyQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType {
+    public class ConsumptionEnergyQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType {
         // UnitCode
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;
@@ -475,7 +475,7 @@ namespace cbc {
     /// <para>Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2</para>
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.ValueOnly, "ConsumptionEnergyQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-    public class ConsumptionEnergyQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType {
+    public class ConsumptionEnergyQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType {
         // UnitCode
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

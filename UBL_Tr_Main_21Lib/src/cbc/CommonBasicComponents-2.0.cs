@@ -7,7 +7,7 @@ namespace cbc
 	/// A list of values indicating the current status of the application response.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApplicationStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ClearType, null, false)] 
-	public class ApplicationStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class ApplicationStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 	
 		// Fields
@@ -546,7 +546,7 @@ namespace cbc
     /// A text value indicating whether an approval decision was taken.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApprovalStatus", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ClearType, null, false)] 
-    public class ApprovalStatus : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class ApprovalStatus : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
     
         // Fields
@@ -699,7 +699,7 @@ namespace cbc
     /// A text value indicating whether an approval decision was taken.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element,XmlObjectBase.XmlElementType.Class,"ApprovalStatusType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,  Conversions.ConversionType.ClearType, null, false)] 
-    public class ApprovalStatusType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class ApprovalStatusType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
     
         // Fields

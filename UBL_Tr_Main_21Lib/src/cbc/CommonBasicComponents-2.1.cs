@@ -4,7 +4,7 @@ namespace cbc
     ///PrimaryAccountNumberID element
     ///</summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "PrimaryAccountNumberID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public  class PrimaryAccountNumberID : UBL_Tr_Main_21Lib.XmlCommonBase ,  udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,  IXSANO.IIdentifierType 
+    public  class PrimaryAccountNumberID : UBL_Tr_Main_21Lib.XmlCommonBase ,  udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,  ccts_cct.IIdentifierType 
     {
         /// <summary>
         ///Records whether the schemeID attribute is valid
@@ -527,7 +527,7 @@ namespace cbc
     /// <summary>
     ///PrimaryAccountNumberIDType
     ///</summary>
-    public  class PrimaryAccountNumberIDType : UBL_Tr_Main_21Lib.XmlCommonBase ,  udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,  IXSANO.IIdentifierType 
+    public  class PrimaryAccountNumberIDType : UBL_Tr_Main_21Lib.XmlCommonBase ,  udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,  ccts_cct.IIdentifierType 
     {
         /// <summary>
         ///Records whether the schemeID attribute is valid
@@ -1015,7 +1015,7 @@ namespace cbc
     ///PrintQualifier element
     ///</summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "PrintQualifier", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public  class PrintQualifier : UBL_Tr_Main_21Lib.XmlCommonBase ,  udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,  IXSANO.ITextType 
+    public  class PrintQualifier : UBL_Tr_Main_21Lib.XmlCommonBase ,  udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable,  ccts_cct.ITextType 
     {
         /// <summary>
         ///Records whether the languageID attribute is valid

@@ -11,7 +11,7 @@ namespace cbc
 /// present, so an empty string and an absent attribute stay distinct.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE,XmlObjectBase.XmlElementType.NONE,"ReceivedQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class ReceivedQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+public class ReceivedQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
 {
 
 	//Variables
@@ -277,7 +277,7 @@ public class ReceivedQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectI
 /// attributes, each with a presence flag.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE,XmlObjectBase.XmlElementType.NONE,"ReceivedTenderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class ReceivedTenderQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+public class ReceivedTenderQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
 {
 
 	//Variables
@@ -510,7 +510,7 @@ public class ReceivedTenderQuantity : XmlCommonBase, udt.IQuantityType, XmlObjec
 /// Quantity type with the same fields and rules as ReceivedQuantityType: a decimal amount and four
 /// optional unit attributes.
 /// </summary>
-public class ReceivedTenderQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+public class ReceivedTenderQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
 {
 
 	//Variables
@@ -743,7 +743,7 @@ public class ReceivedTenderQuantityType : XmlCommonBase, udt.IQuantityType, XmlO
 /// Free text with two optional language attributes, in the CommonBasicComponents-2 namespace.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE,XmlObjectBase.XmlElementType.NONE,"Reference", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class Reference : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+public class Reference : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 {
 
 	//Variables

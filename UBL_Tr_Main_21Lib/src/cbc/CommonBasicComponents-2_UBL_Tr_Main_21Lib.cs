@@ -9,7 +9,7 @@ namespace cbc {
 	/// carries its own presence flag, and that flag decides whether the attribute can be read.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MinimumInventoryQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class MinimumInventoryQuantityType : XmlCommonBase, IQuantityType, IXSANO.IQuantityType {
+	public class MinimumInventoryQuantityType : XmlCommonBase, IQuantityType, ccts_cct.IQuantityType {
 
 		/// <summary>
 		/// The element name defaults to the type name. Use the other constructor when the same type
@@ -219,7 +219,7 @@ namespace cbc {
 	/// while that flag is false.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MinimumMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class MinimumMeasure : XmlCommonBase, IMeasureType, IXSANO.IMeasureType {
+	public class MinimumMeasure : XmlCommonBase, IMeasureType, ccts_cct.IMeasureType {
 
 		public MinimumMeasure() {
 			_elementName = "MinimumMeasure";
@@ -346,7 +346,7 @@ namespace cbc {
 	/// same presence rules.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MinimumMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class MinimumMeasureType : XmlCommonBase, IMeasureType, IXSANO.IMeasureType {
+	public class MinimumMeasureType : XmlCommonBase, IMeasureType, ccts_cct.IMeasureType {
 
 		public MinimumMeasureType() {
 			_elementName = "MinimumMeasureType";
@@ -465,7 +465,7 @@ namespace cbc {
 	/// own presence flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MinimumNumberNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class MinimumNumberNumeric : XmlCommonBase, INumericType, IXSANO.INumericType {
+	public class MinimumNumberNumeric : XmlCommonBase, INumericType, ccts_cct.INumericType {
 
 		public MinimumNumberNumeric() {
 			_elementName = "MinimumNumberNumeric";
@@ -553,7 +553,7 @@ namespace cbc {
 	/// decimal value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MinimumNumberNumericType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class MinimumNumberNumericType : XmlCommonBase, INumericType, IXSANO.INumericType {
+	public class MinimumNumberNumericType : XmlCommonBase, INumericType, ccts_cct.INumericType {
 
 		public MinimumNumberNumericType() {
 			_elementName = "MinimumNumberNumericType";
@@ -639,7 +639,7 @@ namespace cbc {
 	/// four optional unit attributes, each with its own presence flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MinimumOrderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class MinimumOrderQuantity : XmlCommonBase, IQuantityType, IXSANO.IQuantityType {
+	public class MinimumOrderQuantity : XmlCommonBase, IQuantityType, ccts_cct.IQuantityType {
 
 		public MinimumOrderQuantity() {
 			_elementName = "MinimumOrderQuantity";

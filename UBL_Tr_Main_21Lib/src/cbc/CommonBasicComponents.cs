@@ -8,7 +8,7 @@ namespace cbc {
     /// attribute pairs a value with a flag that says whether it is emitted.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "DutyType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsString, null, false)]
-    public class DutyType : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class DutyType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         public DutyType() {
             _elementName = "DutyType";
             // The element name is fixed before Init runs. The parameterless form uses the type's
@@ -328,7 +328,7 @@ namespace cbc {
     /// validity flag, and only flagged attributes count as present.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.NotSet, XmlElementType.InstancePI, "EconomicOperatorRegistryURI", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsString, null, false)]
-    public class EconomicOperatorRegistryURI : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+    public class EconomicOperatorRegistryURI : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
         public EconomicOperatorRegistryURI() {
             _elementName = "EconomicOperatorRegistryURI";
             Init();

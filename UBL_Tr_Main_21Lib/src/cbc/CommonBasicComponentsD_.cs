@@ -7,7 +7,7 @@ namespace cbc
 {
 	// Type - http://docs.oasis-open.org/ubl/os-UBL-2.1/xsdrt/common/UBL-QualifiedDataTypes-2.1.xsd
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Root,"TaxExemptionReasonCodeType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.type_string,(string)null,false)]
-	public class TaxExemptionReasonCodeType : XmlCommonBase , udt.ICodeType, XmlObjectInterface, System.ICloneable,IXSANO.ICodeType
+	public class TaxExemptionReasonCodeType : XmlCommonBase , udt.ICodeType, XmlObjectInterface, System.ICloneable,ccts_cct.ICodeType
     {
 		#region MemberVariables
 		protected bool m_IsValidListID;
@@ -523,7 +523,7 @@ namespace cbc
 
 	// Type - http://docs.oasis-open.org/ubl/os-UBL-2.1/xsdrt/common/UBL-QualifiedDataTypes-2.1.xsd
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Root,"TaxExemptionReasonType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.type_string,(string)null,false)]
-	public class TaxExemptionReasonType : XmlCommonBase , udt.ITextType, XmlObjectInterface, System.ICloneable,IXSANO.ITextType
+	public class TaxExemptionReasonType : XmlCommonBase , udt.ITextType, XmlObjectInterface, System.ICloneable,ccts_cct.ITextType
     {
 		#region MemberVariables
 		protected bool m_IsValidLanguageID;
@@ -871,7 +871,7 @@ namespace cbc
 
 	// Type - http://docs.oasis-open.org/ubl/os-UBL-2.1/xsdrt/common/UBL-QualifiedDataTypes-2.1.xsd
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Root,"TaxInclusiveAmount","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.type_decimal,(string)null,false)]
-	public class TaxInclusiveAmount : XmlCommonBase , udt.IAmountType, XmlObjectInterface, System.ICloneable,IXSANO.IAmountType
+	public class TaxInclusiveAmount : XmlCommonBase , udt.IAmountType, XmlObjectInterface, System.ICloneable,ccts_cct.IAmountType
     {
 		#region MemberVariables
 		protected bool m_IsValidCurrencyID;
@@ -1053,7 +1053,7 @@ namespace cbc
 
 	// Type - http://docs.oasis-open.org/ubl/os-UBL-2.1/xsdrt/common/UBL-QualifiedDataTypes-2.1.xsd
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Root,"TaxInclusiveAmountType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.type_decimal,(string)null,false)]
-	public class TaxInclusiveAmountType : XmlCommonBase , udt.IAmountType, XmlObjectInterface, System.ICloneable,IXSANO.IAmountType
+	public class TaxInclusiveAmountType : XmlCommonBase , udt.IAmountType, XmlObjectInterface, System.ICloneable,ccts_cct.IAmountType
     {
 		#region MemberVariables
 		protected bool m_IsValidCurrencyID;

@@ -10,7 +10,7 @@ namespace cbc {
     /// CorrectionTypeCodeType, but the default element name is "CorrectionTypeCode".
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "CorrectionTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class CorrectionTypeCode: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType  {
+    public class CorrectionTypeCode: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType  {
 
         protected bool m_IsValidListID = false;
         protected string m_ListID;
@@ -373,7 +373,7 @@ namespace cbc {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "CorrectionTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
     public class CorrectionTypeCodeType:
-        XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+        XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         
         protected bool m_IsValidListID = false;
@@ -867,7 +867,7 @@ namespace cbc {
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "CorrectionTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
     public class CorrectionTypeType:
-        XmlCommonBase, udt.ITextType, IXSANO.ITextType
+        XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         
         protected bool m_IsValidLanguageID = false;

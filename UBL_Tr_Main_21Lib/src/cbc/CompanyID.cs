@@ -12,7 +12,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SkipGroup,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element,"CompanyID","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true, true, ConversionType.XmlSchemaString,null, false)]    
 	
-    public  class  CompanyID  :   UBL_Tr_Main_21Lib.XmlCommonBase  , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , ICloneable  , IXSANO.IIdentifierType  , udt.IIdentifierType  
+    public  class  CompanyID  :   UBL_Tr_Main_21Lib.XmlCommonBase  , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , ICloneable  , ccts_cct.IIdentifierType  , udt.IIdentifierType  
     {
 		 
 		/// <summary>

@@ -11,7 +11,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SkipGroup,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element,"CompanyLegalForm","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true, true, ConversionType.XmlSchemaString,null, false)]    
 	
-    public  class  CompanyLegalForm  :   UBL_Tr_Main_21Lib.XmlCommonBase  , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , ICloneable  , IXSANO.ITextType  , udt.ITextType  
+    public  class  CompanyLegalForm  :   UBL_Tr_Main_21Lib.XmlCommonBase  , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , ICloneable  , ccts_cct.ITextType  , udt.ITextType  
     {
 		 
 		/// <summary>

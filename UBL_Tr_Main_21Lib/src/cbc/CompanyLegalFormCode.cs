@@ -9,7 +9,7 @@ namespace cbc
     /// namespace, holding a string value plus optional code-list attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CompanyLegalFormCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-    public class CompanyLegalFormCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CompanyLegalFormCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each attribute keeps a value field and an IsValid flag; the flag alone decides whether

@@ -9,7 +9,7 @@ namespace cbc
     /// namespace and with the same code attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CompanyLegalFormCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-    public class CompanyLegalFormCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CompanyLegalFormCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each attribute pairs a value with an IsValid flag; the flag, not the content, decides

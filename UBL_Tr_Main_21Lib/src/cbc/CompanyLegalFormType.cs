@@ -8,7 +8,7 @@ namespace cbc
     /// Text form of the company legal form: a free text value with an optional language and locale.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CompanyLegalFormType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-    public class CompanyLegalFormType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CompanyLegalFormType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         /// <summary>
         /// Each attribute is present only while its IsValid flag is true, so the empty default

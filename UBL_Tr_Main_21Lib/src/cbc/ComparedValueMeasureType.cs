@@ -11,7 +11,7 @@ namespace cbc {
 	/// - Weight reduction compared to palletised transport</para>
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.PrimitiveType, XmlObjectBase.XmlElementType.ComplexType, "ComparedValueMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XsDecimal, null, false)]
-	public class ComparedValueMeasureType : XmlCommonBase , udt.IMeasureType , IXSANO.IMeasureType {
+	public class ComparedValueMeasureType : XmlCommonBase , udt.IMeasureType , ccts_cct.IMeasureType {
 		/// <summary>
 		/// Each attribute is stored as a pair: a flag saying whether it is present, and its value.
 		/// The getter reads the value only while the flag is true.

@@ -21,7 +21,7 @@ namespace cbc {
 	/// codes and codes it identifies.</para>
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.PrimitiveType, XmlObjectBase.XmlElementType.ComplexType, "ComparisonDataCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XsToken, null, false)]
-	public class ComparisonDataCode : XmlCommonBase , udt.ICodeType , IXSANO.ICodeType {
+	public class ComparisonDataCode : XmlCommonBase , udt.ICodeType , ccts_cct.ICodeType {
 		/// <summary>
 		/// Every list attribute is stored as a presence flag with its string. Its getter throws
 		/// while the flag is false.

@@ -11,7 +11,7 @@ namespace cbc
     /// attribute has its own validity flag that decides whether it exists.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUndefinedGroup, XmlObjectBase.XmlElementType.XmlElement, "Condition", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class Condition : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.ITextType
+    public class Condition : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.ITextType
     {
         /// <summary>
         /// Each m_IsValid flag says whether its attribute is present; the string next to it matters

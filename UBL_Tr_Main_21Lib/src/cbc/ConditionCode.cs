@@ -11,7 +11,7 @@ namespace cbc
     /// while its IsValid flag is true.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUndefinedGroup, XmlObjectBase.XmlElementType.XmlElement, "ConditionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class ConditionCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.ICodeType
+    public class ConditionCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.ICodeType
     {
         /// <summary>
         /// Each attribute has a string and a validity flag; the string is read only when the flag

@@ -5,7 +5,7 @@ namespace cbc {
     /// whether the attribute is present.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Single, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "ConditionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class ConditionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType {
+    public class ConditionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
         protected bool m_IsValidLanguageLocaleID;

@@ -4,7 +4,7 @@ namespace cbc {
     /// with an IsValid flag. The identifier itself is the collapsed PrimitiveValue.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Single, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "ConsigneeAssignedID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class ConsigneeAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType {
+    public class ConsigneeAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;
         protected bool m_IsValidSchemeName;

@@ -9,7 +9,7 @@ namespace cbc
 	/// with a decimal text value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Element, "ConsignmentQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ConversionType_Decimal, null, false)]
-	public class ConsignmentQuantity: XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+	public class ConsignmentQuantity: XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
 	{
 
 		#region Constructors

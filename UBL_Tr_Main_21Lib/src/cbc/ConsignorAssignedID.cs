@@ -9,7 +9,7 @@ namespace cbc
 	/// each tracked by its own presence flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Element, "ConsignorAssignedID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ConversionType_String, null, false)]
-	public class ConsignorAssignedID: XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+	public class ConsignorAssignedID: XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
 	{
 
 		#region Constructors

@@ -8,7 +8,7 @@ namespace cbc
 	///  This object represents the global element ConsignorAssignedIDType.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ConsignorAssignedIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.lsString, null, false )]
-    public class ConsignorAssignedIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class ConsignorAssignedIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
 	{
         #region Private Members
 

@@ -9,7 +9,7 @@ namespace cbc
     /// the properties below as its attributes.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Regular, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Standard, "ConstitutionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class ConstitutionCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class ConstitutionCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each attribute is a pair of a validity flag and a backing string. The string is kept as

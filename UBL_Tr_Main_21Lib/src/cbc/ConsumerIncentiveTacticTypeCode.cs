@@ -8,7 +8,7 @@ namespace cbc
     /// PrimitiveValue is the element body and the properties below are its attributes.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Regular, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Standard, "ConsumerIncentiveTacticTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class ConsumerIncentiveTacticTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class ConsumerIncentiveTacticTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Validity flags and backing strings come in pairs. Unset strings hold "", not null.

@@ -9,7 +9,7 @@ namespace cbc
   /// one that is absent.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ConsumerIncentiveTacticTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-  public class ConsumerIncentiveTacticTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+  public class ConsumerIncentiveTacticTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
   {
     /// <summary>
     /// Every m_IsValidX flag pairs with the m_X field below it; the getter of X throws while the

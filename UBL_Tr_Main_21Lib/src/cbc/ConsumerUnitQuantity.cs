@@ -9,7 +9,7 @@ namespace cbc {
 	/// own validity flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ConsumerUnitQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class ConsumerUnitQuantity : XmlCommonBase, IXSANO.IQuantityType
+	public class ConsumerUnitQuantity : XmlCommonBase, ccts_cct.IQuantityType
 	{
 		public ConsumerUnitQuantity() 
 		{

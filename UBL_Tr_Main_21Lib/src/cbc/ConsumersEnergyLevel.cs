@@ -8,7 +8,7 @@ namespace cbc
   /// plus a validity flag.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ConsumersEnergyLevel", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-  public class ConsumersEnergyLevel : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class ConsumersEnergyLevel : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     protected bool   m_IsValidLanguageID;
     protected string m_LanguageID;

@@ -8,7 +8,7 @@ namespace cbc
   /// value with a validity flag, so an attribute set to "" is told apart from one that is absent.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ConsumersEnergyLevelCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-  public class ConsumersEnergyLevelCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+  public class ConsumersEnergyLevelCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
   {
     protected bool   m_IsValidListID;
     protected string m_ListID;

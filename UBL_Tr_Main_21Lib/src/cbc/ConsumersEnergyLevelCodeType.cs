@@ -10,7 +10,7 @@ namespace cbc {
 	/// absent.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ConsumersEnergyLevelCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class ConsumersEnergyLevelCodeType : XmlCommonBase, IXSANO.ICodeType
+	public class ConsumersEnergyLevelCodeType : XmlCommonBase, ccts_cct.ICodeType
 	{
 		public ConsumersEnergyLevelCodeType() 
 		{

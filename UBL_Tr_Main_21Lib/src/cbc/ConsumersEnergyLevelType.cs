@@ -9,7 +9,7 @@ namespace cbc {
 	/// flag that separates an absent attribute from an empty one.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ConsumersEnergyLevelType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class ConsumersEnergyLevelType : XmlCommonBase, IXSANO.ITextType
+	public class ConsumersEnergyLevelType : XmlCommonBase, ccts_cct.ITextType
 	{
 		public ConsumersEnergyLevelType() 
 		{

@@ -9,7 +9,7 @@ namespace cbc
 	/// the attribute counts as present.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ConsumptionID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, /*NillableValue*/ true, Conversions.ConversionType.type_string, null, false)]
-	public class ConsumptionID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+	public class ConsumptionID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

@@ -8,7 +8,7 @@ namespace cbc
 	/// by a validity flag.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ConsumptionLevel", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, /*NillableValue*/ true, Conversions.ConversionType.type_string, null, false)]
-	public class ConsumptionLevel : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class ConsumptionLevel : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

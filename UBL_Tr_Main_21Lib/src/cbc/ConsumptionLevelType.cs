@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using UBL_Tr_Main_21Lib;
@@ -11,7 +11,7 @@ namespace cbc
 	/// present or absent.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.RegularElement, XmlObjectBase.XmlElementType.Unspecified, "ConsumptionLevelType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class ConsumptionLevelType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class ConsumptionLevelType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

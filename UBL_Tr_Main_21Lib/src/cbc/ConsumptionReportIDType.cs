@@ -20,7 +20,7 @@ namespace cbc {
 public class ConsumptionReportIDType :
  UBL_Tr_Main_21Lib.XmlCommonBase,
  udt.IIdentifierType,
- IXSANO.IIdentifierType
+ ccts_cct.IIdentifierType
 {
 	protected bool m_IsValidSchemeID;
 	protected string m_SchemeID;

@@ -20,7 +20,7 @@ namespace cbc {
 public class ConsumptionType :
  UBL_Tr_Main_21Lib.XmlCommonBase,
  udt.ITextType,
- IXSANO.ITextType
+ ccts_cct.ITextType
 {
 	protected bool m_IsValidLanguageID;
 	protected string m_LanguageID;

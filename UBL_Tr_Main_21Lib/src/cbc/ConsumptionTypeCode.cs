@@ -10,7 +10,7 @@ namespace cbc
     /// attribute is present.
     /// </summary>
     [XmlObjectInfoAttribute(XmlElementGroupType.Element, XmlElementType.Normal, "ConsumptionTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ConsumptionTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class ConsumptionTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each attribute is a value field plus an IsValid flag; the flag, not an empty string,

@@ -9,7 +9,7 @@ namespace cbc
     /// collapsed code value with nine optional code-list attributes guarded by validity flags.
     /// </summary>
     [XmlObjectInfoAttribute(XmlElementGroupType.Element, XmlElementType.Normal, "ConsumptionTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ConsumptionTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class ConsumptionTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each attribute value has a matching IsValid flag that records whether the attribute is

@@ -9,7 +9,7 @@ namespace cbc
     /// languageID and languageLocaleID attributes, each guarded by a validity flag.
     /// </summary>
     [XmlObjectInfoAttribute(XmlElementGroupType.Element, XmlElementType.Normal, "ConsumptionTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ConsumptionTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class ConsumptionTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected String m_LanguageID;

@@ -8,7 +8,7 @@ namespace cbc
     /// both implement the same quantity interfaces.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ConsumptionWaterQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class ConsumptionWaterQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ConsumptionWaterQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         public ConsumptionWaterQuantityType()
         {

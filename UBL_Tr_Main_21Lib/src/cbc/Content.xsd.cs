@@ -7,7 +7,7 @@ namespace cbc
     /// Text element with optional languageID and languageLocaleID attributes; it has no
     /// XmlObjectInfo attribute, unlike ContentType.
     /// </summary>
-    public class Content : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class Content : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         public Content()
         {

@@ -9,7 +9,7 @@ namespace cbc {
     ///A quantity counted in a number of content units, where a content unit is the amount/quantity of content in the container if not consumed is re-used or is to be disposed of.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ContentUnitQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
-    public class ContentUnitQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType {
+    public class ContentUnitQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType {
         
         protected bool m_IsValidUnitCode;
         

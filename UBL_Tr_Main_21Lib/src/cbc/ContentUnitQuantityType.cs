@@ -8,7 +8,7 @@ namespace cbc {
     /// <summary>
     ///A reusable representation of a QuantityType where the quantity is counted using a measurement that relates to the packaging such as a number of content units, where a content unit is the amount/quantity of content in the container if not consumed is re-used or is to be disposed of.
     /// </summary>
-    public class ContentUnitQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType {
+    public class ContentUnitQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType {
         
         protected bool m_IsValidUnitCode;
         

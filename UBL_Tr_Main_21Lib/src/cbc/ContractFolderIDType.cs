@@ -11,7 +11,7 @@ namespace cbc
 	/// real value.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ContractFolderIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XsdString, null/*baseType*/, false/*IsMixedText*/)]
-	public class ContractFolderIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+	public class ContractFolderIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
 	{
 		#region class members
 

@@ -20,7 +20,7 @@ using UBL_Tr_Main_21Lib;
 /// Element contractSubdivision Loaded from UBL-CommonBasicComponents-2.1.xsd
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ContractSubdivision", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class ContractSubdivision : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+public class ContractSubdivision : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

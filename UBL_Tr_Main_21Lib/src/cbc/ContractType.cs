@@ -9,7 +9,7 @@ namespace cbc
     /// text value plus two optional language attributes, each with its own "is set" flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ContractType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ContractType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class ContractType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         /// <summary>
         /// Each attribute pairs a string with a flag. The flag, not the string, decides whether the

@@ -9,7 +9,7 @@ namespace cbc
 	/// attribute whose flag is off.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.NotSpecified, "ContractTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ContractTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , IXSANO.ITextType
+    public class ContractTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , ccts_cct.ITextType
 	{
 		/// <summary>
 		/// The flag and its string move together. The setter turns the flag on, and

@@ -8,7 +8,7 @@ namespace cbc {
     /// This is an identifier element with seven optional scheme attributes and string content. Each
     /// attribute is paired with a flag that decides whether it is present.
     /// </summary>
-    public class ContractedCarrierAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+    public class ContractedCarrierAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
         
         protected bool m_IsValidSchemeID;
         

@@ -9,7 +9,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,  "ContractedCarrierAssignedIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]	
 	
-	public class ContractedCarrierAssignedIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class ContractedCarrierAssignedIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

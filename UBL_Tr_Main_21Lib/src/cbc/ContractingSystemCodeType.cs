@@ -20,7 +20,7 @@ using UBL_Tr_Main_21Lib;
 /// Type ContractingSystemCodeType: Loaded from UBL-CommonBasicComponents-2.1.xsd
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ContractingSystemCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class ContractingSystemCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class ContractingSystemCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
     protected bool m_IsValidListID;
     protected string m_ListID;

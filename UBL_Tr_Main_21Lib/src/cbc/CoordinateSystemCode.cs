@@ -8,7 +8,7 @@ namespace cbc
 	/// presence flag. Reading an absent attribute throws, and assigning one marks it present.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.NotSpecified, "CoordinateSystemCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class CoordinateSystemCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , IXSANO.ICodeType
+    public class CoordinateSystemCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Every m_IsValidX and m_X pair must stay in step. Only the property setters and Init

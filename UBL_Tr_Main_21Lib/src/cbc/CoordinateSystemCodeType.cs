@@ -8,7 +8,7 @@ namespace cbc
 	/// code-list attributes, each a string plus presence flag. Reading an absent one throws.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.NotSpecified, "CoordinateSystemCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class CoordinateSystemCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , IXSANO.ICodeType
+    public class CoordinateSystemCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each m_IsValidX and m_X pair must stay in step. Only Init and the property setters

@@ -11,7 +11,7 @@ namespace cbc {
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.NotNillable, "CorporateStockAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, 
         Conversions.ConversionType.type_decimal, null, false)] 
-    public class CorporateStockAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType {
+    public class CorporateStockAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType {
         protected bool m_IsValidCurrencyID; protected string m_CurrencyID; protected bool m_IsValidCurrencyCodeListVersionID; protected string m_CurrencyCodeListVersionID; protected System.Decimal _primitiveValue;
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace cbc {
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.NotNillable, "CorrectionAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, 
         Conversions.ConversionType.type_decimal, null, false)] 
-    public class CorrectionAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType {
+    public class CorrectionAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType {
         protected bool m_IsValidCurrencyID; protected string m_CurrencyID; protected bool m_IsValidCurrencyCodeListVersionID; protected string m_CurrencyCodeListVersionID; protected System.Decimal _primitiveValue;
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace cbc {
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.NotNillable, "CorrectionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, 
         Conversions.ConversionType.type_string, null, false)] 
-    public class CorrectionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class CorrectionType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         protected bool m_IsValidLanguageID; protected string m_LanguageID; protected bool m_IsValidLanguageLocaleID; protected string m_LanguageLocaleID; protected System.String _primitiveValue;
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace cbc
     /// namespace, with its text content read and written through the currency conversion.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Element, "CorrectionUnitAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CurrencyType, null, false)]
-    public class CorrectionUnitAmount: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class CorrectionUnitAmount: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         #region Protected Member Variables
 

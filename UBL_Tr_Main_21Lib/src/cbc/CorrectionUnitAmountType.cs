@@ -7,7 +7,7 @@ namespace cbc
     /// currency conversion of its content.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Element, "CorrectionUnitAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CurrencyType, null, false)]
-    public class CorrectionUnitAmountType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class CorrectionUnitAmountType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         #region Protected Member Variables
 

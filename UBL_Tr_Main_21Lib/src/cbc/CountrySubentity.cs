@@ -6,7 +6,7 @@ namespace cbc
     /// Text element bound to CountrySubentity; its content is read and written as a string.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Element, "CountrySubentity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class CountrySubentity: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CountrySubentity: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         #region Protected Member Variables
 

@@ -6,7 +6,7 @@ namespace cbc
 {
 	// This class represents the global element "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" : "CreditLineAmountType"
 	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "CreditLineAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-	public class CreditLineAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+	public class CreditLineAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType
 	{
 		// Attribute currencyID has name ""
 		protected bool m_IsValidCurrencyID;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 namespace cbc
 {
 // A code signifying the type of credit note.
@@ -15,7 +15,7 @@ namespace cbc
           Conversions.ConversionType.SimpleType,
           null, 
           false)]
-public class CreditNoteTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType 
+public class CreditNoteTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType 
 {    
 
 #region Module Implementation 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 namespace cbc
 {
 // The number of people on board for which the vehicle is certified.
@@ -15,7 +15,7 @@ namespace cbc
           Conversions.ConversionType.Decimal,
           null, 
           false)]
-public class CrewQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType 
+public class CrewQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType 
 {    
 
 #region Module Implementation 

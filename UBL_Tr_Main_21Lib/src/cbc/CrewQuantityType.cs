@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 namespace cbc
 {
 // Numeric representation of a quantified quality of a thing.
@@ -15,7 +15,7 @@ namespace cbc
           Conversions.ConversionType.Decimal,
           null, 
           false)]
-public class CrewQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType 
+public class CrewQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType 
 {    
 
 #region Module Implementation 

@@ -9,7 +9,7 @@ namespace cbc
 	/// Identifies the Seller&apos;s account with the Buyer to which the Debit or Credit Adjustment Note applies.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Local, "CustomerAssignedAccountIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.TypeString, null, false)]
-	public class CustomerAssignedAccountIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class CustomerAssignedAccountIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each attribute is a pair of a validity flag and a string. The flag, not the string,

@@ -9,7 +9,7 @@ namespace cbc
 	/// Reference number provided by the Buyer to identify the Buyer account with the Seller.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Local, "CustomerReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.TypeString, null, false)]
-	public class CustomerReference : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class CustomerReference : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -11,7 +11,7 @@ namespace cbc{
   /// a string with a flag that says whether it is present, so an empty string and an absent
   /// attribute stay distinct.
   /// </summary>
-  public class CustomsClearanceServiceInstructions :XmlCommonBase,udt.ITextType , XmlObjectInterface, ICloneable,IXSANO.ITextType 
+  public class CustomsClearanceServiceInstructions :XmlCommonBase,udt.ITextType , XmlObjectInterface, ICloneable,ccts_cct.ITextType 
   {
     //var
     protected bool m_IsValidLanguageID;

@@ -10,7 +10,7 @@ namespace cbc{
   /// Same shape as the element class, with languageID and languageLocaleID each held as a value and
   /// a presence flag; only the default element name differs.
   /// </summary>
-  public class CustomsClearanceServiceInstructionsType :XmlCommonBase,udt.ITextType , XmlObjectInterface, ICloneable,IXSANO.ITextType 
+  public class CustomsClearanceServiceInstructionsType :XmlCommonBase,udt.ITextType , XmlObjectInterface, ICloneable,ccts_cct.ITextType 
   {
     //var
     protected bool m_IsValidLanguageID;

@@ -12,7 +12,7 @@ namespace cbc{
   /// check its IsValid property first.
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.Unknown,XmlElementType.Simple,@"CustomsStatusCode",@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String,null,false)]
-  public class CustomsStatusCode :XmlCommonBase,udt.ICodeType , XmlObjectInterface, ICloneable,IXSANO.ICodeType 
+  public class CustomsStatusCode :XmlCommonBase,udt.ICodeType , XmlObjectInterface, ICloneable,ccts_cct.ICodeType 
   {
     //var
     protected bool m_IsValidListID;

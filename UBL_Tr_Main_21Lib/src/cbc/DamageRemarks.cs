@@ -3,7 +3,7 @@ namespace cbc
 	/// <summary>
 	///Generated from primitive element [urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2]DamageRemarks
 	/// </summary>
-	public class DamageRemarks : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+	public class DamageRemarks : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

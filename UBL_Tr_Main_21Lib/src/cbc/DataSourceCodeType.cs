@@ -27,7 +27,7 @@ namespace cbc
         null,
         false //isMixed
         )]
-    public class DataSourceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class DataSourceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
         /// <summary>
         /// The default constructor uses the type name as the element name. Use the overload when

@@ -17,7 +17,7 @@ namespace cbc
      
 
 
-    public class EncodingCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class EncodingCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
    
         
@@ -801,7 +801,7 @@ namespace cbc
      
 
 
-    public class EndpointID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class EndpointID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
    
         

@@ -27,7 +27,7 @@ namespace cbc
         null,
         false //isMixed
         )]
-    public class DebitedQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+    public class DebitedQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
     {
         /// <summary>
         /// The quantity defaults to this element name. Use the overload to reuse the wrapper under

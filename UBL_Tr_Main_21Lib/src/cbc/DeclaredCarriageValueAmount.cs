@@ -3,7 +3,7 @@ namespace cbc
     /// <summary>
     /// <returns>cbc.DeclaredCarriageValueAmount</returns>
     /// </summary>
-    public class DeclaredCarriageValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+    public class DeclaredCarriageValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType
     {
         /// <summary>
         /// Same set/not-set pattern as the code types, but with only the currency attributes.

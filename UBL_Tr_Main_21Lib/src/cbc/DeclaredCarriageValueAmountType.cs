@@ -3,7 +3,7 @@ namespace cbc
     /// <summary>
     /// <returns>cbc.DeclaredCarriageValueAmountType</returns>
     /// </summary>
-    public class DeclaredCarriageValueAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+    public class DeclaredCarriageValueAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType
     {
         /// <summary>
         /// Same layout as DeclaredCarriageValueAmount: two optional currency attributes with

@@ -3,7 +3,7 @@ namespace cbc
     /// <summary>
     /// <returns>cbc.DeclaredCustomsValueAmount</returns>
     /// </summary>
-    public class DeclaredCustomsValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType
+    public class DeclaredCustomsValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType
     {
         /// <summary>
         /// Same pattern as the other amount types: each optional currency attribute has a flag, and

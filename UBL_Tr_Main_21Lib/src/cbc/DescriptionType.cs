@@ -8,7 +8,7 @@ namespace cbc {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DescriptionType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.type_string,null,false)]
     public class DescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase
                                    ,udt.ITextType
-                                   ,IXSANO.ITextType
+                                   ,ccts_cct.ITextType
                                    ,ICloneable
     
     {

@@ -12,7 +12,7 @@ namespace cbc
     /// DispositionCode; only the default element name differs.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.EmptyElement, "DispositionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.TextElement, null, false)]
-    public class DispositionCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class DispositionCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
 
         protected bool m_IsValidListID;

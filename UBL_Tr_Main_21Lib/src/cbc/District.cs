@@ -11,7 +11,7 @@ namespace cbc
     /// languageLocaleID attributes, each with a validity flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "District", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.TextElement, null, false)]
-    public class District : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class District : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
 
         protected bool m_IsValidLanguageID;

@@ -10,7 +10,7 @@ namespace cbc
 	///<para>XML schema typeSimpleType DocumentCurrencyCodeType</para>
 	///</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "DocumentCurrencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class DocumentCurrencyCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface , ICloneable , IXSANO.ICodeType
+	public class DocumentCurrencyCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface , ICloneable , ccts_cct.ICodeType
 
 	{
 ///<summary>

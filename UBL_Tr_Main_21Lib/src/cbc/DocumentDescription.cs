@@ -10,7 +10,7 @@ namespace cbc
 	///<para>XML schema type member element DocumentDescription</para>
 	///</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "DocumentDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class DocumentDescription : XmlCommonBase, udt.ITextType, XmlObjectInterface , ICloneable , IXSANO.ITextType
+	public class DocumentDescription : XmlCommonBase, udt.ITextType, XmlObjectInterface , ICloneable , ccts_cct.ITextType
 
 	{
 ///<summary>

@@ -10,7 +10,7 @@ namespace cbc
 	///<para>XML schema type member element DocumentDescriptionType</para>
 	///</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "DocumentDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class DocumentDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface , ICloneable , IXSANO.ITextType
+	public class DocumentDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface , ICloneable , ccts_cct.ITextType
 
 	{
 ///<summary>

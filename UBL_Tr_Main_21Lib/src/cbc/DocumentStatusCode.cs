@@ -10,7 +10,7 @@ using LiquidTechnologies.Runtime.Net35;
 /// attribute below must match the rule its setter applies.
 /// </summary>
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "DocumentStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-public  class DocumentStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType ,IXSANO.ICodeType
+public  class DocumentStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType ,ccts_cct.ICodeType
 {
 
 		/// <summary>

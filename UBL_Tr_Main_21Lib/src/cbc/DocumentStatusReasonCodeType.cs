@@ -6,7 +6,7 @@ namespace cbc
 	/// </summary>
 	[global::System.SerializableAttribute()]
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "DocumentStatusReasonCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class DocumentStatusReasonCodeType : global::UBL_Tr_Main_21Lib.XmlCommonBase,global::udt.ICodeType,global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,global::IXSANO.ICodeType
+	public class DocumentStatusReasonCodeType : global::UBL_Tr_Main_21Lib.XmlCommonBase,global::udt.ICodeType,global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,global::ccts_cct.ICodeType
 	{
 		#region Constants
 

@@ -5,7 +5,7 @@ namespace cbc
 	/// paired with a present flag. Unlike the code types, the text keeps its whitespace.
 	/// </summary>
 	[global::System.SerializableAttribute()]
-	public class DocumentStatusReasonDescription : global::UBL_Tr_Main_21Lib.XmlCommonBase,global::udt.ITextType,global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,global::IXSANO.ITextType
+	public class DocumentStatusReasonDescription : global::UBL_Tr_Main_21Lib.XmlCommonBase,global::udt.ITextType,global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,global::ccts_cct.ITextType
 	{
 		#region Constants
 

@@ -10,7 +10,7 @@ namespace cbc
 	/// languageLocaleID attributes.
 	/// </summary>
 	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotActiveElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Regular, "DocumentStatusReasonDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class DocumentStatusReasonDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , IXSANO.ITextType
+	public class DocumentStatusReasonDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , ccts_cct.ITextType
 	{
 
 #region Public Methods and Constructors

@@ -9,7 +9,7 @@ namespace cbc
 	/// namespace, with a code value and eight optional list and language attributes.
 	/// </summary>
 	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotActiveElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Regular, "DocumentTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class DocumentTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , IXSANO.ICodeType
+	public class DocumentTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , ccts_cct.ICodeType
 	{
 
 #region Public Methods and Constructors

@@ -5,7 +5,7 @@ namespace cbc {
 	/// and each has its own validity flag.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "DocumentationFeeAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.ConvertDecimal, null, false)]
-	public class DocumentationFeeAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType {
+	public class DocumentationFeeAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType {
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;
 		protected bool m_IsValidCurrencyCodeListVersionID;

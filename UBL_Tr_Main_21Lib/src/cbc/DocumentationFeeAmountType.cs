@@ -4,7 +4,7 @@ namespace cbc {
 	/// Same fields and rules as DocumentationFeeAmount, but this class carries no XmlObjectInfo
 	/// attribute of its own.
 	/// </summary>
-	public class DocumentationFeeAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IAmountType {
+	public class DocumentationFeeAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType {
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;
 		protected bool m_IsValidCurrencyCodeListVersionID;

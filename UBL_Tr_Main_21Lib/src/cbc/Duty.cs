@@ -17,7 +17,7 @@ namespace cbc
         (Conversions.ConversionType)23, 
         null, 
         false)]
-  public class Duty : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+  public class Duty : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
   {
     #region Constructors
 

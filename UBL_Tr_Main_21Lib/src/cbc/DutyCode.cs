@@ -17,7 +17,7 @@ namespace cbc
         (Conversions.ConversionType)23, 
         null, 
         false)]
-  public class DutyCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+  public class DutyCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
   {
     #region Constructors
 

@@ -6,7 +6,7 @@ namespace cbc
     /// This class defines the PassengerQuantity element.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Normal, "PassengerQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.BoxedPrimitiveClass, null, false)]
-    public class PassengerQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class PassengerQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         #region "Constructors"
 
@@ -382,7 +382,7 @@ namespace cbc
     /// This class defines the PassengerQuantityType element.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Normal, "PassengerQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.BoxedPrimitiveClass, null, false)]
-    public class PassengerQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class PassengerQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         #region "Constructors"
 
@@ -728,7 +728,7 @@ namespace cbc
     /// This class defines the Password element.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Normal, "Password", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Primitive, null, false)]
-    public class Password : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class Password : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         #region "Constructors"
 
@@ -958,7 +958,7 @@ namespace cbc
     /// Holds a text value with optional languageID and languageLocaleID attributes. Each attribute
     /// has its own validity flag, and reading an attribute whose flag is clear throws.
     /// </summary>
-    public class PasswordType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class PasswordType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         #region "Constructors"
 
@@ -1182,7 +1182,7 @@ namespace cbc
     /// This class defines the PayableAlternativeAmount element.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Normal, "PayableAlternativeAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.BoxedPrimitiveClass, null, false)]
-    public class PayableAlternativeAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class PayableAlternativeAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         #region "Constructors"
 

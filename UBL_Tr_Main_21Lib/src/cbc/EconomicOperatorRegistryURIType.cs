@@ -8,7 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -19,7 +19,7 @@ namespace cbc
     /// that marks whether it is set, so an unset attribute can be told apart from one set to an
     /// empty string.
     /// </summary>
-    public class EconomicOperatorRegistryURIType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class EconomicOperatorRegistryURIType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
    
         protected bool m_IsValidSchemeID;

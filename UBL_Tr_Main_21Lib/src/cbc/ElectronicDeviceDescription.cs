@@ -8,7 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -18,7 +18,7 @@ namespace cbc
     /// Text with two optional language attributes. Each attribute has a set flag, so an absent
     /// attribute can be told apart from an empty one.
     /// </summary>
-    public class ElectronicDeviceDescription : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class ElectronicDeviceDescription : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
    
         protected bool m_IsValidLanguageID;

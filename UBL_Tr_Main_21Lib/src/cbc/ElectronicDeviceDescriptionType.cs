@@ -8,7 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -19,7 +19,7 @@ namespace cbc
     /// and rules are the same as in ElectronicDeviceDescription.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ElectronicDeviceDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,ConversionType.String)]
-    public class ElectronicDeviceDescriptionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class ElectronicDeviceDescriptionType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
    
         protected bool m_IsValidLanguageID;

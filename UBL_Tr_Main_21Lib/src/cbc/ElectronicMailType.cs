@@ -10,7 +10,7 @@ namespace cbc
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NormalElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.NormalElement, "ElectronicMailType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
 
 	public class ElectronicMailType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
-		, IXSANO.ITextType		
+		, ccts_cct.ITextType		
 	{
 		// Member variables for attributes, elements and compositors
 		protected System.Boolean m_IsValidLanguageID;

@@ -10,7 +10,7 @@ namespace cbc
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NormalElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.NormalElement, "EmbeddedDocumentBinaryObject", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Base64Binary, null, false)]
 
 	public class EmbeddedDocumentBinaryObject : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IBinaryObjectType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
-		, IXSANO.IBinaryObjectType		
+		, ccts_cct.IBinaryObjectType		
 	{
 		// Member variables for attributes, elements and compositors
 		protected System.Boolean m_IsValidFormat;

@@ -8,7 +8,7 @@ namespace cbc
 	/// </summary>
 
 	public class EmbeddedDocumentBinaryObjectType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IBinaryObjectType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
-		, IXSANO.IBinaryObjectType		
+		, ccts_cct.IBinaryObjectType		
 	{
 		// Member variables for attributes, elements and compositors
 		protected System.Boolean m_IsValidFormat;

@@ -10,7 +10,7 @@ namespace cbc
    /// only a valid attribute can be read.
    /// </summary>
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Element, "EmployeeQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-   public class EmployeeQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+   public class EmployeeQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
    {
       /// <summary>
       /// Each m_IsValid flag gates its paired string field. A false flag makes the getter throw,

@@ -9,7 +9,7 @@ namespace cbc
    /// element name, EmployeeQuantityType.
    /// </summary>
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Element, "EmployeeQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-   public class EmployeeQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+   public class EmployeeQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
    {
       /// <summary>
       /// The validity flags decide presence. An empty string with a true flag is still a present

@@ -17,7 +17,7 @@ namespace cbc
         true,  
         true, 
         Conversions.ConversionType.String)] 
-    public class EndpointIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class EndpointIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
 				/// <summary>
 				/// Each m_IsValid flag decides whether its attribute counts as present. Its string

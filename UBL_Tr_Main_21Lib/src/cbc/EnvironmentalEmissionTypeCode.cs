@@ -16,7 +16,7 @@ namespace cbc
         true,  
         true, 
         Conversions.ConversionType.String)] 
-    public class EnvironmentalEmissionTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class EnvironmentalEmissionTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 				/// <summary>
 				/// Each flag decides whether its attribute is written and readable. While a flag is

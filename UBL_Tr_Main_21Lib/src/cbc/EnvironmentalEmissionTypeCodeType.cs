@@ -7,7 +7,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
 [Serializable]
-public partial class EnvironmentalEmissionTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+public partial class EnvironmentalEmissionTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 {
 	/// <summary>
 	/// Each optional attribute is stored as a flag and a value. The flag decides whether the

@@ -8,7 +8,7 @@ namespace cbc
 {
 [Serializable]
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.EltSequenceGroupDefOnly,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.EltMixed,"EstimatedAmountType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.Decimal,null,false)]
-public partial class EstimatedAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+public partial class EstimatedAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType
 {
 	/// <summary>
 	/// Same layout as EstimatedAmount: an always-present decimal plus two optional currency

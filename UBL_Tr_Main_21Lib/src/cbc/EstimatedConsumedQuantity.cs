@@ -8,7 +8,7 @@ namespace cbc
 {
 [Serializable]
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.EltSequenceGroupDefOnly,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.EltMixed,"EstimatedConsumedQuantity","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.Decimal,null,false)]
-public partial class EstimatedConsumedQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+public partial class EstimatedConsumedQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
 {
 	/// <summary>
 	/// The quantity has four optional unit attributes, each with its own presence flag. Only

@@ -1,6 +1,6 @@
 using System;
 using udt;
-using IXSANO;
+using ccts_cct;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 
@@ -10,7 +10,7 @@ namespace cbc
 	/// cbc:EvidenceTypeCode
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EvidenceTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-	public class EvidenceTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class EvidenceTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		#region Protected Fields
 

@@ -10,7 +10,7 @@ namespace cbc
 	/// or reading and writing will disagree.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExemptionReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class ExemptionReason : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, IXSANO.ITextType
+	public class ExemptionReason : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, ccts_cct.ITextType
 	{
 		public ExemptionReason() : base() {
 			_elementName = "ExemptionReason";

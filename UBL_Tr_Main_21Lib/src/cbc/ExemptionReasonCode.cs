@@ -9,7 +9,7 @@ namespace cbc
 	/// attributes, in the UBL CommonBasicComponents namespace.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExemptionReasonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class ExemptionReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, IXSANO.ICodeType
+	public class ExemptionReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, ccts_cct.ICodeType
 	{
 		public ExemptionReasonCode() : base() {
 			_elementName = "ExemptionReasonCode";

@@ -8,7 +8,7 @@ namespace cbc
 	/// Same shape as ExemptionReasonCode, but the element name defaults to ExemptionReasonCodeType.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExemptionReasonCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class ExemptionReasonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, IXSANO.ICodeType
+	public class ExemptionReasonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, ccts_cct.ICodeType
 	{
 		public ExemptionReasonCodeType() : base() {
 			_elementName = "ExemptionReasonCodeType";

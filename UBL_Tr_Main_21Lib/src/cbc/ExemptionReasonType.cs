@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -8,7 +8,7 @@ namespace cbc
     /// with string element content.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Reference, "ExemptionReasonType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.xsString, null, false)]
-    public class ExemptionReasonType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, IXSANO.ITextType
+    public class ExemptionReasonType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

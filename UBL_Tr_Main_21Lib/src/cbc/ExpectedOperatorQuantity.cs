@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -8,7 +8,7 @@ namespace cbc
     /// namespace, with decimal element content.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Reference, "ExpectedOperatorQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.xsDecimal, null, false)]
-    public class ExpectedOperatorQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, IXSANO.IQuantityType
+    public class ExpectedOperatorQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -7,7 +7,7 @@ namespace cbc
     /// Holds the same attributes and behaviour as ExpectedOperatorQuantity but has no
     /// XmlObjectInfoAttribute; the default element name is ExpectedOperatorQuantityType.
     /// </summary>
-    public class ExpectedOperatorQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, IXSANO.IQuantityType
+    public class ExpectedOperatorQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

@@ -9,7 +9,7 @@ namespace cbc
     /// TypeInfo.ExpectedQuantityType
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.ComplexProperty, "ExpectedQuantityType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-    public class ExpectedQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ExpectedQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

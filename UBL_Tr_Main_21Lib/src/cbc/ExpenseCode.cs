@@ -9,7 +9,7 @@ namespace cbc
     /// TypeInfo.ExpenseCode
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.ComplexProperty, "ExpenseCode", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.StringCollapse, null, false)]
-    public class ExpenseCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class ExpenseCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
  
 namespace cbc
 {
@@ -13,7 +13,7 @@ namespace cbc
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ExpenseCodeType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true, true, Conversions.ConversionType.type_string, null, false)]
 public class ExpenseCodeType : XmlCommonBase, 
-	udt.ICodeType, IXSANO.ICodeType
+	udt.ICodeType, ccts_cct.ICodeType
 {
 	/// <summary>
 	/// Each optional attribute is held as a value plus a validity flag; the flag, not an empty

@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
  
 namespace cbc
 {
@@ -11,7 +11,7 @@ namespace cbc
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Expression","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true, true, Conversions.ConversionType.type_string, null, false)]
 public class Expression : XmlCommonBase, 
-	udt.ITextType, IXSANO.ITextType
+	udt.ITextType, ccts_cct.ITextType
 {
 	/// <summary>
 	/// As in the code types, each attribute pairs a value with a presence flag, and only the flag

@@ -7,7 +7,7 @@ namespace cbc
 	// cbc.ExpressionCode
 	#region ExpressionCode
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ExpressionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-		public class ExpressionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+		public class ExpressionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 		{
 		#region Sequence members
 			#region listID
@@ -578,7 +578,7 @@ namespace cbc
 	// cbc.ExpressionCodeType
 	#region ExpressionCodeType
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ExpressionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-		public class ExpressionCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+		public class ExpressionCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 		{
 		#region Sequence members
 			#region listID
@@ -1126,7 +1126,7 @@ namespace cbc
 	// cbc.ExpressionType
 	#region ExpressionType
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ExpressionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-		public class ExpressionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+		public class ExpressionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 		{
 		#region Sequence members
 			#region languageID

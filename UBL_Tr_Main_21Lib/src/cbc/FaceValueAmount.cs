@@ -7,7 +7,7 @@ namespace cbc
 	using System.Resources;
 	using UBL_Tr_Main_21Lib;
 
-	public partial class FaceValueAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public partial class FaceValueAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

@@ -8,7 +8,7 @@ namespace cbc
 	using UBL_Tr_Main_21Lib;
 
 	[XmlObjectInfo(Name="FaceValueAmountType", TargetNamespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", HasCdata=true, IsAny=true, OutputUsing=Conversions.ConversionType.XmlSchemaBuiltIn)]
-	public partial class FaceValueAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public partial class FaceValueAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

@@ -8,7 +8,7 @@ namespace cbc
 	using UBL_Tr_Main_21Lib;
 
 	[XmlObjectInfo(Name="FamilyName", TargetNamespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", HasCdata=true, IsAny=true, OutputUsing=Conversions.ConversionType.Encoded)]
-	public partial class FamilyName : XmlCommonBase, udt.INameType, IXSANO.ITextType
+	public partial class FamilyName : XmlCommonBase, udt.INameType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -55,7 +55,7 @@ namespace cbc
     /// 	</documentation>
     ///</summary>
 	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FeeAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.decimalConversion)]
-	public class FeeAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, IXSANO.IAmountType
+	public class FeeAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ccts_cct.IAmountType
 	{
 
 		/// <summary>

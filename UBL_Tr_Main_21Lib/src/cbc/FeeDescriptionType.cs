@@ -31,7 +31,7 @@ namespace cbc
     /// 	</documentation>
     ///</summary>
 	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FeeDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.normalizedStringConversion)]
-	public class FeeDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, IXSANO.ITextType
+	public class FeeDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ccts_cct.ITextType
 	{
 
 		/// <summary>

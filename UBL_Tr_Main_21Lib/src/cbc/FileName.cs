@@ -31,7 +31,7 @@ namespace cbc
     /// 	</documentation>
     ///</summary>
 	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FileName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.normalizedStringConversion)]
-	public class FileName : XmlCommonBase, udt.INameType, XmlObjectInterface, IXSANO.ITextType
+	public class FileName : XmlCommonBase, udt.INameType, XmlObjectInterface, ccts_cct.ITextType
 	{
 
 		/// <summary>

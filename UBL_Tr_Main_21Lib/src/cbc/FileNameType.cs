@@ -31,7 +31,7 @@ namespace cbc
     /// 	</documentation>
     ///</summary>
 	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FileNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.normalizedStringConversion)]
-	public class FileNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, IXSANO.ITextType
+	public class FileNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ccts_cct.ITextType
 	{
 
 		/// <summary>

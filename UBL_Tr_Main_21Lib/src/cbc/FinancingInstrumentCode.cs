@@ -10,7 +10,7 @@ namespace cbc
     /// empty string is a legal value.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Element, "FinancingInstrumentCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ((LiquidTechnologies.Runtime.Net35.Conversions.ConversionType) (23)), null, false)]
-    public class FinancingInstrumentCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class FinancingInstrumentCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
         
         /// <summary>
@@ -538,7 +538,7 @@ namespace cbc
     /// to one class usually belong in both.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Element, "FinancingInstrumentCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ((LiquidTechnologies.Runtime.Net35.Conversions.ConversionType) (23)), null, false)]
-    public class FinancingInstrumentCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class FinancingInstrumentCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
         
         protected bool m_IsValidListID;

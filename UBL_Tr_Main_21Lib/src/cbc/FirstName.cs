@@ -9,7 +9,7 @@ namespace cbc
     /// its own IsValid flag, because "" is a legal value.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Element, "FirstName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ((LiquidTechnologies.Runtime.Net35.Conversions.ConversionType) (23)), null, false)]
-    public class FirstName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class FirstName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
         
         protected bool m_IsValidLanguageID;

@@ -9,7 +9,7 @@ namespace cbc
     /// <para>&lt;xsd:element name="FirstNameType" type="cbc:nameType"/></para>
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "FirstNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Native, null, false)]
-    public class FirstNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class FirstNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
         #region Class level fields
 

@@ -11,7 +11,7 @@ namespace cbc
 	///  <para>A base for all Xml Primitive, Complex and Element Types</para>
 	///</summary>
 	[XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Element, "ForecastTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Type_XmlString, null, false)]
-	public class ForecastTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class ForecastTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID = false;
 		protected string m_ListID;

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using UBL_Tr_Main_21Lib;
@@ -12,7 +12,7 @@ namespace cbc
     /// with a validity flag, and only flagged attributes count as present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "ForwarderServiceInstructionsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ForwarderServiceInstructionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class ForwarderServiceInstructionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         public ForwarderServiceInstructionsType()
         {
@@ -272,7 +272,7 @@ namespace cbc
     /// Each attribute is guarded by a validity flag, and both start out absent.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "FreeOnBoardValueAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class FreeOnBoardValueAmount : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+    public class FreeOnBoardValueAmount : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType
     {
         public FreeOnBoardValueAmount()
         {
@@ -411,7 +411,7 @@ namespace cbc
     /// Same shape as FreeOnBoardValueAmount, registered under the type name.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.Scalar, "FreeOnBoardValueAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class FreeOnBoardValueAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+    public class FreeOnBoardValueAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType
     {
         public FreeOnBoardValueAmountType()
         {

@@ -15,7 +15,7 @@ namespace cbc
     public class
     FrozenPeriodDaysNumericType :
         XmlCommonBase,
-        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, udt.INumericType, IXSANO.INumericType
+        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, udt.INumericType, ccts_cct.INumericType
     {
         protected bool m_IsValidFormat;
         protected string m_Format;

@@ -15,7 +15,7 @@ namespace cbc
     public class
     FullnessIndicationCode :
         XmlCommonBase,
-        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, udt.ICodeType, IXSANO.ICodeType
+        LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, udt.ICodeType, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -10,7 +10,7 @@ namespace cbc
 	/// read and written as a string.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Default, "FundingProgramCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class FundingProgramCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class FundingProgramCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 
 		protected bool m_IsValidListID;

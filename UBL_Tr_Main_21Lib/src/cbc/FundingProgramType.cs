@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -9,7 +9,7 @@ namespace cbc
 	/// Text value with an optional language and locale, which the runtime reads and writes through
 	/// the attribute metadata on its properties.
 	/// </summary>
-	public class FundingProgramType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class FundingProgramType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 
 		protected bool m_IsValidLanguageID;

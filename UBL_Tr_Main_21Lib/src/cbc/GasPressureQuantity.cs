@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -10,7 +10,7 @@ namespace cbc
 	/// unit and its code list as attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Default, "GasPressureQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class GasPressureQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class GasPressureQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 
 		protected bool m_IsValidUnitCode;

@@ -16,7 +16,7 @@ namespace cbc {
             Conversions.ConversionType.Enumeration,
             null,
             false)]
-    public class GenderCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType {
+    public class GenderCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType {
         /// <summary>
         /// Each m_IsValidX flag says whether attribute X is present. Its string is kept as "" while
         /// the flag is false.

@@ -12,7 +12,7 @@ namespace cbc
     /// here must stay equal to the values returned by Namespace and TargetNamespace.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementOnly, XmlObjectBase.XmlElementType.PrimitiveType, "MeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-    public class MeasureType : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+    public class MeasureType : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
     {
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace cbc
     /// other basic components.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementOnly, XmlObjectBase.XmlElementType.PrimitiveType, "MedicalFirstAidGuideCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-    public class MedicalFirstAidGuideCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class MedicalFirstAidGuideCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         protected bool m_IsValidListID;
@@ -627,7 +627,7 @@ namespace cbc
     /// Has the same fields and rules as MedicalFirstAidGuideCode. Only the default element name
     /// differs, and it carries no XmlObjectInfo mapping attribute.
     /// </summary>
-    public class MedicalFirstAidGuideCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class MedicalFirstAidGuideCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         protected bool m_IsValidListID;

@@ -16,7 +16,7 @@ namespace cbc {
             Conversions.ConversionType.Decimal,
             null,
             false)]
-    public class GrossTonnageMeasure : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IMeasureType {
+    public class GrossTonnageMeasure : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IMeasureType {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;
         protected bool m_IsValidUnitCodeListVersionID;

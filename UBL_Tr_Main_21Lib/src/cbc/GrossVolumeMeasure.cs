@@ -8,7 +8,7 @@ namespace cbc
 	/// a decimal.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GrossVolumeMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DecimalValue, null, false)]
-	public class GrossVolumeMeasure : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, IXSANO.IMeasureType
+	public class GrossVolumeMeasure : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, ccts_cct.IMeasureType
 	{
 		protected bool m_IsValidUnitCode;
 		protected string m_UnitCode;

@@ -7,7 +7,7 @@ namespace cbc
 	/// Maps this class to the GrossWeightMeasureType element, whose text content is a decimal.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GrossWeightMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DecimalValue, null, false)]
-	public class GrossWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, IXSANO.IMeasureType
+	public class GrossWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, ccts_cct.IMeasureType
 	{
 		protected bool m_IsValidUnitCode;
 		protected string m_UnitCode;

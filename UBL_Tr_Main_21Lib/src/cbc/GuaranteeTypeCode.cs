@@ -3,7 +3,7 @@ namespace cbc
     using System;
     using LiquidTechnologies.Runtime.Net35;
     using udt;
-    using IXSANO;
+    using ccts_cct;
     
     
     /// <summary>
@@ -13,7 +13,7 @@ namespace cbc
     /// can be told apart from an attribute that is absent.
     /// </summary>
     [XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "GuaranteeTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class GuaranteeTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class GuaranteeTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each m_IsValidX flag decides whether attribute X is treated as present; the paired

@@ -3,7 +3,7 @@ namespace cbc
     using System;
     using LiquidTechnologies.Runtime.Net35;
     using udt;
-    using IXSANO;
+    using ccts_cct;
     
     
     /// <summary>
@@ -12,7 +12,7 @@ namespace cbc
     /// attributes, each with a presence flag so that "set to empty" and "absent" stay distinct.
     /// </summary>
     [XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "GuaranteeTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class GuaranteeTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class GuaranteeTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// The string paired with each m_IsValidX flag only counts while that flag is true. Once

@@ -15,7 +15,7 @@ namespace cbc
     /// <div class="schemadoc">The HANDLING INSTRUCTIONS. DATA TYPE.  The data type for additional information to the transporter on how goods are to be handled in the course of transit.</div>
     /// </summary>
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)(0), (XmlObjectBase.XmlElementType)(0), "HandlingInstructionsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)(23), (string)(null), false)]
-    public class HandlingInstructionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class HandlingInstructionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         #region Constructors
         /// <summary>

@@ -13,7 +13,7 @@ namespace cbc
     /// <div class="schemadoc">An identifier for the algorithm used for the hash. DATA TYPE: Identifier.</div>
     /// </summary>
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)(0), (XmlObjectBase.XmlElementType)(0), "HashAlgorithmMethod", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)(23), (string)null, false)]
-    public class HashAlgorithmMethod : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class HashAlgorithmMethod : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         #region Constructors
         /// <summary>

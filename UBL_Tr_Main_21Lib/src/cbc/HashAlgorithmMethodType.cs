@@ -14,7 +14,7 @@ namespace cbc
     /// XML schema documentation for this type follows.
     /// <div class="schemadoc">A unique identification of the type of algorithm used for the hash.</div>
     /// </summary>
-    public class HashAlgorithmMethodType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class HashAlgorithmMethodType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         #region Constructors
         /// <summary>

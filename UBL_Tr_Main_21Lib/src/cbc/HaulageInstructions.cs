@@ -13,7 +13,7 @@ namespace cbc
     /// <div class="schemadoc">Additional information to the transporter on how goods are to be loaded, carried and/or discharged from the transport equipment.</div>
     /// </summary>
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)(0), (XmlObjectBase.XmlElementType)(0), "HaulageInstructions", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)(23), (string)null, false)]
-    public class HaulageInstructions : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class HaulageInstructions : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         #region Constructors
         /// <summary>

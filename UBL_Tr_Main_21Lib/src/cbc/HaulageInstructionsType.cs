@@ -14,7 +14,7 @@ namespace cbc
     /// XML schema documentation for this type follows.
     /// <div class="schemadoc">The HAULAGE INSTRUCTIONS. DATA TYPE.  The data type for additional information to the transporter on how goods are to be loaded, carried and/or discharged from the transport equipment.</div>
     /// </summary>
-    public class HaulageInstructionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class HaulageInstructionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         #region Constructors
         /// <summary>

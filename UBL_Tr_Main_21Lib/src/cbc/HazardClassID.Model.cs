@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 using cbc;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -13,7 +13,7 @@ namespace cbc
     /// with token conversion of its text content.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ComplexElement, XmlObjectBase.XmlElementType.Element, "HazardClassID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Token, null, false)]
-    public class HazardClassID  : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class HazardClassID  : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID = false;
         protected string m_SchemeID;

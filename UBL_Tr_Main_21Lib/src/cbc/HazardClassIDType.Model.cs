@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 using cbc;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -13,7 +13,7 @@ namespace cbc
     /// element name can be passed to the second constructor, and Clone keeps it.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ComplexElement, XmlObjectBase.XmlElementType.Element, "HazardClassIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Token, null, false)]
-    public class HazardClassIDType  : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class HazardClassIDType  : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID = false;
         protected string m_SchemeID;

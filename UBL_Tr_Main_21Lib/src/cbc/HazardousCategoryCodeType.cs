@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using System;
@@ -9,7 +9,7 @@ namespace cbc
 	/// <summary>
 	/// The Class for XML Type HazardousCategoryCodeType
 	/// </summary>
-	public class HazardousCategoryCodeType: XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class HazardousCategoryCodeType: XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		protected bool     m_IsValidListID;
 		protected string   m_ListID;

@@ -14,7 +14,7 @@ namespace cbc
 	/// -"Catalog_VII-1-v1-0/common/UBL-CommonBasicComponents-2.0.xsd"
 	/// </para>
 	/// </remarks>
-	public class HazardousRegulationCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class HazardousRegulationCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		#region HazardousRegulationCode_Constructors
 		/// <summary>

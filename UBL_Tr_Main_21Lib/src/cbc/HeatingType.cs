@@ -15,7 +15,7 @@ namespace cbc
 	/// attributes are read and written as strings.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "HeatingType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class HeatingType : XmlCommonBase, udt.ITextType, XmlObjectInterface, IXSANO.ITextType
+	public class HeatingType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ccts_cct.ITextType
 	{
 		#region Constructors
 			

@@ -15,7 +15,7 @@ namespace cbc
 	/// code list, agency, name, language and URI attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "HeatingTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class HeatingTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class HeatingTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		#region Constructors
 			

@@ -15,7 +15,7 @@ namespace cbc
 	/// match HeatingTypeCode, and only the element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "HeatingTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class HeatingTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class HeatingTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		#region Constructors
 			

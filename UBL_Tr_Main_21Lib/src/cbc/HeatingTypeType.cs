@@ -11,7 +11,7 @@ namespace cbc
     /// paired with a validity flag.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HeatingTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-    public class HeatingTypeType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class HeatingTypeType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
     	#region Constructors
 

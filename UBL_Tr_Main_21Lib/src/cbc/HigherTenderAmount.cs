@@ -11,7 +11,7 @@ namespace cbc
     /// currencyID and currencyCodeListVersionID.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HigherTenderAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-    public class HigherTenderAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class HigherTenderAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
     	#region Constructors
 

@@ -11,7 +11,7 @@ namespace cbc
     /// currencyCodeListVersionID attributes.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HigherTenderAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-    public class HigherTenderAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class HigherTenderAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
     	#region Constructors
 

@@ -10,7 +10,7 @@ namespace cbc
     /// attributes.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HolderName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-    public class HolderName : XmlCommonBase, udt.INameType, IXSANO.ITextType
+    public class HolderName : XmlCommonBase, udt.INameType, ccts_cct.ITextType
     {
     	#region Constructors
 

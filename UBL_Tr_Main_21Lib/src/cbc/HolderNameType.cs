@@ -10,7 +10,7 @@ namespace cbc
     /// languageLocaleID attributes.
     /// </summary>
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SIMPLE, XmlObjectBase.XmlElementType.SIMPLE, "HolderNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-    public class HolderNameType : XmlCommonBase, udt.INameType, IXSANO.ITextType
+    public class HolderNameType : XmlCommonBase, udt.INameType, ccts_cct.ITextType
     {
     	#region Constructors
 

@@ -7,7 +7,7 @@ namespace cbc {
 	/// attribute is held as a string paired with a flag that records whether it is present.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Local, XmlObjectBase.XmlElementType.ATConcreteComplex, "IdentificationCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NotSet, null, false)]
-	public class IdentificationCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+	public class IdentificationCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
 
 
 		/// <summary>

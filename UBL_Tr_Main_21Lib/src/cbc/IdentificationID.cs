@@ -7,7 +7,7 @@ namespace cbc {
 	/// optional scheme attributes, each paired with a presence flag.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Local, XmlObjectBase.XmlElementType.ATConcreteComplex, "IdentificationID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NotSet, null, false)]
-	public class IdentificationID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+	public class IdentificationID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
 
 
 		/// <summary>

@@ -14,7 +14,7 @@ namespace cbc
     /// <summary>
     /// Land Registry Immobilization Certificate reference number@&lt;br/&gt;&lt;ccts:UniqueID&gt;UBLTR000025&lt;/ccts:UniqueID&gt;&lt;ccts:Acronym&gt;ID&lt;/ccts:Acronym&gt;&lt;ccts:Name&gt;Immobilization Certificate_ Identifier&lt;/ccts:Name&gt;&lt;ccts:Definition&gt;Land Registry Immobilization Certificate reference number&lt;/ccts:Definition&gt;&lt;ccts:RepresentationTerm&gt;Identifier&lt;/ccts:RepresentationTerm&gt;&lt;ccts:Examples&gt;&lt;/ccts:Examples&gt;&lt;ccts:DataType&gt;ImmobilizationCertificateID. Type&lt;/ccts:DataType&gt;</summary>
     public class ImmobilizationCertificateID
-        : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
+        : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
     {
 
 

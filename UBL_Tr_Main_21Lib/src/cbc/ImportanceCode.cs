@@ -11,7 +11,7 @@ namespace cbc {
   /// value that can be read.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.UseWithNone, XmlObjectBase.XmlElementType.ComplexType, @"ImportanceCode", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Type23SString, null, false)]
-  public class ImportanceCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+  public class ImportanceCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
   {
        /// <summary>
        /// Each m_IsValidX flag records whether attribute X is present. The paired string is
@@ -515,7 +515,7 @@ namespace cbc {
   /// other.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.UseWithNone, XmlObjectBase.XmlElementType.ComplexType, @"ImportanceCodeType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Type23SString, null, false)]
-  public class ImportanceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+  public class ImportanceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
   {
        protected bool m_IsValidListID;
        protected string m_ListID;

@@ -9,7 +9,7 @@ namespace cbc
   using static LiquidTechnologies.Runtime.Net35.Conversions;
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "IndustryClassificationCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-  public class IndustryClassificationCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , IXSANO.ICodeType
+  public class IndustryClassificationCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , ccts_cct.ICodeType
   {
     #region Class Member Declarations
     protected bool m_IsValidListID;

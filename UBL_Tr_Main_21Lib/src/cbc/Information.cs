@@ -9,7 +9,7 @@ namespace cbc
   using static LiquidTechnologies.Runtime.Net35.Conversions;
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Information", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-  public class Information : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , IXSANO.ITextType
+  public class Information : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , ccts_cct.ITextType
   {
     #region Class Member Declarations
     protected bool m_IsValidLanguageID;

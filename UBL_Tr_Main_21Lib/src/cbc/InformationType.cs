@@ -10,7 +10,7 @@ namespace cbc
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Base, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, 
 		@"InformationType",
 "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", DefaultInstance = true, QualifiedElementInfoValid = true, ConversionType=LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.StringOfT)]
-    public class InformationType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class InformationType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
            
     {
 	

@@ -9,7 +9,7 @@ namespace cbc
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Base, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, 
 		@"InformationURI",
 "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", DefaultInstance = true, QualifiedElementInfoValid = true, ConversionType=LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.StringOfT)]
-    public class InformationURI : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class InformationURI : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
            
     {
 	

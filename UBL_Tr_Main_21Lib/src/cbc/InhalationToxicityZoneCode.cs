@@ -9,7 +9,7 @@ namespace cbc
    /// whether the attribute counts as present: a valid attribute may still hold an empty string.
    /// </summary>
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unknown, "InhalationToxicityZoneCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Native, null, false)]
-   public  class InhalationToxicityZoneCode :  XmlCommonBase , udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable, IXSANO.ICodeType
+   public  class InhalationToxicityZoneCode :  XmlCommonBase , udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable, ccts_cct.ICodeType
    {
       /// <summary>Flags whether ListID is valid</summary>
       protected bool m_IsValidListID;

@@ -9,7 +9,7 @@ namespace cbc
    /// InhalationToxicityZoneCode, and differs only in its default element name.
    /// </summary>
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unknown, "InhalationToxicityZoneCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Native, null, false)]
-   public  class InhalationToxicityZoneCodeType :  XmlCommonBase , udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable, IXSANO.ICodeType
+   public  class InhalationToxicityZoneCodeType :  XmlCommonBase , udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable, ccts_cct.ICodeType
    {
       /// <summary>Flags whether ListID is valid</summary>
       protected bool m_IsValidListID;

@@ -8,7 +8,7 @@ namespace cbc
    /// value whose whitespace is kept.
    /// </summary>
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Unknown, "InhouseMail", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Native, null, false)]
-   public  class InhouseMail :  XmlCommonBase , udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable, IXSANO.ITextType
+   public  class InhouseMail :  XmlCommonBase , udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable, ccts_cct.ITextType
    {
       /// <summary>Flags whether LanguageID is valid</summary>
       protected bool m_IsValidLanguageID;

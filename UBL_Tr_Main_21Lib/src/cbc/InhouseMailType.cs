@@ -1,11 +1,11 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 namespace cbc {
 /// <summary>
 ///Represents the in-house mail text element.
 ///</summary>
-public class InhouseMailType:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+public class InhouseMailType:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
 /// <summary>
 ///Initializes a new instance of the cbc.InhouseMailType class with default values
 ///</summary>
@@ -186,7 +186,7 @@ public override string Namespace { get { return "urn:oasis:names:specification:u
 , Conversions.ConversionType.type_string
 , null
 , false)]
-public class InspectionMethodCode:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+public class InspectionMethodCode:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
 /// <summary>
 ///Initializes a new instance of the cbc.InspectionMethodCode class with default values
 ///</summary>
@@ -660,7 +660,7 @@ public override string Namespace { get { return "urn:oasis:names:specification:u
 , Conversions.ConversionType.type_string
 , null
 , false)]
-public class InspectionMethodCodeType:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+public class InspectionMethodCodeType:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
 /// <summary>
 ///Initializes a new instance of the cbc.InspectionMethodCodeType class with default values
 ///</summary>

@@ -12,7 +12,7 @@ namespace cbc {
       /// attribute counts as present.
       /// </summary>
       [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "InstructionID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-      public class InstructionID: XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+      public class InstructionID: XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
       {
 
           /// <summary>

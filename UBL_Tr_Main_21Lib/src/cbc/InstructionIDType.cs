@@ -11,7 +11,7 @@ namespace cbc {
       /// scheme attributes keeps a presence flag beside its string.
       /// </summary>
       [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "InstructionIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-      public class InstructionIDType: XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+      public class InstructionIDType: XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
       {
 
           protected bool m_IsValidSchemeID; 

@@ -10,7 +10,7 @@ namespace cbc{
 /// its text content converted as a string.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperPrimitiveElement, "InstructionNote", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class InstructionNote :  XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType{
+public class InstructionNote :  XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType{
      protected bool m_IsValidLanguageID = false;
     protected string m_LanguageID = "";
     protected bool m_IsValidLanguageLocaleID = false;

@@ -9,7 +9,7 @@ namespace cbc{
 /// Binds this text type to the Instructions element. The content is converted as a string.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperPrimitiveElement, "Instructions", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class Instructions :  XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType{
+public class Instructions :  XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType{
      protected bool m_IsValidLanguageID = false;
     protected string m_LanguageID = "";
     protected bool m_IsValidLanguageLocaleID = false;

@@ -9,7 +9,7 @@ namespace cbc{
 /// Same model as Instructions, but mapped to the InstructionsType element name.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperPrimitiveElement, "InstructionsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class InstructionsType :  XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType{
+public class InstructionsType :  XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType{
      protected bool m_IsValidLanguageID = false;
     protected string m_LanguageID = "";
     protected bool m_IsValidLanguageLocaleID = false;

@@ -10,7 +10,7 @@ namespace cbc{
 /// strings.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperPrimitiveElement, "InsurancePremiumAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class InsurancePremiumAmount :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, IXSANO.IAmountType{
+public class InsurancePremiumAmount :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType{
      protected bool m_IsValidCurrencyID = false;
     protected string m_CurrencyID = "";
     protected bool m_IsValidCurrencyCodeListVersionID = false;

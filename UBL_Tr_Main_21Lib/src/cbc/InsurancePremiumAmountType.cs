@@ -10,7 +10,7 @@ namespace cbc{
 /// content is a decimal.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperPrimitiveElement, "InsurancePremiumAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class InsurancePremiumAmountType :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, IXSANO.IAmountType{
+public class InsurancePremiumAmountType :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, System.ICloneable, ccts_cct.IAmountType{
      protected bool m_IsValidCurrencyID = false;
     protected string m_CurrencyID = "";
     protected bool m_IsValidCurrencyCodeListVersionID = false;

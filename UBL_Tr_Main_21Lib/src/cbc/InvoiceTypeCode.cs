@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -12,7 +12,7 @@ namespace cbc
 		    /// </summary>
 		    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Basic, XmlObjectBase.XmlElementType.ElementOrGlobalElement, "InvoiceTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
 
-    public class InvoiceTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class InvoiceTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
           
         /// <summary>

@@ -7,7 +7,7 @@ namespace cbc
 {
   //cbc.InvoiceTypeCodeType
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Particle, XmlObjectBase.XmlElementType.Element, "InvoiceTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,                   ConversionType.XsdString, null,                                                                   false)]
-  public class InvoiceTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+  public class InvoiceTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
   {
     // Initializes the class
     public InvoiceTypeCodeType()

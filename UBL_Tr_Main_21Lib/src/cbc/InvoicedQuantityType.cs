@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -12,7 +12,7 @@ namespace cbc
 		    /// </summary>
 		    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Basic, XmlObjectBase.XmlElementType.ElementOrGlobalElement, "InvoicedQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
 
-    public class InvoicedQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class InvoicedQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
           
         /// <summary>

@@ -7,7 +7,7 @@ namespace cbc
 {
   //cbc.InvoicingPartyReference
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Particle, XmlObjectBase.XmlElementType.Element, "InvoicingPartyReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,                   ConversionType.XsdString, null,                                                                   false)]
-  public class InvoicingPartyReference : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+  public class InvoicingPartyReference : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
   {
     // Initializes the class
     public InvoicingPartyReference()

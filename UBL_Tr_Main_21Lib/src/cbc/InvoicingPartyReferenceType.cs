@@ -7,7 +7,7 @@ namespace cbc
 {
   //cbc.InvoicingPartyReferenceType
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Particle, XmlObjectBase.XmlElementType.Element, "InvoicingPartyReferenceType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,                   ConversionType.XsdString, null,                                                                   false)]
-  public class InvoicingPartyReferenceType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+  public class InvoicingPartyReferenceType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
   {
     // Initializes the class
     public InvoicingPartyReferenceType()

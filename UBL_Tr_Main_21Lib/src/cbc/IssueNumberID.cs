@@ -8,7 +8,7 @@ namespace cbc
 	// Class defining element:   IssueNumberID
 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IssueNumberID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class IssueNumberID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class IssueNumberID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each optional attribute is stored as a value plus a flag. The getter throws while the

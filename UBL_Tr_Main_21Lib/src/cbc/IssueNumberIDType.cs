@@ -8,7 +8,7 @@ namespace cbc
 	// Class defining xtype:   IssueNumberIDType
 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IssueNumberIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class IssueNumberIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class IssueNumberIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Same layout as the element class: each optional attribute has a value and a presence

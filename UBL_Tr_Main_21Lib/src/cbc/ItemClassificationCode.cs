@@ -10,7 +10,7 @@ namespace cbc
 	/// whether it is present, so an empty string and a missing attribute stay distinct.
 	/// </summary>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType) 0, (XmlObjectBase.XmlElementType) 0, "ItemClassificationCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (ConversionType) 23, null, false)]
-	public class ItemClassificationCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class ItemClassificationCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Every m_IsValidX flag pairs with the m_X field below it. While the flag is false the

@@ -8,7 +8,7 @@ using cbc;
 namespace cbc
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "JobTitle", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class JobTitle : XmlCommonBase,  udt.ITextType,  IXSANO.ITextType
+	public class JobTitle : XmlCommonBase,  udt.ITextType,  ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;
@@ -169,7 +169,7 @@ namespace cbc
 	/// Same members and rules as JobTitle; only the default element name differs, and this class
 	/// has no XmlObjectInfo attribute.
 	/// </summary>
-	public class JobTitleType : XmlCommonBase,  udt.ITextType,  IXSANO.ITextType
+	public class JobTitleType : XmlCommonBase,  udt.ITextType,  ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

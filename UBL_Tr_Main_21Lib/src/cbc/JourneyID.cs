@@ -8,7 +8,7 @@ using cbc;
 namespace cbc
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "JourneyID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class JourneyID : XmlCommonBase,  udt.IIdentifierType,  IXSANO.IIdentifierType
+	public class JourneyID : XmlCommonBase,  udt.IIdentifierType,  ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

@@ -7,7 +7,7 @@ namespace cbc
     //This class is derived from: IdentifierType
     //Identifier type. An identifier is a character string that identifies and distinguishes something.
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Local, "JourneyIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CollapsedString, null, false)]
-    public class JourneyIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType //Line Number: 2095
+    public class JourneyIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType //Line Number: 2095
     {
 
         #region Constructors and Init functions

@@ -8,7 +8,7 @@ namespace cbc
    /// optional attributes, languageID and languageLocaleID. Each attribute has a validity flag that
    /// decides whether it is present.
    /// </summary>
-   public class Keyword : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType 
+   public class Keyword : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType 
    {
 #region String field "languageID"
       protected bool m_IsValidLanguageID;
@@ -179,7 +179,7 @@ namespace cbc
    /// change to one class should be made in the other as well.
    /// </summary>
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.COMPLEX, "KeywordType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-   public class KeywordType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType 
+   public class KeywordType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType 
    {
 #region String field "languageID"
       protected bool m_IsValidLanguageID;

@@ -8,7 +8,7 @@ namespace cbc
    /// own validity flag, and an identifier value.
    /// </summary>
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.COMPLEX, "LanguageID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-   public class LanguageID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType 
+   public class LanguageID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType 
    {
 #region String field "schemeID"
       protected bool m_IsValidSchemeID;

@@ -8,7 +8,7 @@ namespace cbc
 	/// Holds a language identifier as a collapsed string plus seven optional scheme attributes.
 	/// Each attribute has its own flag that tracks whether it is present.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LanguageIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]	public class LanguageIDType: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable, IXSANO.IIdentifierType {
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LanguageIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]	public class LanguageIDType: UBL_Tr_Main_21Lib.XmlCommonBase,XmlObjectInterface,System.ICloneable, ccts_cct.IIdentifierType {
 	protected bool m_IsValidSchemeID;
 	protected string m_SchemeID;
 	protected bool m_IsValidSchemeName;

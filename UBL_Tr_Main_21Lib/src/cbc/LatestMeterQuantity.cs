@@ -9,7 +9,7 @@ namespace cbc
     /// with a quantity-converted decimal as its text content.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "LatestMeterQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Quantity, null, false)]
-    public class LatestMeterQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class LatestMeterQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         /// <summary>
         /// Each optional attribute is a pair: a validity flag saying whether it is present, and its

@@ -8,7 +8,7 @@ namespace cbc
     /// Same shape as LatestMeterQuantity, with the same attributes and quantity value, but without
     /// the XmlObjectInfo mapping and with its element name defaulting to "LatestMeterQuantityType".
     /// </summary>
-    public class LatestMeterQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class LatestMeterQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

@@ -9,7 +9,7 @@ namespace cbc
     /// languageLocaleID attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "LatestMeterReadingMethod", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NormalizedStringType, null, false)]
-    public class LatestMeterReadingMethod : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class LatestMeterReadingMethod : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         /// <summary>
         /// Each attribute is a validity flag plus a value. The getter throws while the flag is

@@ -9,7 +9,7 @@ namespace cbc
     /// with a validity flag that records whether the attribute is present.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementTypeUnspecified,XmlObjectBase.XmlElementType.XmlElementInstance,"LatestMeterReadingMethodCode","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.ConvertToPrimitiveString,null,false)]
-    public class LatestMeterReadingMethodCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class LatestMeterReadingMethodCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each m_IsValidX flag decides whether its attribute exists. While it is false, the getter

@@ -9,7 +9,7 @@ namespace cbc
     /// changes.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementTypeUnspecified,XmlObjectBase.XmlElementType.XmlElementInstance,"LatestMeterReadingMethodCodeType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.ConvertToPrimitiveString,null,false)]
-    public class LatestMeterReadingMethodCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class LatestMeterReadingMethodCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each m_IsValidX flag decides whether its attribute exists. While it is false, the getter

@@ -17,7 +17,7 @@ namespace cbc {
     ///Class to represent the LatitudeDegreesMeasureType element in the URN: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2.
     ///</summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "LatitudeDegreesMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-    public class LatitudeDegreesMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType {
+    public class LatitudeDegreesMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;
         protected bool m_IsValidUnitCodeListVersionID;

@@ -8,7 +8,7 @@ namespace cbc
 	///Direction of latitude: north or south.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Class,"LatitudeDirectionCode","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.None,null,false)]
-	public class LatitudeDirectionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class LatitudeDirectionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional attribute is a pair: a validity flag and a value. The getter throws while

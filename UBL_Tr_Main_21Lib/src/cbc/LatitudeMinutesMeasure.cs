@@ -8,7 +8,7 @@ namespace cbc
 	///Minutes of latitude.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Class,"LatitudeMinutesMeasure","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal,null,false)]
-	public class LatitudeMinutesMeasure : XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, IXSANO.IMeasureType
+	public class LatitudeMinutesMeasure : XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, ccts_cct.IMeasureType
 	{
 		/// <summary>
 		/// The unit attributes follow the flag and value pattern: the getter throws until the

@@ -12,7 +12,7 @@ namespace cbc
 		"LiabilityAmountType",
 		"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		true, true, ConversionType.R8, null, false)]
-	public class LiabilityAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class LiabilityAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		/// <summary>
 		/// Each attribute is stored as a flag and a string. The flag decides whether the attribute

@@ -13,7 +13,7 @@ namespace cbc
 		"LicensePlateID",
 		"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		true, true, ConversionType.XmlString, null, false)]
-	public class LicensePlateID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class LicensePlateID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each attribute pairs a presence flag with its text. The flag, not the string, decides

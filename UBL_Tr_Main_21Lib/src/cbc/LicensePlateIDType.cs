@@ -8,7 +8,7 @@ namespace cbc
 	/// Holds the same fields and whitespace rules as LicensePlateID. Only the default element name,
 	/// "LicensePlateIDType", differs.
 	/// </summary>
-	public class LicensePlateIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class LicensePlateIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each attribute pairs a presence flag with its text. The flag alone decides whether the

@@ -9,7 +9,7 @@ namespace cbc
   /// as a value field plus a flag, and a read is only allowed while the flag is set.
   /// </summary>
   [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LifeCycleStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false )]
-  public class LifeCycleStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable, udt.ICodeType, IXSANO.ICodeType
+  public class LifeCycleStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable, udt.ICodeType, ccts_cct.ICodeType
   {
     protected bool m_IsValidListID;
     protected string m_ListID;

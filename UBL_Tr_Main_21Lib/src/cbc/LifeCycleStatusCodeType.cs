@@ -9,7 +9,7 @@ namespace cbc
   /// LifeCycleStatusCodeType by default.
   /// </summary>
   [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LifeCycleStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false )]
-  public class LifeCycleStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable, udt.ICodeType, IXSANO.ICodeType
+  public class LifeCycleStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable, udt.ICodeType, ccts_cct.ICodeType
   {
     protected bool m_IsValidListID;
     protected string m_ListID;

@@ -8,7 +8,7 @@ namespace cbc
   /// Binds a text value with optional language attributes, each guarded on read by a validity flag.
   /// </summary>
   [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LimitationDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false )]
-  public class LimitationDescription : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable, udt.ITextType, IXSANO.ITextType
+  public class LimitationDescription : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable, udt.ITextType, ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

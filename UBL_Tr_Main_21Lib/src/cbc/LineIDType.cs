@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -13,7 +13,7 @@ namespace cbc
   /// seven optional scheme attributes with validity flags.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LineIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-  public class LineIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+  public class LineIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
   {
 
     // Primary constructor

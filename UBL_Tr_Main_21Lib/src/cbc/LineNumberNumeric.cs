@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -12,7 +12,7 @@ namespace cbc
   /// Maps LineNumberNumeric, whose text content is a decimal, with one optional format attribute.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LineNumberNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-  public class LineNumberNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, IXSANO.INumericType
+  public class LineNumberNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, ccts_cct.INumericType
   {
 
     // Primary constructor

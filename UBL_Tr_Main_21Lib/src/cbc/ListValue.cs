@@ -10,7 +10,7 @@ namespace cbc
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "ListValue", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
 public class ListValue: XmlCommonBase, udt.ITextType
-, IXSANO.ITextType
+, ccts_cct.ITextType
 , System.ICloneable
 {
 /// <summary>

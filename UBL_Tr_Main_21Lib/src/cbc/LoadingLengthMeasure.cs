@@ -10,7 +10,7 @@ namespace cbc
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "LoadingLengthMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
 public class LoadingLengthMeasure: XmlCommonBase, udt.IMeasureType
-, IXSANO.IMeasureType
+, ccts_cct.IMeasureType
 , System.ICloneable
 {
 /// <summary>

@@ -9,7 +9,7 @@ namespace cbc
 ///A framework for a unit of measure that indicates the length over which a shipment is loaded.
 /// </summary>
 public class LoadingLengthMeasureType: XmlCommonBase, udt.IMeasureType
-, IXSANO.IMeasureType
+, ccts_cct.IMeasureType
 , System.ICloneable
 {
 /// <summary>

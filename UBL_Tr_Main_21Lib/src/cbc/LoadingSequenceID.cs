@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 using udt;
 
-using IXSANO;
+using ccts_cct;
 
 using LiquidTechnologies.Runtime.Net35;
 
@@ -21,7 +21,7 @@ namespace cbc
     , XmlObjectBase.XmlElementType.Element
     , "LoadingSequenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.UnicodeCharacterData, null, false)]
     public class LoadingSequenceID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable
-    , IXSANO.IIdentifierType    
+    , ccts_cct.IIdentifierType    
     {
 
 

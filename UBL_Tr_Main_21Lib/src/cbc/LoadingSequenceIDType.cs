@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 using udt;
 
-using IXSANO;
+using ccts_cct;
 
 using LiquidTechnologies.Runtime.Net35;
 
@@ -18,7 +18,7 @@ namespace cbc
 // Class: LoadingSequenceIDType
 //===============================
     public class LoadingSequenceIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable
-    , IXSANO.IIdentifierType    
+    , ccts_cct.IIdentifierType    
     {
 
 

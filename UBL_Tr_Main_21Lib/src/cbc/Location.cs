@@ -8,7 +8,7 @@ namespace cbc
 	/// Free-text location element with two optional language attributes, each guarded by a validity
 	/// flag. The text content keeps its whitespace.
 	/// </summary>
-	public class Location : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+	public class Location : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;		/*codes or text in a specific language*/
 		protected string m_LanguageID;

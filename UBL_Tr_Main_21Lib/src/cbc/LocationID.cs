@@ -10,7 +10,7 @@ namespace cbc
     /// attributes, each paired with a flag that says whether it is present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LocationID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class LocationID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class LocationID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

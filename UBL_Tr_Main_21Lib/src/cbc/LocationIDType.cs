@@ -9,7 +9,7 @@ namespace cbc
     /// Has the same shape and rules as LocationID, but the default element name is LocationIDType.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LocationIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class LocationIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class LocationIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

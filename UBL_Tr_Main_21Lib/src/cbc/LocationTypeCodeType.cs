@@ -17,7 +17,7 @@ namespace cbc
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.OccursOnce, "LocationTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null)]
     
-    public class LocationTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class LocationTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {    
         /// <summary>
         /// The list that defines the allowed values for this field

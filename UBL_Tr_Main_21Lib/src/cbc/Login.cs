@@ -10,7 +10,7 @@ namespace cbc
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.OccursOnce, "Login", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null)]
     
-    public class Login : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class Login : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {    
         /// <summary>
         /// Specifies the language of the content.

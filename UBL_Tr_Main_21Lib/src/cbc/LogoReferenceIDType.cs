@@ -8,7 +8,7 @@ namespace cbc
     /// scheme attributes as LogoReferenceID, and each is stored as a value and a present flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "LogoReferenceIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.XmlSchemaString, null, false)]
-    public class LogoReferenceIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class LogoReferenceIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
     {
 
         /// <summary>

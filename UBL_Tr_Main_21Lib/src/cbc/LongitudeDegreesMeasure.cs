@@ -4,7 +4,7 @@ namespace cbc
 {
     // Declaration of LongitudeDegreesMeasure
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementOnly, XmlObjectBase.XmlElementType.Element, "LongitudeDegreesMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-    public class LongitudeDegreesMeasure : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType {
+    public class LongitudeDegreesMeasure : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType {
         /// <summary>
         /// The default constructor names the element after the class, so serialization writes a
         /// LongitudeDegreesMeasure element unless the other constructor is used.

@@ -4,7 +4,7 @@ namespace cbc
 {
     // Declaration of LongitudeDegreesMeasureType
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementOnly, XmlObjectBase.XmlElementType.Element, "LongitudeDegreesMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-    public class LongitudeDegreesMeasureType : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType {
+    public class LongitudeDegreesMeasureType : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType {
         /// <summary>
         /// Same layout as LongitudeDegreesMeasure, but the default element name is the type name,
         /// LongitudeDegreesMeasureType.

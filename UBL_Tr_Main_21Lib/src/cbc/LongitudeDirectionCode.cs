@@ -4,7 +4,7 @@ namespace cbc
 {
     // Declaration of LongitudeDirectionCode
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementOnly, XmlObjectBase.XmlElementType.Element, "LongitudeDirectionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class LongitudeDirectionCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class LongitudeDirectionCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         /// <summary>
         /// The element is written as LongitudeDirectionCode unless the other constructor gives
         /// another name.

@@ -10,7 +10,7 @@ namespace cbc
 	/// Codes for specifying a the direction of a longitude value such as E or W.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LongitudeDirectionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class LongitudeDirectionCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class LongitudeDirectionCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// LongitudeDirectionCodeType constructor

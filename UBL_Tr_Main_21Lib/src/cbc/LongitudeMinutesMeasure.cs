@@ -10,7 +10,7 @@ namespace cbc
 	/// A measurement of angular measure in units minutes.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LongitudeMinutesMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class LongitudeMinutesMeasure : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+	public class LongitudeMinutesMeasure : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
 	{
 		/// <summary>
 		/// LongitudeMinutesMeasure constructor

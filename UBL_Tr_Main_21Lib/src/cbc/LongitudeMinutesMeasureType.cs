@@ -10,7 +10,7 @@ namespace cbc
 	/// An angular measurement in units of minutes.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LongitudeMinutesMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class LongitudeMinutesMeasureType : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+	public class LongitudeMinutesMeasureType : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
 	{
 		/// <summary>
 		/// LongitudeMinutesMeasureType constructor

@@ -13,7 +13,7 @@ namespace cbc
 	/// level of an order line – the loss/damage in transit risk and compliance to
 	/// local customs regulations of the individual goods or products being ordered.
 	/// </summary>
-	public class LossRisk : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class LossRisk : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// LossRisk constructor

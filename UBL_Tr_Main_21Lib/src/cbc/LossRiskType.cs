@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
@@ -10,7 +10,7 @@ namespace cbc
     /// whitespace.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LossRiskType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-    public class LossRiskType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class LossRiskType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
             

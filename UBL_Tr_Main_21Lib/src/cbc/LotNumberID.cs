@@ -10,7 +10,7 @@ namespace cbc
 	/// is read with.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LotNumberID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-	public class LotNumberID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+	public class LotNumberID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each scheme detail is a pair: a flag saying whether it was set, and its text. The getter

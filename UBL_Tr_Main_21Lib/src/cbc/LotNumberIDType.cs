@@ -9,7 +9,7 @@ namespace cbc
 	/// "LotNumberIDType". Keep the two in step when changing either one.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LotNumberIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-	public class LotNumberIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+	public class LotNumberIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each scheme detail is a pair: a flag saying whether it was set, and its text. The getter

@@ -12,7 +12,7 @@ using UBL_Tr_Main_21Lib;
     /// </summary>
     [_::XmlObjectInfo(_::XmlObjectBase.XmlElementGroupType.None, _::XmlObjectBase.XmlElementType.RealElement, "LowTendersDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, _::Conversions.ConversionType.type_string, null, false)]
 
-    public class LowTendersDescription : XmlCommonBase, udt.ITextType, _::XmlObjectInterface, ICloneable, IXSANO.ITextType 
+    public class LowTendersDescription : XmlCommonBase, udt.ITextType, _::XmlObjectInterface, ICloneable, ccts_cct.ITextType 
     {
 		/// <summary>
 		/// Each attribute's flag decides whether it is written; the string alone does not.

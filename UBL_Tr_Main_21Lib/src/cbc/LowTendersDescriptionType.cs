@@ -13,7 +13,7 @@ using UBL_Tr_Main_21Lib;
     /// </summary>
     [_::XmlObjectInfo(_::XmlObjectBase.XmlElementGroupType.None, _::XmlObjectBase.XmlElementType.RealElement, "LowTendersDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, _::Conversions.ConversionType.type_string, null, false)]
 
-    public class LowTendersDescriptionType : XmlCommonBase, udt.ITextType, _::XmlObjectInterface, ICloneable, IXSANO.ITextType 
+    public class LowTendersDescriptionType : XmlCommonBase, udt.ITextType, _::XmlObjectInterface, ICloneable, ccts_cct.ITextType 
     {
 		/// <summary>
 		/// An attribute is present only while its flag is true; the stored string is ignored

@@ -13,7 +13,7 @@ using UBL_Tr_Main_21Lib;
     /// </summary>
     [_::XmlObjectInfo(_::XmlObjectBase.XmlElementGroupType.None, _::XmlObjectBase.XmlElementType.RealElement, "LowerTenderAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, _::Conversions.ConversionType.type_decimal, null, false)]
 
-    public class LowerTenderAmountType : XmlCommonBase, udt.IAmountType, _::XmlObjectInterface, ICloneable, IXSANO.IAmountType 
+    public class LowerTenderAmountType : XmlCommonBase, udt.IAmountType, _::XmlObjectInterface, ICloneable, ccts_cct.IAmountType 
     {
 		/// <summary>
 		/// Each attribute keeps a value plus a validity flag; the flag, not the string, decides

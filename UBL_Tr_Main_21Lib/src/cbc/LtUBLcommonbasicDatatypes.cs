@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -11,7 +11,7 @@ namespace cbc
 	/// attribute is paired with an IsValid flag that decides whether it is present at all.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Inline, XmlObjectBase.XmlElementType.Inline, "RankType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class RankType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class RankType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 
 		protected bool m_IsValidLanguageID;
@@ -203,7 +203,7 @@ namespace cbc
 	/// the default element name differs.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Inline, XmlObjectBase.XmlElementType.Inline, "Rate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DOUBLE, null, false)]
-	public class Rate : XmlCommonBase, udt.IRateType, IXSANO.INumericType
+	public class Rate : XmlCommonBase, udt.IRateType, ccts_cct.INumericType
 	{
 
 		protected bool m_IsValidFormat;
@@ -331,7 +331,7 @@ namespace cbc
 	/// Same layout and rules as Rate, but the default element name is "RateType".
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Inline, XmlObjectBase.XmlElementType.Inline, "RateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DOUBLE, null, false)]
-	public class RateType : XmlCommonBase, udt.IRateType, IXSANO.INumericType
+	public class RateType : XmlCommonBase, udt.IRateType, ccts_cct.INumericType
 	{
 
 		protected bool m_IsValidFormat;

@@ -13,7 +13,7 @@ using UBL_Tr_Main_21Lib;
     /// </summary>
     [_::XmlObjectInfo(_::XmlObjectBase.XmlElementGroupType.None, _::XmlObjectBase.XmlElementType.RealElement, "MandateTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, _::Conversions.ConversionType.type_string, null, false)]
 
-    public class MandateTypeCode : XmlCommonBase, udt.ICodeType, _::XmlObjectInterface, ICloneable, IXSANO.ICodeType 
+    public class MandateTypeCode : XmlCommonBase, udt.ICodeType, _::XmlObjectInterface, ICloneable, ccts_cct.ICodeType 
     {
 		/// <summary>
 		/// Every attribute pairs a string with a flag; only flagged attributes count as present.

@@ -11,7 +11,7 @@ namespace cbc {
 /// converts as a string.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"MandateTypeCodeType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class MandateTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class MandateTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
     /// <summary>
     /// Each optional attribute is a pair: a string and a flag saying whether it is present. The

@@ -11,7 +11,7 @@ namespace cbc {
 /// whether it is present.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"MarkAttention", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class MarkAttention : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+public class MarkAttention : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

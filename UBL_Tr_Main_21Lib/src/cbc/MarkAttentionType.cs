@@ -3,7 +3,7 @@ using System;
 namespace cbc
 {
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.UNKNOWN, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.UNKNOWN, "MarkAttentionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class MarkAttentionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class MarkAttentionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

@@ -6,7 +6,7 @@ namespace cbc
     /// Same text-with-language shape as MarkAttentionType, under the element name MarkCare by
     /// default.
     /// </summary>
-    public class MarkCare : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class MarkCare : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

@@ -7,7 +7,7 @@ namespace cbc
     /// is guarded by its own validity flag.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.UNKNOWN, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.UNKNOWN, "MarkCareType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class MarkCareType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class MarkCareType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

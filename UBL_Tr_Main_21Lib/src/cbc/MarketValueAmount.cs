@@ -6,7 +6,7 @@ namespace cbc
     /// Decimal amount with optional currencyID and currencyCodeListVersionID attributes. Each
     /// attribute is gated by its own validity flag.
     /// </summary>
-    public class MarketValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class MarketValueAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         protected bool m_IsValidCurrencyID;
         protected string m_CurrencyID;

@@ -10,7 +10,7 @@ using UBL_Tr_Main_21Lib;
     /// currencyCodeListVersionID. Each attribute pairs a string with an IsValid flag, and the flag
     /// alone decides whether the attribute counts as present.
     /// </summary>
-    public class MaximumAdvertisementAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType {
+    public class MaximumAdvertisementAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType {
 
       protected bool m_IsValidCurrencyID;
       protected string m_CurrencyID;

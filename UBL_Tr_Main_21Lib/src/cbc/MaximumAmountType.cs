@@ -9,7 +9,7 @@ using UBL_Tr_Main_21Lib;
     /// currencyCodeListVersionID attributes. The content is converted as Decimal.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Content, XmlObjectBase.XmlElementType.Content, "MaximumAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class MaximumAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType {
+    public class MaximumAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType {
 
       protected bool m_IsValidCurrencyID;
       protected string m_CurrencyID;

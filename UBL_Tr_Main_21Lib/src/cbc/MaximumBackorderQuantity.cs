@@ -10,7 +10,7 @@ using UBL_Tr_Main_21Lib;
     /// string has its own presence flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Content, XmlObjectBase.XmlElementType.Content, "MaximumBackorderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class MaximumBackorderQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType {
+    public class MaximumBackorderQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType {
 
       protected bool m_IsValidUnitCode;
       protected string m_UnitCode;

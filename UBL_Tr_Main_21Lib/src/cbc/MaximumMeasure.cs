@@ -6,7 +6,7 @@ namespace cbc
     /// its flag is false.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "MaximumMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, null, false)]
-    public class MaximumMeasure : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, global::IXSANO.IMeasureType
+    public class MaximumMeasure : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, global::ccts_cct.IMeasureType
     {
         /// <summary>
         /// Presence flag for unitCode. It is independent of the version-ID flag, so either

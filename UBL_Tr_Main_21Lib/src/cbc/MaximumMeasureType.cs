@@ -5,7 +5,7 @@ namespace cbc
     /// unitCodeListVersionID attributes. Presence is kept in flags, not inferred from the strings.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "MaximumMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, null, false)]
-    public class MaximumMeasureType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, global::IXSANO.IMeasureType
+    public class MaximumMeasureType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IMeasureType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, global::ccts_cct.IMeasureType
     {
         /// <summary>
         /// While false, UnitCode throws on read. An empty m_UnitCode alone does not mean the

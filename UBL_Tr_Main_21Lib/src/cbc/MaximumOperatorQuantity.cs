@@ -4,7 +4,7 @@ namespace cbc
     /// Element class for MaximumOperatorQuantity: a decimal with four optional unit attributes.
     /// Each attribute has its own flag, and each getter throws while that flag is false.
     /// </summary>
-    public class MaximumOperatorQuantity : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, global::IXSANO.IQuantityType
+    public class MaximumOperatorQuantity : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, global::ccts_cct.IQuantityType
     {
         /// <summary>
         /// The four flags are independent, so any subset of the attributes can be present.

@@ -13,7 +13,7 @@ namespace cbc
 			"MaximumValue",
 			"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true,true,Conversions.ConversionType.String,null,false)]
-	public class MaximumValue : XmlCommonBase,udt.ITextType,IXSANO.ITextType
+	public class MaximumValue : XmlCommonBase,udt.ITextType,ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID = false;
 		protected string m_LanguageID;

@@ -12,7 +12,7 @@ namespace cbc
 			"MaximumValueType",
 			"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true,true,Conversions.ConversionType.String,null,false)]
-	public class MaximumValueType : XmlCommonBase,udt.ITextType,IXSANO.ITextType
+	public class MaximumValueType : XmlCommonBase,udt.ITextType,ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID = false;
 		protected string m_LanguageID;

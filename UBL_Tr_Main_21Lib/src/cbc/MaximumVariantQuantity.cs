@@ -12,7 +12,7 @@ namespace cbc
 			"MaximumVariantQuantity",
 			"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true,true,Conversions.ConversionType.Decimal,null,false)]
-	public class MaximumVariantQuantity : XmlCommonBase,udt.IQuantityType,IXSANO.IQuantityType
+	public class MaximumVariantQuantity : XmlCommonBase,udt.IQuantityType,ccts_cct.IQuantityType
 	{
 		protected bool m_IsValidUnitCode = false;
 		protected string m_UnitCode;

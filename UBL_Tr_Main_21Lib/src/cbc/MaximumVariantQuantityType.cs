@@ -13,7 +13,7 @@ namespace cbc
 			"MaximumVariantQuantityType",
 			"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 			true,true,Conversions.ConversionType.Decimal,null,false)]
-	public class MaximumVariantQuantityType : XmlCommonBase,udt.IQuantityType,IXSANO.IQuantityType
+	public class MaximumVariantQuantityType : XmlCommonBase,udt.IQuantityType,ccts_cct.IQuantityType
 	{
 		protected bool m_IsValidUnitCode = false;
 		protected string m_UnitCode;

@@ -7,7 +7,7 @@ namespace cbc
 	/// Decimal measure with an optional unitCode and unitCodeListVersionID. Each has a validity
 	/// flag that decides whether it is present.
 	/// </summary>
-	public class Measure : XmlCommonBase,udt.IMeasureType,IXSANO.IMeasureType
+	public class Measure : XmlCommonBase,udt.IMeasureType,ccts_cct.IMeasureType
 	{
 		protected bool m_IsValidUnitCode = false;
 		protected string m_UnitCode;

@@ -10,7 +10,7 @@ using SystemConversions = System.Convert;
 
 namespace cbc {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NoneOrSimpleType, "MeterConstant", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public partial class MeterConstant: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , IXSANO.ITextType 
+	public partial class MeterConstant: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , ccts_cct.ITextType 
 	{
 		/// <summary>
 		/// Uses the default element name; the other constructor lets the same type be written under

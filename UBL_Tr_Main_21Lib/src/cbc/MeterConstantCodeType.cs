@@ -10,7 +10,7 @@ using SystemConversions = System.Convert;
 
 namespace cbc {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NoneOrSimpleType, "MeterConstantCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public partial class MeterConstantCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , IXSANO.ICodeType 
+	public partial class MeterConstantCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType , ccts_cct.ICodeType 
 	{
 		public MeterConstantCodeType() 
 		{

@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
 {
-	public class MeterName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class MeterName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		public MeterName() : base()
 		{

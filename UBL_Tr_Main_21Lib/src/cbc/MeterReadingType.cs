@@ -8,7 +8,7 @@ namespace cbc
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)(0), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)(0), "MeterReadingType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)(23), ((string)(null)), false)]
     // Type: MeterReadingType (urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2)
     // Based on: text
-    public class MeterReadingType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class MeterReadingType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         // Constructor        
         public MeterReadingType() { _elementName = "MeterReadingType"; Init(); }

@@ -6,7 +6,7 @@ namespace cbc
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)(0), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)(0), "MeterReadingTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)(23), ((string)(null)), false)]
     // Type: MeterReadingTypeCode (urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2)
-    public class MeterReadingTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class MeterReadingTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         // Constructor        
         public MeterReadingTypeCode() { _elementName = "MeterReadingTypeCode"; Init(); }

@@ -6,7 +6,7 @@ namespace cbc
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)(0), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)(0), "MeterReadingTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)(23), ((string)(null)), false)]
     // Type: MeterReadingTypeCodeType (urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2)
-    public class MeterReadingTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class MeterReadingTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         // Constructor        
         public MeterReadingTypeCodeType() { _elementName = "MeterReadingTypeCodeType"; Init(); }

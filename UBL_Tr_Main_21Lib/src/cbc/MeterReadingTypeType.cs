@@ -3,7 +3,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -20,7 +20,7 @@ namespace cbc
                    ConversionType.type_string,
                    null,
                    false)]
-	public class MeterReadingTypeType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class MeterReadingTypeType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -3,7 +3,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 using System;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -11,7 +11,7 @@ namespace cbc
 	/// A code element carrying nine optional list and scheme attributes. Unlike the text classes,
 	/// its code text is collapsed on assignment.
 	/// </summary>
-	public class MimeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class MimeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

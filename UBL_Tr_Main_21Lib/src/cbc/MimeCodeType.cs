@@ -9,7 +9,7 @@ using UBL_Tr_Main_21Lib;
 /// own m_IsValid flag.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Explicit, XmlObjectBase.XmlElementType.Element, "MimeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class MimeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class MimeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
 	/// <summary>
 	/// Each m_IsValid flag marks whether its attribute is present. The paired string field means

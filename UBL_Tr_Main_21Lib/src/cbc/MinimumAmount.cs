@@ -8,7 +8,7 @@ using UBL_Tr_Main_21Lib;
 /// currency attributes are optional.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Explicit, XmlObjectBase.XmlElementType.Element, "MinimumAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class MinimumAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+public class MinimumAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 {
 	protected bool m_IsValidCurrencyID;
 	// Attribute variables

@@ -8,7 +8,7 @@ using UBL_Tr_Main_21Lib;
 /// class usually need matching changes in the other.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Explicit, XmlObjectBase.XmlElementType.Element, "MinimumAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class MinimumAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+public class MinimumAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 {
 	protected bool m_IsValidCurrencyID;
 	// Attribute variables

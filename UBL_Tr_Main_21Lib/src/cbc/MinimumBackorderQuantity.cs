@@ -8,7 +8,7 @@ using UBL_Tr_Main_21Lib;
 /// and its list details are each optional.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Explicit, XmlObjectBase.XmlElementType.Element, "MinimumBackorderQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class MinimumBackorderQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+public class MinimumBackorderQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 {
 	/// <summary>
 	/// Each m_IsValid flag marks whether its attribute is present. The paired string field means

@@ -20,7 +20,7 @@ namespace cbc
 		null,
 		false)] 
 	
-	public class MinimumBackorderQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class MinimumBackorderQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		#region Member Variables
 		protected bool m_IsValidUnitCode;

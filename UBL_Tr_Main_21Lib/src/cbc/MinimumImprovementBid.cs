@@ -20,7 +20,7 @@ namespace cbc
 		null,
 		false)] 
 	
-	public class MinimumImprovementBid : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class MinimumImprovementBid : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		#region Member Variables
 		protected bool m_IsValidLanguageID;

@@ -1,12 +1,12 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 namespace cbc
 {
 #pragma warning disable 108, 472, 219, 414
 	using udt;
-	using IXSANO;
+	using ccts_cct;
 
 	/// <summary>
 	/// Definition for PercentType Class

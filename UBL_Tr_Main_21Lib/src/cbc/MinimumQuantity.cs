@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using System.Linq;
@@ -7,7 +7,7 @@ namespace cbc
 {
 #pragma warning disable 108, 472, 219, 414
 	using udt;
-	using IXSANO;
+	using ccts_cct;
 
 	/// <summary>
 	/// Definition for QuantityType Class

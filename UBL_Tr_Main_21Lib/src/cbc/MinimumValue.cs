@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 namespace cbc
 {
   /// <summary>
@@ -9,7 +9,7 @@ namespace cbc
   /// decides whether the getter may read it.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Local,"MinimumValue","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String,null,false)]
-  public class MinimumValue : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,IXSANO.ITextType
+  public class MinimumValue : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

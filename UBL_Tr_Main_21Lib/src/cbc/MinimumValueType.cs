@@ -1,14 +1,14 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 namespace cbc
 {
   /// <summary>
   /// Same layout and rules as MinimumValue under a different element name.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Local,"MinimumValueType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String,null,false)]
-  public class MinimumValueType : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,IXSANO.ITextType
+  public class MinimumValueType : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 namespace cbc
 {
   /// <summary>
@@ -9,7 +9,7 @@ namespace cbc
   /// flag.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Local,"MiscellaneousEventTypeCode","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String,null,false)]
-  public class MiscellaneousEventTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,IXSANO.ICodeType
+  public class MiscellaneousEventTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,ccts_cct.ICodeType
   {
     protected bool m_IsValidListID;
     protected string m_ListID;

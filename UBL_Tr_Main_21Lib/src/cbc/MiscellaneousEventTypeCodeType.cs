@@ -9,7 +9,7 @@ namespace cbc
 	/// list. Each attribute has a flag saying whether it is set. The getters throw while that flag
 	/// is false, so callers should test IsValidX before reading X.
 	/// </summary>
-	public class MiscellaneousEventTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class MiscellaneousEventTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 
 		#region Member Variables

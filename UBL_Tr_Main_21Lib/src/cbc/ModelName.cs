@@ -8,7 +8,7 @@ namespace cbc
 	/// Holds a name as free text in PrimitiveValue, plus optional languageID and languageLocaleID
 	/// attributes. Each attribute getter throws until that attribute is set.
 	/// </summary>
-	public class ModelName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class ModelName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 
 		#region Member Variables

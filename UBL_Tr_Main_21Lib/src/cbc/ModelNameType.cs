@@ -10,7 +10,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ModelNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
 
-	public class ModelNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class ModelNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 
 		#region Member Variables

@@ -10,7 +10,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MonetaryScope", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
 
-	public class MonetaryScope : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class MonetaryScope : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 
 		#region Member Variables

@@ -6,7 +6,7 @@ namespace cbc
     /// Same members as MovieTitle but with no XmlObjectInfo attribute, so it carries no element
     /// mapping of its own; the default element name is "MovieTitleType".
     /// </summary>
-    public class MovieTitleType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class MovieTitleType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
         
         #region Constructors

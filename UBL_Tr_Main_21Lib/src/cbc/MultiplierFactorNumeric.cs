@@ -7,7 +7,7 @@ namespace cbc
     /// content.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "MultiplierFactorNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.xsdDecimal, null, false)]
-    public class MultiplierFactorNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.INumericType
+    public class MultiplierFactorNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.INumericType
     {
         
         #region Constructors

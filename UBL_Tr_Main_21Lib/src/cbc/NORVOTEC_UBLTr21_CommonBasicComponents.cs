@@ -4,7 +4,7 @@ namespace cbc {
     /// CommonBasicComponents-2 namespace whose text converts to and from a string.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "PlotIdentification", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class PlotIdentification : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class PlotIdentification : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         /// <summary>Deprecated. Do not use. Instead set the LanguageID property to something and it will automatically be set to true.</summary>
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
@@ -172,7 +172,7 @@ namespace cbc {
     /// element name.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "PlotIdentificationType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class PlotIdentificationType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class PlotIdentificationType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         /// <summary>Deprecated. Do not use. Instead set the LanguageID property to something and it will automatically be set to true.</summary>
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
@@ -310,7 +310,7 @@ namespace cbc {
     /// says whether it is present. Unlike the two plot types, it carries no class attribute for the
     /// XML runtime.
     /// </summary>
-    public class PositionCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class PositionCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         /// <summary>Deprecated. Do not use. Instead set the ListID property to something and it will automatically be set to true.</summary>
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -10,7 +10,7 @@ namespace cbc
 	/// text goes in as element content and the language tags go in as attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Name", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class Name : XmlCommonBase, udt.INameType, IXSANO.ITextType
+	public class Name : XmlCommonBase, udt.INameType, ccts_cct.ITextType
 	{
 		public Name()
 		{

@@ -10,7 +10,7 @@ namespace cbc
 	/// list, agency and language details are optional attributes, each with its own set flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NameCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class NameCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class NameCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		public NameCode()
 		{

@@ -10,7 +10,7 @@ namespace cbc
 	/// rules as NameCode, but is written under its own tag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NameCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class NameCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class NameCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		public NameCodeType()
 		{

@@ -6,7 +6,7 @@ namespace cbc
 	/// Data-binding class for the NameSuffix element: a text value plus optional languageID and
 	/// languageLocaleID attributes, each paired with a flag that records whether it was set.
 	/// </summary>
-	public class NameSuffix:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class NameSuffix:UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		#region "Class local data elements"
 		protected bool m_IsValidLanguageID = false;

@@ -7,7 +7,7 @@ namespace cbc
 	/// interface of AA and the text interface of AB.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class NameType:UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, IXSANO.ITextType
+	public class NameType:UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, ccts_cct.ITextType
 	{
 		#region "Class local data elements"
 		protected bool m_IsValidLanguageID = false;

@@ -11,7 +11,7 @@ namespace cbc {
 	/// empty string.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NoElementInfo, "NationalityIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class NationalityIDType : XmlCommonBase, IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.IIdentifierType {
+	public class NationalityIDType : XmlCommonBase, IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType {
 	
 		/// <summary>
 		/// Every attribute keeps a flag and a value. The getter trusts only the flag; the string is

@@ -10,7 +10,7 @@ namespace cbc {
 	/// identifier type: a flag tracks presence, and the getter throws when the flag is false.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NoElementInfo, "NatureCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class NatureCode : XmlCommonBase, ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType {
+	public class NatureCode : XmlCommonBase, ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType {
 	
 		/// <summary>
 		/// Each m_IsValid flag must stay in step with its string. Init, Clone and the flag setter

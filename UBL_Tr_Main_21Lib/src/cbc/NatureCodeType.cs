@@ -9,7 +9,7 @@ namespace cbc
     /// with a validity flag, and the getter refuses to read an attribute whose flag is false.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Element, "NatureCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class NatureCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class NatureCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         // Public Constructors
         public NatureCodeType()

@@ -9,7 +9,7 @@ namespace cbc
     /// its whitespace.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Element, "NegotiationDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class NegotiationDescription : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class NegotiationDescription : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         // Public Constructors
         public NegotiationDescription()

@@ -9,7 +9,7 @@ namespace cbc
     /// name. It is a separate class, so a change to one is not applied to the other.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Element, "NegotiationDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class NegotiationDescriptionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class NegotiationDescriptionType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         // Public Constructors
         public NegotiationDescriptionType()

@@ -9,7 +9,7 @@ namespace cbc
     /// value is Decimal, not String.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Element, "NetNetWeightMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class NetNetWeightMeasure : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+    public class NetNetWeightMeasure : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
     {
         // Public Constructors
         public NetNetWeightMeasure()

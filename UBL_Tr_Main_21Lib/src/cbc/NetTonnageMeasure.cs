@@ -32,7 +32,7 @@ namespace cbc
 	/// </para>
 	/// </summary>	
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NetTonnageMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Generic, null, false)]
-	public class NetTonnageMeasure : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+	public class NetTonnageMeasure : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
 	{
 		#region Constants
 		/// <summary>

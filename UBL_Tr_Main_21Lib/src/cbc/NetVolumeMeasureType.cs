@@ -31,7 +31,7 @@ namespace cbc
 	/// Defining XPath Expression: /maindoc:NetVolumeMeasure
 	/// </para>
 	/// </summary>	
-	public class NetVolumeMeasureType : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+	public class NetVolumeMeasureType : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
 	{
 		#region Constants
 		/// <summary>

@@ -23,7 +23,7 @@ namespace cbc
         udt.ICodeType,
         XmlObjectInterface,
         ICloneable,
-        IXSANO.ICodeType
+        ccts_cct.ICodeType
     {
         /// <summary>
         /// Indicates whether the listID is valid.

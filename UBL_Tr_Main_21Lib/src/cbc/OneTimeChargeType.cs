@@ -1,6 +1,6 @@
 using udt;
 using LiquidTechnologies.Runtime.Net35;
-using IXSANO;
+using ccts_cct;
 using UBL_Tr_Main_21Lib;
 
 namespace cbc
@@ -10,7 +10,7 @@ namespace cbc
 	/// flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlUnknownGroup, XmlObjectBase.XmlElementType.XmlUnknown, "OneTimeChargeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CT_String, null, false)]
-	public class OneTimeChargeType : XmlCommonBase, udt.ITextType, XmlObjectInterface, IXSANO.ITextType
+	public class OneTimeChargeType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Each attribute is present only while its IsValid flag is true; the string alone cannot

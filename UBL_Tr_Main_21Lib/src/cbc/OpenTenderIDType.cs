@@ -32,7 +32,7 @@ namespace cbc
 		Conversions.ConversionType.LtString,
 		null,
 		false)]
-	public class OpenTenderIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class OpenTenderIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each optional attribute is a pair: a validity flag and a stored string. The flag decides

@@ -32,7 +32,7 @@ namespace cbc
 		Conversions.ConversionType.LtDecimal,
 		null,
 		false)]
-	public class OperatingYearsQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class OperatingYearsQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Unit attributes follow the same flag-and-value pairing. Each attribute is absent until

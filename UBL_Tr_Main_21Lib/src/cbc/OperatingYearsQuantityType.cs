@@ -9,7 +9,7 @@ using cbc;
 
 namespace cbc
 {
-	public class OperatingYearsQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class OperatingYearsQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// The fields follow the same flag-and-value pairing as OperatingYearsQuantity. Attributes

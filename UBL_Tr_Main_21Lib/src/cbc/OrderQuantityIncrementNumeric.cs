@@ -1,12 +1,12 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 
 namespace cbc
 {
-	public class OrderQuantityIncrementNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, IXSANO.INumericType
+	public class OrderQuantityIncrementNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, ccts_cct.INumericType
 	{
 		/// <summary>
 		/// Uses the class name as the element name. Pass another name to write it under a different

@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 
 namespace cbc
@@ -11,7 +11,7 @@ namespace cbc
 	/// basic components namespace.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"OrderQuantityIncrementNumericType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.Decimal,null,false)]
-	public class OrderQuantityIncrementNumericType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, IXSANO.INumericType
+	public class OrderQuantityIncrementNumericType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, ccts_cct.INumericType
 	{
 		/// <summary>
 		/// Uses the type name as the element name. The other constructor lets the same type be

@@ -8,7 +8,7 @@ namespace cbc
 	/// parameterless constructor; keep the two in step if either is renamed.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.LOCAL, XmlObjectBase.XmlElementType.NONE, "OrderResponseCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.STRING, null, false)]
-	public class OrderResponseCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class OrderResponseCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional detail is a string paired with a flag saying whether it is set. Only

@@ -8,7 +8,7 @@ namespace cbc
 	/// constructor; change them together.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.LOCAL, XmlObjectBase.XmlElementType.NONE, "OrderTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.STRING, null, false)]
-	public class OrderTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class OrderTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional detail pairs a string with a flag saying whether it is set. Only flagged

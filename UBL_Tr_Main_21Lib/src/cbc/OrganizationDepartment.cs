@@ -4,7 +4,7 @@ namespace cbc {
  /// attributes, each with a validity flag.
  /// </summary>
  [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NA, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "OrganizationDepartment", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.TypeUnknown, null, false)]
- public class OrganizationDepartment : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType {
+ public class OrganizationDepartment : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType {
   #region Private and Protected Data
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;

@@ -4,7 +4,7 @@ namespace cbc {
  /// The two are kept separate, so a change to one has to be made in the other.
  /// </summary>
  [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NA, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "OrganizationDepartmentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.TypeUnknown, null, false)]
- public class OrganizationDepartmentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType {
+ public class OrganizationDepartmentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType {
   #region Private and Protected Data
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;

@@ -11,7 +11,7 @@ namespace cbc
 	/// The identifier of the contracting system used for contract ID
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.BasicElement, "OriginalContractingSystemID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class OriginalContractingSystemID :XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType
+	public class OriginalContractingSystemID :XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each attribute pairs a text field with an IsValid flag. The flag alone records whether

@@ -10,7 +10,7 @@ namespace cbc
 	/// <summary>
 	/// The identifier of the contracting system used for contract ID
 	/// </summary>
-	public class OriginalContractingSystemIDType :XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType
+	public class OriginalContractingSystemIDType :XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

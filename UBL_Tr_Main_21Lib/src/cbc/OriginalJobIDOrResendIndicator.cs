@@ -12,7 +12,7 @@ namespace cbc {
     /// attributes whose flag is true are treated as present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OriginalJobID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class OriginalJobID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class OriginalJobID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
     {
 		
 		protected bool m_IsValidSchemeID; 
@@ -419,7 +419,7 @@ namespace cbc {
     /// Changes to one class usually need to be made in the other as well.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OriginalJobIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class OriginalJobIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class OriginalJobIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
     {
 		
 		protected bool m_IsValidSchemeID; 

@@ -14,7 +14,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
         "OtherInstructionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
         true, true, ConversionType.type_string, null, false)]
-    public class OtherInstructionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class OtherInstructionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

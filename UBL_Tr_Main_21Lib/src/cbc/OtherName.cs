@@ -13,7 +13,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
         "OtherName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
         true, true, ConversionType.type_string, null, false)]
-    public class OtherName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class OtherName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

@@ -12,7 +12,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
         "OtherNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
         true, true, ConversionType.type_string, null, false)]
-    public class OtherNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class OtherNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

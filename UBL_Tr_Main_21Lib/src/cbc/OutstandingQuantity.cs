@@ -13,7 +13,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
         "OutstandingQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
         true, true, ConversionType.type_decimal, null, false)]
-    public class OutstandingQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class OutstandingQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

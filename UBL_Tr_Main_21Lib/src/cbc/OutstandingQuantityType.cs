@@ -13,7 +13,7 @@ namespace cbc
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
         "OutstandingQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
         true, true, ConversionType.type_decimal, null, false)]
-    public class OutstandingQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class OutstandingQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

@@ -7,7 +7,7 @@ namespace cbc
 {
     /// <summary>An identification or description of the reason.</summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OutstandingReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class OutstandingReason : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class OutstandingReason : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
         #region Private fields declaration
         protected bool m_IsValidLanguageID;

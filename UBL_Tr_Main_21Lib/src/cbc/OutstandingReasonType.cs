@@ -20,7 +20,7 @@ namespace cbc
       </ccts:Component>
     **/
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OutstandingReasonType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class OutstandingReasonType : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class OutstandingReasonType : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
         #region Private fields declaration
         protected bool m_IsValidLanguageID;

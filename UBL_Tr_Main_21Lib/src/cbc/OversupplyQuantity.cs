@@ -7,7 +7,7 @@ namespace cbc
 {
     /// <summary>The quantity by which the actual delivered amount has exceeded the ordered amount.</summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OversupplyQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class OversupplyQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+    public class OversupplyQuantity : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
     {
         #region Private fields declaration
         protected bool m_IsValidUnitCode;

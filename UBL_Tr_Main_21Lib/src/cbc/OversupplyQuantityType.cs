@@ -20,7 +20,7 @@ namespace cbc
       </ccts:Component>
     **/
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OversupplyQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class OversupplyQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+    public class OversupplyQuantityType : XmlCommonBase, udt.IQuantityType, XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
     {
         #region Private fields declaration
         protected bool m_IsValidUnitCode;

@@ -9,7 +9,7 @@ namespace cbc
 // -----------------------------------------------------------------
 //  Class PackQuantity 
 // -----------------------------------------------------------------
-public class PackQuantity : XmlCommonBase, udt.IQuantityType, System.ICloneable, IXSANO.IQuantityType
+public class PackQuantity : XmlCommonBase, udt.IQuantityType, System.ICloneable, ccts_cct.IQuantityType
 {
 	#region Attributes
 	/// <summary>
@@ -299,7 +299,7 @@ public class PackQuantity : XmlCommonBase, udt.IQuantityType, System.ICloneable,
 //  Class PackQuantityType 
 // -----------------------------------------------------------------
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NotApplicable, "PackQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-public class PackQuantityType : XmlCommonBase, udt.IQuantityType, System.ICloneable, IXSANO.IQuantityType
+public class PackQuantityType : XmlCommonBase, udt.IQuantityType, System.ICloneable, ccts_cct.IQuantityType
 {
 	#region Attributes
 	protected bool m_IsValidUnitCode;

@@ -10,7 +10,7 @@ namespace cbc
 //  Class PackSizeNumeric 
 // -----------------------------------------------------------------
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NotApplicable, "PackSizeNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-public class PackSizeNumeric : XmlCommonBase, udt.INumericType, System.ICloneable, IXSANO.INumericType
+public class PackSizeNumeric : XmlCommonBase, udt.INumericType, System.ICloneable, ccts_cct.INumericType
 {
 	#region Attributes
 	protected bool m_IsValidFormat;
@@ -134,7 +134,7 @@ public class PackSizeNumeric : XmlCommonBase, udt.INumericType, System.ICloneabl
 //  Class PackSizeNumericType 
 // -----------------------------------------------------------------
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NotApplicable, "PackSizeNumericType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-public class PackSizeNumericType : XmlCommonBase, udt.INumericType, System.ICloneable, IXSANO.INumericType
+public class PackSizeNumericType : XmlCommonBase, udt.INumericType, System.ICloneable, ccts_cct.INumericType
 {
 	#region Attributes
 	protected bool m_IsValidFormat;

@@ -9,7 +9,7 @@ namespace cbc
 	/// class, with string text content and the code-list attributes below.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PackageLevelCode","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,CTypeL.XsString,null,false)]
-	public class  PackageLevelCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class  PackageLevelCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each attribute is a pair: a value and an IsValid flag. The flag, not an empty string,

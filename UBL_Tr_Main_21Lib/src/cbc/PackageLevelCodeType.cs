@@ -9,7 +9,7 @@ namespace cbc
 	/// string text content plus the same optional code-list attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PackageLevelCodeType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,CTypeL.XsString,null,false)]
-	public class  PackageLevelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class  PackageLevelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each attribute keeps a separate IsValid flag. An empty string does not mean unset,

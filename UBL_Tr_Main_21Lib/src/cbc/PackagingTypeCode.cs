@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -11,7 +11,7 @@ namespace cbc
 		/// CommonBasicComponents-2 namespace, with string content.
 		/// </summary>
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NOT_AN_ELEMENT_GROUP, XmlObjectBase.XmlElementType.SINGLE_ELEMENT, "PackagingTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-		public class PackagingTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+		public class PackagingTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 		{
 			protected Boolean m_IsValidListID;
 			protected String m_ListID;
@@ -415,7 +415,7 @@ namespace cbc
 		/// PackagingTypeCodeType. Changes to one class need to be mirrored in the other.
 		/// </summary>
 		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NOT_AN_ELEMENT_GROUP, XmlObjectBase.XmlElementType.SINGLE_ELEMENT, "PackagingTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-		public class PackagingTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+		public class PackagingTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 		{
 			protected Boolean m_IsValidListID;
 			protected String m_ListID;

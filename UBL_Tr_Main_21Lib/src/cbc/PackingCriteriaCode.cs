@@ -12,7 +12,7 @@ namespace cbc
 /// An attribute whose flag is false is treated as absent.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PackingCriteriaCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.PrimitiveString, null, false)]
-public class PackingCriteriaCode: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType 
+public class PackingCriteriaCode: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType 
 {    
     /// <summary>
     /// With no arguments, the element name defaults to "PackingCriteriaCode".

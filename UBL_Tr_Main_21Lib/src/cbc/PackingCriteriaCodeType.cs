@@ -10,7 +10,7 @@ namespace cbc
     /// Type-level counterpart of PackingCriteriaCode, with the same attributes, flags and
     /// whitespace rules. The only difference is the default element name.
     /// </summary>
-    public class PackingCriteriaCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class PackingCriteriaCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {    
     public PackingCriteriaCodeType()
     {

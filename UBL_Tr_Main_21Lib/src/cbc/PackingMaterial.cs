@@ -10,7 +10,7 @@ namespace cbc
     /// Text element PackingMaterial. It has only the languageID and languageLocaleID attributes,
     /// each with a validity flag.
     /// </summary>
-    public class PackingMaterial : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class PackingMaterial : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 {    
     public PackingMaterial()
     {

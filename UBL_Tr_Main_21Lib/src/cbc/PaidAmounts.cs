@@ -10,7 +10,7 @@ namespace cbc
 //  Class PaidAmount 
 // -----------------------------------------------------------------
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NotApplicable, "PaidAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-public class PaidAmount : XmlCommonBase, udt.IAmountType, System.ICloneable, IXSANO.IAmountType
+public class PaidAmount : XmlCommonBase, udt.IAmountType, System.ICloneable, ccts_cct.IAmountType
 {
 	#region Attributes
 	protected bool m_IsValidCurrencyID;
@@ -183,7 +183,7 @@ public class PaidAmount : XmlCommonBase, udt.IAmountType, System.ICloneable, IXS
 //  Class PaidAmountType 
 // -----------------------------------------------------------------
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NotApplicable, "PaidAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)25, null, false)]
-public class PaidAmountType : XmlCommonBase, udt.IAmountType, System.ICloneable, IXSANO.IAmountType
+public class PaidAmountType : XmlCommonBase, udt.IAmountType, System.ICloneable, ccts_cct.IAmountType
 {
 	#region Attributes
 	protected bool m_IsValidCurrencyID;

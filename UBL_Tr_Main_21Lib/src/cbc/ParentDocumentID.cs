@@ -26,7 +26,7 @@ namespace cbc
   ///   &lt;/xsd:element></pre>
   /// </remarks>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "ParentDocumentID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conv.ConversionType.type_normalizedString, null, false)]
-  public class ParentDocumentID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+  public class ParentDocumentID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
     /// <summary>
     /// Each scheme attribute is stored as a pair: a flag saying whether the attribute is present
     /// and its string value. The getter reads the value only while the flag is true.

@@ -33,7 +33,7 @@ namespace cbc
   ///   &lt;/xsd:complexType></pre>
   /// </remarks>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "ParentDocumentIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conv.ConversionType.type_normalizedString, null, false)]
-  public class ParentDocumentIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+  public class ParentDocumentIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
     /// <summary>
     /// Each scheme attribute is stored as a pair: a presence flag and a string value. The getter
     /// reads the value only while the flag is true.

@@ -1,7 +1,7 @@
 namespace cbc
 {
     /// A reference to an object that groups and encapsulates single Line items or grouping of Line item that should be interpreted as one or more Lines with multiple quantities as defined on one of the Document types..
-    public class ParentDocumentLineReferenceID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ParentDocumentLineReferenceID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         /// <summary>
         /// Each scheme detail is a pair, a string and a flag. The flag records whether the detail

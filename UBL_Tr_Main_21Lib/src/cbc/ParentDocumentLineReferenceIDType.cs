@@ -2,7 +2,7 @@ namespace cbc
 {
     /// A reference to an object that groups and encapsulates single Line items or grouping of Line item that should be interpreted as one or more Lines with multiple quantities as defined on one of the Document types..
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlComplexType, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlSimpleContent, "ParentDocumentLineReferenceIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.XMLSTRING, null, false)]
-    public class ParentDocumentLineReferenceIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ParentDocumentLineReferenceIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         /// <summary>
         /// Same layout as ParentDocumentLineReferenceID: each scheme detail is a string plus a

@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -14,7 +14,7 @@ namespace cbc
 	/// meant to count as present.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.StaticElement, XmlObjectBase.XmlElementType.Unknown, "ParentDocumentTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class ParentDocumentTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class ParentDocumentTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Invariant for every pair below: the flag is true only once a value has been assigned.

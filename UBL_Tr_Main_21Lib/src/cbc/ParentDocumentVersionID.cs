@@ -9,7 +9,7 @@ namespace cbc
   /// scheme attributes. Each attribute is a string paired with an IsValid flag that records whether
   /// it has been set.
   /// </summary>
-  public class ParentDocumentVersionID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType 
+  public class ParentDocumentVersionID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType 
   {
     protected bool m_IsValidSchemeID;
     protected string m_SchemeID;

@@ -9,7 +9,7 @@ namespace cbc
   /// element name is the type name.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ParentDocumentVersionIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-  public class ParentDocumentVersionIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType 
+  public class ParentDocumentVersionIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType 
   {
     protected bool m_IsValidSchemeID;
     protected string m_SchemeID;

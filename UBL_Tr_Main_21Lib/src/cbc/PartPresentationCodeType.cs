@@ -6,14 +6,14 @@
 	{
 		using udt;
 	
-		using IXSANO;
+		using ccts_cct;
 	
 		/// <summary>
 		/// Binds a UBL code element: a collapsed string value plus nine optional list attributes,
 		/// each paired with a validity flag that decides whether the attribute may be read.
 		/// </summary>
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PartPresentationCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-		public  class PartPresentationCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,IXSANO.ICodeType{
+		public  class PartPresentationCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,ccts_cct.ICodeType{
 			public PartPresentationCodeType ()
 			{
 			    _elementName =  "PartPresentationCodeType";  

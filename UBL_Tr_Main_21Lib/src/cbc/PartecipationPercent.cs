@@ -9,7 +9,7 @@ namespace cbc
   /// by IsValidFormat.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PartecipationPercent", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-  public class PartecipationPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType 
+  public class PartecipationPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType 
   {
     protected bool m_IsValidFormat;
     protected string m_Format;

@@ -8,7 +8,7 @@ namespace cbc
   /// Type form of PartecipationPercent with the same value and format behaviour.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PartecipationPercentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-  public class PartecipationPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType 
+  public class PartecipationPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType 
   {
     protected bool m_IsValidFormat;
     protected string m_Format;

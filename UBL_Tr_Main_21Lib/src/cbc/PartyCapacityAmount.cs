@@ -6,14 +6,14 @@
 	{
 		using udt;
 	
-		using IXSANO;
+		using ccts_cct;
 	
 		/// <summary>
 		/// Binds a UBL amount element: a decimal value with optional currency attributes, each
 		/// guarded by a validity flag.
 		/// </summary>
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PartyCapacityAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-		public  class PartyCapacityAmount: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,IXSANO.IAmountType{
+		public  class PartyCapacityAmount: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,ccts_cct.IAmountType{
 			public PartyCapacityAmount ()
 			{
 			    _elementName =  "PartyCapacityAmount";  

@@ -6,14 +6,14 @@
 	{
 		using udt;
 	
-		using IXSANO;
+		using ccts_cct;
 	
 	
 		/// <summary>
 		/// Same shape as PartyCapacityAmount but without the element info attribute, so it serves
 		/// as the type rather than the named element.
 		/// </summary>
-		public  class PartyCapacityAmountType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,IXSANO.IAmountType{
+		public  class PartyCapacityAmountType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,ccts_cct.IAmountType{
 			public PartyCapacityAmountType ()
 			{
 			    _elementName =  "PartyCapacityAmountType";  

@@ -6,14 +6,14 @@
 	{
 		using udt;
 	
-		using IXSANO;
+		using ccts_cct;
 	
 		/// <summary>
 		/// Binds a UBL text element: the text keeps its whitespace, and the language attributes are
 		/// optional and guarded by flags.
 		/// </summary>
 		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PartyType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-		public  class PartyType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,IXSANO.ITextType{
+		public  class PartyType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,ccts_cct.ITextType{
 			public PartyType ()
 			{
 			    _elementName =  "PartyType";  

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 using AC;
 using AD;
 namespace cbc
@@ -14,7 +14,7 @@ namespace cbc
 		"PartyTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		true, true, Conversions.ConversionType.type_string, null,
 		false)]
-	public class PartyTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PartyTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		#region Members
 		protected bool m_IsValidListID;

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 using AC;
 using AD;
 namespace cbc
@@ -17,7 +17,7 @@ namespace cbc
 		"PartyTypeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		true, true, Conversions.ConversionType.type_string, null,
 		false)]
-	public class PartyTypeType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PartyTypeType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		#region Members
 		protected bool m_IsValidLanguageID;

@@ -18,7 +18,7 @@ namespace cbc
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PayPerView", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
   public class PayPerView :
     UBL_Tr_Main_21Lib.XmlCommonBase,
-    udt.ITextType, IXSANO.ITextType    
+    udt.ITextType, ccts_cct.ITextType    
   {
     #region Element specific implementation
         

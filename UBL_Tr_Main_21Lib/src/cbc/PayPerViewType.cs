@@ -17,7 +17,7 @@ namespace cbc
   /// </summary>
   public class PayPerViewType :
     UBL_Tr_Main_21Lib.XmlCommonBase,
-    udt.ITextType, IXSANO.ITextType    
+    udt.ITextType, ccts_cct.ITextType    
   {
     #region Element specific implementation
         

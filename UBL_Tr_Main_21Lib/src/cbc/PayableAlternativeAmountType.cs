@@ -12,7 +12,7 @@ namespace cbc
 	/// the element name itself is set per instance.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Normal,"PayableAlternativeAmountType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.Custom,null,false)]
-	public class PayableAlternativeAmountType : UBLTR.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class PayableAlternativeAmountType : UBLTR.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

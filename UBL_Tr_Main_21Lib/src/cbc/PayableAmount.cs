@@ -11,7 +11,7 @@ namespace cbc
 	/// Binds PayableAmount to its XML element name and namespace for reading and writing.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Normal,"PayableAmount","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.Custom,null,false)]
-	public class PayableAmount : UBLTR.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class PayableAmount : UBLTR.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

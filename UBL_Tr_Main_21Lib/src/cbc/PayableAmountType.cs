@@ -11,7 +11,7 @@ namespace cbc
 	/// Maps PayableAmountType to its XML element name and namespace in the library.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Normal,"PayableAmountType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.Custom,null,false)]
-	public class PayableAmountType : UBLTR.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class PayableAmountType : UBLTR.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

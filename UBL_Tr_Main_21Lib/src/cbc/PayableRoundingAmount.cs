@@ -7,7 +7,7 @@ using UBLTR = UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-	public class PayableRoundingAmount : UBLTR.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class PayableRoundingAmount : UBLTR.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		protected bool m_IsValidCurrencyID;
 		protected string m_CurrencyID;

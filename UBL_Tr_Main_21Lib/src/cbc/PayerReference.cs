@@ -12,7 +12,7 @@ namespace cbc
 	/// content.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Normal,"PayerReference","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,ConversionType.String,null,false)]
-	public class PayerReference : UBLTR.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PayerReference : UBLTR.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

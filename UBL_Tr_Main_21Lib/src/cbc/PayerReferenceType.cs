@@ -9,7 +9,7 @@ namespace cbc
     /// namespace. The serializer reads this attribute to read and write the element.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_SEQUENCE, XmlObjectBase.XmlElementType.ET_EMPTY, "PayerReferenceType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.VT_ANYSIMPLETYPE, null, false)]
-    public class PayerReferenceType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class PayerReferenceType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         /// <summary>
         /// Each optional attribute is a pair: a value and an IsValid flag. The flag decides whether

@@ -8,7 +8,7 @@ namespace cbc
     /// Carries the same code-type attributes and whitespace rules as
     /// PaymentAlternativeCurrencyCodeType. Keep the two in step when editing either one.
     /// </summary>
-    public class PaymentAlternativeCurrencyCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class PaymentAlternativeCurrencyCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// These fields have no initialisers. Init, which both constructors call, gives them their

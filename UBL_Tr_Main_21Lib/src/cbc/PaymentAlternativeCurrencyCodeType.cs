@@ -10,7 +10,7 @@ namespace cbc
     /// element.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_SEQUENCE, XmlObjectBase.XmlElementType.ET_EMPTY, "PaymentAlternativeCurrencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.VT_ANYSIMPLETYPE, null, false)]
-    public class PaymentAlternativeCurrencyCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class PaymentAlternativeCurrencyCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each attribute is a value and IsValid pair. The flag, not the value, decides whether the

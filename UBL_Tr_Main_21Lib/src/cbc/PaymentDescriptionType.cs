@@ -3,7 +3,7 @@ using cac;
 using cbc;
 using ext;
 using udt;
-using IXSANO;
+using ccts_cct;
 using AC;
 using AD;
 using AE;
@@ -18,7 +18,7 @@ namespace cbc
 	/// languageLocaleID attributes, each paired with a flag saying whether it will be present.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Text, null, false)]
-	public class PaymentDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, IXSANO.ITextType
+	public class PaymentDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ccts_cct.ITextType
 	{
 		public PaymentDescriptionType() {
 			_elementName="PaymentDescriptionType";

@@ -3,7 +3,7 @@ using cac;
 using cbc;
 using ext;
 using udt;
-using IXSANO;
+using ccts_cct;
 using AC;
 using AD;
 using AE;

@@ -3,7 +3,7 @@ using cac;
 using cbc;
 using ext;
 using udt;
-using IXSANO;
+using ccts_cct;
 using AC;
 using AD;
 using AE;
@@ -19,7 +19,7 @@ namespace cbc
 	/// property regions.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentFrequencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Text, null, false)]
-	public class PaymentFrequencyCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class PaymentFrequencyCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		public PaymentFrequencyCode() {
 			_elementName="PaymentFrequencyCode";

@@ -13,7 +13,7 @@ namespace cbc
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.CTChoice, XmlObjectBase.XmlElementType.Regular,
  "PaymentFrequencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
  true, true, ConversionType.Text, null, false)]
-public class PaymentFrequencyCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class PaymentFrequencyCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
 	protected bool m_IsValidListID;
 	protected string m_ListID;

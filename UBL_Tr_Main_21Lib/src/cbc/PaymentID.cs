@@ -13,7 +13,7 @@ namespace cbc
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.CTChoice, XmlObjectBase.XmlElementType.Regular,
  "PaymentID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
  true, true, ConversionType.Text, null, false)]
-public class PaymentID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+public class PaymentID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 {
 	protected bool m_IsValidSchemeID;
 	protected string m_SchemeID;

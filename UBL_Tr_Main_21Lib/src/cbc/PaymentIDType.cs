@@ -4,7 +4,7 @@ namespace cbc {
 	//	A mnemonic identifying the payment terms.
 	////////////////////////////////////////////////////////////////////////
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo( LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlNone, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "PaymentIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class PaymentIDType : XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType {
+	public class PaymentIDType : XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType {
 		//	attributes and attribute values
 
 		//	An identification of the identification scheme.

@@ -3,7 +3,7 @@ namespace cbc {
 	////////////////////////////////////////////////////////////////////////
 	//	A code signifying the means of payment.
 	////////////////////////////////////////////////////////////////////////
-	public class PaymentMeansCode : XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType {
+	public class PaymentMeansCode : XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType {
 		//	attributes and attribute values
 
 		//	An identification of the code list.

@@ -8,7 +8,7 @@ namespace cbc {
     /// PaymentMeansIDType.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Untyped, XmlObjectBase.XmlElementType.NotAnElement, "PaymentMeansIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String,null, false)]
-    public class PaymentMeansIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+    public class PaymentMeansIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
         protected bool m_IsValidSchemeID;
 
         protected string m_SchemeID;

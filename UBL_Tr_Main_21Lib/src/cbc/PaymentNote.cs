@@ -7,7 +7,7 @@ namespace cbc {
     /// <summary>
     /// PaymentNoteType. A textual note that gives unstructured information that is relevant to the payment, for example, the details to the related invoice.
     /// </summary>
-    public class PaymentNote : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class PaymentNote : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         protected bool m_IsValidLanguageID;
 
         protected string m_LanguageID;

@@ -8,7 +8,7 @@ namespace cbc {
     /// PaymentNoteType. A textual note that gives unstructured information that is relevant to the payment, for example, the details to the related invoice.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Untyped, XmlObjectBase.XmlElementType.NotAnElement, "PaymentNoteType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String,null, false)]
-    public class PaymentNoteType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class PaymentNoteType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         protected bool m_IsValidLanguageID;
 
         protected string m_LanguageID;

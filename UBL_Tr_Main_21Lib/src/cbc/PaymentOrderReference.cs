@@ -8,7 +8,7 @@ namespace cbc {
     /// PaymentOrderReferenceType. An identification of the Payment Order. This may be used to cite a particular line within a direct debit batch payment.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Untyped, XmlObjectBase.XmlElementType.NotAnElement, "PaymentOrderReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String,null, false)]
-    public class PaymentOrderReference : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class PaymentOrderReference : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         protected bool m_IsValidLanguageID;
 
         protected string m_LanguageID;

@@ -12,7 +12,7 @@ namespace cbc
                    true,
                    true, 
                    Conversions.ConversionType.FloatToDecimal, null, false)]
-    public class PaymentPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType
+    public class PaymentPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType
     {
         /// <summary>
         /// The default constructor names the element PaymentPercent; use the other constructor when

@@ -5,7 +5,7 @@ namespace cbc
     /// Same shape as PaymentPercent, but it carries no XmlObjectInfo attribute. By default it takes
     /// the type name as its element name.
     /// </summary>
-    public class PaymentPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType
+    public class PaymentPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType
     {
         public PaymentPercentType() : base()
         {

@@ -5,7 +5,7 @@ namespace cbc
     /// Maps a PaymentPurposeCode whose text content is a string. It has nine optional list and
     /// agency attributes, and each one carries its own presence flag.
     /// </summary>
-    public class PaymentPurposeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class PaymentPurposeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         public PaymentPurposeCode() : base()
         {

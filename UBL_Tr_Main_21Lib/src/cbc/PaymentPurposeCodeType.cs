@@ -12,7 +12,7 @@ namespace cbc
                    true,
                    true, 
                    Conversions.ConversionType.StringToString, null, false)]
-    public class PaymentPurposeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class PaymentPurposeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         public PaymentPurposeCodeType() : base()
         {

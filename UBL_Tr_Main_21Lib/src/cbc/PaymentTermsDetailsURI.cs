@@ -17,7 +17,7 @@ namespace cbc
   /// </summary>
   public class PaymentTermsDetailsURI :
     UBL_Tr_Main_21Lib.XmlCommonBase,
-    udt.IIdentifierType, IXSANO.IIdentifierType    
+    udt.IIdentifierType, ccts_cct.IIdentifierType    
   {
     #region Element specific implementation
         

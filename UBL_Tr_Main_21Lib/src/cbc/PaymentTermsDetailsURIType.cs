@@ -19,7 +19,7 @@ namespace cbc
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentTermsDetailsURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
   public class PaymentTermsDetailsURIType :
     UBL_Tr_Main_21Lib.XmlCommonBase,
-    udt.IIdentifierType, IXSANO.IIdentifierType    
+    udt.IIdentifierType, ccts_cct.IIdentifierType    
   {
     #region Element specific implementation
         

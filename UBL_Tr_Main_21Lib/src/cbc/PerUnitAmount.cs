@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -19,7 +19,7 @@ namespace cbc
 	[global::System.CodeDom.Compiler.GeneratedCode("Liquid Technologies Online Tools", "7.0.0.10 (.NET Framework 4.0.30319.42000): Code Version: 10.0.0.0 - XmlObjectClassLib_net35_cs_codeplex XmlObjectClassCs.xsl")]
 	public class PerUnitAmount
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
-		, IXSANO.IAmountType
+		, ccts_cct.IAmountType
 		, udt.IAmountType
 	{
 		

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -13,7 +13,7 @@ namespace cbc
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotAGroup, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleElement, "PerUnitAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.AnyType, null, false)]
 	public class PerUnitAmountType
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
-		, IXSANO.IAmountType
+		, ccts_cct.IAmountType
 		, udt.IAmountType
 	{
 		

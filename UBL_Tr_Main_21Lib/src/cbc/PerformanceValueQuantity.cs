@@ -2,7 +2,7 @@ namespace cbc
 {
 	using udt;
 	using LiquidTechnologies.Runtime.Net35;
-	using IXSANO;
+	using ccts_cct;
 
 	/// <summary>
 	/// Binds this class to the PerformanceValueQuantity element in the CommonBasicComponents-2
@@ -10,7 +10,7 @@ namespace cbc
 	/// and in Namespace.
 	/// </summary>
 	[XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "PerformanceValueQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, (string)null, false)]
-    public class PerformanceValueQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class PerformanceValueQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		protected bool m_IsValidUnitCode = false;
 

@@ -2,14 +2,14 @@ namespace cbc
 {
 	using udt;
 	using LiquidTechnologies.Runtime.Net35;
-	using IXSANO;
+	using ccts_cct;
 
 	/// <summary>
 	/// Same layout as PerformanceValueQuantity but bound to the schema type name; only the default
 	/// element name differs.
 	/// </summary>
 	[XmlObjectInfo((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "PerformanceValueQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, (string)null, false)]
-    public class PerformanceValueQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class PerformanceValueQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		protected bool m_IsValidUnitCode = false;
 

@@ -2,13 +2,13 @@ namespace cbc
 {
 	using udt;
 	using LiquidTechnologies.Runtime.Net35;
-	using IXSANO;
+	using ccts_cct;
 
     /// <summary>
     /// Identifier with seven optional scheme attributes, each with its own validity flag; the value
     /// itself is a string with no flag.
     /// </summary>
-    public class PerformingCarrierAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class PerformingCarrierAssignedID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID = false;
 

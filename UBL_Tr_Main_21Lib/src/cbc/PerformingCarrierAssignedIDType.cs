@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -14,7 +14,7 @@ namespace cbc
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotAGroup, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleElement, "PerformingCarrierAssignedIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Object, null, false)]
 	public class PerformingCarrierAssignedIDType
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
-		, IXSANO.IIdentifierType
+		, ccts_cct.IIdentifierType
 		, udt.IIdentifierType
 	{
 		

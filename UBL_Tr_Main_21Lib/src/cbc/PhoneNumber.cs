@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime.Net35;
 namespace cbc
 {
 	// Class PhoneNumber
-	public class PhoneNumber: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, IXSANO.ITextType
+	public class PhoneNumber: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Sets the element name before Init so the instance carries it from creation; fields start

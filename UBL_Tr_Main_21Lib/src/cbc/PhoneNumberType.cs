@@ -8,7 +8,7 @@ namespace cbc
 {
 	// Class PhoneNumberType
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "PhoneNumberType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class PhoneNumberType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, IXSANO.ITextType
+	public class PhoneNumberType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Same layout as PhoneNumber, but this type carries XmlObjectInfo metadata and its default

@@ -8,7 +8,7 @@ namespace cbc
 {
 	// Class PlacardEndorsementType
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "PlacardEndorsementType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class PlacardEndorsementType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, IXSANO.ITextType
+	public class PlacardEndorsementType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// The default element name is the type name "PlacardEndorsementType"; pass elementName to

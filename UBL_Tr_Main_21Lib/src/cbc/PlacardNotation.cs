@@ -8,7 +8,7 @@ namespace cbc
 {
 	// Class PlacardNotation
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "PlacardNotation", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class PlacardNotation: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, IXSANO.ITextType
+	public class PlacardNotation: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Sets the element name before Init; the text starts empty and both attributes start

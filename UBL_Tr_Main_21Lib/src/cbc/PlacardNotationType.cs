@@ -8,7 +8,7 @@ namespace cbc
 {
 	// Class PlacardNotationType
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "PlacardNotationType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class PlacardNotationType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, IXSANO.ITextType
+	public class PlacardNotationType: UBL_Tr_Main_21Lib.XmlCommonBase, System.ICloneable, udt.ITextType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Same layout as PlacardNotation, with XmlObjectInfo metadata and the default element name

@@ -11,7 +11,7 @@ namespace cbc
 	/// name can change but these arguments must still match the schema.
 	/// </summary>
 	[B::XmlObjectInfo(AC_.XmlElementGroupType.NotPartOfGroup, AC_.XmlElementType.None, "PositionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
-	public class PositionCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PositionCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional attribute is stored as a validity flag plus a value, and a false flag

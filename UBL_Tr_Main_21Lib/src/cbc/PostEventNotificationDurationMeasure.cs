@@ -9,7 +9,7 @@ namespace cbc
 	/// Cls Post Event Notification Duration Measurement
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PostEventNotificationDurationMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.DecimalNativeType, null, false)]
-	public class PostEventNotificationDurationMeasure : XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, IXSANO.IMeasureType
+	public class PostEventNotificationDurationMeasure : XmlCommonBase, udt.IMeasureType, XmlObjectInterface, ICloneable, ccts_cct.IMeasureType
 	{
 		/// <summary>
 		/// The validity flag and the value are kept as a pair. While the flag is false, the getter

@@ -11,7 +11,7 @@ namespace cbc
 	/// schema.
 	/// </summary>
 	[B::XmlObjectInfo(AC_.XmlElementGroupType.NotPartOfGroup, AC_.XmlElementType.None, "PostalZoneType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, B::Conversions.ConversionType.String, null, false)]
-	public class PostalZoneType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PostalZoneType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -8,7 +8,7 @@ namespace cbc
 	/// Unlike PostalZone, this class carries no XmlObjectInfo attribute, and its element name comes
 	/// only from the constructors.
 	/// </summary>
-	public class Postbox: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class Postbox: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

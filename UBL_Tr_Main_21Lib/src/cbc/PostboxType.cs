@@ -8,7 +8,7 @@ namespace cbc
 	/// This class carries no XmlObjectInfo attribute, and its element name comes only from the
 	/// constructors, which default it to PostboxType.
 	/// </summary>
-	public class PostboxType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PostboxType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

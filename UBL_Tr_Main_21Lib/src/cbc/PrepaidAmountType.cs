@@ -6,7 +6,7 @@ namespace cbc
 {
   // Object Information. Class:"PrepaidAmountType"
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.UNKNOWN, "PrepaidAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.XSD_DECIMAL, null, false)]
-  public class PrepaidAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.IAmountType
+  public class PrepaidAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.IAmountType
   {
   
 

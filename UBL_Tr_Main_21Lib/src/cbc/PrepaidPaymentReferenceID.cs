@@ -6,7 +6,7 @@ namespace cbc
 {
   // Object Information. Class:"PrepaidPaymentReferenceID"
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.UNKNOWN, "PrepaidPaymentReferenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.XSD_STRING, null, false)]
-  public class PrepaidPaymentReferenceID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+  public class PrepaidPaymentReferenceID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
   {
   
 

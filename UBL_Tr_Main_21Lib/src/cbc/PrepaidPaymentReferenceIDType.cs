@@ -18,7 +18,7 @@ namespace cbc
                    true, true,
                    Conversions.ConversionType.type_string,
                     null, false)]
-    public class PrepaidPaymentReferenceIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class PrepaidPaymentReferenceIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         public PrepaidPaymentReferenceIDType()
         {

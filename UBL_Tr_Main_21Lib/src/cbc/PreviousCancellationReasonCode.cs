@@ -18,7 +18,7 @@ namespace cbc
                    true, true,
                    Conversions.ConversionType.type_string,
                     null, false)]
-    public class PreviousCancellationReasonCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class PreviousCancellationReasonCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         public PreviousCancellationReasonCode()
         {

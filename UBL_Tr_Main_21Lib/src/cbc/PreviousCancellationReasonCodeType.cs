@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
@@ -11,7 +11,7 @@ namespace cbc
     /// A coded value in the CommonBasicComponents namespace with nine optional list attributes.
     /// Each attribute pairs a text field with a flag that says whether it is present.
     /// </summary>
-    public class PreviousCancellationReasonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class PreviousCancellationReasonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected String m_ListID;

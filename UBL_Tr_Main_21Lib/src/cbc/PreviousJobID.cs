@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime.Net35;
@@ -13,7 +13,7 @@ namespace cbc
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
         "PreviousJobID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class PreviousJobID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class PreviousJobID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected String m_SchemeID;

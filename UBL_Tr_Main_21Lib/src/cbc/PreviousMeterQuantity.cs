@@ -6,7 +6,7 @@ namespace cbc
     /// attributes, each with its own validity flag.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Primitive, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleContent, "PreviousMeterQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
-    public class PreviousMeterQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class PreviousMeterQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         /// <summary>
         /// Each attribute flag says whether its paired value is present. The getters throw while

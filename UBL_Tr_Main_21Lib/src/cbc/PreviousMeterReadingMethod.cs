@@ -13,7 +13,7 @@ namespace cbc
 		           XmlElementType.XmlElement, "PreviousMeterReadingMethod",
 		           "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		           true, true, ConversionType.String, null, false)]
-	public class PreviousMeterReadingMethod : N1.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PreviousMeterReadingMethod : N1.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 	    protected bool            m_IsValidLanguageID;
 	    protected string          m_LanguageID;

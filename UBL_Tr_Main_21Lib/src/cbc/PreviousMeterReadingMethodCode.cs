@@ -14,7 +14,7 @@ namespace cbc
 		           XmlElementType.XmlElement, "PreviousMeterReadingMethodCode",
 		           "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
 		           true, true, ConversionType.String, null, false)]
-	public class PreviousMeterReadingMethodCode : N1.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PreviousMeterReadingMethodCode : N1.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 	    protected bool            m_IsValidListID;
 	    protected string          m_ListID;

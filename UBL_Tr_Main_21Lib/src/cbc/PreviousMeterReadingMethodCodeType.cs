@@ -10,7 +10,7 @@ namespace cbc
 	/// The method of the previous reading of a metered service provision, e.g. valued, assessed, inspected, or confirmed.
 	///</summary>
 	///
-	public class PreviousMeterReadingMethodCodeType : N1.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PreviousMeterReadingMethodCodeType : N1.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 	    protected bool            m_IsValidListID;
 	    protected string          m_ListID;

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace cbc
 {
     using udt;
-    using IXSANO;
+    using ccts_cct;
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;
 
@@ -15,7 +15,7 @@ namespace cbc
     /// text.
     /// </summary>
     [CDATA(false)]
-    public class PriceAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class PriceAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
 
 

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace cbc
 {
     using udt;
-    using IXSANO;
+    using ccts_cct;
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;
 
@@ -15,7 +15,7 @@ namespace cbc
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Basic, "PriceAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.xsDecimal, null, false)]
 	[CDATA(false)]
-    public class PriceAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class PriceAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
 
 

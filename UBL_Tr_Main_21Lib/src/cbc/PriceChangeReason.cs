@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace cbc
 {
     using udt;
-    using IXSANO;
+    using ccts_cct;
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;
 
@@ -15,7 +15,7 @@ namespace cbc
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Basic, "PriceChangeReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.xsString, null, false)]
 	[CDATA(false)]
-    public class PriceChangeReason : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class PriceChangeReason : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
 
 

@@ -9,7 +9,7 @@ namespace cbc
 	/// default.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SingleElementDeclaration, XmlObjectBase.XmlElementType.UnTyped, "PriceEvaluationCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class PriceEvaluationCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class PriceEvaluationCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

@@ -18,7 +18,7 @@ namespace cbc
 	/// 	</para>
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_PRIMITIVE, XmlObjectBase.XmlElementType.Unspecified, "PricingCurrencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.LtString, null, false)]
-	public class PricingCurrencyCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PricingCurrencyCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional attribute is held as a flag and a string; the flag alone decides whether

@@ -18,7 +18,7 @@ namespace cbc
 	/// 	</para>
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_PRIMITIVE, XmlObjectBase.XmlElementType.Unspecified, "PricingCurrencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.LtString, null, false)]
-	public class PricingCurrencyCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PricingCurrencyCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// This type has the same layout as PricingCurrencyCode; each attribute is held as a

@@ -12,7 +12,7 @@ namespace cbc
 	/// holds one text value plus two optional attributes, each with its own "is set" flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInAGroup, XmlObjectBase.XmlElementType.Root, "PrintQualifierType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Convert, null, false)]
-	public class PrintQualifierType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PrintQualifierType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 	  
 		protected	bool	m_IsValidLanguageID;

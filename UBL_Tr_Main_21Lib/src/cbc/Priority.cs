@@ -12,7 +12,7 @@ namespace cbc
 	/// PrintQualifierType: a text value with optional languageID and languageLocaleID.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInAGroup, XmlObjectBase.XmlElementType.Root, "Priority", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Convert, null, false)]
-	public class Priority : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class Priority : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 	  
 		protected	bool	m_IsValidLanguageID;

@@ -11,7 +11,7 @@ namespace cbc
 	/// This class carries no root XmlObjectInfo attribute. It is only the complex type, used under
 	/// whatever element name is passed in, defaulting to "PriorityType".
 	/// </summary>
-	public class PriorityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PriorityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 	  
 		protected	bool	m_IsValidLanguageID;

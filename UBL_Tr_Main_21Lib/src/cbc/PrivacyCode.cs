@@ -11,7 +11,7 @@ namespace cbc
 	/// Code element with nine optional attributes, each paired with an "is set" flag. No root
 	/// XmlObjectInfo is present, so the element name comes from the constructor.
 	/// </summary>
-	public class PrivacyCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PrivacyCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 	  
 		protected	bool	m_IsValidListID;

@@ -4,7 +4,7 @@ namespace cbc {
 	///A schema type for the root element of a document.
 	///</summary>
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ProcedureCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-	public class ProcedureCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+	public class ProcedureCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
 		/// <summary>
 		/// Each attribute is held as a pair: a flag that says whether it has been set and its text.
 		/// The flag decides whether the getter throws, so the two fields of a pair must always

@@ -4,7 +4,7 @@ namespace cbc {
 	///A schema type for the root element of a document.
 	///</summary>
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ProcedureCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-	public class ProcedureCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+	public class ProcedureCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
 		/// <summary>
 		/// This is the same layout as ProcedureCode: a flag and a text field for each attribute.
 		/// The flag controls whether the getter throws, so a pair must be updated together.

@@ -4,7 +4,7 @@ namespace cbc {
 	///A schema type for the root element of a document.
 	///</summary>
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ProcessDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-	public class ProcessDescription : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+	public class ProcessDescription : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
 		/// <summary>
 		/// Only two attributes, each held as a flag and text pair. The flag governs whether the
 		/// getter throws.

@@ -8,7 +8,7 @@ namespace cbc
 	/// validity flag, and only attributes whose flag is true count as set. The element value itself
 	/// has no flag.
 	/// </summary>
-	public class ProcessReasonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class ProcessReasonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		public ProcessReasonCodeType() : base()
 		{

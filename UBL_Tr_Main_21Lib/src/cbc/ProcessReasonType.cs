@@ -3,7 +3,7 @@ namespace cbc
 	using LiquidTechnologies.Runtime.Net35;
 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SINGLE_ELEMENT, XmlObjectBase.XmlElementType.COMPLEX_PRIMITIVE, "ProcessReasonType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String_String, null, false)]
-	public class ProcessReasonType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class ProcessReasonType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		public ProcessReasonType() : base()
 		{

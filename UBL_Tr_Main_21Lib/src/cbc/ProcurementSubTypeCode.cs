@@ -3,7 +3,7 @@ namespace cbc
 	using LiquidTechnologies.Runtime.Net35;
 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SINGLE_ELEMENT, XmlObjectBase.XmlElementType.COMPLEX_PRIMITIVE, "ProcurementSubTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String_String, null, false)]
-	public class ProcurementSubTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class ProcurementSubTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		public ProcurementSubTypeCode() : base()
 		{

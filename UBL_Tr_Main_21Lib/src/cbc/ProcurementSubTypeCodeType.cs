@@ -9,7 +9,7 @@ namespace cbc
     /// as a string and a validity flag. Only attributes whose flag is true count as present.
     /// </summary>
     [XmlObjectInfo((global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotGrouped), (global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.JustElement), @"ProcurementSubTypeCodeType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.AutoDetect), null, false)]
-    public class ProcurementSubTypeCodeType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, System.ICloneable, global::IXSANO.ICodeType
+    public class ProcurementSubTypeCodeType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, System.ICloneable, global::ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -9,7 +9,7 @@ namespace cbc
     /// attribute pairs a string with a flag that says whether it is present.
     /// </summary>
     [XmlObjectInfo((global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotGrouped), (global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.JustElement), @"ProcurementTypeCode", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.AutoDetect), null, false)]
-    public class ProcurementTypeCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, System.ICloneable, global::IXSANO.ICodeType
+    public class ProcurementTypeCode : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, System.ICloneable, global::ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -9,7 +9,7 @@ namespace cbc {
 	/// IsValid flag, and only attributes whose flag is true count as present.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Structure, "ProcurementTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String)]
-	public class ProcurementTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType{
+	public class ProcurementTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType{
 		/// <summary>
 		/// Every m_IsValidX flag guards the m_X field after it. The getter throws while the flag is
 		/// false, so the flag, not the string, records whether the attribute exists.

@@ -9,7 +9,7 @@ namespace cbc {
 	/// of list attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Structure, "ProductTraceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String)]
-	public class ProductTraceID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType{
+	public class ProductTraceID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;
 		protected bool m_IsValidSchemeName;

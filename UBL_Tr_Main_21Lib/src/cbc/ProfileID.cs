@@ -8,7 +8,7 @@ namespace cbc
 {
     /// LiquidTechnologies generated class.  
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SimpleContent, XmlObjectBase.XmlElementType.Simple, "ProfileID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-    public class ProfileID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ProfileID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
 		#region Member Variables
 		/// <summary>

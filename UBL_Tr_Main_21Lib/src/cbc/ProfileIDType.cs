@@ -3,7 +3,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 
 namespace cbc
@@ -13,7 +13,7 @@ namespace cbc
 	/// attributes are carried by the flag-and-value pairs below.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Primitive, "ProfileIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.PP_String, null, false)]
-	public class ProfileIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class ProfileIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		 protected	 bool                 m_IsValidSchemeID; 
 		 protected	 string               m_SchemeID; 

@@ -3,7 +3,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 
 namespace cbc
@@ -13,7 +13,7 @@ namespace cbc
 	/// code-list attributes held as flag-and-value pairs.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Primitive, "ProfileStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.PP_String, null, false)]
-	public class ProfileStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class ProfileStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		 protected	 bool                 m_IsValidListID; 
 		 protected	 string               m_ListID; 

@@ -6,7 +6,7 @@ namespace cbc
 	/// namespace. The text content is converted as a plain string.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Normal, "PromotionalEventTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class PromotionalEventTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class PromotionalEventTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional attribute is stored as a pair: a validity flag and a value. The flag, not

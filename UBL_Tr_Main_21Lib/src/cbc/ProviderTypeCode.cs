@@ -11,7 +11,7 @@ namespace cbc
     /// whether it is present.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SingletonGroup, XmlObjectBase.XmlElementType.SimpleType, "ProviderTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-    public class ProviderTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class ProviderTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
 
 
@@ -496,7 +496,7 @@ namespace cbc
     /// classes must be changed together to stay consistent.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SingletonGroup, XmlObjectBase.XmlElementType.SimpleType, "ProviderTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-    public class ProviderTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class ProviderTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
 
 

@@ -6,7 +6,7 @@ namespace cbc
 	/// <summary>
 	/// Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2 
 	/// </summary>	
-	public class PurposeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class PurposeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected Boolean m_IsValidLanguageID;
 		/// <summary>

@@ -7,7 +7,7 @@ namespace cbc
 	/// Namespace: urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2 
 	/// </summary>	
 	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "QualityControlCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class QualityControlCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class QualityControlCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected Boolean m_IsValidListID;
 		/// <summary>

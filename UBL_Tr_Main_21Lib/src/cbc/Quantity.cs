@@ -14,7 +14,7 @@ namespace cbc
 	/// <para>XML Source (2.2, 2.3, 2.4, 2.5)(2.4/maindoc/UBL-Common-Library-2.4.xsd:28904,28939:urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2)</para>
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NotGrouped, "Quantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-	public class Quantity : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IQuantityType, IXSANO.IQuantityType// This class was created specifically for this element
+	public class Quantity : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IQuantityType, ccts_cct.IQuantityType// This class was created specifically for this element
 	{
 		/// <summary>
 		/// Each attribute is kept as a pair: a flag saying whether it is present and its text. The

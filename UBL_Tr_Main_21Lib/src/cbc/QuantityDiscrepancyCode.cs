@@ -12,7 +12,7 @@ namespace cbc
 	/// <para>XML Source (2.2, 2.3, 2.4, 2.5)(2.4/maindoc/UBL-Common-Library-2.4.xsd:29215,29290:urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2)</para>
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NotGrouped, "QuantityDiscrepancyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class QuantityDiscrepancyCode : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, IXSANO.ICodeType// This class was created specifically for this element
+	public class QuantityDiscrepancyCode : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, ccts_cct.ICodeType// This class was created specifically for this element
 	{
 		/// <summary>
 		/// Nine optional code-list attributes, each stored as a presence flag plus its text. Each

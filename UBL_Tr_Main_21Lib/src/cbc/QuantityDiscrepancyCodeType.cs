@@ -7,7 +7,7 @@ namespace cbc
 	///  Coded characteristic  quality of a discrepancy in quantity.
 	///  </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "QuantityDiscrepancyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.ConversionString, null, false)]
-	public class QuantityDiscrepancyCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class QuantityDiscrepancyCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional attribute is kept as a pair: a flag saying whether it is present and its

@@ -6,7 +6,7 @@ namespace cbc
 	///  <summary>
 	///  Numeric value determined by measuring or counting.
 	///  </summary>
-	public class QuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+	public class QuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Unit code and its list details are optional attributes. Each one has a presence flag,

@@ -275,7 +275,7 @@ namespace cbc
 	/// guarded by its own validity flag.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "Region", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class Region : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class Region : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 	
 		#region Constructors
@@ -426,7 +426,7 @@ namespace cbc
 	}
 	
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementDeclaration, XmlObjectBase.XmlElementType.Leaf, "RegionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class RegionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class RegionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 	
 		#region Constructors

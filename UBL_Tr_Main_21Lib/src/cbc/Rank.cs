@@ -9,7 +9,7 @@ namespace cbc {
 	/// attributes.
 	/// </summary>
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "Rank", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.TString, null, false)]
-	public class Rank: XmlCommonBase, udt.ITextType, IXSANO.ITextType, System.ICloneable {
+	public class Rank: XmlCommonBase, udt.ITextType, ccts_cct.ITextType, System.ICloneable {
 	
 		protected bool		m_IsValidLanguageID;
 

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -12,7 +12,7 @@ namespace cbc
 	/// LtInvalidStateException.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Inline, XmlObjectBase.XmlElementType.Inline, "ReceiptAdviceTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class ReceiptAdviceTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class ReceiptAdviceTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 
 		protected bool m_IsValidListID;

@@ -7,7 +7,7 @@ namespace cbc
 	/// Class to wrap XML Element
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ANY, XmlObjectBase.XmlElementType.ANY, "ReceiptAdviceTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class ReceiptAdviceTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class ReceiptAdviceTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Each optional attribute is a flag plus a value. The flag decides whether the attribute

@@ -6,7 +6,7 @@ namespace cbc
 	/// <summary>
 	/// Class to wrap XML Element
 	/// </summary>
-	public class ReceivedElectronicTenderQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class ReceivedElectronicTenderQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Each unit attribute is a presence flag plus a value. The decimal quantity itself has no

@@ -10,7 +10,7 @@ namespace cbc
   /// Quantity binding: a decimal amount plus four optional attributes. Each attribute has a
   /// validity flag, and its getter throws until the attribute has been set.
   /// </summary>
-  public class ReceivedElectronicTenderQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class ReceivedElectronicTenderQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
     public ReceivedElectronicTenderQuantityType()
     {

@@ -10,7 +10,7 @@ namespace cbc
   /// Quantity binding with the same layout as the other quantity types. The amount is always
   /// present, and the four attributes are tracked by their validity flags.
   /// </summary>
-  public class ReceivedForeignTenderQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class ReceivedForeignTenderQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
     public ReceivedForeignTenderQuantity()
     {

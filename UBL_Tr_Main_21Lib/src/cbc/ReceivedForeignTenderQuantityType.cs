@@ -10,7 +10,7 @@ namespace cbc
   /// Quantity binding that holds a decimal amount with four optional attributes, each guarded by a
   /// validity flag.
   /// </summary>
-  public class ReceivedForeignTenderQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class ReceivedForeignTenderQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
     public ReceivedForeignTenderQuantityType()
     {

@@ -11,7 +11,7 @@ namespace cbc
   /// quantity types carry no such element attribute.
   /// </summary>
   [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Singular, "ReceivedQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Primitive, null, false )]
-  public class ReceivedQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class ReceivedQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
     public ReceivedQuantity()
     {

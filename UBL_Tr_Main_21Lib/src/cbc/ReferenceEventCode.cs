@@ -13,7 +13,7 @@ namespace cbc
     [System.Diagnostics.CodeAnalysis.SuppressMessage("StyleCop.CSharp.MaintainabilityRules", "SA1401:FieldsMustBePrivate", Justification = "Makes it easier to work with the generated code when used by customers")]
 	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ReferenceEventCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DefaultConversion, null,false)]
 
-    public class ReferenceEventCode : XmlCommonBase, System.ICloneable, udt.ICodeType, IXSANO.ICodeType
+    public class ReferenceEventCode : XmlCommonBase, System.ICloneable, udt.ICodeType, ccts_cct.ICodeType
     {
         #region Internal Members
         protected bool m_IsValidListID = false;
@@ -517,7 +517,7 @@ namespace cbc
     [System.Diagnostics.CodeAnalysis.SuppressMessage("StyleCop.CSharp.MaintainabilityRules", "SA1401:FieldsMustBePrivate", Justification = "Makes it easier to work with the generated code when used by customers")]
 	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ReferenceEventCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DefaultConversion, null,false)]
 
-    public class ReferenceEventCodeType : XmlCommonBase, System.ICloneable, udt.ICodeType, IXSANO.ICodeType
+    public class ReferenceEventCodeType : XmlCommonBase, System.ICloneable, udt.ICodeType, ccts_cct.ICodeType
     {
         #region Internal Members
         protected bool m_IsValidListID = false;

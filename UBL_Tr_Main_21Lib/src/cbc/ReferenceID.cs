@@ -1,7 +1,7 @@
 using System;
 using udt;
 using LiquidTechnologies.Runtime.Net35;
-using IXSANO;
+using ccts_cct;
 using UBL_Tr_Main_21Lib;
 
 namespace cbc
@@ -11,7 +11,7 @@ namespace cbc
     /// string value and seven optional scheme attributes.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReferenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class ReferenceID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ReferenceID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         // Constructors
         public ReferenceID()

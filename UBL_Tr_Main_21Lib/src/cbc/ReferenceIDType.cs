@@ -1,7 +1,7 @@
 using System;
 using udt;
 using LiquidTechnologies.Runtime.Net35;
-using IXSANO;
+using ccts_cct;
 using UBL_Tr_Main_21Lib;
 
 namespace cbc
@@ -11,7 +11,7 @@ namespace cbc
     /// start unset, and their getters throw until they are set.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReferenceIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class ReferenceIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ReferenceIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         // Constructors
         public ReferenceIDType()

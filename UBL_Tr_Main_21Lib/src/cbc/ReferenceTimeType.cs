@@ -1,6 +1,6 @@
 using udt;
 using LiquidTechnologies.Runtime.Net35;
-using IXSANO;
+using ccts_cct;
 using UBL_Tr_Main_21Lib;
 
 namespace cbc

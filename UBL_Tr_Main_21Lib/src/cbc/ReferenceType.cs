@@ -1,7 +1,7 @@
 using System;
 using udt;
 using LiquidTechnologies.Runtime.Net35;
-using IXSANO;
+using ccts_cct;
 using UBL_Tr_Main_21Lib;
 
 namespace cbc
@@ -10,7 +10,7 @@ namespace cbc
     /// A text value with optional languageID and languageLocaleID attributes. Each attribute's
     /// getter throws until it is set.
     /// </summary>
-    public class ReferenceType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class ReferenceType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         // Constructors
         public ReferenceType()

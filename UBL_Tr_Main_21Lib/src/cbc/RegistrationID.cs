@@ -8,7 +8,7 @@ namespace cbc
 	/// <remarks>
 	/// The interface AA.IIdentifierType is implemented in order to allow generic access to this type
 	/// </remarks>
-	public class RegistrationID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class RegistrationID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each attribute is held as a value string plus an IsValid flag. The flag alone decides

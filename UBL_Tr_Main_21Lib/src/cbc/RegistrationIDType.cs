@@ -10,7 +10,7 @@ namespace cbc
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementTypeNorm, XmlObjectBase.XmlElementType.XmlElementTypeNorm, "RegistrationIDType", 
 		"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class RegistrationIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class RegistrationIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Same layout as RegistrationID: each attribute is a value string with its own presence

@@ -10,7 +10,7 @@ namespace cbc
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementTypeNorm, XmlObjectBase.XmlElementType.XmlElementTypeNorm, "RegistrationName", 
 		"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class RegistrationName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, IXSANO.ITextType
+	public class RegistrationName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Only the two language attributes are kept, each as a value string with a presence flag.

@@ -4,7 +4,7 @@ namespace cbc {
      
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "RegistrationNameType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.Demand, Name="FullTrust")]
-    public partial class RegistrationNameType : XmlCommonBase , udt.INameType, System.ICloneable, IXSANO.ITextType {
+    public partial class RegistrationNameType : XmlCommonBase , udt.INameType, System.ICloneable, ccts_cct.ITextType {
         #region local variable declarations
         /// <summary>
         /// Each optional attribute has a flag and a value. The flag decides whether the value may

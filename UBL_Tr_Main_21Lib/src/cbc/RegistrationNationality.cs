@@ -4,7 +4,7 @@ namespace cbc {
      
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "RegistrationNationality", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.Demand, Name="FullTrust")]
-    public partial class RegistrationNationality : XmlCommonBase , udt.ITextType, System.ICloneable, IXSANO.ITextType {
+    public partial class RegistrationNationality : XmlCommonBase , udt.ITextType, System.ICloneable, ccts_cct.ITextType {
         #region local variable declarations
         /// <summary>
         /// Each attribute's flag controls whether its value may be read and whether the attribute

@@ -4,7 +4,7 @@ namespace cbc {
      
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "RegistrationNationalityID", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.Demand, Name="FullTrust")]
-    public partial class RegistrationNationalityID : XmlCommonBase , udt.IIdentifierType, System.ICloneable, IXSANO.IIdentifierType {
+    public partial class RegistrationNationalityID : XmlCommonBase , udt.IIdentifierType, System.ICloneable, ccts_cct.IIdentifierType {
         #region local variable declarations
         /// <summary>
         /// Seven optional scheme attributes each pair a value with a flag. The flag gates reading

@@ -5,7 +5,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 using AC;
 
 namespace cbc

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime.Net35;
 namespace cbc
 {
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Normal, "RejectReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false )]
-	public class RejectReason : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class RejectReason : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		public RejectReason() : base() { _elementName = "RejectReason"; Init(); }
 		public RejectReason( string elementName ) : base() { _elementName = elementName; Init(); }

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime.Net35;
 namespace cbc
 {
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Normal, "RejectedQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false )]
-	public class RejectedQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+	public class RejectedQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Each construction runs Init, so every attribute starts unset and the quantity starts at

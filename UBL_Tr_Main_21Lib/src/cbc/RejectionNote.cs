@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
 {
-	public class RejectionNote : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class RejectionNote : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		public RejectionNote() : base() { _elementName = "RejectionNote"; Init(); }
 		public RejectionNote( string elementName ) : base() { _elementName = elementName; Init(); }

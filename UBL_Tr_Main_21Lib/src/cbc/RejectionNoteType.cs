@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime.Net35;
 namespace cbc
 {
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Normal, "RejectionNoteType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false )]
-	public class RejectionNoteType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class RejectionNoteType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		public RejectionNoteType() : base() { _elementName = "RejectionNoteType"; Init(); }
 		public RejectionNoteType( string elementName ) : base() { _elementName = elementName; Init(); }

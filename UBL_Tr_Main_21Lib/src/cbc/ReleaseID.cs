@@ -10,7 +10,7 @@ namespace cbc
 	/// returning a default.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReleaseID","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true, ConversionType.type_string,null,false)]
-	public class ReleaseID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ICloneable, IXSANO.IIdentifierType
+	public class ReleaseID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ICloneable, ccts_cct.IIdentifierType
 	{
 		/*********************************************************
 		* This section has all the variables that store the schemeID. SchemeID is an attribute
@@ -455,7 +455,7 @@ namespace cbc
 	/// This class has the same layout and rules as ReleaseID but a different default element name.
 	/// It is a separate class, so changes to one are not shared with the other.
 	/// </summary>
-	public class ReleaseIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ICloneable, IXSANO.IIdentifierType
+	public class ReleaseIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ICloneable, ccts_cct.IIdentifierType
 	{
 		/*********************************************************
 		* This section has all the variables that store the schemeID. SchemeID is an attribute

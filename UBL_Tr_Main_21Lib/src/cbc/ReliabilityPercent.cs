@@ -9,7 +9,7 @@ namespace cbc
 	/// "format" attribute has a validity flag.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReliabilityPercent","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true, ConversionType.type_decimal,null,false)]
-	public class ReliabilityPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ICloneable, IXSANO.INumericType
+	public class ReliabilityPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ICloneable, ccts_cct.INumericType
 	{
 		/*********************************************************
 		* This section has all the variables that store the format. Format is an attribute
@@ -160,7 +160,7 @@ namespace cbc
 	/// name "ReliabilityPercentType".
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReliabilityPercentType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true, ConversionType.type_decimal,null,false)]
-	public class ReliabilityPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ICloneable, IXSANO.INumericType
+	public class ReliabilityPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ICloneable, ccts_cct.INumericType
 	{
 		/*********************************************************
 		* This section has all the variables that store the format. Format is an attribute

@@ -1,5 +1,5 @@
 namespace cbc {
-    using IXSANO;
+    using ccts_cct;
     using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
@@ -9,7 +9,7 @@ namespace cbc {
     /// <summary>
     /// Class corresponding to element Remarks
     /// </summary>
-    public class Remarks : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class Remarks : XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         
         /// <summary>
         /// Same layout as RemarksType: each attribute has a flag that records presence separately

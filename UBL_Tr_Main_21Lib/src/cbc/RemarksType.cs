@@ -1,5 +1,5 @@
 namespace cbc {
-    using IXSANO;
+    using ccts_cct;
     using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
@@ -10,7 +10,7 @@ namespace cbc {
     /// Class corresponding to complex type RemarksType
     /// </summary>
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.xoeGroupTypeNONE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.xoeElement, "RemarksType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NT_STRING, null, false)]
-    public class RemarksType : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class RemarksType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         
         /// <summary>
         /// Each string attribute is paired with a validity flag; the flag, not the string, decides

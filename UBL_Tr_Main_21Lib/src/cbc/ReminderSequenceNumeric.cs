@@ -1,5 +1,5 @@
 namespace cbc {
-    using IXSANO;
+    using ccts_cct;
     using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
@@ -10,7 +10,7 @@ namespace cbc {
     /// Class corresponding to element ReminderSequenceNumeric
     /// </summary>
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.xoeGroupTypeNONE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.xoeElement, "ReminderSequenceNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NT_DECIMAL, null, false)]
-    public class ReminderSequenceNumeric : XmlCommonBase, udt.INumericType, IXSANO.INumericType {
+    public class ReminderSequenceNumeric : XmlCommonBase, udt.INumericType, ccts_cct.INumericType {
         
         /// <summary>
         /// Format presence is tracked by its own flag; the decimal value always exists and starts

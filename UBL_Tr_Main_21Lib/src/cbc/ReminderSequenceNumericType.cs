@@ -1,5 +1,5 @@
 namespace cbc {
-    using IXSANO;
+    using ccts_cct;
     using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
@@ -9,7 +9,7 @@ namespace cbc {
     /// <summary>
     /// Class corresponding to complex type ReminderSequenceNumericType
     /// </summary>
-    public class ReminderSequenceNumericType : XmlCommonBase, udt.INumericType, IXSANO.INumericType {
+    public class ReminderSequenceNumericType : XmlCommonBase, udt.INumericType, ccts_cct.INumericType {
         
         /// <summary>
         /// The format attribute has a presence flag; the numeric value has none and always holds a

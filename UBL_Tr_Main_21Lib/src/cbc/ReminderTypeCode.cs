@@ -1,5 +1,5 @@
 namespace cbc {
-    using IXSANO;
+    using ccts_cct;
     using udt;
     using System.Xml;
     using LiquidTechnologies.Runtime.Net35;
@@ -10,7 +10,7 @@ namespace cbc {
     /// Class corresponding to element ReminderTypeCode
     /// </summary>
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.xoeGroupTypeNONE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.xoeElement, "ReminderTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NT_STRING, null, false)]
-    public class ReminderTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class ReminderTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         
         /// <summary>
         /// Nine optional code-list attributes, each tracked by its own presence flag; an unset

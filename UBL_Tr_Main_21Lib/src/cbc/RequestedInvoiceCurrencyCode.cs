@@ -1,11 +1,11 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc {
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.COMPLEX, "RequestedInvoiceCurrencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ATTFORMAT_TOKEN, null, false)]
-public class RequestedInvoiceCurrencyCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType{
+public class RequestedInvoiceCurrencyCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType{
   
   
   /// <summary>

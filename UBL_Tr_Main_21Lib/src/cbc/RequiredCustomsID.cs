@@ -13,7 +13,7 @@ using LiquidTechnologies.Runtime.Net35;
       /// validity flag, and the getter only returns a value while its flag is true.
       /// </summary>
       [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.Property, "RequiredCustomsID", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-      public class @RequiredCustomsID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+      public class @RequiredCustomsID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
       {
 
         protected bool  m_IsValidSchemeID = false;

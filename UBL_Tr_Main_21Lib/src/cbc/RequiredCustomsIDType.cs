@@ -13,7 +13,7 @@ using LiquidTechnologies.Runtime.Net35;
       /// while its flag is false.
       /// </summary>
       [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Single, XmlObjectBase.XmlElementType.Property, "RequiredCustomsIDType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-      public class @RequiredCustomsIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+      public class @RequiredCustomsIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
       {
 
         protected bool  m_IsValidSchemeID = false;

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -10,7 +10,7 @@ namespace cbc
     /// Text with optional language attributes; its content keeps its whitespace, unlike the
     /// attribute values.
     /// </summary>
-    public class ResidenceType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class ResidenceType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
 
         #region	protected member declarations

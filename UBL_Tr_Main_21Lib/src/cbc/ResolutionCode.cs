@@ -8,7 +8,7 @@ using UBL_Tr_Main_21Lib;
 /// flag beside its string, and the getter throws until the flag is set, so an unset attribute is
 /// told apart from one set to an empty string.
 /// </summary>
-public class ResolutionCode: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class ResolutionCode: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
    {
 
 /// <summary>

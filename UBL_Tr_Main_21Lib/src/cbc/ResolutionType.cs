@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-	public class ResolutionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class ResolutionType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

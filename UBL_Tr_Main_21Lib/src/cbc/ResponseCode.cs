@@ -5,7 +5,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ONLY_ONE, XmlObjectBase.XmlElementType.ELEMENT, "ResponseCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-	public class ResponseCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class ResponseCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

@@ -10,7 +10,7 @@ namespace cbc
     /// kept as they stand.
     /// </summary>
     [XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "RetailEventStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, (string)null, false)]
-    public class RetailEventStatusCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class RetailEventStatusCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         /// <summary>

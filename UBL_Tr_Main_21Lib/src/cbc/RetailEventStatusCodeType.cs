@@ -8,7 +8,7 @@ namespace cbc
     /// Same members and behaviour as RetailEventStatusCode. It carries no element mapping attribute
     /// and by default uses the type name as its element name.
     /// </summary>
-    public class RetailEventStatusCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class RetailEventStatusCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace cbc
   /// preserve it.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "RevisionStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.PrimitiveStringNullEmpty, null, false)]
-  public class RevisionStatusCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType 
+  public class RevisionStatusCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType 
   {        
     public            RevisionStatusCodeType()                      {                              _elementName = "RevisionStatusCodeType"  ; Init();}
     public            RevisionStatusCodeType(string elementName)    {_elementName = elementName   ; Init();}

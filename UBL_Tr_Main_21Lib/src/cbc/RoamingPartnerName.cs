@@ -13,7 +13,7 @@ namespace cbc
   /// Context Category(ies): Applies to nothing specific
   /// 
   /// </summary>
-  public class RoamingPartnerName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType 
+  public class RoamingPartnerName : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType 
   {        
     public            RoamingPartnerName()                      {                              _elementName = "RoamingPartnerName"  ; Init();}
     public            RoamingPartnerName(string elementName)    {_elementName = elementName   ; Init();}

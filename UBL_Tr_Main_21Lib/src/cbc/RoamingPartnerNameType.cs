@@ -14,7 +14,7 @@ namespace cbc
   /// 
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "RoamingPartnerNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.PrimitiveStringNullEmpty, null, false)]
-  public class RoamingPartnerNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType 
+  public class RoamingPartnerNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType 
   {        
     public            RoamingPartnerNameType()                      {                              _elementName = "RoamingPartnerNameType"  ; Init();}
     public            RoamingPartnerNameType(string elementName)    {_elementName = elementName   ; Init();}

@@ -10,7 +10,7 @@ namespace cbc
     /// whitespace is treated.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XSDLT_GLOBAL, XmlObjectBase.XmlElementType.XSDLT_GLOBAL, "SalesOrderLineID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XSDLT_STRING, null, false)]
-    public class SalesOrderLineID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+    public class SalesOrderLineID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
     
         
         /// <summary>

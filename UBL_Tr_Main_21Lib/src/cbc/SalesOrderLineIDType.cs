@@ -10,7 +10,7 @@ namespace cbc
     /// well.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XSDLT_GLOBAL, XmlObjectBase.XmlElementType.XSDLT_GLOBAL, "SalesOrderLineIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XSDLT_STRING, null, false)]
-    public class SalesOrderLineIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+    public class SalesOrderLineIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
     
         
         /// <summary>

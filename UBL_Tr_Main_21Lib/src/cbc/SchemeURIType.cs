@@ -12,7 +12,7 @@ namespace cbc
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SchemeURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.StringW3CSchemaType, null, false)]
     public class SchemeURIType : XmlCommonBase, udt.IIdentifierType,XmlObjectInterface, ICloneable
-,IXSANO.IIdentifierType    {
+,ccts_cct.IIdentifierType    {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;
         protected bool m_IsValidSchemeName;

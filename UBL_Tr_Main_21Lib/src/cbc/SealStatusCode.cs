@@ -7,7 +7,7 @@ namespace cbc
     /// validity flag, and its getter throws while that flag is false.
     /// </summary>
     public class SealStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType
-    , IXSANO.ICodeType
+    , ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

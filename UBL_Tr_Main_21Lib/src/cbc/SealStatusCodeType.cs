@@ -17,7 +17,7 @@ namespace cbc
                 null,//Default Value
                 false
     )]
-    public class SealStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class SealStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -17,7 +17,7 @@ namespace cbc
                 null,//Default Value
                 false
     )]
-    public class SealingPartyTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class SealingPartyTypeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

@@ -8,7 +8,7 @@ namespace cbc
 /// Holds one code value as element text, plus up to nine optional list attributes. Each attribute
 /// has a flag that records whether it is present.
 /// </summary>
-public class SecurityClassificationCode :  UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class SecurityClassificationCode :  UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {  
   protected bool m_IsValidListID;
   protected  string m_ListID;
@@ -424,7 +424,7 @@ namespace cbc{
 /// other as well.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE_ELEMENT, XmlObjectBase.XmlElementType.ELEMENT_TYPE_ELEMENT,"SecurityClassificationCodeType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.STRING,null,false)] 
-public class SecurityClassificationCodeType :  UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class SecurityClassificationCodeType :  UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {  
   protected bool m_IsValidListID;
   protected  string m_ListID;

@@ -13,7 +13,7 @@ namespace cbc
         null , false )]
          
     public class SecurityID : UBL_Tr_Main_21Lib.XmlCommonBase ,udt.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
- , IXSANO.IIdentifierType {
+ , ccts_cct.IIdentifierType {
 
         protected bool m_IsValidSchemeID;
 

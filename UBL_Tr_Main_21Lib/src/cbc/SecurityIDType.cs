@@ -8,7 +8,7 @@ namespace cbc
     /// attribute throws.
     /// </summary>
     public class SecurityIDType : UBL_Tr_Main_21Lib.XmlCommonBase ,udt.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
- , IXSANO.IIdentifierType {
+ , ccts_cct.IIdentifierType {
 
         protected bool m_IsValidSchemeID;
 

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
@@ -8,7 +8,7 @@ namespace cbc
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SequenceNumberID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
 
 	//This Class  implements the following interfaces
-	public class SequenceNumberID : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IIdentifierType , IXSANO.IIdentifierType
+	public class SequenceNumberID : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IIdentifierType , ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Each attribute is stored as a value plus a validity flag, because an empty string is a

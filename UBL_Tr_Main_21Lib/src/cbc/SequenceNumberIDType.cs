@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
@@ -8,7 +8,7 @@ namespace cbc
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SequenceNumberIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
 
 	//This Class  implements the following interfaces
-	public class SequenceNumberIDType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IIdentifierType , IXSANO.IIdentifierType
+	public class SequenceNumberIDType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.IIdentifierType , ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// The same layout as SequenceNumberID: each attribute has a value field and a flag field,

@@ -1,11 +1,11 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
 {
 	//This Class  implements the following interfaces
-	public class SequenceNumeric : UBL_Tr_Main_21Lib.XmlCommonBase , udt.INumericType , IXSANO.INumericType
+	public class SequenceNumeric : UBL_Tr_Main_21Lib.XmlCommonBase , udt.INumericType , ccts_cct.INumericType
 	{
 		/// <summary>
 		/// A format flag paired with its value, so that an empty format can be told apart from an

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 
 namespace cbc
@@ -8,7 +8,7 @@ namespace cbc
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SequenceNumericType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
 
 	//This Class  implements the following interfaces
-	public class SequenceNumericType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.INumericType , IXSANO.INumericType
+	public class SequenceNumericType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.INumericType , ccts_cct.INumericType
 	{
 		/// <summary>
 		/// A format attribute tracked by a flag, plus decimal content, as in SequenceNumeric.

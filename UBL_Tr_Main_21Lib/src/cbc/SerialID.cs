@@ -10,7 +10,7 @@ namespace cbc
 	// Documentation: A character string (text and numbers) (as Unicode String) identifying an identifier in metered services, for example, the serial number of the electricity meter.
 	// ------------------------------------------------------
 
-	public class SerialID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class SerialID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		#region Member variables
 		protected Boolean   m_IsValidSchemeID;

@@ -11,7 +11,7 @@ namespace cbc
 	// ------------------------------------------------------
 
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Simple, XmlObjectBase.XmlElementType.Primitive, "SerialIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.XmlSchemaDatatypes_normalizedString, null, false)]
-	public class SerialIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class SerialIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		#region Member variables
 		protected Boolean   m_IsValidSchemeID;

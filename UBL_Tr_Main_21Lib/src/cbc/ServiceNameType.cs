@@ -11,7 +11,7 @@ namespace cbc
 	/// </summary>
 	public  class ServiceNameType : UBL_Tr_Main_21Lib.XmlCommonBase
 		, udt.INameType
-		, IXSANO.ITextType
+		, ccts_cct.ITextType
 	{
 		#region Constructors
 

@@ -11,7 +11,7 @@ namespace cbc
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NormalXmlElement, @"ServiceType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
 	public  class ServiceType : UBL_Tr_Main_21Lib.XmlCommonBase
 		, udt.ITextType
-		, IXSANO.ITextType
+		, ccts_cct.ITextType
 	{
 		#region Constructors
 

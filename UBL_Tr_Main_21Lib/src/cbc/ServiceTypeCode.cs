@@ -11,7 +11,7 @@ namespace cbc
 	/// </summary>
 	public  class ServiceTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase
 		, udt.ICodeType
-		, IXSANO.ICodeType
+		, ccts_cct.ICodeType
 	{
 		#region Constructors
 

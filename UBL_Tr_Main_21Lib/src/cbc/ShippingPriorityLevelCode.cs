@@ -19,7 +19,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 public class ShippingPriorityLevelCode : UBL_Tr_Main_21Lib.XmlCommonBase, 
 	//representation classes
-	udt.ICodeType, IXSANO.ICodeType
+	udt.ICodeType, ccts_cct.ICodeType
 {
 	public ShippingPriorityLevelCode() 
 	{ 

@@ -20,7 +20,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 public class ShippingPriorityLevelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, 
 	//representation classes
-	udt.ICodeType, IXSANO.ICodeType
+	udt.ICodeType, ccts_cct.ICodeType
 {
 	public ShippingPriorityLevelCodeType() 
 	{ 

@@ -19,7 +19,7 @@ using LiquidTechnologies.Runtime.Net35;
 
 public class ShipsRequirements : UBL_Tr_Main_21Lib.XmlCommonBase, 
 	//representation classes
-	udt.ITextType, IXSANO.ITextType
+	udt.ITextType, ccts_cct.ITextType
 {
 	public ShipsRequirements() 
 	{ 

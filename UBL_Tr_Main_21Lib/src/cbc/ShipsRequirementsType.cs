@@ -11,7 +11,7 @@ namespace cbc
   /// keeps its whitespace, while the two attribute values are collapsed.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Text, "ShipsRequirementsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class ShipsRequirementsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class ShipsRequirementsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     // Summary: Attribute languageID
     protected bool m_IsValidLanguageID ;

@@ -7,7 +7,7 @@ namespace cbc
     /// attribute is present.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.INLINE_ELEMENT), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ELEMENT), "ShortQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal), null, false)]
-    public class ShortQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ShortQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         /// <summary>
         /// Returns the same namespace URI as Namespace below, so this element and its attributes

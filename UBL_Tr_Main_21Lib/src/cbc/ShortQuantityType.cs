@@ -6,7 +6,7 @@ namespace cbc
     /// its own presence flag.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.INLINE_ELEMENT), (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ELEMENT), "ShortQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal), null, false)]
-    public class ShortQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ShortQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         /// <summary>
         /// Matches Namespace below.

@@ -11,7 +11,7 @@ namespace cbc
   /// collapsed: "  A   B " is stored as "A B".
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.All, XmlObjectBase.XmlElementType.Text, "ShortageActionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-  public class ShortageActionCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+  public class ShortageActionCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
   {
     // Summary: Attribute listID
     protected bool m_IsValidListID ;

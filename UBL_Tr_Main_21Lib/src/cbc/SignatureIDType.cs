@@ -15,7 +15,7 @@ namespace cbc {
   public class SignatureIDType
     : UBL_Tr_Main_21Lib.XmlCommonBase
     , udt.IIdentifierType
-    , IXSANO.IIdentifierType
+    , ccts_cct.IIdentifierType
   {
 
       protected bool m_IsValidSchemeID;

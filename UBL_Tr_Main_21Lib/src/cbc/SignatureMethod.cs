@@ -14,7 +14,7 @@ namespace cbc {
   public class SignatureMethod
     : UBL_Tr_Main_21Lib.XmlCommonBase
     , udt.ITextType
-    , IXSANO.ITextType
+    , ccts_cct.ITextType
   {
 
       protected bool m_IsValidLanguageID;

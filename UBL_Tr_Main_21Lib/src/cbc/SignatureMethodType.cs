@@ -19,7 +19,7 @@ namespace cbc {
   public class SignatureMethodType
     : UBL_Tr_Main_21Lib.XmlCommonBase
     , udt.ITextType
-    , IXSANO.ITextType
+    , ccts_cct.ITextType
   {
 
       protected bool m_IsValidLanguageID;

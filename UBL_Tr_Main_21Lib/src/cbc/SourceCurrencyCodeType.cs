@@ -8,7 +8,7 @@ namespace cbc
     /// Each attribute has a paired IsValid flag that decides whether it is present.
     /// </summary>
     [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SourceCurrencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class SourceCurrencyCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType, XmlObjectInterface,ICloneable,IXSANO.ICodeType
+    public class SourceCurrencyCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType, XmlObjectInterface,ICloneable,ccts_cct.ICodeType
     {
         /// <summary>
         /// Each m_IsValid flag is false until the matching property is set or its flag is turned

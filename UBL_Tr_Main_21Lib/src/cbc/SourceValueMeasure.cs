@@ -8,7 +8,7 @@ namespace cbc
     /// attribute. Each attribute has its own presence flag.
     /// </summary>
     [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SourceValueMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
-    public class SourceValueMeasure: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IMeasureType, XmlObjectInterface,ICloneable,IXSANO.IMeasureType
+    public class SourceValueMeasure: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IMeasureType, XmlObjectInterface,ICloneable,ccts_cct.IMeasureType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

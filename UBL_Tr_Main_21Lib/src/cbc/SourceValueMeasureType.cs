@@ -8,7 +8,7 @@ namespace cbc
     /// attributes, each guarded by a presence flag.
     /// </summary>
     [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SourceValueMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
-    public class SourceValueMeasureType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IMeasureType, XmlObjectInterface,ICloneable,IXSANO.IMeasureType
+    public class SourceValueMeasureType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.IMeasureType, XmlObjectInterface,ICloneable,ccts_cct.IMeasureType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

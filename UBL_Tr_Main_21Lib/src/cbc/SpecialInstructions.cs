@@ -12,7 +12,7 @@ namespace cbc {
 // stay in step with TargetNamespace and Namespace below.
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.ComplexElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ReferencingElement, "SpecialInstructions", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
 	#endregion
-public class SpecialInstructions : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class SpecialInstructions : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 protected bool m_IsValidLanguageID;
 protected string m_LanguageID;
@@ -208,7 +208,7 @@ dupObj._primitiveValue = _primitiveValue;
 
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.ComplexElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ReferencingElement, "SpecialInstructionsType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
 	#endregion
-public class SpecialInstructionsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class SpecialInstructionsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 protected bool m_IsValidLanguageID;
 protected string m_LanguageID;
@@ -504,7 +504,7 @@ dupObj._primitiveValue = _primitiveValue;
 // This is a text element, registered under the same namespace as the other classes.
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.ComplexElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ReferencingElement, "SpecialServiceInstructions", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
 	#endregion
-public class SpecialServiceInstructions : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class SpecialServiceInstructions : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 protected bool m_IsValidLanguageID;
 protected string m_LanguageID;
@@ -656,7 +656,7 @@ dupObj._primitiveValue = _primitiveValue;
 
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.ComplexElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ReferencingElement, "SpecialServiceInstructionsType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
 	#endregion
-public class SpecialServiceInstructionsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class SpecialServiceInstructionsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 protected bool m_IsValidLanguageID;
 protected string m_LanguageID;
@@ -808,7 +808,7 @@ dupObj._primitiveValue = _primitiveValue;
 // The element is registered as SpecialTerms with string content.
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.ComplexElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ReferencingElement, "SpecialTerms", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
 	#endregion
-public class SpecialTerms : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class SpecialTerms : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 protected bool m_IsValidLanguageID;
 protected string m_LanguageID;
@@ -957,7 +957,7 @@ dupObj._primitiveValue = _primitiveValue;
 /// <summary>
 /// This class has no XmlObjectInfo attribute. Its members match SpecialTerms.
 /// </summary>
-public class SpecialTermsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class SpecialTermsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 protected bool m_IsValidLanguageID;
 protected string m_LanguageID;

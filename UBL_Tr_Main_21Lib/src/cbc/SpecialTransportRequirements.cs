@@ -15,7 +15,7 @@ namespace cbc
 	/// <item> [1..*]: A document MUST include 1, or more instances of this element</item>
 	/// </list>
 	/// </remarks>
-	public class SpecialTransportRequirements : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , System.ICloneable, IXSANO.ITextType 
+	public class SpecialTransportRequirements : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , System.ICloneable, ccts_cct.ITextType 
 	{
 
 		/// <summary>

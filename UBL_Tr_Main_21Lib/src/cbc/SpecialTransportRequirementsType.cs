@@ -16,7 +16,7 @@ namespace cbc
 	/// </list>
 	/// </remarks>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "SpecialTransportRequirementsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-	public class SpecialTransportRequirementsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , System.ICloneable, IXSANO.ITextType 
+	public class SpecialTransportRequirementsType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType , System.ICloneable, ccts_cct.ITextType 
 	{
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace cbc
 	/// <item> [1..*]: A document MUST include 1, or more instances of this element</item>
 	/// </list>
 	/// </remarks>
-	public class SpecificationID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , System.ICloneable, IXSANO.IIdentifierType 
+	public class SpecificationID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , System.ICloneable, ccts_cct.IIdentifierType 
 	{
 
 		/// <summary>

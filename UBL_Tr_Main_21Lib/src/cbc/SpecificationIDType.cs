@@ -16,7 +16,7 @@ namespace cbc
 	/// </list>
 	/// </remarks>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "SpecificationIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-	public class SpecificationIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , System.ICloneable, IXSANO.IIdentifierType 
+	public class SpecificationIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , System.ICloneable, ccts_cct.IIdentifierType 
 	{
 
 		/// <summary>

@@ -11,7 +11,7 @@ namespace cbc
   /// Defines a list of Specification Types that may be associated with a document. This list is extensible.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.enNamedType, XmlObjectBase.XmlElementType.enElement, "SpecificationTypeCode", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-  public class SpecificationTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+  public class SpecificationTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
   {
 
     /// <summary>
@@ -490,7 +490,7 @@ namespace cbc
   /// Defines a list of Specification Types that may be associated with a document. This list is extensible.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.enNamedType, XmlObjectBase.XmlElementType.enElement, "SpecificationTypeCodeType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-  public class SpecificationTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+  public class SpecificationTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
   {
 
     protected bool m_IsValidListID;

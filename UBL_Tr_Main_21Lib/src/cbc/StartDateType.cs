@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using IXSANO;
+using ccts_cct;
 using udt;
 
 

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using IXSANO;
+using ccts_cct;
 using udt;
 
 
@@ -17,7 +17,7 @@ namespace cbc
 		Conversions.ConversionType.XmlSimpleTypeStringType, null, false)]
 	public class StatementTypeCode : 
 		XmlCommonBase
-	, udt.ICodeType, IXSANO.ICodeType
+	, udt.ICodeType, ccts_cct.ICodeType
 	{
 		
 		// listID attribute 1

@@ -16,7 +16,7 @@ namespace cbc
 					Conversions.ConversionType.xs_string,
 					null,
 					false)]
-	public class StatementTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class StatementTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		
 		/// <summary>

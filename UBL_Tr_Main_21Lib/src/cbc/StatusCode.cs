@@ -16,7 +16,7 @@ namespace cbc
 					Conversions.ConversionType.xs_string,
 					null,
 					false)]
-	public class StatusCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class StatusCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		
 		/// <summary>

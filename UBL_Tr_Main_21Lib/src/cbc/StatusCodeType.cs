@@ -7,7 +7,7 @@ namespace cbc
     /// optional string attributes. Each attribute pairs a value field with an m_IsValid flag, and
     /// the flag alone decides whether the attribute counts as set.
     /// </summary>
-    public class StatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class StatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each m_IsValid flag and its string field form one unit. A false flag means the attribute

@@ -7,7 +7,7 @@ namespace cbc
     /// attributes as StatusCodeType.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Regular, XmlObjectBase.XmlElementType.NormalElement, "StatusReasonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CTString, null, false)]
-    public class StatusReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class StatusReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// A false m_IsValid flag makes the paired string count as unset whatever it holds, so flag

@@ -12,7 +12,7 @@ namespace cbc
     /// has its own whitespace rule in its AttributeInfoPrimitive.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Prefixed, "SubmissionMethodCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.FormatAttr | ConversionType.NoWhitespaceCollapse, null, false)]
-    public class SubmissionMethodCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class SubmissionMethodCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         public SubmissionMethodCode()
         {
@@ -715,7 +715,7 @@ namespace cbc
     /// rules. Only the default element name differs.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Prefixed, "SubmissionMethodCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.FormatAttr | ConversionType.NoWhitespaceCollapse, null, false)]
-    public class SubmissionMethodCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class SubmissionMethodCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         public SubmissionMethodCodeType()
         {

@@ -11,7 +11,7 @@ namespace cbc
 	/// says whether the attribute is present.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.LocalOnly, "SubscriberID",  "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", ValidatedComplexType = true, IsParseable=true, PrimitiveType = ConversionType.String, HelperType = null, IsNillable = false)]
-	public class SubscriberID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class SubscriberID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

@@ -10,7 +10,7 @@ namespace cbc
 	/// name SubscriberIDType in the CommonBasicComponents-2 namespace.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.LocalOnly, "SubscriberIDType",  "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", ValidatedComplexType = true, IsParseable=true, PrimitiveType = ConversionType.String, HelperType = null, IsNillable = false)]
-	public class SubscriberIDType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class SubscriberIDType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

@@ -9,7 +9,7 @@ namespace cbc
 	/// A text element with optional languageID and languageLocaleID attributes. Each attribute is
 	/// tracked by a value and a presence flag.
 	/// </summary>
-	public class SubscriberType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class SubscriberType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

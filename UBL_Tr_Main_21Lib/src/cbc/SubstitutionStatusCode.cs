@@ -11,7 +11,7 @@ namespace cbc
     /// attribute is present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Global, "SubstitutionStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Primitive, null, false)]
-    public class SubstitutionStatusCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class SubstitutionStatusCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// For every attribute, the bool flag is what marks presence. The string is "" whenever the

@@ -10,7 +10,7 @@ namespace cbc
     /// keeps the same per-attribute presence flags and whitespace rules.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Global, "SubstitutionStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Primitive, null, false)]
-    public class SubstitutionStatusCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class SubstitutionStatusCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// Each bool marks whether the attribute that follows is present. When it is false the

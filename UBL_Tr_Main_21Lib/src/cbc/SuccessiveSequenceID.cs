@@ -11,7 +11,7 @@ namespace cbc
     /// the element text is held in _primitiveValue.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Global, "SuccessiveSequenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class SuccessiveSequenceID : XmlCommonBase, global::udt.IIdentifierType, global::IXSANO.IIdentifierType
+    public class SuccessiveSequenceID : XmlCommonBase, global::udt.IIdentifierType, global::ccts_cct.IIdentifierType
     {
         /// <summary>
         /// Each m_IsValid flag decides whether its attribute is present. The string next to it
@@ -443,7 +443,7 @@ namespace cbc
     /// to keep them alike.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Global, "SuccessiveSequenceIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class SuccessiveSequenceIDType : XmlCommonBase, global::udt.IIdentifierType, global::IXSANO.IIdentifierType
+    public class SuccessiveSequenceIDType : XmlCommonBase, global::udt.IIdentifierType, global::ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID = false;
         protected string m_SchemeID;

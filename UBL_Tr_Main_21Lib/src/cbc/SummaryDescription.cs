@@ -10,7 +10,7 @@ namespace cbc
     /// each tracked by a flag, and free text held in _primitiveValue.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Global, "SummaryDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class SummaryDescription : XmlCommonBase, global::udt.ITextType, global::IXSANO.ITextType
+    public class SummaryDescription : XmlCommonBase, global::udt.ITextType, global::ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID = false;
         protected string m_LanguageID;

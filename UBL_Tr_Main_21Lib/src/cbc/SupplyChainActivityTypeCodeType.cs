@@ -15,7 +15,7 @@ namespace cbc
 		true, true, Conversions.ConversionType.String, 
 		null, false)]
 	public class SupplyChainActivityTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase,
-		udt.ICodeType, IXSANO.ICodeType
+		udt.ICodeType, ccts_cct.ICodeType
 	{
 		#region Fields	
 		

@@ -14,7 +14,7 @@ namespace cbc
 		true, true, Conversions.ConversionType.Decimal, 
 		null, false)]
 	public class TareWeightMeasure : UBL_Tr_Main_21Lib.XmlCommonBase,
-		udt.IMeasureType, IXSANO.IMeasureType
+		udt.IMeasureType, ccts_cct.IMeasureType
 	{
 		#region Fields	
 		

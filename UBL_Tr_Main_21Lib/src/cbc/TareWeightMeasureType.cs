@@ -2,12 +2,12 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.COMPLEX, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexNotMixed, "TareWeightMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Custom, null, false)]
-	public class TareWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+	public class TareWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
 	{
 		public TareWeightMeasureType()
 		{

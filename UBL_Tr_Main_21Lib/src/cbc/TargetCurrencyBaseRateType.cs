@@ -2,12 +2,12 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.COMPLEX, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexNotMixed, "TargetCurrencyBaseRateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Custom, null, false)]
-	public class TargetCurrencyBaseRateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, IXSANO.INumericType
+	public class TargetCurrencyBaseRateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, ccts_cct.INumericType
 	{
 		public TargetCurrencyBaseRateType()
 		{

@@ -2,12 +2,12 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using cbc;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.COMPLEX, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexNotMixed, "TargetCurrencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class TargetCurrencyCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TargetCurrencyCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		public TargetCurrencyCode()
 		{

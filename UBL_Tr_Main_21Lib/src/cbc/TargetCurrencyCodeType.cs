@@ -9,7 +9,7 @@ namespace cbc
     /// Each attribute is a string paired with a validity flag that says whether it is present.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.LtNone, XmlObjectBase.XmlElementType.ElementOnly, "TargetCurrencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-    public class TargetCurrencyCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class TargetCurrencyCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         /// <summary>
         /// Every attribute follows the same rule. While its flag is false, the getter throws. The

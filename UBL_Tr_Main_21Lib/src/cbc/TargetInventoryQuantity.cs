@@ -9,7 +9,7 @@ namespace cbc
     /// a validity flag; a false flag makes the getter throw, and setting the flag off resets the
     /// string to "".
     /// </summary>
-    public class TargetInventoryQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class TargetInventoryQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;

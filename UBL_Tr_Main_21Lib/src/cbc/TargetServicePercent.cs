@@ -9,7 +9,7 @@ namespace cbc
     /// its flag is false.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.LtNone, XmlObjectBase.XmlElementType.ElementOnly, "TargetServicePercent", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-    public class TargetServicePercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, IXSANO.INumericType
+    public class TargetServicePercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, XmlObjectInterface, ICloneable, ccts_cct.INumericType
     {
         protected bool m_IsValidFormat;
         protected string m_Format;

@@ -8,7 +8,7 @@ namespace cbc
 	/// targetServicePercentType
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.LocalElement, XmlObjectBase.XmlElementType.Component, "TargetServicePercentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.None, null, false)]
-	public class TargetServicePercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType
+	public class TargetServicePercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType
 	{
 
 		// Types

@@ -5,7 +5,7 @@ namespace cbc
 	/// <summary>
 	/// tariffClassCode
 	/// </summary>
-	public class TariffClassCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TariffClassCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 
 		// Types

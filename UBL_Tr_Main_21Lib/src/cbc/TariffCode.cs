@@ -9,7 +9,7 @@ namespace cbc
   /// so an empty string and an absent attribute stay distinct.
   /// </summary>
   [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TariffCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-  public class TariffCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+  public class TariffCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
   {
     protected bool m_IsValidListID;
     protected string m_ListID;

@@ -8,7 +8,7 @@ namespace cbc
   /// to one class need the same change in the other.
   /// </summary>
   [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TariffCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-  public class TariffCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+  public class TariffCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
   {
     protected bool m_IsValidListID;
     protected string m_ListID;

@@ -8,7 +8,7 @@ namespace cbc
   /// languageLocaleID, each with its own presence flag.
   /// </summary>
   [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TariffDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false)]
-  public class TariffDescription : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+  public class TariffDescription : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

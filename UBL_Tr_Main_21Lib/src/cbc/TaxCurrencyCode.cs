@@ -10,7 +10,7 @@ namespace cbc
     /// <summary>
     /// A class corresponding to the aggregate business information entity TaxCurrencyCode
     /// </summary>
-    public class TaxCurrencyCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class TaxCurrencyCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         // ***************************************************
         // fields to support properties and special properties
@@ -587,7 +587,7 @@ namespace cbc
 
 [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TaxCurrencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ctString, null, false)]
 
-public class TaxCurrencyCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+public class TaxCurrencyCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 {   
 #region Fields
     // *******************************

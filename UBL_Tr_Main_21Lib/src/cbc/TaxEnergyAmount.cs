@@ -10,7 +10,7 @@ namespace cbc
     /// <summary>
     /// A class corresponding to the aggregate business information entity TaxEnergyAmount
     /// </summary>
-    public class TaxEnergyAmount : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+    public class TaxEnergyAmount : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType
     {
         // ***************************************************
         // fields to support properties and special properties

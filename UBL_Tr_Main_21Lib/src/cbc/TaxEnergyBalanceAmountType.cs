@@ -9,7 +9,7 @@ namespace cbc {
     /// the runtime treats the attribute as present.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.EmptyGroup, XmlObjectBase.XmlElementType.Element, "TaxEnergyBalanceAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
-    public class TaxEnergyBalanceAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, IXSANO.IAmountType {
+    public class TaxEnergyBalanceAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ccts_cct.IAmountType {
         
         protected bool m_IsValidCurrencyID;
         

@@ -13,7 +13,7 @@ namespace cbc
 	/// validity flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"TaxExclusiveAmount","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.Decimal,null,false)]
-	public class TaxExclusiveAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class TaxExclusiveAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		/// <summary>
 		/// Each attribute uses a flag and value pair. The flag decides whether the attribute

@@ -12,7 +12,7 @@ namespace cbc
 	/// nine optional code-list attributes, each paired with a validity flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"TaxExemptionReasonCode","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String,null,false)]
-	public class TaxExemptionReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TaxExemptionReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		protected string m_ListID;

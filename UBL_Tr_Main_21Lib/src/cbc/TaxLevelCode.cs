@@ -12,7 +12,7 @@ namespace cbc {
     /// alone decides whether the attribute is present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown , XmlObjectBase.XmlElementType.NormalElement , "TaxLevelCode" , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" , true , true , Conversions.ConversionType.String , null , false)]
-    public class TaxLevelCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class TaxLevelCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         /// <summary>
         /// Every m_IsValidX flag belongs to the m_X field after it. A false flag means the
         /// attribute is absent, whatever string the field holds.

@@ -10,7 +10,7 @@ namespace cbc {
     /// The same structure and rules as TaxLevelCode, but with no element info attribute and a
     /// default element name of "TaxLevelCodeType". Keep the two classes in step.
     /// </summary>
-    public class TaxLevelCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class TaxLevelCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         /// <summary>
         /// Each m_IsValidX flag decides whether the m_X value that follows it is present.
         /// </summary>

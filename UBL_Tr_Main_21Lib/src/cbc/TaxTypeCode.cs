@@ -10,7 +10,7 @@ namespace cbc
     /// metadata below.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TaxTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CString, null, false)]
-    public class TaxTypeCode: XmlCommonBase, udt.ICodeType, ICloneable, IXSANO.ICodeType
+    public class TaxTypeCode: XmlCommonBase, udt.ICodeType, ICloneable, ccts_cct.ICodeType
     {
         /// <summary>
         /// Uses the schema element name, so a default-constructed instance serialises as

@@ -8,7 +8,7 @@ namespace cbc
     /// Same members and rules as TaxTypeCode, but with no element attribute, so it has no fixed
     /// element. The default name TaxTypeCodeType applies only unless a caller passes one.
     /// </summary>
-    public class TaxTypeCodeType: XmlCommonBase, udt.ICodeType, ICloneable, IXSANO.ICodeType
+    public class TaxTypeCodeType: XmlCommonBase, udt.ICodeType, ICloneable, ccts_cct.ICodeType
     {
         public TaxTypeCodeType()
         {

@@ -8,7 +8,7 @@ namespace cbc
     /// Text element with optional language attributes. Unlike the code types, its content keeps
     /// whitespace as written.
     /// </summary>
-    public class TechnicalCommitteeDescription: XmlCommonBase, udt.ITextType, ICloneable, IXSANO.ITextType
+    public class TechnicalCommitteeDescription: XmlCommonBase, udt.ITextType, ICloneable, ccts_cct.ITextType
     {
         public TechnicalCommitteeDescription()
         {

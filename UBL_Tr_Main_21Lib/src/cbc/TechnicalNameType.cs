@@ -6,7 +6,7 @@ using udt;
 using AE;
 using ds;
 using Xades;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -15,7 +15,7 @@ namespace cbc
 	/// CommonBasicComponents-2 namespace, holding one string value.
 	/// </summary>
 	[XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.ELEMENT, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlPrimitive, "TechnicalNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRING, null, false)]
-	public  class TechnicalNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public  class TechnicalNameType : XmlCommonBase, udt.INameType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		public TechnicalNameType()
 		{

@@ -6,7 +6,7 @@ using udt;
 using AE;
 using ds;
 using Xades;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -14,7 +14,7 @@ namespace cbc
 	/// Holds one text value with optional languageID and languageLocaleID attributes, each paired
 	/// with a flag that records whether it is set.
 	/// </summary>
-	public  class TelecommunicationsServiceCall : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public  class TelecommunicationsServiceCall : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		public TelecommunicationsServiceCall()
 		{

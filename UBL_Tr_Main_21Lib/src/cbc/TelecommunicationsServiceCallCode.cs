@@ -6,7 +6,7 @@ using udt;
 using AE;
 using ds;
 using Xades;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
@@ -14,7 +14,7 @@ namespace cbc
 	/// Holds one code value with eight optional code-list attributes, each paired with a flag that
 	/// records whether it is set.
 	/// </summary>
-	public  class TelecommunicationsServiceCallCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public  class TelecommunicationsServiceCallCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		public TelecommunicationsServiceCallCode()
 		{

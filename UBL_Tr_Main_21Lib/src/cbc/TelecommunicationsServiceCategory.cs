@@ -11,7 +11,7 @@ namespace cbc
         udt.ITextType, 
         LiquidTechnologies.Runtime.Net35.XmlObjectInterface,
         System.ICloneable, 
-        IXSANO.ITextType
+        ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

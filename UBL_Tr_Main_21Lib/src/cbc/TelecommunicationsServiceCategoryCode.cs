@@ -8,7 +8,7 @@ namespace cbc {
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence,
 global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "TelecommunicationsServiceCategoryCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true,
 true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class TelecommunicationsServiceCategoryCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType {
+    public class TelecommunicationsServiceCategoryCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType {
         // Attribute definitions
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -5,7 +5,7 @@ using System;
 #pragma warning disable 109
 
 namespace cbc {
-    public class TelecommunicationsServiceCategoryCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType {
+    public class TelecommunicationsServiceCategoryCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType {
         // Attribute definitions
 	    protected bool m_IsValidListID;
 	 	protected string m_ListID;    	

@@ -8,7 +8,7 @@ namespace cbc {
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence,
 global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "TelecommunicationsServiceCategoryType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true,
 true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class TelecommunicationsServiceCategoryType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ITextType {
+    public class TelecommunicationsServiceCategoryType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ITextType {
         // Attribute definitions
 	    protected bool m_IsValidLanguageID;
 	 	protected string m_LanguageID;    	

@@ -8,7 +8,7 @@ namespace cbc
 	/// Free-text form of the telecommunications supply type. Its language attributes are optional:
 	/// each one keeps a value and an IsValid flag, and only flagged attributes can be read.
 	/// </summary>
-	public class TelecommunicationsSupplyType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class TelecommunicationsSupplyType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

@@ -11,7 +11,7 @@ namespace cbc
 	/// supply type.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TelecommunicationsSupplyTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class TelecommunicationsSupplyTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TelecommunicationsSupplyTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 
         /// <summary>

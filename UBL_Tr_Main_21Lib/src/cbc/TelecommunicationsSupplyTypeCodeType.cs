@@ -8,7 +8,7 @@ namespace cbc
 	/// Code form of the telecommunications supply type. It has the same attributes and rules as
 	/// TelecommunicationsSupplyTypeCode, but the default element name is the type name.
 	/// </summary>
-	public class TelecommunicationsSupplyTypeCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TelecommunicationsSupplyTypeCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
         protected bool m_IsValidListID;
         protected string m_ListID;

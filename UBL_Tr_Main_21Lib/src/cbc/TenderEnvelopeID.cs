@@ -5,7 +5,7 @@ namespace cbc {
 /// <summary>TenderEnvelopeID schema component.</summary>
 /// <category>Element</category>
 /// <remarks>An XML element that when found in an instance document has type cbc.TenderEnvelopeIDType</remarks>
-public class TenderEnvelopeID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType 
+public class TenderEnvelopeID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType 
   {
   /// <summary>Use to determine if Attribute schemeID is valid</summary>
   protected bool m_IsValidSchemeID;

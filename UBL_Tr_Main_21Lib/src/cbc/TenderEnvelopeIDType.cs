@@ -8,7 +8,7 @@ namespace cbc {
 "TenderEnvelopeIDType", 
 "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  
 true, true, ConversionType.ltString,  null, false )]
-public class TenderEnvelopeIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType 
+public class TenderEnvelopeIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType 
   {
   /// <summary>Use to determine if Attribute schemeID is valid</summary>
   protected bool m_IsValidSchemeID;

@@ -6,7 +6,7 @@ namespace cbc {
     // Class TenderEnvelopeTypeCode
     //  Information about the type of the envelopes utilized in the tendering process.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "TenderEnvelopeTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false /*hasNamespacePrefix*/)]
-    public class TenderEnvelopeTypeCode: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class TenderEnvelopeTypeCode: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         // Attribute TenderEnvelopeTypeCodeListID
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -6,7 +6,7 @@ namespace cbc {
     // Class TenderEnvelopeTypeCodeType
     //  A data type for a code specifying the type of the envelopes utilized in the tendering process.
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "TenderEnvelopeTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false /*hasNamespacePrefix*/)]
-    public class TenderEnvelopeTypeCodeType: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class TenderEnvelopeTypeCodeType: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         // Attribute TenderEnvelopeTypeCodeTypeListID
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -8,7 +8,7 @@ namespace cbc
     /// <summary>
     /// This class represents element cbc:TenderResultCode
     /// </summary>
-    public class TenderResultCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class TenderResultCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         #region Fields
 		#region listID
@@ -802,7 +802,7 @@ namespace cbc
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XsdElement, XmlObjectBase.XmlElementType.ComplexType, @"TenderResultCodeType",
 	@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class TenderResultCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class TenderResultCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		#region Fields
 		#region listID

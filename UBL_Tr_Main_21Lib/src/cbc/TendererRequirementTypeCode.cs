@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using UBL_Tr_Main_21Lib;
@@ -7,7 +7,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
     // Local Element with Simple Content. Parent is *Element [Declared in schema]*
-    public class TendererRequirementTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class TendererRequirementTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// This class mirrors the Type class field for field. Apart from the default element name,

@@ -1,5 +1,5 @@
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using UBL_Tr_Main_21Lib;
@@ -8,7 +8,7 @@ namespace cbc
 {
 	// Local Element with Simple Content. Parent is *Element [Declared in schema]* 
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsElementDeclaration, XmlObjectBase.XmlElementType.IsLocalElement, "TendererRequirementTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class TendererRequirementTypeCodeType: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class TendererRequirementTypeCodeType: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 	
 		/// <summary>

@@ -5,7 +5,7 @@ namespace cbc
 {
     /// <summary>TendererRoleCode - An identifier for a role that a participant (LegalEntity) places in relation to the call, e.g owner</summary>
     /// <remarks>CAC - LegalEntity</remarks>
-    public class TendererRoleCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class TendererRoleCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
         #region Member Variables
 
@@ -503,7 +503,7 @@ namespace cbc
     /// <summary>TendererRoleCodeType - The type of the tenderer role code.</summary>
     /// <remarks>CAC - LegalEntity</remarks>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TendererRoleCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class TendererRoleCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class TendererRoleCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
         #region Member Variables
 

@@ -9,7 +9,7 @@ namespace cbc
 	/// Monetary amount with optional currencyID and currencyCodeListVersionID attributes; the value
 	/// is a decimal.
 	/// </summary>
-	public class ThresholdAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class ThresholdAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 	
 

@@ -10,7 +10,7 @@ namespace cbc
 	/// currency attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "ThresholdAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-	public class ThresholdAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class ThresholdAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 	
 

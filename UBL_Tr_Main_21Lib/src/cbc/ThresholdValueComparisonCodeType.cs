@@ -9,7 +9,7 @@ namespace cbc
   /// with an IsValid flag that decides whether it counts as present.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ThresholdValueComparisonCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XSD_String, null, false)]
-  public class ThresholdValueComparisonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+  public class ThresholdValueComparisonCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
   {
     /// <summary>
     /// Every attribute has a flag and a backing field. A field only holds a meaningful value while

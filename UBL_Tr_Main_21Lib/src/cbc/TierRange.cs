@@ -7,7 +7,7 @@ namespace cbc
   /// Binds the TierRange element. It has text content plus optional languageID and languageLocaleID
   /// attributes, each gated by an IsValid flag.
   /// </summary>
-  public class TierRange : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class TierRange : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID = false;
     protected string m_LanguageID = "";

@@ -8,7 +8,7 @@ namespace cbc
   /// attributes as TierRange. The two classes need to stay in step.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TierRangeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XSD_String, null, false)]
-  public class TierRangeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class TierRangeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID = false;
     protected string m_LanguageID = "";

@@ -7,7 +7,7 @@ namespace cbc
   /// Binds the TierRatePercent element, which holds a decimal percentage with an optional format
   /// attribute.
   /// </summary>
-  public class TierRatePercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType
+  public class TierRatePercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType
   {
     protected bool m_IsValidFormat = false;
     protected string m_Format = "";

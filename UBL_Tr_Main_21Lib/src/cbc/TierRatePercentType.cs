@@ -8,7 +8,7 @@ namespace cbc
   /// attribute gated by IsValidFormat.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TierRatePercentType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XSD_Decimal, null, false)]
-  public class TierRatePercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType
+  public class TierRatePercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType
   {
     protected bool m_IsValidFormat = false;
     protected string m_Format = "";

@@ -9,7 +9,7 @@ namespace cbc {
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ELEMENT, "TimeDeltaDaysQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DECIMAL, null, false)]
     public class TimeDeltaDaysQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
-    , IXSANO.IQuantityType {
+    , ccts_cct.IQuantityType {
         protected bool m_IsValidUnitCode;
         protected string m_UnitCode;
         protected bool m_IsValidUnitCodeListID;

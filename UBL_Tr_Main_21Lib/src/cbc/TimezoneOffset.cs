@@ -2,13 +2,13 @@ using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc
 {
 	#pragma warning disable 219, 649
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.GLOBAL_ELEMENT, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.COMPLEX, "TimezoneOffset", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.NONE, null, false)]
-	public class TimezoneOffset : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+	public class TimezoneOffset : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		protected string m_LanguageID;

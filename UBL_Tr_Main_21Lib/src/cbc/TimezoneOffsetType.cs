@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime.Net35;
 /// optional attributes, languageID and languageLocaleID.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "TimezoneOffsetType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false )]
-public class TimezoneOffsetType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class TimezoneOffsetType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 	// name member variable storing element text value (primitive)
 	protected bool m_IsValidLanguageID;

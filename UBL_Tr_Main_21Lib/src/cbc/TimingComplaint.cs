@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime.Net35;
 /// Uses the same text layout as TimezoneOffsetType, with languageID and languageLocaleID
 /// attributes, but this class has no XmlObjectInfo attribute.
 /// </summary>
-public class TimingComplaint: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType {
+public class TimingComplaint: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType {
 	
 	// name member variable storing element text value (primitive)
 	protected bool m_IsValidLanguageID;

@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime.Net35;
 /// pairs a string with a validity flag, and only attributes whose flag is set count as present.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "TimingComplaintCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false )]
-public class TimingComplaintCode: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType {
+public class TimingComplaintCode: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType {
 	
 	// name member variable storing element text value (primitive)
 	protected bool m_IsValidListID;

@@ -11,7 +11,7 @@ namespace cbc
 /// optional.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"TimingComplaintCodeType",@"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class TimingComplaintCodeType : XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+public class TimingComplaintCodeType : XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 {  
 	#region Fields
 	/// <summary>

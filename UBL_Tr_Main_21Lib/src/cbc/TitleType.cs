@@ -9,7 +9,7 @@ namespace cbc
 /// A text type with a preserved value and two optional language attributes. Unlike Title, it
 /// carries no XmlObjectInfo attribute.
 /// </summary>
-public class TitleType : XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+public class TitleType : XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 {  
 	#region Fields
 	protected bool m_IsValidLanguageID;

@@ -7,7 +7,7 @@ namespace cbc
 
     using AA = udt;
 
-    using AB = IXSANO;
+    using AB = ccts_cct;
 
     using LiquidTechnologies.Runtime.Net35;
     using static LiquidTechnologies.Runtime.Net35.Conversions;

@@ -9,7 +9,7 @@ namespace cbc
 	/// </summary>
 	[System.Serializable]
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute (LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.NORMALELEMENT, "TotalDeliveredQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.STRUCTITEM, null, false )]
-	public class TotalDeliveredQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, IXSANO.IQuantityType, udt.IQuantityType
+	public class TotalDeliveredQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ccts_cct.IQuantityType, udt.IQuantityType
 	{
 		#region	Globals
 

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
 {
@@ -13,7 +13,7 @@ namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicCompone
 	/// Quantity.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Local, XmlObjectBase.XmlElementType.Element, "TotalPackageQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Quantity, null, false)]
-	public class TotalPackageQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class TotalPackageQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Each attribute has a flag beside its text. The flag alone decides whether the attribute

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
 {
@@ -12,7 +12,7 @@ namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicCompone
 	/// Maps this class to the TotalPackagesQuantity element; the content converts as a Quantity.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Local, XmlObjectBase.XmlElementType.Element, "TotalPackagesQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Quantity, null, false)]
-	public class TotalPackagesQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class TotalPackagesQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// A true flag means the attribute is present, even when its text is empty. A false flag

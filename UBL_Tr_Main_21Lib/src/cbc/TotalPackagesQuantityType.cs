@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
 using udt;
-using IXSANO;
+using ccts_cct;
 
 namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2
 {
@@ -12,7 +12,7 @@ namespace cbc // urn:oasis:names:specification:ubl:schema:xsd:CommonBasicCompone
 	/// Quantity value with optional unit attributes; presence of each attribute is tracked
 	/// separately from its text.
 	/// </summary>
-	public class TotalPackagesQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class TotalPackagesQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// The flags, not the strings, decide whether an attribute is present, because empty text

@@ -11,7 +11,7 @@ namespace cbc
 	/// and the two codes are attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "TotalPaymentAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", bIsAttributes : true, bIsElementValue : true, eConversionType : Conversions.ConversionType.conDecimal, sSimpleContentRule : null, bIsNillable: false)]
-	public class TotalPaymentAmount :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, IXSANO.IAmountType
+	public class TotalPaymentAmount :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, ccts_cct.IAmountType
 	{
 		#region Member Variables
 

@@ -6,7 +6,7 @@ using WhitespaceUtils = LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 
 namespace cbc
 {
-	public class TotalTaxAmount :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, IXSANO.IAmountType
+	public class TotalTaxAmount :  XmlCommonBase, udt.IAmountType, XmlObjectInterface, ccts_cct.IAmountType
 	{
 		#region Member Variables
 

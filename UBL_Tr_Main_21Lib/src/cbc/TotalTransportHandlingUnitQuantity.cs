@@ -10,7 +10,7 @@ namespace cbc {
 /// Element: TotalTransportHandlingUnitQuantity
 ///</summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotDefined, XmlObjectBase.XmlElementType.Global, "TotalTransportHandlingUnitQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NotDefined, null, false)]
-public class TotalTransportHandlingUnitQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType{
+public class TotalTransportHandlingUnitQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType{
     /// <summary>
     /// Each attribute pairs a value field with an IsValid flag; the flag alone decides whether the
     /// attribute counts as set, so an empty string with the flag true is still a set attribute.

@@ -6,7 +6,7 @@ namespace cbc
   /// Text element with optional languageID and languageLocaleID attributes. Each attribute keeps
   /// its value together with a flag that records whether the attribute is present.
   /// </summary>
-  [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.OTIElement,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexElement,"SummaryDescriptionType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,null,false)]public class SummaryDescriptionType:UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,IXSANO.ITextType
+  [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.OTIElement,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexElement,"SummaryDescriptionType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,null,false)]public class SummaryDescriptionType:UBL_Tr_Main_21Lib.XmlCommonBase,udt.ITextType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,ccts_cct.ITextType
   {
     /// <summary>
     /// When false, the languageID attribute is absent, and reading LanguageID throws instead of

@@ -7,7 +7,7 @@ namespace cbc
   /// schemeName and schemeAgencyName keep their whitespace. The other attributes and the value
   /// itself are collapsed.
   /// </summary>
-  [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.OTIElement,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexElement,"SupplierAssignedAccountID","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,null,false)]public class SupplierAssignedAccountID:UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType
+  [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.OTIElement,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexElement,"SupplierAssignedAccountID","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,null,false)]public class SupplierAssignedAccountID:UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType
   {
     /// <summary>
     /// Each m_IsValid flag decides whether its attribute is present. While a flag is false, the

@@ -6,7 +6,7 @@ namespace cbc
   /// Same structure and rules as SupplierAssignedAccountID. Only the default element name differs.
   /// schemeName and schemeAgencyName keep their whitespace, and everything else is collapsed.
   /// </summary>
-  [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.OTIElement,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexElement,"SupplierAssignedAccountIDType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,null,false)]public class SupplierAssignedAccountIDType:UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType
+  [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.OTIElement,LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ComplexElement,"SupplierAssignedAccountIDType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String,null,false)]public class SupplierAssignedAccountIDType:UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType
   {
     /// <summary>
     /// While an m_IsValid flag is false, its attribute is absent and its getter throws.

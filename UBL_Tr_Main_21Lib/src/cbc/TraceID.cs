@@ -9,7 +9,7 @@ namespace cbc {
 ///
 /// Element: TraceID
 ///</summary>
-public class TraceID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType{
+public class TraceID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType{
     /// <summary>
     /// Seven scheme attributes, each a value field paired with an IsValid flag that alone marks it
     /// as set.

@@ -3,7 +3,7 @@ namespace cbc
     // "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2:TrackingDeviceCodeType"
     /// A code signifying the identification of a tracking device carried by a transport unit that provides information relating to the location, movement, contents, or condition of the transport unit, or a combination thereof.
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "TrackingDeviceCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_token, null, false)]
-    public class TrackingDeviceCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class TrackingDeviceCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// With no argument, the element is named after the type itself.

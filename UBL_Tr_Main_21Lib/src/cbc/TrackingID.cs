@@ -3,7 +3,7 @@ namespace cbc
     // "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2:TrackingID"
     /// The identifier of the object through which the movements or contents of a nonstandard transport unit may be tracked.
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "TrackingID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_token, null, false)]
-    public class TrackingID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class TrackingID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         public TrackingID() {
             _elementName = "TrackingID";

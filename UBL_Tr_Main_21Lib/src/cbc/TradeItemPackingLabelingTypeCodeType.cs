@@ -14,7 +14,7 @@ namespace cbc
 	/// set.
 	/// </summary>
 	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TradeItemPackingLabelingTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class TradeItemPackingLabelingTypeCodeType: XmlCommonBase, udt.ICodeType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class TradeItemPackingLabelingTypeCodeType: XmlCommonBase, udt.ICodeType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 	
 		#region Instance variables

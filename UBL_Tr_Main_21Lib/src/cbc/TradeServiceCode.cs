@@ -12,7 +12,7 @@ namespace cbc
 	/// Same layout as the other code types: a collapsed code value, plus nine optional attributes,
 	/// each paired with a validity flag.
 	/// </summary>
-	public class TradeServiceCode: XmlCommonBase, udt.ICodeType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class TradeServiceCode: XmlCommonBase, udt.ICodeType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 	
 		#region Instance variables

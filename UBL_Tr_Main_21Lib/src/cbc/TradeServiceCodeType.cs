@@ -10,7 +10,7 @@ namespace cbc {
     /// flag. The getter reads the string only while the flag is true.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Root, "TradeServiceCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.None, null, false)]
-    public class TradeServiceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType {
+    public class TradeServiceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType {
         
         /// <summary>
         /// Each flag below belongs to the string field that follows it. The flag decides whether

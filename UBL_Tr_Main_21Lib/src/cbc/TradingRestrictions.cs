@@ -7,7 +7,7 @@ namespace cbc {
     /// <summary>A set of restrictions on the availability of an item for trade. It is the 
     ///user's discretion as to the actual formatting of the Notation.</summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Root, "TradingRestrictions", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.None, null, false)]
-    public class TradingRestrictions : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType {
+    public class TradingRestrictions : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType {
         
         /// <summary>
         /// Free text in the element body with two optional language attributes. Each attribute is a

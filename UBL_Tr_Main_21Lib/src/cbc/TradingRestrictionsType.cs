@@ -7,7 +7,7 @@ namespace cbc {
     /// <summary>A set of restrictions on the availability of an item for trade. It is the 
     ///user's discretion as to the actual formatting of the Notation.</summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Root, "TradingRestrictionsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.None, null, false)]
-    public class TradingRestrictionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, IXSANO.ITextType {
+    public class TradingRestrictionsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable, ccts_cct.ITextType {
         
         /// <summary>
         /// This holds the same data as TradingRestrictions under a different default tag name. Free

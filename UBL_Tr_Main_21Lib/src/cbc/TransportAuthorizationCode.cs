@@ -13,7 +13,7 @@ namespace cbc
 					Conversions.ConversionType.type_string,
 					null,
 					false)]
-	public class TransportAuthorizationCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TransportAuthorizationCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
         #region "Internal Data Members and Methods"
         protected bool m_IsValidListID;

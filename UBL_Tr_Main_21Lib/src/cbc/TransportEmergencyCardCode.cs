@@ -8,7 +8,7 @@ namespace cbc
 /// list attributes each have a validity flag; reading an attribute whose flag is false throws.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Item, "TransportEmergencyCardCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class TransportEmergencyCardCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class TransportEmergencyCardCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

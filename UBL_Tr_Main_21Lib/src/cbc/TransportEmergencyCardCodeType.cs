@@ -8,7 +8,7 @@ namespace cbc
 	/// There are no comments for cbc.TransportEmergencyCardCodeType in the schema.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.STANDARD, "TransportEmergencyCardCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.AUTO, null, false)]
-	public class TransportEmergencyCardCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TransportEmergencyCardCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		#region fields
 

@@ -8,7 +8,7 @@ namespace cbc
 	/// There are no comments for cbc.TransportEquipmentTypeCode in the schema.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.STANDARD, "TransportEquipmentTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.AUTO, null, false)]
-	public class TransportEquipmentTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TransportEquipmentTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		#region fields
 

@@ -8,7 +8,7 @@ namespace cbc
 	/// this element lives.
 	/// </summary>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TransportExecutionPlanReferenceIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false )]
-	public class TransportExecutionPlanReferenceIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class TransportExecutionPlanReferenceIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		protected Boolean			m_IsValidSchemeID = false;
 		protected String			m_SchemeID = "";

@@ -7,7 +7,7 @@ namespace cbc
 	/// attributes below follow the UBL code type (list, agency, name, language and URI).
 	/// </summary>
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "TransportExecutionStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (Conversions.ConversionType)23, null, false )]
-	public class TransportExecutionStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TransportExecutionStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected Boolean			m_IsValidListID = false;
 		protected String			m_ListID = "";

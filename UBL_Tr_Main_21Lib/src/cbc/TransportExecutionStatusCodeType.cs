@@ -10,7 +10,7 @@ namespace cbc
     /// reading as empty.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "TransportExecutionStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.c_xs_string, null, false)]
-    public class TransportExecutionStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, IXSANO.ICodeType
+    public class TransportExecutionStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, ccts_cct.ICodeType
     {
         
         // The value of the attribute

@@ -1,6 +1,6 @@
 namespace cbc {
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SIMPLE, "TransportModeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class TransportModeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class TransportModeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         protected bool m_IsValidListID;
 
         protected string m_ListID;

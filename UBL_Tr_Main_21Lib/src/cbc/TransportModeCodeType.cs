@@ -9,7 +9,7 @@ namespace cbc
   /// Further information at http://www.unece.org/cefact/codesfortrade/codes_index.htm.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TransportModeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-  public class TransportModeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, XmlObjectInterface, ICloneable, global::IXSANO.ICodeType
+  public class TransportModeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, XmlObjectInterface, ICloneable, global::ccts_cct.ICodeType
   {
     /// <summary>
     /// Each attribute is kept as a pair: a flag saying whether it is present and its text. The text

@@ -7,7 +7,7 @@ namespace cbc
   /// Details about the service expectation for handling consignment at origin and destination, such as secure handling, protected from rain, white glove handling, no X-ray, etc.
   /// </summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TransportServiceCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-  public class TransportServiceCode : UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, XmlObjectInterface, ICloneable, global::IXSANO.ICodeType
+  public class TransportServiceCode : UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, XmlObjectInterface, ICloneable, global::ccts_cct.ICodeType
   {
     /// <summary>
     /// Each attribute has a presence flag and its text. The text can only be read while the flag is

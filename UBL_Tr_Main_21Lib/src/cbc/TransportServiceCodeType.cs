@@ -10,7 +10,7 @@ namespace cbc
 	/// Binds a code value plus nine optional list attributes. Each attribute has a validity flag,
 	/// and the flag, not the string, decides whether the attribute is present.
 	/// </summary>
-	public class TransportServiceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public class TransportServiceCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 
 		protected bool m_IsValidListID;

@@ -9,7 +9,7 @@ namespace cbc
 	/// attributes, each tracked by a validity flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.UNDEFINED, XmlObjectBase.XmlElementType.UNDEFINED, "TransportServiceProviderRemarksType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XS_STRING, null, false)]
-	public class TransportServiceProviderRemarksType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class TransportServiceProviderRemarksType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 
 		protected bool m_IsValidLanguageID;

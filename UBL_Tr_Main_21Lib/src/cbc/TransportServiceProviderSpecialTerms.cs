@@ -9,7 +9,7 @@ namespace cbc
 	/// emitted only while its flag is true.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.UNDEFINED, XmlObjectBase.XmlElementType.UNDEFINED, "TransportServiceProviderSpecialTerms", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.XS_STRING, null, false)]
-	public class TransportServiceProviderSpecialTerms : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class TransportServiceProviderSpecialTerms : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 
 		protected bool m_IsValidLanguageID;

@@ -8,7 +8,7 @@ namespace cbc
 	/// <summary>
 	/// This type mirrors the special terms element: text plus two flag-gated language attributes.
 	/// </summary>
-	public class TransportServiceProviderSpecialTermsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public class TransportServiceProviderSpecialTermsType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 
 		protected bool m_IsValidLanguageID;

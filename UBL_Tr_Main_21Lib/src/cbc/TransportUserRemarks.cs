@@ -11,7 +11,7 @@ namespace cbc
     /// is kept in _primitiveValue.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Top, XmlObjectBase.XmlElementType.OneToOne, "TransportUserRemarks", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Unknown, null, false)]
-    public class TransportUserRemarks : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class TransportUserRemarks : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
         {
         /// <summary>
         /// While false, LanguageID reads throw and the stored string is ignored. A set through the

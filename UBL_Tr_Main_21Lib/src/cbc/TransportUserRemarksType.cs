@@ -9,7 +9,7 @@ namespace cbc
     /// Same shape as TransportUserRemarks: two optional language attributes and text content. By
     /// default its element name is "TransportUserRemarksType".
     /// </summary>
-    public class TransportUserRemarksType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class TransportUserRemarksType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
         {
         /// <summary>
         /// The flag decides presence. LanguageID reads throw while it is false.

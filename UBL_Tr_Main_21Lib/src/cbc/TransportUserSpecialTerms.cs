@@ -10,7 +10,7 @@ namespace cbc
     /// has two optional language attributes, each with a validity flag, plus free-text content.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Top, XmlObjectBase.XmlElementType.OneToOne, "TransportUserSpecialTerms", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Unknown, null, false)]
-    public class TransportUserSpecialTerms : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class TransportUserSpecialTerms : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
         {
         /// <summary>
         /// Presence flag for LanguageID. While it is false, reads throw.

@@ -10,7 +10,7 @@ namespace cbc
     /// It has the same members as TransportUserSpecialTerms.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Top, XmlObjectBase.XmlElementType.OneToOne, "TransportUserSpecialTermsType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Unknown, null, false)]
-    public class TransportUserSpecialTermsType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class TransportUserSpecialTermsType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
         {
         /// <summary>
         /// The flag is the presence marker. Reading LanguageID while it is false throws.

@@ -11,7 +11,7 @@ namespace cbc
 	/// present. The element value itself has no flag and starts as an empty string.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceElementGroup, XmlObjectBase.XmlElementType.LocalDefinition, "TransportationServiceDetailsURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class TransportationServiceDetailsURIType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class TransportationServiceDetailsURIType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Default Constructor for a TransportationServiceDetailsURIType object.

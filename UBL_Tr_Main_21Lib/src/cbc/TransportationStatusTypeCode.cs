@@ -11,7 +11,7 @@ namespace cbc
 	/// to implement the AA and AB code interfaces.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceElementGroup, XmlObjectBase.XmlElementType.LocalDefinition, "TransportationStatusTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class TransportationStatusTypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class TransportationStatusTypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		/// <summary>
 		/// Default Constructor for a TransportationStatusTypeCode object.

@@ -11,7 +11,7 @@ namespace cbc
     /// validity flag that marks it present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Top, XmlObjectBase.XmlElementType.OneToOne, "TypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Unknown, null, false)]
-    public class TypeCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class TypeCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
         {
         protected bool m_IsValidListID;
         protected string m_ListID;

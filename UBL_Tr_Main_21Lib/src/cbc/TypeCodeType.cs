@@ -15,7 +15,7 @@ namespace cbc
     /// and a separate presence flag, and the getter throws while the flag is false.
     /// </summary>
     [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "TypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.UndefinedConversion, null, false)]
-    public class TypeCodeType : XmlCommonBase , udt.ICodeType, IXSANO.ICodeType
+    public class TypeCodeType : XmlCommonBase , udt.ICodeType, ccts_cct.ICodeType
     {
         /// <summary>
         /// The element name defaults to the type name. Init leaves every attribute absent and the

@@ -8,7 +8,7 @@ namespace cbc
 /// An identifier assigned by a freight forwarder.
 ///</Summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unordered, XmlObjectBase.XmlElementType.Element, "FreightForwarderAssignedIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NCName, null, false)]
-	public class FreightForwarderAssignedIDType : p1.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType 
+	public class FreightForwarderAssignedIDType : p1.XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType 
 	{
 
 		/// <summary>
@@ -355,7 +355,7 @@ namespace cbc
 ///<Summary> 
 /// A code for the rate class of the freight.
 ///</Summary>
-	public class FreightRateClassCode : p1.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType 
+	public class FreightRateClassCode : p1.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType 
 	{
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace cbc
 	/// XSD Type: CustomsStatusCodeType
 	/// XSD Path: CustomsStatusCodeType
 	/// </remarks>
-	public class CustomsStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, RT3540.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class CustomsStatusCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, RT3540.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		
 		protected bool m_IsValidListID;
@@ -593,7 +593,7 @@ namespace cbc
 	/// XSD Path: CustomsTariffQuantityType
 	/// </remarks>
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "CustomsTariffQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, null, false)]
-	public class CustomsTariffQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, RT3540.XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+	public class CustomsTariffQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, RT3540.XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
 	{
 		
 		protected bool m_IsValidUnitCode;
@@ -914,7 +914,7 @@ namespace cbc
 	/// XSD Path: CustomsTariffQuantityType
 	/// </remarks>
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType)0, (global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType)0, "CustomsTariffQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)25, null, false)]
-	public class CustomsTariffQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, RT3540.XmlObjectInterface, System.ICloneable, IXSANO.IQuantityType
+	public class CustomsTariffQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, RT3540.XmlObjectInterface, System.ICloneable, ccts_cct.IQuantityType
 	{
 		
 		protected bool m_IsValidUnitCode;

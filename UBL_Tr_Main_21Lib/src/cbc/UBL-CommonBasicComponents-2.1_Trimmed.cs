@@ -9,7 +9,7 @@ namespace cbc {
   /// flag beside the string.
   /// </summary>
   [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Simple, "XPath", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-  public class XPath : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class XPath : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;
@@ -116,7 +116,7 @@ namespace cbc {
     }
   } // Type: XPath
   [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Simple, "XPathType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-  public class XPathType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class XPathType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;

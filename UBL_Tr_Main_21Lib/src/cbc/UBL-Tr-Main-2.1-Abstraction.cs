@@ -7,7 +7,7 @@ namespace cbc{
 	/// Identification of the transit train.
 	///<para>Documentation: Identification of the transit train.</para>
 	/// </summary>
-	public class TrainID : UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType
+	public class TrainID : UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType
 	{
 		// Constructors
 		//
@@ -275,7 +275,7 @@ namespace cbc{
 	/// Identification of the transit train.
 	///</summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"TrainIDType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.type_string,null,false)]
-	public class TrainIDType : UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType
+	public class TrainIDType : UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType
 	{
 		// Constructors
 		//
@@ -525,7 +525,7 @@ namespace cbc{
 	///<para>Documentation: A tax (such as value added tax) amount.</para>
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"TransactionCurrencyTaxAmount","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.type_decimal,null,false)]
-	public class TransactionCurrencyTaxAmount : UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,XmlObjectInterface,System.ICloneable,IXSANO.IAmountType
+	public class TransactionCurrencyTaxAmount : UBL_Tr_Main_21Lib.XmlCommonBase,udt.IAmountType,XmlObjectInterface,System.ICloneable,ccts_cct.IAmountType
 	{
 		// Constructors
 		//

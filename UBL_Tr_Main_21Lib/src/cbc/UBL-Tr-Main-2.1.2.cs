@@ -9,7 +9,7 @@ namespace cbc {
     /// <br/>UBL 2.1 generated
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HandlingCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class HandlingCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class HandlingCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         /// <summary>
         /// Each attribute has a value field and a flag. The flag, not an empty value, decides
         /// whether the attribute is present.
@@ -387,7 +387,7 @@ namespace cbc {
     /// name is different.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HandlingCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class HandlingCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class HandlingCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         protected bool m_IsValidListID;
         protected string m_ListID;
         protected bool m_IsValidListAgencyID;
@@ -724,7 +724,7 @@ namespace cbc {
     /// <br/>UBL 2.1 generated
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HandlingInstructions", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class HandlingInstructions : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class HandlingInstructions : XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         /// <summary>
         /// This text type carries only languageID and languageLocaleID, each with its own presence
         /// flag.

@@ -12,7 +12,7 @@ namespace cbc
 	/// must equal the one returned by TargetNamespace and Namespace.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedConsumedQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class EstimatedConsumedQuantityType : XmlCommonBase, udt.IQuantityType, System.ICloneable, IXSANO.IQuantityType
+	public class EstimatedConsumedQuantityType : XmlCommonBase, udt.IQuantityType, System.ICloneable, ccts_cct.IQuantityType
 	{
 		/// <summary>
 		/// Each m_IsValid flag records whether its attribute is present. The string field alone
@@ -554,7 +554,7 @@ namespace cbc
 	/// equal the one in TargetNamespace and Namespace.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "EstimatedOverallContractAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class EstimatedOverallContractAmount : XmlCommonBase, udt.IAmountType, System.ICloneable, IXSANO.IAmountType
+	public class EstimatedOverallContractAmount : XmlCommonBase, udt.IAmountType, System.ICloneable, ccts_cct.IAmountType
 	{
 		/// <summary>
 		/// Presence flag for CurrencyID. It is false after Init, so reading CurrencyID throws until

@@ -13,7 +13,7 @@ namespace cbc {
     public class NetWeightMeasureType
         :
         XmlCommonBase, udt.IMeasureType, XmlObjInt,
-        System.ICloneable, IXSANO.IMeasureType
+        System.ICloneable, ccts_cct.IMeasureType
 
         {
         protected bool m_IsValidUnitCode;
@@ -209,7 +209,7 @@ namespace cbc {
         :
         XmlCommonBase, udt.IIdentifierType, XmlObjInt,
         System.ICloneable,
-        IXSANO.IIdentifierType
+        ccts_cct.IIdentifierType
         {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;
@@ -593,7 +593,7 @@ namespace cbc {
     public class NetworkIDType
         :
         XmlCommonBase, udt.IIdentifierType, XmlObjInt,
-        System.ICloneable, IXSANO.IIdentifierType
+        System.ICloneable, ccts_cct.IIdentifierType
 
         {
         protected bool m_IsValidSchemeID;

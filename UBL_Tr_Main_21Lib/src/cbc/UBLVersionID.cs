@@ -15,7 +15,7 @@ namespace cbc
     /// follow the same value-plus-flag rule as the coded value type.
     /// </summary>
     [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "UBLVersionID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.UndefinedConversion, null, false)]
-    public class UBLVersionID : XmlCommonBase , udt.IIdentifierType, IXSANO.IIdentifierType
+    public class UBLVersionID : XmlCommonBase , udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         public UBLVersionID()
         {

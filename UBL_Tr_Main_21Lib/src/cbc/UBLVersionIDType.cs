@@ -11,7 +11,7 @@
 //===========================================
 // Simple Type:UBLVersionIDType
 //===========================================
- public class UBLVersionIDType:UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,ICloneable,IXSANO.IIdentifierType
+ public class UBLVersionIDType:UBL_Tr_Main_21Lib.XmlCommonBase,udt.IIdentifierType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,ICloneable,ccts_cct.IIdentifierType
 {
 #region Members
 

@@ -10,7 +10,7 @@ namespace cbc {
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"IdentificationIDType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String, null,false),
 	]
-	public class IdentificationIDType : XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType {
+	public class IdentificationIDType : XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType {
 	
 		#region FIELDS
 		/// <summary>
@@ -687,7 +687,7 @@ namespace cbc {
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"IDType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",true,true,Conversions.ConversionType.String, null,false),
 	]
-	public class IDType : XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,IXSANO.IIdentifierType {
+	public class IDType : XmlCommonBase,udt.IIdentifierType,XmlObjectInterface,System.ICloneable,ccts_cct.IIdentifierType {
 	
 		#region FIELDS
 		/// <summary>

@@ -252,7 +252,7 @@ namespace cbc
             true,
             true,
             Conversions.ConversionType.XmlString)]
-    public class RequestForQuotationLineID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class RequestForQuotationLineID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
     {
 
         /// <summary>
@@ -979,7 +979,7 @@ _primitiveValue = _primitiveValue
             true,
             true,
             Conversions.ConversionType.XmlString)]
-    public class RequestForQuotationLineIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class RequestForQuotationLineIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
     {
 
         /// <summary>

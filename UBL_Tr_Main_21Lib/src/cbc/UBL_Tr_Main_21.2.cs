@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 namespace cbc
 {
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TotalAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LnkCindLDED.ConversionType.type_decimal, (String)null, false)]
-	public class TotalAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class TotalAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		#region Constructors
 		public TotalAmount()
@@ -216,7 +216,7 @@ namespace cbc
 	/// This has the same state and rules as TotalAmount: a decimal value plus currencyID and
 	/// currencyCodeListVersionID, each guarded by a validity flag.
 	/// </summary>
-	public class TotalAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class TotalAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		#region Constructors
 		public TotalAmountType()
@@ -384,7 +384,7 @@ namespace cbc
 	/// This has the same behaviour as TotalAmount under its own element name.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TotalBalanceAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LnkCindLDED.ConversionType.type_decimal, (String)null, false)]
-	public class TotalBalanceAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class TotalBalanceAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		#region Constructors
 		public TotalBalanceAmount()
@@ -552,7 +552,7 @@ namespace cbc
 	/// This has the same rules as TotalBalanceAmount.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TotalBalanceAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LnkCindLDED.ConversionType.type_decimal, (String)null, false)]
-	public class TotalBalanceAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class TotalBalanceAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		#region Constructors
 		public TotalBalanceAmountType()
@@ -718,7 +718,7 @@ namespace cbc
 	/// its own validity flag and the same set/reset rules as the currency attributes.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TotalConsumedQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LnkCindLDED.ConversionType.type_decimal, (String)null, false)]
-	public class TotalConsumedQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class TotalConsumedQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		#region Constructors
 		public TotalConsumedQuantity()

@@ -9,7 +9,7 @@ namespace cbc
     /// flag that says whether it is set.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "TransactionCurrencyTaxAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class @TransactionCurrencyTaxAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, IXSANO.IAmountType
+    public class @TransactionCurrencyTaxAmountType : XmlCommonBase, udt.IAmountType, XmlObjectInterface, ICloneable, ccts_cct.IAmountType
     {
         
         protected bool m_IsValidCurrencyID;
@@ -191,7 +191,7 @@ namespace cbc
     /// code-list attributes, each with its own validity flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "TransitDirectionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class @TransitDirectionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class @TransitDirectionCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         
         protected bool m_IsValidListID;
@@ -635,7 +635,7 @@ namespace cbc
     /// Same shape as TransitDirectionCode: a string code with nine optional code-list attributes.
     /// Its default element name is the type name itself.
     /// </summary>
-    public class @TransitDirectionCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class @TransitDirectionCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         
         protected bool m_IsValidListID;

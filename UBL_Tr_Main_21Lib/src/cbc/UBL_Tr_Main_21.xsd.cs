@@ -13,7 +13,7 @@ namespace cbc
     /// attributes, each tracked by its own validity flag so an absent attribute can be told apart
     /// from an empty one.
     /// </summary>
-    public class Purpose : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+    public class Purpose : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
     {
           protected System.Boolean   m_IsValidLanguageID; protected System.String   m_LanguageID;
           protected System.Boolean   m_IsValidLanguageLocaleID; protected System.String   m_LanguageLocaleID;
@@ -209,7 +209,7 @@ namespace cbc
     /// Coded purpose element: a collapsed code value plus nine optional attributes describing its
     /// code list, each with a flag that records whether it is present.
     /// </summary>
-    public class PurposeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class PurposeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
           protected System.Boolean   m_IsValidListID; protected System.String   m_ListID;
           protected System.Boolean   m_IsValidListAgencyID; protected System.String   m_ListAgencyID;
@@ -655,7 +655,7 @@ namespace cbc
 	    /// </summary>
 	    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element ,"PurposeCodeType","urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
         		
-    public class PurposeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class PurposeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
           protected System.Boolean   m_IsValidListID; protected System.String   m_ListID;
           protected System.Boolean   m_IsValidListAgencyID; protected System.String   m_ListAgencyID;

@@ -8,7 +8,7 @@ namespace cbc
 	/// list attributes follow the members below.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.None, "SubcontractingConditionsCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class SubcontractingConditionsCode : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, IXSANO.ICodeType
+	public class SubcontractingConditionsCode : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, ccts_cct.ICodeType
 	{
 		#region Class Members
 		
@@ -591,7 +591,7 @@ namespace cbc
 	/// other.
 	/// </summary>
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.None, "SubcontractingConditionsCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class SubcontractingConditionsCodeType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, IXSANO.ICodeType
+	public class SubcontractingConditionsCodeType : UBL_Tr_Main_21Lib.XmlCommonBase , udt.ICodeType, ccts_cct.ICodeType
 	{
 		#region Class Members
 		

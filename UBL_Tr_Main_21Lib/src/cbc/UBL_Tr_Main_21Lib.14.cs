@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc {
         [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "WebsiteURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-        public class WebsiteURIType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+        public class WebsiteURIType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
             #region Private Members
             protected bool m_IsValidSchemeID;
             protected string m_SchemeID;
@@ -261,7 +261,7 @@ namespace cbc {
 }	
 namespace cbc {
         [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "WeekDayCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-        public class WeekDayCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+        public class WeekDayCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
             #region Private Members
             protected bool m_IsValidListID;
             protected string m_ListID;

@@ -5,7 +5,7 @@ using X = LiquidTechnologies.Runtime.Net35.WhitespaceUtils;
 namespace cbc
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CompanyLiquidationStatusCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CompanyLiquidationStatusCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CompanyLiquidationStatusCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         #region Properties
 
@@ -446,7 +446,7 @@ namespace cbc
 namespace cbc
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CompanyLiquidationStatusCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class CompanyLiquidationStatusCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CompanyLiquidationStatusCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         #region Properties
 
@@ -851,7 +851,7 @@ namespace cbc
 namespace cbc
 {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ComparedValueMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-    public class ComparedValueMeasure : XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+    public class ComparedValueMeasure : XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
     {
         #region Properties
 

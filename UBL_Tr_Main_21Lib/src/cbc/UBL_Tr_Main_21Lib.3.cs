@@ -8,7 +8,7 @@ namespace cbc
 
 
 	[Net::XmlObjectInfo(Net::XmlObjectBase.XmlElementGroupType.Sequence, Net::XmlObjectBase.XmlElementType.Element, "ExceptionResolutionCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CONVERT_TO_STRING, null, false)]
-	public class ExceptionResolutionCode: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, Net::XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class ExceptionResolutionCode: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, Net::XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		#region Constructors
 
@@ -579,7 +579,7 @@ namespace cbc
 	}
 
 	[Net::XmlObjectInfo(Net::XmlObjectBase.XmlElementGroupType.Sequence, Net::XmlObjectBase.XmlElementType.Element, "ExceptionResolutionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CONVERT_TO_STRING, null, false)]
-	public class ExceptionResolutionCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, Net::XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	public class ExceptionResolutionCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, Net::XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 		#region Constructors
 

@@ -6,7 +6,7 @@ using WhitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Whitespa
 
 namespace cbc
 {
-    public     class GasPressureQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public     class GasPressureQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         ////////////////////////////////////////////////////////////////
         #region Constructors
@@ -353,7 +353,7 @@ namespace cbc
                    true, true,
                    (ConversionType)(ConversionType.XmlNMTOKEN | ConversionType.XmlString),
                    null, false)]
-    public    class GenderCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public    class GenderCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         ////////////////////////////////////////////////////////////////
         #region Constructors

@@ -9,7 +9,7 @@ namespace cbc
   /// namespace, with its text content converted as a decimal.
   /// </summary>
   [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "MaximumPaidAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-  public class MaximumPaidAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+  public class MaximumPaidAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
   {
   
         protected bool m_IsValidCurrencyID;
@@ -205,7 +205,7 @@ namespace cbc
   /// This holds a numeric count as a decimal with an optional format attribute. It carries no
   /// XmlObjectInfo attribute, unlike MaximumPaidAmountType.
   /// </summary>
-  public class MaximumPaymentInstructionsNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, IXSANO.INumericType
+  public class MaximumPaymentInstructionsNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, ccts_cct.INumericType
   {
   
         protected bool m_IsValidFormat;
@@ -333,7 +333,7 @@ namespace cbc
   /// converted as a decimal.
   /// </summary>
   [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "MaximumPaymentInstructionsNumericType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-  public class MaximumPaymentInstructionsNumericType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, IXSANO.INumericType
+  public class MaximumPaymentInstructionsNumericType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, ccts_cct.INumericType
   {
   
         protected bool m_IsValidFormat;
@@ -451,7 +451,7 @@ namespace cbc
   /// This maps the class to the MaximumPercent element, with its decimal content.
   /// </summary>
   [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "MaximumPercent", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-  public class MaximumPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType
+  public class MaximumPercent : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType
   {
   
         protected bool m_IsValidFormat;
@@ -573,7 +573,7 @@ namespace cbc
   /// <summary>
   /// This is the same shape as MaximumPercent, but it carries no XmlObjectInfo attribute.
   /// </summary>
-  public class MaximumPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, IXSANO.INumericType
+  public class MaximumPercentType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IPercentType, ccts_cct.INumericType
   {
   
         protected bool m_IsValidFormat;
@@ -691,7 +691,7 @@ namespace cbc
   /// This maps the class to the MaximumQuantity element, with its decimal content.
   /// </summary>
   [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfo(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "MaximumQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_decimal, null, false)]
-  public class MaximumQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class MaximumQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
   
         protected bool m_IsValidUnitCode;
@@ -947,7 +947,7 @@ namespace cbc
   /// <summary>
   /// This is the same shape as MaximumQuantity, but it carries no XmlObjectInfo attribute.
   /// </summary>
-  public class MaximumQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class MaximumQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
   
         protected bool m_IsValidUnitCode;

@@ -10,7 +10,7 @@ namespace cbc
 /// it is present.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GlobalElement, XmlObjectBase.XmlElementType.TextElement, "OptionsDescription", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class OptionsDescription : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType{
+public class OptionsDescription : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType{
 
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;
@@ -151,7 +151,7 @@ public class OptionsDescription : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType
 /// Same layout and rules as OptionsDescription, registered under the name OptionsDescriptionType.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GlobalElement, XmlObjectBase.XmlElementType.TextElement, "OptionsDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class OptionsDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType{
+public class OptionsDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType{
 
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;
@@ -373,7 +373,7 @@ public class OrderableIndicatorType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIndi
 /// OptionsDescription.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GlobalElement, XmlObjectBase.XmlElementType.TextElement, "OrderableUnit", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class OrderableUnit : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType{
+public class OrderableUnit : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType{
 
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;
@@ -493,7 +493,7 @@ public class OrderableUnit : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, Xml
 /// explicit zero.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GlobalElement, XmlObjectBase.XmlElementType.TextElement, "OrderableUnitFactorRate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class OrderableUnitFactorRate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, XmlObjectInterface, ICloneable, IXSANO.INumericType{
+public class OrderableUnitFactorRate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, XmlObjectInterface, ICloneable, ccts_cct.INumericType{
 
   protected bool m_IsValidFormat;
   protected string m_Format;
@@ -583,7 +583,7 @@ public class OrderableUnitFactorRate : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRat
 /// Same fields and rules as OrderableUnitFactorRate: a decimal value that defaults to 0, with an
 /// optional format whose whitespace is kept.
 /// </summary>
-public class OrderableUnitFactorRateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, XmlObjectInterface, ICloneable, IXSANO.INumericType{
+public class OrderableUnitFactorRateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IRateType, XmlObjectInterface, ICloneable, ccts_cct.INumericType{
 
   protected bool m_IsValidFormat;
   protected string m_Format;
@@ -669,7 +669,7 @@ public class OrderableUnitFactorRateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.
 /// Same as OrderableUnit, registered under the name OrderableUnitType.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GlobalElement, XmlObjectBase.XmlElementType.TextElement, "OrderableUnitType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class OrderableUnitType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType{
+public class OrderableUnitType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType{
 
   protected bool m_IsValidLanguageID;
   protected string m_LanguageID;
@@ -789,7 +789,7 @@ public class OrderableUnitType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType,
 /// explicit zero.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GlobalElement, XmlObjectBase.XmlElementType.TextElement, "OrderIntervalDaysNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class OrderIntervalDaysNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, XmlObjectInterface, ICloneable, IXSANO.INumericType{
+public class OrderIntervalDaysNumeric : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INumericType, XmlObjectInterface, ICloneable, ccts_cct.INumericType{
 
   protected bool m_IsValidFormat;
   protected string m_Format;

@@ -3,7 +3,7 @@ namespace cbc
 
 
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.GLOBAL_ELEMENT_GROUP, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.OBJECT, "RoleDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CLR_STRING, null, false)]
-    public class RoleDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class RoleDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
@@ -171,7 +171,7 @@ namespace cbc
 
 
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.GLOBAL_ELEMENT_GROUP, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.OBJECT, "Room", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CLR_STRING, null, false)]
-    public class Room : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class Room : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
@@ -322,7 +322,7 @@ namespace cbc
 
 
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.GLOBAL_ELEMENT_GROUP, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.OBJECT, "RoomType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CLR_STRING, null, false)]
-    public class RoomType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class RoomType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
@@ -471,7 +471,7 @@ namespace cbc
 {
 
 
-    public class RoundingAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class RoundingAmount : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         protected bool m_IsValidCurrencyID;
         protected string m_CurrencyID;
@@ -626,7 +626,7 @@ namespace cbc
 
 
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.GLOBAL_ELEMENT_GROUP, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.OBJECT, "RoundingAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CLR_DECIMAL, null, false)]
-    public class RoundingAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+    public class RoundingAmountType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
         protected bool m_IsValidCurrencyID;
         protected string m_CurrencyID;

@@ -8,7 +8,7 @@ namespace cbc
 	/// Global Element Declaration
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FundingProgram", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Undefined, null, false)]
-	public class FundingProgram : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class FundingProgram : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		/// <summary>
 		/// Each attribute has a value field and a validity flag. While the flag is false, the

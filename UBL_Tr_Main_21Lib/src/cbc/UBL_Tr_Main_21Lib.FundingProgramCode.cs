@@ -8,7 +8,7 @@ namespace cbc
 	/// A code value with nine optional code-list attributes. Each attribute pairs a value field
 	/// with a validity flag, and the same rules apply to every one.
 	/// </summary>
-	public class FundingProgramCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class FundingProgramCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		

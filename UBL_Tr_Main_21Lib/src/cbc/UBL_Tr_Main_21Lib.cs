@@ -1,7 +1,7 @@
 namespace cbc {
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElementGroupCompositorSequence,
      LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlComplexTypeElement, "CalculationMethodCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.StringStringRestriction, null, false)]
-    public class CalculationMethodCodeType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.ICodeType {
+    public class CalculationMethodCodeType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.ICodeType {
         protected bool m_IsValidListID;
         protected string m_ListID;
         protected bool m_IsValidListAgencyID;
@@ -391,7 +391,7 @@ namespace cbc {
     }
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElementGroupCompositorSequence,
      LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlComplexTypeElement, "CalculationRate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DecimalDecimalFormattedUPA, null, false)]
-    public class CalculationRate : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IRateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.INumericType {
+    public class CalculationRate : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IRateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.INumericType {
         protected bool m_IsValidFormat;
         protected string m_Format;
         protected decimal _primitiveValue;
@@ -485,7 +485,7 @@ namespace cbc {
     }
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElementGroupCompositorSequence,
      LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlComplexTypeElement, "CalculationRateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DecimalDecimalFormattedUPA, null, false)]
-    public class CalculationRateType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IRateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.INumericType {
+    public class CalculationRateType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IRateType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.INumericType {
         protected bool m_IsValidFormat;
         protected string m_Format;
         protected decimal _primitiveValue;
@@ -572,7 +572,7 @@ namespace cbc {
     }
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElementGroupCompositorSequence,
      LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlComplexTypeElement, "CalculationSequenceNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DecimalDecimalFormattedUPA, null, false)]
-    public class CalculationSequenceNumeric : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.INumericType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.INumericType {
+    public class CalculationSequenceNumeric : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.INumericType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.INumericType {
         protected bool m_IsValidFormat;
         protected string m_Format;
         protected decimal _primitiveValue;
@@ -660,7 +660,7 @@ namespace cbc {
     /// Same members as CalculationSequenceNumeric, under the default element name
     /// CalculationSequenceNumericType.
     /// </summary>
-    public class CalculationSequenceNumericType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.INumericType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.INumericType {
+    public class CalculationSequenceNumericType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.INumericType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.INumericType {
         protected bool m_IsValidFormat;
         protected string m_Format;
         protected decimal _primitiveValue;
@@ -745,7 +745,7 @@ namespace cbc {
     }
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElementGroupCompositorSequence,
      LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.XmlComplexTypeElement, "CallBaseAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DecimalDecimalFormattedUPA, null, false)]
-    public class CallBaseAmount : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.IAmountType {
+    public class CallBaseAmount : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IAmountType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.IAmountType {
         protected bool m_IsValidCurrencyID;
         protected string m_CurrencyID;
         protected bool m_IsValidCurrencyCodeListVersionID;

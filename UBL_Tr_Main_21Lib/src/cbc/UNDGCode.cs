@@ -12,7 +12,7 @@
 // Element:UNDGCode
 //===========================================
 [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.siLtProperty, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.siLtElement, "UNDGCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-	public class UNDGCode:UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,IXSANO.ICodeType
+	public class UNDGCode:UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,LiquidTechnologies.Runtime.Net35.XmlObjectInterface,System.ICloneable,ccts_cct.ICodeType
 {
 #region Members
 

@@ -14,7 +14,7 @@ namespace cbc
 	/// Holds an identifier's text in PrimitiveValue, with optional scheme attributes that each have
 	/// an IsValid flag.
 	/// </summary>
-	public class URI : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class URI : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 	
 		#region Constructors

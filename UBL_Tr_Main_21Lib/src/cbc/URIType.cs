@@ -7,7 +7,7 @@ namespace cbc {
 /// Holds a URI value as element text plus seven optional scheme attributes; each attribute pairs a
 /// string with an IsValid flag, and the flag alone decides whether the attribute is present.
 /// </summary>
-public class URIType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType // URIType
+public class URIType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType // URIType
 {
 	protected bool	m_IsValidSchemeID;
 	protected string	m_SchemeID;

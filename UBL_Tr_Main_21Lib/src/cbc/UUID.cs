@@ -3,7 +3,7 @@ namespace cbc {
 	using System.Runtime.CompilerServices;
 	using LiquidTechnologies.Runtime.Net35;
 	using udt;
-	using IXSANO;
+	using ccts_cct;
 	using UBL_Tr_Main_21Lib;
 	
 	
@@ -12,7 +12,7 @@ namespace cbc {
 	/// string with a flag, and the flag gates reading.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.none, XmlObjectBase.XmlElementType.noChildren, "UUID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NMTOKEN, null, false)]
-	public class UUID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType {
+	public class UUID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType {
 		
 		protected bool m_IsValidSchemeID;
 		

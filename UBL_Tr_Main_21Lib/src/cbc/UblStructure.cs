@@ -6,7 +6,7 @@ namespace cbc
     /// paired with a flag that records whether it is present.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.RootElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Scalar, "SealIssuerTypeCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.ExplicitNullableField, null, false)]
-    public class SealIssuerTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class SealIssuerTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;
@@ -480,7 +480,7 @@ namespace cbc
     /// matching change here.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.RootElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Scalar, "SealIssuerTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.ExplicitNullableField, null, false)]
-    public class SealIssuerTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class SealIssuerTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;
@@ -915,7 +915,7 @@ namespace cbc
     /// unlike the code types its text keeps whitespace.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.RootElement, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Scalar, "SealingPartyType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.ExplicitNullableField, null, false)]
-    public class SealingPartyType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class SealingPartyType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

@@ -16,7 +16,7 @@ namespace cbc
 	/// PrimitiveValue.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UrgencyCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.type_string, null, false)]
-	public class UrgencyCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class UrgencyCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 	
 		#region Constructors

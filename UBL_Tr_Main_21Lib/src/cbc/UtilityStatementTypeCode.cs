@@ -8,7 +8,7 @@ namespace cbc {
 /// namespace.
 /// </summary>
 [XmlObjectInfo( (XmlObjectBase.XmlElementGroupType) 0, (XmlObjectBase.XmlElementType) 0, "UtilityStatementTypeCode" , "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true , (Conversions.ConversionType) 23, null, false)]
-public class UtilityStatementTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType// UtilityStatementTypeCode
+public class UtilityStatementTypeCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType// UtilityStatementTypeCode
 {
 	protected bool	m_IsValidListID;
 	protected string	m_ListID;

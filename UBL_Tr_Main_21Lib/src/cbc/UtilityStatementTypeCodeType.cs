@@ -3,7 +3,7 @@ namespace cbc {
 	using System.Runtime.CompilerServices;
 	using LiquidTechnologies.Runtime.Net35;
 	using udt;
-	using IXSANO;
+	using ccts_cct;
 	using UBL_Tr_Main_21Lib;
 	
 	
@@ -12,7 +12,7 @@ namespace cbc {
 	/// validity flag, and the flag decides whether the attribute may be read.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.none, XmlObjectBase.XmlElementType.noChildren, "UtilityStatementTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.NMTOKEN, null, false)]
-	public class UtilityStatementTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, IXSANO.ICodeType {
+	public class UtilityStatementTypeCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType {
 		
 		protected bool m_IsValidListID;
 		

@@ -25,7 +25,7 @@ namespace cbc{
 		, Conversions.ConversionType.eString
 		, null
 		, false)]
-public class ValidateToolVersion : XmlCommonBase, udt.ITextType, IXSANO.ITextType, XmlObjectInterface, System.ICloneable
+public class ValidateToolVersion : XmlCommonBase, udt.ITextType, ccts_cct.ITextType, XmlObjectInterface, System.ICloneable
 {
 	/// <summary>
 	/// Uses the schema element name; serialization reads _elementName, so the default ties this

@@ -16,7 +16,7 @@ namespace cbc{
 /// <para>XSD Type: ValidateToolVersionType</para><para></para><para></para><para>Definition: To be added.</para>
 ///</remarks>
 #endregion //Schema Documentation
-public class ValidateToolVersionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType, XmlObjectInterface, System.ICloneable
+public class ValidateToolVersionType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType, XmlObjectInterface, System.ICloneable
 {
 	public ValidateToolVersionType()
 	{

@@ -25,7 +25,7 @@ namespace cbc{
 		, Conversions.ConversionType.eString
 		, null
 		, false)]
-public class ValidationResultCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType, XmlObjectInterface, System.ICloneable
+public class ValidationResultCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType, XmlObjectInterface, System.ICloneable
 {
 	public ValidationResultCode()
 	{

@@ -10,7 +10,7 @@ namespace cbc
     /// not an empty value, decides whether the attribute is present.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NOGROUP, XmlObjectBase.XmlElementType.None, "ValidationResultCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class ValidationResultCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class ValidationResultCodeType : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -8,7 +8,7 @@ namespace cbc
     /// This is an identifier element with seven optional scheme attributes, each a value and
     /// IsValid flag pair. A getter throws while its flag is false.
     /// </summary>
-    public class ValidatorID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+    public class ValidatorID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

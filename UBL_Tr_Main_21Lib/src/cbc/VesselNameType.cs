@@ -8,7 +8,7 @@ namespace cbc {
     /// with its text content read and written as a string.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.Element, XmlElementType.Element, "VesselNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.CTString, null, false)]
-    public class VesselNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, IXSANO.ITextType {
+    public class VesselNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, ccts_cct.ITextType {
 
         /// <summary>
         /// Each optional attribute is held as a flag plus a value. The flag says whether the

@@ -7,7 +7,7 @@ namespace cbc {
     /// Text element holding warranty information, with optional languageID and languageLocaleID
     /// attributes.
     /// </summary>
-    public class WarrantyInformation : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class WarrantyInformation : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
 
         /// <summary>
         /// Each attribute pairs a presence flag with a value, so an empty value can still be

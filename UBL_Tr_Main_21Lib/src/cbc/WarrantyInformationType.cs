@@ -7,7 +7,7 @@ namespace cbc {
     /// Text type for warranty information, with optional languageID and languageLocaleID
     /// attributes.
     /// </summary>
-    public class WarrantyInformationType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class WarrantyInformationType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
 
         /// <summary>
         /// Each attribute pairs a presence flag with a value, so an empty value can still be

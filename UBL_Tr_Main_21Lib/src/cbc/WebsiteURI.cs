@@ -8,7 +8,7 @@ namespace cbc {
     /// attributes, and its text is handled as a string.
     /// </summary>
     [XmlObjectInfo(XmlElementGroupType.Element, XmlElementType.Element, "WebsiteURI", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.CTString, null, false)]
-    public class WebsiteURI : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType {
+    public class WebsiteURI : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType {
 
         /// <summary>
         /// Every scheme attribute pairs a presence flag with a value. Only the flag decides whether

@@ -1,7 +1,7 @@
 namespace cbc
 {
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Normal, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.OtherElement, "WeekDayCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Text, null, false)]
-    public class WeekDayCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class WeekDayCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     {
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace cbc
 
 
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Normal, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.OtherElement, "Weight", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" , true,true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Text,null, false)]
-	 public class Weight : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+	 public class Weight : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
 	{
 
 		 /// <summary>
@@ -668,7 +668,7 @@ namespace cbc
 
 
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Normal, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.OtherElement, "WeightingAlgorithmCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2" , true,true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Text,null, false)]
-	 public class WeightingAlgorithmCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+	 public class WeightingAlgorithmCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
 	{
 
 		 /// <summary>

@@ -10,7 +10,7 @@ namespace cbc {
     /// value of 0 cannot be told apart from one that was never assigned.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "WeightNumeric", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class WeightNumeric : XmlCommonBase, udt.INumericType, IXSANO.INumericType {
+    public class WeightNumeric : XmlCommonBase, udt.INumericType, ccts_cct.INumericType {
         protected bool m_IsValidFormat;
         protected string m_Format;
         /// <summary>The XSD built-in type of this object is 'xsd:decimal'.</summary>

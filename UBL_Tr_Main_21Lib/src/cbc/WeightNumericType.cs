@@ -10,7 +10,7 @@ namespace cbc {
     /// an optional format attribute tracked by its own flag.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "WeightNumericType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-    public class WeightNumericType : XmlCommonBase, udt.INumericType, IXSANO.INumericType {
+    public class WeightNumericType : XmlCommonBase, udt.INumericType, ccts_cct.INumericType {
         protected bool m_IsValidFormat;
         protected string m_Format;
         /// <summary>The XSD built-in type of this object is 'xsd:decimal'.</summary>

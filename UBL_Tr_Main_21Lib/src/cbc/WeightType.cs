@@ -10,7 +10,7 @@ namespace cbc {
     /// is "" until assigned.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "WeightType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class WeightType : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class WeightType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         /// <summary><para>
         /// An identifier for the language used in the element content.
         /// </para><para>XSD. XML schema type: xsd:token</para></summary>

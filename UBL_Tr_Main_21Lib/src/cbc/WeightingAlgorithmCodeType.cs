@@ -12,7 +12,7 @@ namespace cbc {
     /// _primitiveValue and has no flag, so it always has a value, "" at the least.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "WeightingAlgorithmCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-    public class WeightingAlgorithmCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType {
+    public class WeightingAlgorithmCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType {
         /// <summary><para>
         /// A code list that defines the URI identifier of the code list.
         /// </para><para>XSD. XML schema type: xsd:token</para></summary>

@@ -7,7 +7,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc {
     /// <summary><para>Work Phase</para>
     /// <para>Date, when applicable, and/or time of a generic work phase </para></summary>
-    public class WorkPhase : XmlCommonBase, udt.ITextType, IXSANO.ITextType {
+    public class WorkPhase : XmlCommonBase, udt.ITextType, ccts_cct.ITextType {
         /// <summary><para>
         /// An identifier for the language used in the element content.
         /// </para><para>XSD. XML schema type: xsd:token</para></summary>

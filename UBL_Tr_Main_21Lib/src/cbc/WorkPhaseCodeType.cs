@@ -11,7 +11,7 @@ namespace cbc {
                         "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
                         true, true,
                         LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CtStringType, null, false)]
-    public class WorkPhaseCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType, ICloneable
+    public class WorkPhaseCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType, ICloneable
     {
          /// <summary>
          /// Each optional attribute is held as a value plus a flag that says whether it is set. The

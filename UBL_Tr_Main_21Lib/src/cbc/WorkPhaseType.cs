@@ -11,7 +11,7 @@ namespace cbc {
                         "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",
                         true, true,
                         LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.CtStringType, null, false)]
-    public class WorkPhaseType : XmlCommonBase, udt.ITextType, IXSANO.ITextType, ICloneable
+    public class WorkPhaseType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType, ICloneable
     {
          /// <summary>
          /// A text type carries only the two language attributes, each as a value plus a set flag.

@@ -106,7 +106,7 @@ namespace cbc
 	/// </Summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReturnableQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
 	public class ReturnableQuantity
-			: XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+			: XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 #region Fields
 		protected  bool m_IsValidUnitCode;
@@ -368,7 +368,7 @@ namespace cbc
 	/// </Summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ReturnableQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
 	public class ReturnableQuantityType
-			: XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+			: XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 #region Fields
 		protected  bool m_IsValidUnitCode;
@@ -604,7 +604,7 @@ namespace cbc
 	/// </Summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RevisedForecastLineID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
 	public class RevisedForecastLineID
-			: XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+			: XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 #region Fields
 		protected  bool m_IsValidSchemeID;

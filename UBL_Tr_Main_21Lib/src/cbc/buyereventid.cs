@@ -5,7 +5,7 @@ using UBL_Tr_Main_21Lib;
 namespace cbc
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BuyerEventID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.LtString, null, false)]
-	public class BuyerEventID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class BuyerEventID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		/// <summary>
 		/// Builds an element that serialises under the default name, with every attribute marked

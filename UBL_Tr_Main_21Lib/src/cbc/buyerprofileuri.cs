@@ -13,7 +13,7 @@ namespace cbc
 	/// attributes, each with its own validity flag.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "BuyerProfileURI", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class BuyerProfileURI : XmlCommonBase, udt.IIdentifierType , XmlObjectInterface, System.ICloneable , IXSANO.IIdentifierType 
+	public class BuyerProfileURI : XmlCommonBase, udt.IIdentifierType , XmlObjectInterface, System.ICloneable , ccts_cct.IIdentifierType 
 	{
 
 

@@ -13,7 +13,7 @@ namespace cbc
 	/// attributes.
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "BuyerReference", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class BuyerReference : XmlCommonBase, udt.ITextType , XmlObjectInterface, System.ICloneable , IXSANO.ITextType 
+	public class BuyerReference : XmlCommonBase, udt.ITextType , XmlObjectInterface, System.ICloneable , ccts_cct.ITextType 
 	{
 
 

@@ -13,7 +13,7 @@ namespace cbc {
 //XmlGroup ValueMeasure
 //
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ValueMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class ValueMeasure :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IMeasureType, IXSANO.IMeasureType
+public class ValueMeasure :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IMeasureType, ccts_cct.IMeasureType
 {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;
@@ -180,7 +180,7 @@ public class ValueMeasure :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IMeasureType,
 //XmlGroup ValueMeasureType
 //
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ValueMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class ValueMeasureType :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IMeasureType, IXSANO.IMeasureType
+public class ValueMeasureType :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IMeasureType, ccts_cct.IMeasureType
 {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;
@@ -326,7 +326,7 @@ public class ValueMeasureType :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IMeasureT
 //XmlGroup ValueQualifier
 //
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ValueQualifier", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-public class ValueQualifier :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.ITextType, IXSANO.ITextType
+public class ValueQualifier :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.ITextType, ccts_cct.ITextType
 {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;
@@ -472,7 +472,7 @@ public class ValueQualifier :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.ITextType, 
 //
 //XmlGroup ValueQualifierType
 //
-public class ValueQualifierType :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.ITextType, IXSANO.ITextType
+public class ValueQualifierType :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.ITextType, ccts_cct.ITextType
 {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;
@@ -614,7 +614,7 @@ public class ValueQualifierType :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.ITextTy
 //XmlGroup ValueQuantity
 //
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ValueQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-public class ValueQuantity :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IQuantityType, IXSANO.IQuantityType
+public class ValueQuantity :  UBL_Tr_Main_21Lib.XmlCommonBase , udt.IQuantityType, ccts_cct.IQuantityType
 {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;

@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-  public class ValueQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class ValueQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;
@@ -213,7 +213,7 @@ namespace cbc
   /// PrimitiveValue, and the language details are carried as optional attributes.
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.HasNoChildElements, "ValueType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.STRING, null, false)]
-  public class ValueType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+  public class ValueType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
   {
     protected bool m_IsValidLanguageID;
     protected string m_LanguageID;
@@ -336,7 +336,7 @@ namespace cbc
   /// PrimitiveValue, and the unit code details are optional attributes.
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.HasNoChildElements, "VarianceQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-  public class VarianceQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class VarianceQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;
@@ -518,7 +518,7 @@ namespace cbc
   /// "VarianceQuantityType".
   /// </summary>
   [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.HasNoChildElements, "VarianceQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DECIMAL, null, false)]
-  public class VarianceQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+  public class VarianceQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
   {
     protected bool m_IsValidUnitCode;
     protected string m_UnitCode;

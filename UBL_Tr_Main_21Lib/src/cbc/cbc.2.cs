@@ -9,7 +9,7 @@ namespace cbc {
     /// writing will disagree about which element this class maps to.
     /// </summary>
     [XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "BuildingName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-    public class BuildingName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType  {
+    public class BuildingName : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType  {
         protected bool m_IsValidLanguageID;
 
         protected string m_LanguageID;
@@ -168,7 +168,7 @@ namespace cbc {
     }
     
     [XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "BuildingNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-    public class BuildingNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType  {
+    public class BuildingNameType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.INameType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType  {
         protected bool m_IsValidLanguageID;
 
         protected string m_LanguageID;
@@ -289,7 +289,7 @@ namespace cbc {
     }
     
     [XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "BuildingNumber", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-    public class BuildingNumber : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType  {
+    public class BuildingNumber : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType  {
         protected bool m_IsValidLanguageID;
 
         protected string m_LanguageID;
@@ -410,7 +410,7 @@ namespace cbc {
     }
     
     [XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "BuildingNumberType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-    public class BuildingNumberType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType  {
+    public class BuildingNumberType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType  {
         protected bool m_IsValidLanguageID;
 
         protected string m_LanguageID;

@@ -7,7 +7,7 @@ namespace cbc
     /// Code value with optional list and language attributes. Each attribute pairs a string with a
     /// flag saying whether it is set; the code itself is PrimitiveValue.
     /// </summary>
-    public class CalculationExpressionCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CalculationExpressionCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         protected bool m_IsValidListID;
@@ -534,7 +534,7 @@ namespace cbc
     /// whitespace, while its attributes are collapsed.
     /// </summary>
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "CalculationExpressionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-    public class CalculationExpressionType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class CalculationExpressionType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
     
         protected bool m_IsValidLanguageID;
@@ -715,7 +715,7 @@ namespace cbc
     /// rules as CalculationExpressionCodeType.
     /// </summary>
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "CalculationMethodCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, (LiquidTechnologies.Runtime.Net35.Conversions.ConversionType)23, null, false)]
-    public class CalculationMethodCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class CalculationMethodCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         protected bool m_IsValidListID;

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 namespace cbc
 {
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GROUP_ELEMENTS, XmlObjectBase.XmlElementType.XSD_COMPLEX, "ChargeableQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CONV_DECIMAL, null, false)]
-    public class ChargeableQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ChargeableQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected String m_UnitCode;
@@ -363,7 +363,7 @@ namespace cbc
 
 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GROUP_ELEMENTS, XmlObjectBase.XmlElementType.XSD_COMPLEX, "ChargeableQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CONV_DECIMAL, null, false)]
-    public class ChargeableQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ChargeableQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         protected bool m_IsValidUnitCode;
         protected String m_UnitCode;
@@ -694,7 +694,7 @@ namespace cbc
 
 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GROUP_ELEMENTS, XmlObjectBase.XmlElementType.XSD_COMPLEX, "ChargeableWeightMeasure", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CONV_DECIMAL, null, false)]
-    public class ChargeableWeightMeasure : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+    public class ChargeableWeightMeasure : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
     {
         protected bool m_IsValidUnitCode;
         protected String m_UnitCode;
@@ -900,7 +900,7 @@ namespace cbc
 
 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GROUP_ELEMENTS, XmlObjectBase.XmlElementType.XSD_COMPLEX, "ChargeableWeightMeasureType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.CONV_DECIMAL, null, false)]
-    public class ChargeableWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, IXSANO.IMeasureType
+    public class ChargeableWeightMeasureType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IMeasureType, ccts_cct.IMeasureType
     {
         protected bool m_IsValidUnitCode;
         protected String m_UnitCode;

@@ -11,7 +11,7 @@ using System.Xml.Schema;
     /// through the trim-whitespace conversion when read or written.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Simple, "IssuerID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ToString_TrimWhitespace, null, false)]
-    public class IssuerID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class IssuerID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
     {
         /// <summary>
         /// Each text field is paired with the flag below it. A flag of false means the attribute is
@@ -360,7 +360,7 @@ using System.Xml.Schema;
     }
 
        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Simple, "IssuerIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ToString_TrimWhitespace, null, false)]
-    public class IssuerIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class IssuerIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

@@ -6,7 +6,7 @@ namespace cbc
 	// ProcessDescriptionType element type has: no child elements and some attributes, and can contain primtive value
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProcessDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.string_var, null, false)]
 	public class ProcessDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , udt.ITextType 
-		,	IXSANO.ITextType 
+		,	ccts_cct.ITextType 
 	{
 		public ProcessDescriptionType() : base()
 	{ 
@@ -201,7 +201,7 @@ namespace cbc
 	// ProcessReason element type has: no child elements and some attributes, and can contain primtive value
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProcessReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.string_var, null, false)]
 	public class ProcessReason : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , udt.ITextType 
-		,	IXSANO.ITextType 
+		,	ccts_cct.ITextType 
 	{
 		public ProcessReason() : base()
 	{ 
@@ -370,7 +370,7 @@ namespace cbc
 	// ProcessReasonCode element type has: no child elements and some attributes, and can contain primtive value
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProcessReasonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.string_var, null, false)]
 	public class ProcessReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , udt.ICodeType 
-		,	IXSANO.ICodeType 
+		,	ccts_cct.ICodeType 
 	{
 		public ProcessReasonCode() : base()
 	{ 

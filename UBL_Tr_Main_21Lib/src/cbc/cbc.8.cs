@@ -7,7 +7,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"ResponseCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.String, null, false)]
-  public class ResponseCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,IXSANO.ICodeType 
+  public class ResponseCodeType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.ICodeType,ccts_cct.ICodeType 
    {
      #region Construction and Initialisation
      public ResponseCodeType() 
@@ -907,7 +907,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"RetailEventName", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.String, null, false)]
-  public class RetailEventName: UBL_Tr_Main_21Lib.XmlCommonBase,udt.INameType,IXSANO.ITextType 
+  public class RetailEventName: UBL_Tr_Main_21Lib.XmlCommonBase,udt.INameType,ccts_cct.ITextType 
    {
      #region Construction and Initialisation
      public RetailEventName() 
@@ -1096,7 +1096,7 @@ namespace cbc {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Unknown
     ,"RetailEventNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
     ,true, true, Conversions.ConversionType.String, null, false)]
-  public class RetailEventNameType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.INameType,IXSANO.ITextType 
+  public class RetailEventNameType: UBL_Tr_Main_21Lib.XmlCommonBase,udt.INameType,ccts_cct.ITextType 
    {
      #region Construction and Initialisation
      public RetailEventNameType() 

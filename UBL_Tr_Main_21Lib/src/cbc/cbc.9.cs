@@ -10,7 +10,7 @@ namespace cbc
 	/// <summary>
 	/// ShippingOrderID 
 	/// </summary>
-	public class ShippingOrderID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , IXSANO.IIdentifierType
+	public class ShippingOrderID : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;
@@ -468,7 +468,7 @@ namespace cbc
 
 	// Type Definition For  ShippingOrderIDType
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.Simple, "ShippingOrderIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.StringType, null, false)]	
-	public class ShippingOrderIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , IXSANO.IIdentifierType
+	public class ShippingOrderIDType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IIdentifierType , ccts_cct.IIdentifierType
 	{
 		protected bool m_IsValidSchemeID;
 		protected string m_SchemeID;

@@ -11,7 +11,7 @@ namespace cbc
     /// flag alone decides whether the attribute is present.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExchangeMarketID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class ExchangeMarketID : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IIdentifierType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.IIdentifierType
+    public class ExchangeMarketID : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IIdentifierType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.IIdentifierType
     {
 
         protected bool m_IsValidSchemeID;

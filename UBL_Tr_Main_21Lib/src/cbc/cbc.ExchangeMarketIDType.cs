@@ -11,7 +11,7 @@ namespace cbc
     /// only in their default name and metadata.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExchangeMarketIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class ExchangeMarketIDType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IIdentifierType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.IIdentifierType
+    public class ExchangeMarketIDType : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.IIdentifierType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.IIdentifierType
     {
 
         protected bool m_IsValidSchemeID;

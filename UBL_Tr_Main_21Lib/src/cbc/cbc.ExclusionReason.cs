@@ -10,7 +10,7 @@ namespace cbc
     /// attributes, each tracked by its own IsValid flag.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExclusionReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
-    public class ExclusionReason : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::IXSANO.ITextType
+    public class ExclusionReason : global::UBL_Tr_Main_21Lib.XmlCommonBase, global::udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, global::System.ICloneable, global::ccts_cct.ITextType
     {
 
         protected bool m_IsValidLanguageID;

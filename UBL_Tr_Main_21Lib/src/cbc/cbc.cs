@@ -29,7 +29,7 @@ namespace cbc
 	/// ]]></remarks>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AdvertisementAmount", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
           true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class AdvertisementAmount : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class AdvertisementAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		#region Fields
 		protected bool m_IsValidCurrencyID;
@@ -307,7 +307,7 @@ namespace cbc
 	/// ]]></remarks>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AdvertisementAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
           true, true, Conversions.ConversionType.type_decimal, null, false)]
-	public class AdvertisementAmountType : XmlCommonBase, udt.IAmountType, IXSANO.IAmountType
+	public class AdvertisementAmountType : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
 	{
 		#region Fields
 		protected bool m_IsValidCurrencyID;
@@ -563,7 +563,7 @@ namespace cbc
 	/// ]]></remarks>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AgencyID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", 
           true, true, Conversions.ConversionType.type_string, null, false)]
-	public class AgencyID : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class AgencyID : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 		#region Fields
 		/// <summary>

@@ -10,7 +10,7 @@ namespace cbc
     /// string paired with a flag telling whether it is present. The code text itself is in
     /// PrimitiveValue, which is always present.
     /// </summary>
-    public class DespatchAdviceTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+    public class DespatchAdviceTypeCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
     {
         
         protected bool m_IsValidListID;
@@ -526,7 +526,7 @@ namespace cbc
     /// DifferenceTemperatureReductionQuantityType below, so a change to one usually needs the same
     /// change in the other.
     /// </summary>
-    public class DifferenceTemperatureReductionQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class DifferenceTemperatureReductionQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         
         protected bool m_IsValidUnitCode;
@@ -782,7 +782,7 @@ namespace cbc
     /// This has the same layout and behaviour as DifferenceTemperatureReductionQuantity. Only the
     /// default element name differs, so instances of the two types hold the same attribute set.
     /// </summary>
-    public class DifferenceTemperatureReductionQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, IXSANO.IQuantityType
+    public class DifferenceTemperatureReductionQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
     {
         
         protected bool m_IsValidUnitCode;

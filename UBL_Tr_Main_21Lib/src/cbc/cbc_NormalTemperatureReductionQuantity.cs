@@ -8,7 +8,7 @@ namespace cbc
 	/// IsValid flag that says whether it is emitted.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSingle, XmlObjectBase.XmlElementType.kElement, "NormalTemperatureReductionQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.kXmlDecimal, null, false)]
-	public class NormalTemperatureReductionQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class NormalTemperatureReductionQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		#region NormalTemperatureReductionQuantity Constructors
         public NormalTemperatureReductionQuantity()
@@ -238,7 +238,7 @@ namespace cbc
 			return this;
 		}
 	} // end of NormalTemperatureReductionQuantity
-    public class NormalTemperatureReductionQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class NormalTemperatureReductionQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 
 	{
 		#region NormalTemperatureReductionQuantityType Constructors

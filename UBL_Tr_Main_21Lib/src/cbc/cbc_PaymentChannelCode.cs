@@ -10,7 +10,7 @@ namespace cbc
     public  class PaymentChannelCode : UBL_Tr_Main_21Lib.XmlCommonBase
         ,
         udt.ICodeType   ,
-        IXSANO.ICodeType   
+        ccts_cct.ICodeType   
     {
         // Attribute Identifiers for PaymentChannelCode
         protected  bool m_IsValidListID;
@@ -599,7 +599,7 @@ namespace cbc
     public  class PaymentChannelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase
         ,
         udt.ICodeType   ,
-        IXSANO.ICodeType   
+        ccts_cct.ICodeType   
     {
         // Attribute Identifiers for PaymentChannelCodeType
         protected  bool m_IsValidListID;

@@ -7,7 +7,7 @@ using UBL_Tr_Main_21Lib;
 /// Same layout as ResolutionCode, but marked as the named schema type for the code element in the
 /// CommonBasicComponents namespace, with a string conversion for the content.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ResolutionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  true, true, Conversions.ConversionType.String, null, false)]  public class ResolutionCodeType: XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ResolutionCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  true, true, Conversions.ConversionType.String, null, false)]  public class ResolutionCodeType: XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
    {
 
 /// <summary>

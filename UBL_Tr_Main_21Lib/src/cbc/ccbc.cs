@@ -6,7 +6,7 @@ namespace cbc
     //Element: ExecutionRequirementCode
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
       "ExecutionRequirementCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class ExecutionRequirementCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class ExecutionRequirementCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         /// <summary>
@@ -526,7 +526,7 @@ namespace cbc
     }
     //Type: ExecutionRequirementCodeType
 
-    public class ExecutionRequirementCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class ExecutionRequirementCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
 
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using udt;
-using IXSANO;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -14,7 +14,7 @@ namespace cbc
     /// implemented so one instance can be handed to code written against either.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ThresholdQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-    public class ThresholdQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ThresholdQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         #region Common Element Attributes
         /// <summary>
@@ -214,7 +214,7 @@ namespace cbc
     /// differs, so changes to one class should be made to both.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ThresholdQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_decimal, null, false)]
-    public class ThresholdQuantityType : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+    public class ThresholdQuantityType : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
     {
         #region Common Element Attributes
         protected override string TargetNamespace
@@ -377,7 +377,7 @@ namespace cbc
     /// attributes. It implements both ICodeType interfaces.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ThresholdValueComparisonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class ThresholdValueComparisonCode : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+    public class ThresholdValueComparisonCode : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
     {
         #region Common Element Attributes
         protected override string TargetNamespace

@@ -9,7 +9,7 @@ namespace cbc
 	/// attributes. Each attribute is stored as a string plus an IsValid flag.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.Simple, "CountrySubentityCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class CountrySubentityCodeType : XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+	public class CountrySubentityCodeType : XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 	{
 		protected bool m_IsValidListID;
 		[AttributeInfoPrimitive("listID", "", "IsValidListID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
@@ -479,7 +479,7 @@ namespace cbc
 	/// languageID and languageLocaleID attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.Simple, "CountrySubentityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null, false)]
-	public class CountrySubentityType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class CountrySubentityType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 		protected bool m_IsValidLanguageID;
 		[AttributeInfoPrimitive("languageID", "", "IsValidLanguageID", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
@@ -623,7 +623,7 @@ namespace cbc
 	/// Unlike the string types, its content needs no whitespace handling.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.Simple, "CreditedQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Decimal, null, false)]
-	public class CreditedQuantity : XmlCommonBase, udt.IQuantityType, IXSANO.IQuantityType
+	public class CreditedQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
 	{
 		protected bool m_IsValidUnitCode;
 		[AttributeInfoPrimitive("unitCode", "", "IsValidUnitCode", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]

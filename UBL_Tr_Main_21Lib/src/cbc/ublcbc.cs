@@ -6,7 +6,7 @@ namespace cbc
 {
 using UBL_Tr_Main_21Lib;
 
-public class EvaluationCriterionTypeCode: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class EvaluationCriterionTypeCode: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
 	protected bool m_IsValidListID;
 	protected string m_ListID;
@@ -494,7 +494,7 @@ public class EvaluationCriterionTypeCode: UBL_Tr_Main_21Lib.XmlCommonBase, udt.I
 /// so a change to one should be made to the other.
 /// </summary>
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EvaluationCriterionTypeCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-public class EvaluationCriterionTypeCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, IXSANO.ICodeType
+public class EvaluationCriterionTypeCodeType: UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, ccts_cct.ICodeType
 {
 	protected bool m_IsValidListID;
 	protected string m_ListID;

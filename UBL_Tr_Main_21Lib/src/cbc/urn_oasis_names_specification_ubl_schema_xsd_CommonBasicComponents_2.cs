@@ -10,7 +10,7 @@ namespace cbc {
     /// </para>
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Object, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "PackingMaterialType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class PackingMaterialType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType {
+    public class PackingMaterialType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ITextType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType {
         // All the local variables for the primitive type properties and there initialisation.
         // Attributes
         /// <summary>Protected member variable holding whether the property has been set.</summary>
@@ -222,7 +222,7 @@ namespace cbc {
     /// </para>
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Object, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "PackLevelCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class PackLevelCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType {
+    public class PackLevelCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType {
         // All the local variables for the primitive type properties and there initialisation.
         // Attributes
         /// <summary>Protected member variable holding whether the property has been set.</summary>
@@ -775,7 +775,7 @@ namespace cbc {
     /// </para>
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Object, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Simple, "PackLevelCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class PackLevelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType {
+    public class PackLevelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType {
         // All the local variables for the primitive type properties and there initialisation.
         // Attributes
         /// <summary>Protected member variable holding whether the property has been set.</summary>

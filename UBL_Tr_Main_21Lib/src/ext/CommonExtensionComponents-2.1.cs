@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using udt;
-using IXSANO;
+using ccts_cct;
 using UBL_Tr_Main_21Lib;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
@@ -15,7 +15,7 @@ namespace ext
     /// a flag that says whether it is present, and reading an attribute whose flag is false throws.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExtensionAgencyNameType", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, ConversionType.type_string, null, false)]
-    public class ExtensionAgencyNameType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+    public class ExtensionAgencyNameType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;
@@ -202,7 +202,7 @@ namespace ext
     /// and reading an attribute while its flag is false throws LtInvalidStateException.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExtensionAgencyURI", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, ConversionType.type_string, null, false)]
-    public class ExtensionAgencyURI : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ExtensionAgencyURI : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;
@@ -593,7 +593,7 @@ namespace ext
     /// name. It keeps the same rules for attribute flags and whitespace handling.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExtensionAgencyURIType", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, ConversionType.type_string, null, false)]
-    public class ExtensionAgencyURIType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+    public class ExtensionAgencyURIType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
         protected bool m_IsValidSchemeID;
         protected string m_SchemeID;

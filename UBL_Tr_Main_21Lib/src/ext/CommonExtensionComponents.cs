@@ -13,7 +13,7 @@ namespace ext
 	/// </summary>
 	[XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Undefined, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "ExtensionReasonType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, Conversions.ConversionType.String, null, false)]
 
-	public class ExtensionReasonType : XmlCommonBase, udt.ITextType, IXSANO.ITextType
+	public class ExtensionReasonType : XmlCommonBase, udt.ITextType, ccts_cct.ITextType
 	{
 
 		protected bool m_IsValidLanguageID;
@@ -186,7 +186,7 @@ namespace ext
 	/// </summary>
 	[XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Undefined, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "ExtensionURI", @"urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, Conversions.ConversionType.String, null, false)]
 
-	public class ExtensionURI : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class ExtensionURI : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 
 		protected bool m_IsValidSchemeID;
@@ -573,7 +573,7 @@ namespace ext
 	/// </summary>
 	[XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Undefined, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "ExtensionURIType", @"urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, Conversions.ConversionType.String, null, false)]
 
-	public class ExtensionURIType : XmlCommonBase, udt.IIdentifierType, IXSANO.IIdentifierType
+	public class ExtensionURIType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
 	{
 
 		protected bool m_IsValidSchemeID;

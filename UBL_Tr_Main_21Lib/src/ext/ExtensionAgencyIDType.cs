@@ -6,7 +6,7 @@ namespace ext
     /// ExtensionAgencyIDType, which is also the default _elementName.
     /// </summary>
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Primitive, "ExtensionAgencyIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, false)]
-    public class ExtensionAgencyIDType : XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.IIdentifierType
+    public class ExtensionAgencyIDType : XmlCommonBase, udt.IIdentifierType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.IIdentifierType
     {
         
         protected bool m_IsValidSchemeID;

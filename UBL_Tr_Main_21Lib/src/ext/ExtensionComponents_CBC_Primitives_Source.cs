@@ -5,7 +5,7 @@ namespace ext
 {
 	//Start of class ext.ExtensionVersionID
 	[XmlObjectInfoAttribute (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExtensionVersionID", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class ExtensionVersionID : XmlCommonBase  , udt.IIdentifierType, IXSANO.IIdentifierType //1
+	public class ExtensionVersionID : XmlCommonBase  , udt.IIdentifierType, ccts_cct.IIdentifierType //1
 	{
 		/// <summary>
 		/// Creates the element under its schema name "ExtensionVersionID"; Init then resets every
@@ -388,7 +388,7 @@ namespace ext
 
 	//Start of class ext.ExtensionVersionIDType
 	[XmlObjectInfoAttribute (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ExtensionVersionIDType", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, Conversions.ConversionType.type_string, null, false)]
-	public class ExtensionVersionIDType : XmlCommonBase  , udt.IIdentifierType, IXSANO.IIdentifierType //1
+	public class ExtensionVersionIDType : XmlCommonBase  , udt.IIdentifierType, ccts_cct.IIdentifierType //1
 	{
 		public ExtensionVersionIDType()
 		{

@@ -6,7 +6,7 @@ namespace ext {
     /// flag, and the text content goes in PrimitiveValue.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElements, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExtensionReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.XmlSchemaString, null)]
-    public class ExtensionReason : XmlCommonBase, udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ITextType
+    public class ExtensionReason : XmlCommonBase, udt.ITextType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ITextType
     { 
         // fields
         protected string m_LanguageID;

@@ -6,7 +6,7 @@ namespace ext {
     /// optional code-list attributes. Each attribute has its own validity flag.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElements, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExtensionReasonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.XmlSchemaString, null)]
-    public class ExtensionReasonCode : XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class ExtensionReasonCode : XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     { 
         // fields
         protected string m_ListID;

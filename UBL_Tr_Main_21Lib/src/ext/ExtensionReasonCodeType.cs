@@ -6,7 +6,7 @@ namespace ext {
     /// and only the default element name differs.
     /// </summary>
     [global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.XmlElements, global::LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "ExtensionReasonCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", true, true, global::LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.XmlSchemaString, null)]
-    public class ExtensionReasonCodeType : XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, IXSANO.ICodeType
+    public class ExtensionReasonCodeType : XmlCommonBase, udt.ICodeType, global::LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable, ccts_cct.ICodeType
     { 
         // fields
         protected string m_ListID;

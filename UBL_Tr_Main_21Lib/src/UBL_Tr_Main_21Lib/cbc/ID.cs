@@ -19,7 +19,7 @@ namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasi
                    Conversions.ConversionType.type_string,
                    null,
                    false)]
-   public class ID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, IXSANO.IIdentifierType
+   public class ID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable, ccts_cct.IIdentifierType
    {
 #region ===> Members <===
 

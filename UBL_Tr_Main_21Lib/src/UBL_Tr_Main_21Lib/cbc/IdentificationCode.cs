@@ -18,7 +18,7 @@ namespace cbc         // urn:oasis:names:specification:ubl:schema:xsd:CommonBasi
                    Conversions.ConversionType.type_string,
                    null,
                    false)]
-   public class IdentificationCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+   public class IdentificationCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
    {
 #region ===> Members <===
 

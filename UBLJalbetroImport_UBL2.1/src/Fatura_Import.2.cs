@@ -396,7 +396,7 @@ public partial class Fatura_Import : Form
     /// Sets the fixed header fields first, so they are filled even when no stock is linked and the
     /// method returns early.
     /// </summary>
-    public void grmik_tutar_hesapla(DataRow faturaalt, JALRINIA.Invoice servisFatura)
+    public void grmik_tutar_hesapla(DataRow faturaalt, inv.Invoice servisFatura)
     {
         faturaalt["TUR"] = GelenFaturaTuru.ToString();
         faturaalt["TURAC"] = GelenFaturaTurAc;

@@ -13,7 +13,7 @@ namespace UBLJalbetroImport_UBL2._1
     public partial class Fatura_Import : Form
     {
         /// <summary>The invoice read by FaturaBilgisiDoldur.</summary>
-        public JALRINIA.Invoice ServisFatura;
+        public inv.Invoice ServisFatura;
         /// <summary>The EFATURA_GELEN guid of the invoice; the saved FATURA and FATURA_ALT rows take it as P_ID.</summary>
         public string FaturaGuid { get; set; }
         /// <summary>0 takes the document as a received (purchase) invoice; any other value as a sales invoice.</summary>

@@ -31,7 +31,7 @@ namespace UBLJalbetroImport_UBL2._1
                 dgwStokgen.DataSource = ViewStokgen;
                 dgwGider.DataSource = ViewGider;
 
-                JALRINIA.Invoice Fatura = new JALRINIA.Invoice();
+                inv.Invoice Fatura = new inv.Invoice();
 
                 DisplayXml(UblXmlString);
                 string gelenXmlVeri = UblXmlString;

@@ -53,7 +53,7 @@ namespace EDonusum.Tests
         [Fact]
         public void FaturaFromXml_reads_an_invoice_and_InvoiceToXmlString_writes_it_back()
         {
-            JALRINIA.Invoice fatura = UBLFaturaCreate.FaturaFromXml(Fatura);
+            inv.Invoice fatura = UBLFaturaCreate.FaturaFromXml(Fatura);
 
             Assert.Equal("DMO2026000000007", fatura.ID.PrimitiveValue);
             Assert.Equal("9876543201", fatura.AccountingCustomerParty.Party.PartyIdentification[0].ID.PrimitiveValue);
@@ -64,7 +64,7 @@ namespace EDonusum.Tests
             Assert.Contains(" xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\"", xml);
             Assert.Contains("<cbc:IssueDate>2026-03-02</cbc:IssueDate>", xml);
             Assert.Contains("<cbc:IssueTime>10:20:30</cbc:IssueTime>", xml);
-            JALRINIA.Invoice tekrar = UBLFaturaCreate.FaturaFromXml(xml);
+            inv.Invoice tekrar = UBLFaturaCreate.FaturaFromXml(xml);
             Assert.Equal("Alıcı Ltd. Şti.", tekrar.AccountingCustomerParty.Party.PartyName.Name.PrimitiveValue);
             Assert.Equal(120.00m, tekrar.LegalMonetaryTotal.PayableAmount.PrimitiveValue);
         }
@@ -233,7 +233,7 @@ namespace EDonusum.Tests
                 UBL21_Xml.UBLXMLSonuc sonuc = ubl.UBLXmlOlustur_12("DMO2026000000009", "TICARIFATURA", false, "urn:mail:defaultpk@alici.example", xslt, "dizayn");
 
                 Assert.True(sonuc.IsGecerli, sonuc.HataAciklamasi + Environment.NewLine + Genel.DataRowHatasi);
-                JALRINIA.Invoice okunan = UBLFaturaCreate.FaturaFromXml(sonuc.UBLXmlString);
+                inv.Invoice okunan = UBLFaturaCreate.FaturaFromXml(sonuc.UBLXmlString);
                 Assert.Equal("DMO2026000000009", okunan.ID.PrimitiveValue);
                 Assert.Equal(sonuc.UUID, okunan.UUID.PrimitiveValue);
                 Assert.Equal("TEVKIFAT", okunan.InvoiceTypeCode.PrimitiveValue);

@@ -1,4 +1,4 @@
-namespace JALRINIA
+namespace inv
 {
     using LiquidTechnologies.Runtime.Net35;
 

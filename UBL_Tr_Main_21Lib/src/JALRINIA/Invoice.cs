@@ -1,6 +1,6 @@
 using UBL_Tr_Main_21Lib;
 
-namespace JALRINIA
+namespace inv
 {
     /// <summary>
     /// Root of a UBL 2.1 invoice. Mandatory parts always exist from construction on, and their

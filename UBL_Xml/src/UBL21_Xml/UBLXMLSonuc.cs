@@ -18,7 +18,7 @@ namespace UBL21_Xml
         public string HataAciklamasi { get; set; }
         public string Signature_Uri { get; set; }
         public string UUID { get; set; }
-        public JALRINIA.Invoice FaturaInvoice { get; set; }
+        public inv.Invoice FaturaInvoice { get; set; }
         public string EArsivGonderimTuru { get; set; }
         public string InvoiceId { get; set; }
 

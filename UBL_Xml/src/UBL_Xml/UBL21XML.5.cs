@@ -15,7 +15,7 @@ namespace UBL_Xml
 
         /// <summary>
         /// Builds the outgoing UBL-TR 2.1 invoice of the ERP invoice this object was made for:
-        /// loads its rows (DataRowlari_Olustur_UBL_12), fills a JALRINIA.Invoice from them
+        /// loads its rows (DataRowlari_Olustur_UBL_12), fills a inv.Invoice from them
         /// (header, supplier and customer parties, lines with taxes, withholdings and discounts,
         /// despatch, order and return references, notes with the amount in words, the e-Arşiv
         /// and attachment rows, the design XSLT as an embedded document) and serialises it.
@@ -66,7 +66,7 @@ namespace UBL_Xml
                 if (string.IsNullOrEmpty(faturaNo))
                     faturaNo = Alan(fatura, "GIBEVRAKNO").Length == 16 ? Alan(fatura, "GIBEVRAKNO") : Alan(fatura, "EVRAKNO");
 
-                var invoice = new JALRINIA.Invoice();
+                var invoice = new inv.Invoice();
                 invoice.UBLVersionID.PrimitiveValue = "2.1";
                 invoice.CustomizationID.PrimitiveValue = "TR1.2";
                 invoice.ProfileID.PrimitiveValue = profil;

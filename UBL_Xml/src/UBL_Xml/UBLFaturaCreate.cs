@@ -6,7 +6,7 @@ namespace UBL_Xml
 {
 public static class UBLFaturaCreate
 {
-		public static string InvoiceToXmlString(JALRINIA.Invoice fatura)
+		public static string InvoiceToXmlString(inv.Invoice fatura)
 		{
 			LiquidTechnologies.Runtime.Net35.XmlSerializationContext xmlContext = Genel.Invoice_Context();
 			xmlContext.IgnoreUnknownAttributes = true;
@@ -235,7 +235,7 @@ public static class UBLFaturaCreate
 			return returnString;
 		}
 
-		public static JALRINIA.Invoice FaturaFromXml(string invoiceXML)
+		public static inv.Invoice FaturaFromXml(string invoiceXML)
 		{
 			Genel.UblOkumaHatasi = string.Empty;
 			LiquidTechnologies.Runtime.Net35.XmlSerializationContext xmlContext = LiquidTechnologies.Runtime.Net35.XmlSerializationContext.Default;
@@ -270,7 +270,7 @@ public static class UBLFaturaCreate
 
 			bool isUblXsltUse = true;
 
-			JALRINIA.Invoice fatura1 = new JALRINIA.Invoice();
+			inv.Invoice fatura1 = new inv.Invoice();
 			bool dserilizeOk = false;
 
 			try
@@ -321,7 +321,7 @@ public static class UBLFaturaCreate
 							try
 							{
 								returnString = UBLExtension_Temizle(returnString);
-								fatura1 = new JALRINIA.Invoice();
+								fatura1 = new inv.Invoice();
 								fatura1.FromXml(returnString);
 							}
 							catch (Exception)
@@ -333,7 +333,7 @@ public static class UBLFaturaCreate
 						if (fatura1 == null)
 						{
 							Genel.UblOkumaHatasi += "Fatura Xml bilgisinden okuma hatası : " + Environment.NewLine + exr.AllMessages();
-							fatura1 = new JALRINIA.Invoice();
+							fatura1 = new inv.Invoice();
 							
 							try
 							{
@@ -358,9 +358,9 @@ public static class UBLFaturaCreate
 				return fatura1;			
 		}
 
-		public static JALRINIA.Invoice XmlNodeFaturaOlustur(string invoiceXML)
+		public static inv.Invoice XmlNodeFaturaOlustur(string invoiceXML)
 		{
-			JALRINIA.Invoice fatura = new JALRINIA.Invoice();
+			inv.Invoice fatura = new inv.Invoice();
 			try
 			{
 				System.Xml.XmlDocument xDoc = new System.Xml.XmlDocument();
@@ -1342,7 +1342,7 @@ public static class UBLFaturaCreate
 			return pID;
 		}
 
-		public static string SaticiAdiGetir(JALRINIA.Invoice gf)
+		public static string SaticiAdiGetir(inv.Invoice gf)
 		{
 			string adi = string.Empty;
 			if (gf.AccountingSupplierParty.Party != null && gf.AccountingSupplierParty.Party.PartyName != null && gf.AccountingSupplierParty.Party.PartyName.Name != null)
@@ -1351,7 +1351,7 @@ public static class UBLFaturaCreate
 			return adi;
 		}
 
-		public static string SaticiVergiNoGetir(JALRINIA.Invoice gf)
+		public static string SaticiVergiNoGetir(inv.Invoice gf)
 		{
 			string sVergiNo = string.Empty;
 			try

@@ -24,7 +24,7 @@ namespace UBL_Xml
         public string altHataMesaji { get; set; }
         public int altHataKodu { get; set; }
         public string GonderilecekYanitId { get; set; }
-        public JALRINIA.Invoice Fatura { get; set; }
+        public inv.Invoice Fatura { get; set; }
         /// <summary>
         /// All database access goes through the ZrvUbl_Xml instance built here, which owns the
         /// connections and the company rows read later.
@@ -65,7 +65,7 @@ namespace UBL_Xml
                 if (faturaXsltRow != null)
                 {
                     string xmlOku = faturaXsltRow["XSLT"].ToString();
-                    Fatura = new JALRINIA.Invoice();
+                    Fatura = new inv.Invoice();
                     Fatura = UBLFaturaCreate.FaturaFromXml(xmlOku);
                 }
             }

@@ -46,7 +46,7 @@ namespace EDonusum.Tests
         [Fact]
         public void ApplicationResponse_kabul_read_and_written_again_is_unchanged()
         {
-            var response = new AK.ApplicationResponse();
+            var response = new apr.ApplicationResponse();
             string xml = Response("");
 
             Assert.Equal(Shape(xml), Shape(RoundTrip(response, xml)));

@@ -1,4 +1,4 @@
-namespace AK
+namespace apr
 {
 	using System;
 
@@ -17,7 +17,7 @@ namespace AK
 	/// Basic DOM sample code for creating an XML instance of this class.
 	/// 
 	/// 
-	/// <code> AK.ApplicationResponse root = new AK.ApplicationResponse();
+	/// <code> apr.ApplicationResponse root = new apr.ApplicationResponse();
 	/// doc.RootNode = root;
 	/// </code>
 	/// </para>

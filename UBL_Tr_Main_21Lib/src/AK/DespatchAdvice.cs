@@ -1,11 +1,11 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-namespace AK {
+namespace apr {
 	public class ClassFactory: ClassFactoryBase {
 	public ClassFactory() {
 		} // constructor
 	} // class ClassFactory
-} // namespace AK
+} // namespace apr
 
 namespace AL {
 
@@ -438,10 +438,10 @@ namespace AL {
    }//class DespatchAdvice
 } // namespace AL
 
-namespace AK {
+namespace apr {
 
 	public class Enumerations {
 
 	} // class Enumerations
 
-} // namespace AK
+} // namespace apr

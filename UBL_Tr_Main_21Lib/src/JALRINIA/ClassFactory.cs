@@ -9,7 +9,7 @@ namespace inv
     /// <example>
     /// <para>
     /// <code>AJ.ClassFactory cf = new AJ.ClassFactory();
-    /// AK.ApplicationResponse xmlObj = new AK.ApplicationResponse();
+    /// apr.ApplicationResponse xmlObj = new apr.ApplicationResponse();
     /// </code>
     /// </para>
     /// </example>

@@ -295,7 +295,7 @@ namespace UBL_Tr_Main_21Lib
 			else if (elementName == "ApplicableTransportMeans" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cac.ApplicableTransportMeans(); }
 			else if (elementName == "ApplicationResponse" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2")
-            { loXmlObject = new UBL_Tr_Main_21Lib.AK.ApplicationResponse(); }
+            { loXmlObject = new UBL_Tr_Main_21Lib.apr.ApplicationResponse(); }
 			else if (elementName == "ApplicationStatusCode" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cbc.ApplicationStatusCode(); }
 			else if (elementName == "ApplicationStatusCodeType" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")

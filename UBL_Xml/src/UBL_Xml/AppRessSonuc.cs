@@ -6,6 +6,6 @@ namespace UBL_Xml
     /// </summary>
     public class AppRessSonuc : UBL21_Xml.UBLXMLSonuc
     {
-        public AK.ApplicationResponse AppResponce { get; set; }
+        public apr.ApplicationResponse AppResponce { get; set; }
     }
 }

@@ -117,7 +117,7 @@ namespace UBL_Xml
                 solnolixUBLXML.altHataKodu = 400;
                 // ProfileID takes the scenario passed in by the caller, and UBLVersionID and
                 // CustomizationID are fixed.
-                AK.ApplicationResponse UBLAppRess = new AK.ApplicationResponse
+                apr.ApplicationResponse UBLAppRess = new apr.ApplicationResponse
                 {
                     UBLVersionID = new cbc.UBLVersionID { PrimitiveValue = "2.1" },
                     CustomizationID = new cbc.CustomizationID { PrimitiveValue = "TR1.2" },

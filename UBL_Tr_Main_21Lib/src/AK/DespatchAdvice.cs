@@ -7,7 +7,7 @@ namespace apr {
 	} // class ClassFactory
 } // namespace apr
 
-namespace AL {
+namespace desp {
 
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.unknown,"DespatchAdvice","urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2")]
    public class DespatchAdvice : UBL_Tr_Main_21Lib.XmlCommonBase {
@@ -436,7 +436,7 @@ namespace AL {
          protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.DespatchLine> m_DespatchLine;
       #endregion //Member Fields
    }//class DespatchAdvice
-} // namespace AL
+} // namespace desp
 
 namespace apr {
 

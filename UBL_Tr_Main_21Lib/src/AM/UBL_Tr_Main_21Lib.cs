@@ -726,7 +726,7 @@ namespace AM {
 	}//End ReceiptAdvice class
 
 }//End of namespace
-namespace AL {
+namespace desp {
 
     /// <summary>
 	/// ClassFactory contains methods which create instances of classes from their types or names.
@@ -743,7 +743,7 @@ namespace AL {
 
 	}
 }
-namespace AL {
+namespace desp {
 
 	/// <summary>
 	/// A class for managing enumerations and enumeration any type conversions

@@ -1277,7 +1277,7 @@ namespace UBL_Tr_Main_21Lib
 			else if (elementName == "DespatchAddress" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cac.DespatchAddress(); }
 			else if (elementName == "DespatchAdvice" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2")
-            { loXmlObject = new UBL_Tr_Main_21Lib.AL.DespatchAdvice(); }
+            { loXmlObject = new UBL_Tr_Main_21Lib.desp.DespatchAdvice(); }
 			else if (elementName == "DespatchAdviceTypeCode" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cbc.DespatchAdviceTypeCode(); }
 			else if (elementName == "DespatchAdviceTypeCodeType" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")

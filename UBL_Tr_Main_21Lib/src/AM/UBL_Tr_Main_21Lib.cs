@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 #pragma warning disable CS0108 // '' hides inherited member 'xxx'. Use the new keyword if hiding was intended.
-namespace AM {
+namespace recp {
     /// <summary>
 	/// ClassFactory contains methods which create instances of classes from their types or names.
 	/// </summary>
@@ -17,7 +17,7 @@ namespace AM {
 
 	}
 }
-namespace AM {
+namespace recp {
 
 	/// <summary>
 	/// A class for managing enumerations and enumeration any type conversions
@@ -42,7 +42,7 @@ namespace AM {
 #pragma warning restore CS0162
 #pragma warning restore CS0169
 #pragma warning restore CS0219
-namespace AM {
+namespace recp {
 
 	/// <summary>
 	/// A class representing the ReceiptAdvice element
@@ -751,7 +751,7 @@ namespace desp {
 	public  class Enumerations{
 
 		/// <summary>
-		/// Contains no members in this namespace, like the matching class in AM.
+		/// Contains no members in this namespace, like the matching class in recp.
 		/// </summary>
 		public Enumerations()
 		{

@@ -1,4 +1,4 @@
-namespace AD
+namespace sig
 {
   using System;
 

@@ -4,7 +4,7 @@ using UBL_Tr_Main_21Lib;
 using udt;
 using ccts_cct;
 using AC;
-using AD;
+using sig;
 namespace cbc
 {
 	/// <summary>

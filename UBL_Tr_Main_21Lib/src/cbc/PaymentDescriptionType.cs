@@ -5,7 +5,7 @@ using ext;
 using udt;
 using ccts_cct;
 using AC;
-using AD;
+using sig;
 using AE;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;

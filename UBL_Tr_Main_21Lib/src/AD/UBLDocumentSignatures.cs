@@ -38,7 +38,7 @@ namespace sig
     {
       // Clears the static registration flag that all instances share.
       UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
-      this.m_SignatureInformation = new UBL_Tr_Main_21Lib.XmlObjectCollection<AE.SignatureInformation>("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2", 1, -1, false);
+      this.m_SignatureInformation = new UBL_Tr_Main_21Lib.XmlObjectCollection<sac.SignatureInformation>("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2", 1, -1, false);
 
     }
 
@@ -49,9 +49,9 @@ namespace sig
     public override object Clone() 
     {
       UBLDocumentSignatures b = new UBLDocumentSignatures(this._elementName);
-      foreach (AE.SignatureInformation d in this.m_SignatureInformation) 
+      foreach (sac.SignatureInformation d in this.m_SignatureInformation) 
       {
-        b.m_SignatureInformation.Add((AE.SignatureInformation)((AE.SignatureInformation)d).Clone());
+        b.m_SignatureInformation.Add((sac.SignatureInformation)((sac.SignatureInformation)d).Clone());
       }
       return b;
     }
@@ -68,7 +68,7 @@ namespace sig
     //Get the value of element SignatureInformation
     //</summary>
     [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsCol("SignatureInformation", "urn:oasis:names:specification:ubl:schema:xsd:SignatureAggregateComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType)]
-    public UBL_Tr_Main_21Lib.XmlObjectCollection<AE.SignatureInformation> SignatureInformation 
+    public UBL_Tr_Main_21Lib.XmlObjectCollection<sac.SignatureInformation> SignatureInformation 
     {
       get 
       {
@@ -91,6 +91,6 @@ namespace sig
     {
       return this;
     }
-    protected UBL_Tr_Main_21Lib.XmlObjectCollection<AE.SignatureInformation> m_SignatureInformation;
+    protected UBL_Tr_Main_21Lib.XmlObjectCollection<sac.SignatureInformation> m_SignatureInformation;
   }
 }

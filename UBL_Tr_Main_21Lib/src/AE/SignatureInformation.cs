@@ -1,4 +1,4 @@
-namespace AE
+namespace sac
 {
   using System;
 

@@ -6,7 +6,7 @@ using udt;
 using ccts_cct;
 using AC;
 using sig;
-using AE;
+using sac;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 

@@ -3,7 +3,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
-using AE;
+using sac;
 using ds;
 using Xades;
 using ccts_cct;

@@ -55,7 +55,7 @@ namespace sac
       }
       if (this.m_ReferencedSignatureID != null) 
       {
-        b.m_ReferencedSignatureID = (AF.ReferencedSignatureID)((AF.ReferencedSignatureID)this.m_ReferencedSignatureID).Clone();
+        b.m_ReferencedSignatureID = (sbc.ReferencedSignatureID)((sbc.ReferencedSignatureID)this.m_ReferencedSignatureID).Clone();
       }
       else 
       {
@@ -106,8 +106,8 @@ namespace sac
     //<summary>
     //Get/Set the value of element ReferencedSignatureID
     //</summary>
-    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("ReferencedSignatureID", "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(AF.ReferencedSignatureID))]
-    public AF.ReferencedSignatureID ReferencedSignatureID 
+    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("ReferencedSignatureID", "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(sbc.ReferencedSignatureID))]
+    public sbc.ReferencedSignatureID ReferencedSignatureID 
     {
       get 
       {
@@ -162,7 +162,7 @@ namespace sac
       return this;
     }
     protected cbc.ID m_ID;
-    protected AF.ReferencedSignatureID m_ReferencedSignatureID;
+    protected sbc.ReferencedSignatureID m_ReferencedSignatureID;
     protected ds.Signature m_Signature;
   }
 }

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 
 
-namespace AF
+namespace sbc
 {
     /// <summary>
     /// Holds no members of its own; all of its behaviour comes from ClassFactoryBase.

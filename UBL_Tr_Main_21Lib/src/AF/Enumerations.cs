@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 
 
-namespace AF
+namespace sbc
 {
     /// <summary>
     /// Holds no values; only the default constructor is declared here.

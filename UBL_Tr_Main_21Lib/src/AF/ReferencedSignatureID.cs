@@ -1,4 +1,4 @@
-namespace AF
+namespace sbc
 {
   using System;
 

@@ -1166,16 +1166,16 @@ namespace udt
         returnValue = new udt.ext.ExtensionVersionIDType();
       }
 
-      // Signature basic components map to AA.AF. ReferencedSignatureID is accepted only under the
+      // Signature basic components map to AA.sbc. ReferencedSignatureID is accepted only under the
       // signature namespace, never under the cbc one.
       if (returnValue == null && strElementType == "ReferencedSignatureID" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2")
       {
-        returnValue = new udt.AF.ReferencedSignatureID();
+        returnValue = new udt.sbc.ReferencedSignatureID();
       }
 
       if (returnValue == null && strElementType == "ReferencedSignatureIDType" && GetElementTypeNamespaceUri(xmlParent) == "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2")
       {
-        returnValue = new udt.AF.ReferencedSignatureIDType();
+        returnValue = new udt.sbc.ReferencedSignatureIDType();
       }
       // Null here means no known type matched. It is never replaced by a default object, unlike
       // the untyped case above.

@@ -3,7 +3,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace AI
+namespace xades141
 {
    //********************************************************************
    /// <summary>
@@ -63,7 +63,7 @@ namespace AI
       /// </summary>
       public override object Clone()
       {
-         AI.ArchiveTimeStampV2 cx = new AI.ArchiveTimeStampV2(_elementName);
+         xades141.ArchiveTimeStampV2 cx = new xades141.ArchiveTimeStampV2(_elementName);
          cx.m_Id = m_Id;
          cx.m_IsValidId = m_IsValidId;
          cx.m_GenericTimeStampType_Type_Choice = null;

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace AI
+namespace xades141
 {
    //*********************************************************************************
    public class Enumerations

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace AI
+namespace xades141
 {
    //********************************************************************
    /// <summary>
@@ -58,7 +58,7 @@ namespace AI
       /// </summary>
       public override object Clone()
       {
-         AI.TimeStampValidationData cx = new AI.TimeStampValidationData(_elementName);
+         xades141.TimeStampValidationData cx = new xades141.TimeStampValidationData(_elementName);
          cx.m_Id = m_Id;
          cx.m_IsValidId = m_IsValidId;
          cx.m_UR = m_UR;

@@ -80,10 +80,10 @@ namespace Xades
             xmlObjectBase = new Xades.ArchiveTimeStamp();
          } 
          // ArchiveTimeStampV2 is the only case matched in the 1.4.1 namespace, and it creates a
-         // type from the AI namespace; all the other cases use 1.3.2.
+         // type from the xades141 namespace; all the other cases use 1.3.2.
          if (xmlObjectBase == null && elementName == "ArchiveTimeStampV2" && ClassFactoryBase.GetElementTypeNamespaceUri(xmlParent) == "http://uri.etsi.org/01903/v1.4.1#")
          {
-            xmlObjectBase = new AI.ArchiveTimeStampV2();
+            xmlObjectBase = new xades141.ArchiveTimeStampV2();
          }
          // Still null when no name and namespace pair matched.
          return xmlObjectBase;

@@ -311,7 +311,7 @@ namespace UBL_Tr_Main_21Lib
 			else if (elementName == "ArchiveTimeStamp" && elementNamespaceUri == "http://uri.etsi.org/01903/v1.3.2#")
             { loXmlObject = new UBL_Tr_Main_21Lib.AH.ArchiveTimeStamp(); }
 			else if (elementName == "ArchiveTimeStampV2" && elementNamespaceUri == "http://uri.etsi.org/01903/v1.4.1#")
-            { loXmlObject = new UBL_Tr_Main_21Lib.AI.ArchiveTimeStampV2(); }
+            { loXmlObject = new UBL_Tr_Main_21Lib.xades141.ArchiveTimeStampV2(); }
 			else if (elementName == "AtLocation" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cac.AtLocation(); }
 			else if (elementName == "AttachedTransportEquipment" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")

@@ -1,4 +1,4 @@
-namespace AE
+namespace sac
 {
   using System;
 
@@ -55,7 +55,7 @@ namespace AE
       }
       if (this.m_ReferencedSignatureID != null) 
       {
-        b.m_ReferencedSignatureID = (AF.ReferencedSignatureID)((AF.ReferencedSignatureID)this.m_ReferencedSignatureID).Clone();
+        b.m_ReferencedSignatureID = (sbc.ReferencedSignatureID)((sbc.ReferencedSignatureID)this.m_ReferencedSignatureID).Clone();
       }
       else 
       {
@@ -63,7 +63,7 @@ namespace AE
       }
       if (this.m_Signature != null) 
       {
-        b.m_Signature = (SELVARIA.Signature)((SELVARIA.Signature)this.m_Signature).Clone();
+        b.m_Signature = (ds.Signature)((ds.Signature)this.m_Signature).Clone();
       }
       else 
       {
@@ -106,8 +106,8 @@ namespace AE
     //<summary>
     //Get/Set the value of element ReferencedSignatureID
     //</summary>
-    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("ReferencedSignatureID", "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(AF.ReferencedSignatureID))]
-    public AF.ReferencedSignatureID ReferencedSignatureID 
+    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("ReferencedSignatureID", "urn:oasis:names:specification:ubl:schema:xsd:SignatureBasicComponents-2", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(sbc.ReferencedSignatureID))]
+    public sbc.ReferencedSignatureID ReferencedSignatureID 
     {
       get 
       {
@@ -128,8 +128,8 @@ namespace AE
     //<summary>
     //Get/Set the value of element Signature
     //</summary>
-    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("Signature", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(SELVARIA.Signature))]
-    public SELVARIA.Signature Signature 
+    [LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("Signature", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.ClassType, typeof(ds.Signature))]
+    public ds.Signature Signature 
     {
       get 
       {
@@ -162,7 +162,7 @@ namespace AE
       return this;
     }
     protected cbc.ID m_ID;
-    protected AF.ReferencedSignatureID m_ReferencedSignatureID;
-    protected SELVARIA.Signature m_Signature;
+    protected sbc.ReferencedSignatureID m_ReferencedSignatureID;
+    protected ds.Signature m_Signature;
   }
 }

@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
-namespace AK {
+namespace apr {
 	public class ClassFactory: ClassFactoryBase {
 	public ClassFactory() {
 		} // constructor
 	} // class ClassFactory
-} // namespace AK
+} // namespace apr
 
-namespace AL {
+namespace desp {
 
    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.unknown,"DespatchAdvice","urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2")]
    public class DespatchAdvice : UBL_Tr_Main_21Lib.XmlCommonBase {
@@ -436,12 +436,12 @@ namespace AL {
          protected UBL_Tr_Main_21Lib.XmlObjectCollection<cac.DespatchLine> m_DespatchLine;
       #endregion //Member Fields
    }//class DespatchAdvice
-} // namespace AL
+} // namespace desp
 
-namespace AK {
+namespace apr {
 
 	public class Enumerations {
 
 	} // class Enumerations
 
-} // namespace AK
+} // namespace apr

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Time stamp element whose Id attribute is optional and tracked by a validity flag.
@@ -82,7 +82,7 @@ namespace DORTENOR
     }
 
     protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice", "", XmlObjectBase.XmlElementType.Group, typeof(DORTENOR.GenericTimeStampType_Type_Choice))]
+    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice", "", XmlObjectBase.XmlElementType.Group, typeof(Xades.GenericTimeStampType_Type_Choice))]
     public GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
     {
       get
@@ -104,9 +104,9 @@ namespace DORTENOR
       }
     }
 
-    protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
-    [ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.Element, typeof(SELVARIA.CanonicalizationMethod))]
-    public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+    protected ds.CanonicalizationMethod m_CanonicalizationMethod;
+    [ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", XmlObjectBase.XmlElementType.Element, typeof(ds.CanonicalizationMethod))]
+    public ds.CanonicalizationMethod CanonicalizationMethod
     {
       get
       {
@@ -162,7 +162,7 @@ namespace DORTENOR
       tmp.m_CanonicalizationMethod = null;
       if (m_CanonicalizationMethod != null)
       {
-        tmp.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+        tmp.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
       }
       foreach (GenericTimeStampType_Type_ChoiceA item in m_GenericTimeStampType_Type_ChoiceA)
       {

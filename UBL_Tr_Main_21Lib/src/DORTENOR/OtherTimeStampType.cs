@@ -1,10 +1,10 @@
 using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using DORTENOR;
-using SELVARIA;
+using Xades;
+using ds;
 
-namespace DORTENOR
+namespace Xades
 {
 	[LiquidTechnologies.Runtime.Net35.XmlObjectInfo(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Unset, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, "OtherTimeStampType", "http://uri.etsi.org/01903/v1.3.2#", false, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Unset,  null, false)]
 	public partial class OtherTimeStampType : UBL_Tr_Main_21Lib.XmlCommonBase, IGenericTimeStampType
@@ -18,7 +18,7 @@ namespace DORTENOR
 		//Child Element Properties
 		//
 		protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-		protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+		protected ds.CanonicalizationMethod m_CanonicalizationMethod;
 		protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
 
 		//
@@ -80,7 +80,7 @@ namespace DORTENOR
 			clone.m_CanonicalizationMethod = null;
 			if (m_CanonicalizationMethod != null)
 			{
-				clone.m_CanonicalizationMethod = (SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
+				clone.m_CanonicalizationMethod = (ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone();
 			}
 			//
 			//For Repeating Child Elements
@@ -171,8 +171,8 @@ namespace DORTENOR
 		/// This element is read and written in the XML-DSig namespace, and its setter does not
 		/// rename the assigned object.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, typeof(SELVARIA.CanonicalizationMethod))]
-		public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+		[LiquidTechnologies.Runtime.Net35.ElementInfoSeqClsOpt("CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#", LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Unset, typeof(ds.CanonicalizationMethod))]
+		public ds.CanonicalizationMethod CanonicalizationMethod
 		{
 			get
 			{

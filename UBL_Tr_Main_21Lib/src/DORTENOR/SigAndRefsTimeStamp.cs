@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 #pragma warning disable 1591 // warning CS1591: Missing XML Comment for publicly visible 
 #pragma warning disable 219  // warning CS0219: The variable assigned but its value never used
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Binds the SigAndRefsTimeStamp element in the XAdES namespace as a sequence: an optional
@@ -16,7 +16,7 @@ namespace DORTENOR
     protected bool m_IsValidId;
     protected String m_Id;
     protected GenericTimeStampType_Type_Choice m_GenericTimeStampType_Type_Choice;
-    protected SELVARIA.CanonicalizationMethod m_CanonicalizationMethod;
+    protected ds.CanonicalizationMethod m_CanonicalizationMethod;
     protected UBL_Tr_Main_21Lib.XmlObjectCollection<GenericTimeStampType_Type_ChoiceA> m_GenericTimeStampType_Type_ChoiceA;
 
     public SigAndRefsTimeStamp () : base()
@@ -59,13 +59,13 @@ namespace DORTENOR
       objectToBeCloned.m_CanonicalizationMethod = null;
       if (null != m_CanonicalizationMethod)
       {
-        objectToBeCloned.m_CanonicalizationMethod = ((SELVARIA.CanonicalizationMethod)m_CanonicalizationMethod.Clone());
+        objectToBeCloned.m_CanonicalizationMethod = ((ds.CanonicalizationMethod)m_CanonicalizationMethod.Clone());
       }
       // Each collection item is cloned one by one, so the copy shares no child objects with the
       // source.
       foreach (GenericTimeStampType_Type_ChoiceA generictimestamptypeTypechoicea in m_GenericTimeStampType_Type_ChoiceA)
       {
-        objectToBeCloned.m_GenericTimeStampType_Type_ChoiceA.Add((DORTENOR.GenericTimeStampType_Type_ChoiceA)(generictimestamptypeTypechoicea.Clone()));
+        objectToBeCloned.m_GenericTimeStampType_Type_ChoiceA.Add((Xades.GenericTimeStampType_Type_ChoiceA)(generictimestamptypeTypechoicea.Clone()));
       }
       return objectToBeCloned;
     }
@@ -119,8 +119,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice","",XmlObjectBase.XmlElementType.PseudoElement,typeof(global::DORTENOR.GenericTimeStampType_Type_Choice))]
-    public global::DORTENOR.GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
+    [ElementInfoSeqClsOpt("GenericTimeStampType_Type_Choice","",XmlObjectBase.XmlElementType.PseudoElement,typeof(global::Xades.GenericTimeStampType_Type_Choice))]
+    public global::Xades.GenericTimeStampType_Type_Choice GenericTimeStampType_Type_Choice
     {
       get
       {
@@ -137,8 +137,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsOpt("CanonicalizationMethod","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(SELVARIA.CanonicalizationMethod))]
-    public SELVARIA.CanonicalizationMethod CanonicalizationMethod
+    [ElementInfoSeqClsOpt("CanonicalizationMethod","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(ds.CanonicalizationMethod))]
+    public ds.CanonicalizationMethod CanonicalizationMethod
     {
       get
       {

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net35;
 #pragma warning disable 1591 // warning CS1591: Missing XML Comment for publicly visible 
 #pragma warning disable 219  // warning CS0219: The variable assigned but its value never used
 
-namespace DORTENOR
+namespace Xades
 {
   /// <summary>
   /// Sequence of SigPolicyId, optional Transforms, SigPolicyHash and optional SigPolicyQualifiers,
@@ -14,7 +14,7 @@ namespace DORTENOR
   public class SignaturePolicyIdType : UBL_Tr_Main_21Lib.XmlCommonBase
   {
     protected ObjectIdentifierType m_SigPolicyId;
-    protected SELVARIA.Transforms m_Transforms;
+    protected ds.Transforms m_Transforms;
     protected DigestAlgAndValueType m_SigPolicyHash;
     protected SigPolicyQualifiersListType m_SigPolicyQualifiers;
 
@@ -47,22 +47,22 @@ namespace DORTENOR
       objectToBeCloned.m_SigPolicyId = null;
       if (null != m_SigPolicyId)
       {
-        objectToBeCloned.m_SigPolicyId = ((DORTENOR.ObjectIdentifierType)m_SigPolicyId.Clone());
+        objectToBeCloned.m_SigPolicyId = ((Xades.ObjectIdentifierType)m_SigPolicyId.Clone());
       }
       objectToBeCloned.m_Transforms = null;
       if (null != m_Transforms)
       {
-        objectToBeCloned.m_Transforms = ((SELVARIA.Transforms)m_Transforms.Clone());
+        objectToBeCloned.m_Transforms = ((ds.Transforms)m_Transforms.Clone());
       }
       objectToBeCloned.m_SigPolicyHash = null;
       if (null != m_SigPolicyHash)
       {
-        objectToBeCloned.m_SigPolicyHash = ((DORTENOR.DigestAlgAndValueType)m_SigPolicyHash.Clone());
+        objectToBeCloned.m_SigPolicyHash = ((Xades.DigestAlgAndValueType)m_SigPolicyHash.Clone());
       }
       objectToBeCloned.m_SigPolicyQualifiers = null;
       if (null != m_SigPolicyQualifiers)
       {
-        objectToBeCloned.m_SigPolicyQualifiers = ((DORTENOR.SigPolicyQualifiersListType)m_SigPolicyQualifiers.Clone());
+        objectToBeCloned.m_SigPolicyQualifiers = ((Xades.SigPolicyQualifiersListType)m_SigPolicyQualifiers.Clone());
       }
       return objectToBeCloned;
     }
@@ -75,8 +75,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsMnd("SigPolicyId","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::DORTENOR.ObjectIdentifierType),true)]
-    public global::DORTENOR.ObjectIdentifierType SigPolicyId
+    [ElementInfoSeqClsMnd("SigPolicyId","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::Xades.ObjectIdentifierType),true)]
+    public global::Xades.ObjectIdentifierType SigPolicyId
     {
       get
       {
@@ -97,8 +97,8 @@ namespace DORTENOR
     /// <summary>
     /// Transforms sits in the XML-DSig namespace, not the XAdES one used by its siblings.
     /// </summary>
-    [ElementInfoSeqClsOpt("Transforms","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(global::SELVARIA.Transforms))]
-    public global::SELVARIA.Transforms Transforms
+    [ElementInfoSeqClsOpt("Transforms","http://www.w3.org/2000/09/xmldsig#",XmlObjectBase.XmlElementType.Element,typeof(global::ds.Transforms))]
+    public global::ds.Transforms Transforms
     {
       get
       {
@@ -115,8 +115,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsMnd("SigPolicyHash","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::DORTENOR.DigestAlgAndValueType),true)]
-    public global::DORTENOR.DigestAlgAndValueType SigPolicyHash
+    [ElementInfoSeqClsMnd("SigPolicyHash","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::Xades.DigestAlgAndValueType),true)]
+    public global::Xades.DigestAlgAndValueType SigPolicyHash
     {
       get
       {
@@ -135,8 +135,8 @@ namespace DORTENOR
       }
     }
 
-    [ElementInfoSeqClsOpt("SigPolicyQualifiers","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::DORTENOR.SigPolicyQualifiersListType))]
-    public global::DORTENOR.SigPolicyQualifiersListType SigPolicyQualifiers
+    [ElementInfoSeqClsOpt("SigPolicyQualifiers","http://uri.etsi.org/01903/v1.3.2#",XmlObjectBase.XmlElementType.Element,typeof(global::Xades.SigPolicyQualifiersListType))]
+    public global::Xades.SigPolicyQualifiersListType SigPolicyQualifiers
     {
       get
       {

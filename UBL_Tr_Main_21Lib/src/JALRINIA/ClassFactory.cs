@@ -1,4 +1,4 @@
-namespace JALRINIA
+namespace inv
 {
     using LiquidTechnologies.Runtime.Net35;
 
@@ -9,7 +9,7 @@ namespace JALRINIA
     /// <example>
     /// <para>
     /// <code>AJ.ClassFactory cf = new AJ.ClassFactory();
-    /// AK.ApplicationResponse xmlObj = new AK.ApplicationResponse();
+    /// apr.ApplicationResponse xmlObj = new apr.ApplicationResponse();
     /// </code>
     /// </para>
     /// </example>

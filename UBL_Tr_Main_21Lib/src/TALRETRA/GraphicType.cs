@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
 	/// <summary>
 	/// 	<para>A class to represent the UBL XML element GraphicType</para>
@@ -11,7 +11,7 @@ namespace TALRETRA
 	///		<para>Warning: this code is generated, do not modify.</para>
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SIMPLE_CONTENT, XmlObjectBase.XmlElementType.TYPE, "GraphicType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.CT_NONE, null, false)]
-	public class GraphicType : XmlCommonBase, IXSANO.IBinaryObjectType
+	public class GraphicType : XmlCommonBase, ccts_cct.IBinaryObjectType
 	{
 
 		#region Private fields

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
 	/// <summary>
 	/// 	<para>A class to represent the UBL XML element IdentifierType</para>
@@ -10,7 +10,7 @@ namespace TALRETRA
 	///		<para>Warning: this code is generated, do not modify.</para>
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SIMPLE_CONTENT, XmlObjectBase.XmlElementType.TYPE, "IdentifierType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.CT_NORMALIZED_STRING, null, false)]
-	public class IdentifierType : XmlCommonBase, IIdentifierType, IXSANO.IIdentifierType
+	public class IdentifierType : XmlCommonBase, IIdentifierType, ccts_cct.IIdentifierType
 	{
 
 		#region Private fields

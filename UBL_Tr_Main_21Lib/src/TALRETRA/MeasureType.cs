@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
 	/// <summary>
 	/// 	<para>A class to represent the UBL XML element MeasureType</para>
@@ -10,7 +10,7 @@ namespace TALRETRA
 	///		<para>Warning: this code is generated, do not modify.</para>
 	/// </remarks>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SIMPLE_CONTENT, XmlObjectBase.XmlElementType.TYPE, "MeasureType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.CT_DECIMAL, null, false)]
-	public class MeasureType : XmlCommonBase, IMeasureType, IXSANO.IMeasureType
+	public class MeasureType : XmlCommonBase, IMeasureType, ccts_cct.IMeasureType
 	{
 
 		#region Private fields

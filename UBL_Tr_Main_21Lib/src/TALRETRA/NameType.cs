@@ -2,13 +2,13 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// Maps this class to the schema type "NameType"; its text content is converted as a string.
     /// </summary>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NameType", "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2", true, true, Conversions.ConversionType.type_string, null, false)]
-    public class NameType : XmlCommonBase, INameType,global::IXSANO.ITextType
+    public class NameType : XmlCommonBase, INameType,global::ccts_cct.ITextType
     {
         #region    constructor/destructor
 

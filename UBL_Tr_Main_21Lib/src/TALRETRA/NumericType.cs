@@ -2,13 +2,13 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// A decimal value with an optional format attribute. Unlike the other types in this set, it
     /// has no XmlObjectInfoAttribute.
     /// </summary>
-    public class NumericType : XmlCommonBase, INumericType,global::IXSANO.INumericType
+    public class NumericType : XmlCommonBase, INumericType,global::ccts_cct.INumericType
     {
         #region    constructor/destructor
 

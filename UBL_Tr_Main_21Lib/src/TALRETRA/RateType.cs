@@ -2,13 +2,13 @@ using System;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// A decimal rate with an optional format attribute. Like NumericType, it has no
     /// XmlObjectInfoAttribute.
     /// </summary>
-    public class RateType : XmlCommonBase, IRateType,global::IXSANO.INumericType
+    public class RateType : XmlCommonBase, IRateType,global::ccts_cct.INumericType
     {
         #region    constructor/destructor
 

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 
 
-namespace TALRETRA
+namespace udt
 {
     /// <summary>
     /// Date value wrapper; the value is an XmlDateTime rather than DateTime, so XML date forms that
@@ -103,7 +103,7 @@ namespace TALRETRA
     }
 }
 
-namespace IXSANO
+namespace ccts_cct
 {
     /// <summary>
     /// Monetary amount; the decimal value is meaningful only together with CurrencyID, for example

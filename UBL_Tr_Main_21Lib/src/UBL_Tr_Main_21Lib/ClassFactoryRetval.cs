@@ -295,7 +295,7 @@ namespace UBL_Tr_Main_21Lib
 			else if (elementName == "ApplicableTransportMeans" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cac.ApplicableTransportMeans(); }
 			else if (elementName == "ApplicationResponse" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2")
-            { loXmlObject = new UBL_Tr_Main_21Lib.AK.ApplicationResponse(); }
+            { loXmlObject = new UBL_Tr_Main_21Lib.apr.ApplicationResponse(); }
 			else if (elementName == "ApplicationStatusCode" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cbc.ApplicationStatusCode(); }
 			else if (elementName == "ApplicationStatusCodeType" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
@@ -311,7 +311,7 @@ namespace UBL_Tr_Main_21Lib
 			else if (elementName == "ArchiveTimeStamp" && elementNamespaceUri == "http://uri.etsi.org/01903/v1.3.2#")
             { loXmlObject = new UBL_Tr_Main_21Lib.AH.ArchiveTimeStamp(); }
 			else if (elementName == "ArchiveTimeStampV2" && elementNamespaceUri == "http://uri.etsi.org/01903/v1.4.1#")
-            { loXmlObject = new UBL_Tr_Main_21Lib.AI.ArchiveTimeStampV2(); }
+            { loXmlObject = new UBL_Tr_Main_21Lib.xades141.ArchiveTimeStampV2(); }
 			else if (elementName == "AtLocation" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cac.AtLocation(); }
 			else if (elementName == "AttachedTransportEquipment" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")
@@ -1277,7 +1277,7 @@ namespace UBL_Tr_Main_21Lib
 			else if (elementName == "DespatchAddress" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cac.DespatchAddress(); }
 			else if (elementName == "DespatchAdvice" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2")
-            { loXmlObject = new UBL_Tr_Main_21Lib.AL.DespatchAdvice(); }
+            { loXmlObject = new UBL_Tr_Main_21Lib.desp.DespatchAdvice(); }
 			else if (elementName == "DespatchAdviceTypeCode" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")
             { loXmlObject = new UBL_Tr_Main_21Lib.cbc.DespatchAdviceTypeCode(); }
 			else if (elementName == "DespatchAdviceTypeCodeType" && elementNamespaceUri == "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")

@@ -2,8 +2,8 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
-using SELVARIA;
-namespace DORTENOR
+using ds;
+namespace Xades
 {
 	/// <summary>
 	/// Pairs a digest method with the digest bytes; both elements are mandatory and belong to the

@@ -10,8 +10,8 @@ namespace cbc
   /// default element name.
   /// </summary>
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Singleton, "BaseAmountType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.Decimal, null, false)]
-  public class BaseAmountType : UBL_Tr_Main_21Lib.XmlCommonBase,  TALRETRA.IAmountType
-    , IXSANO.IAmountType
+  public class BaseAmountType : UBL_Tr_Main_21Lib.XmlCommonBase,  udt.IAmountType
+    , ccts_cct.IAmountType
   {
     
     protected bool              m_IsValidCurrencyID;

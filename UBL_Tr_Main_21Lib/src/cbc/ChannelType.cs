@@ -7,13 +7,13 @@ using UBL_Tr_Main_21Lib;
 
 namespace cbc
 {
-	using TALRETRA;
+	using udt;
 	/// <summary>
 	/// Binds the ChannelType text element; holds text with optional language and locale attributes.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.normal, XmlObjectBase.XmlElementType.normal, "ChannelType", NamespaceURI, true, true, Conversions.ConversionType.UString, null, false)]
-	public class ChannelType: XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, System.ICloneable,
-		IXSANO.ITextType
+	public class ChannelType: XmlCommonBase, udt.ITextType, XmlObjectInterface, System.ICloneable,
+		ccts_cct.ITextType
 	{
 		/*===== Attribute languageID =====*/
 		protected bool m_IsValidLanguageID;

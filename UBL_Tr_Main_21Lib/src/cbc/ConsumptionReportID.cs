@@ -19,8 +19,8 @@ namespace cbc {
 )]
 public class ConsumptionReportID :
  UBL_Tr_Main_21Lib.XmlCommonBase,
- TALRETRA.IIdentifierType,
- IXSANO.IIdentifierType
+ udt.IIdentifierType,
+ ccts_cct.IIdentifierType
 {
 	protected bool m_IsValidSchemeID;
 	protected string m_SchemeID;

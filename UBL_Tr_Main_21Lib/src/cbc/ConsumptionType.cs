@@ -19,8 +19,8 @@ namespace cbc {
 )]
 public class ConsumptionType :
  UBL_Tr_Main_21Lib.XmlCommonBase,
- TALRETRA.ITextType,
- IXSANO.ITextType
+ udt.ITextType,
+ ccts_cct.ITextType
 {
 	protected bool m_IsValidLanguageID;
 	protected string m_LanguageID;

@@ -7,8 +7,8 @@ using WhitespaceRule = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Whitespa
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 
 namespace cbc
 {
@@ -19,7 +19,7 @@ namespace cbc
     /// that marks whether it is set, so an unset attribute can be told apart from one set to an
     /// empty string.
     /// </summary>
-    public class EconomicOperatorRegistryURIType : XmlCommonBase, TALRETRA.IIdentifierType, IXSANO.IIdentifierType
+    public class EconomicOperatorRegistryURIType : XmlCommonBase, udt.IIdentifierType, ccts_cct.IIdentifierType
     {
    
         protected bool m_IsValidSchemeID;

@@ -7,8 +7,8 @@ namespace cbc
 	/// Defined by xml schema type 'cbc:BinaryObjectType'
 	/// </summary>
 
-	public class EmbeddedDocumentBinaryObjectType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IBinaryObjectType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
-		, IXSANO.IBinaryObjectType		
+	public class EmbeddedDocumentBinaryObjectType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IBinaryObjectType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable
+		, ccts_cct.IBinaryObjectType		
 	{
 		// Member variables for attributes, elements and compositors
 		protected System.Boolean m_IsValidFormat;

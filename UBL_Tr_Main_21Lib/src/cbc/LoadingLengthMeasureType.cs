@@ -8,8 +8,8 @@ namespace cbc
 /// <summary>
 ///A framework for a unit of measure that indicates the length over which a shipment is loaded.
 /// </summary>
-public class LoadingLengthMeasureType: XmlCommonBase, TALRETRA.IMeasureType
-, IXSANO.IMeasureType
+public class LoadingLengthMeasureType: XmlCommonBase, udt.IMeasureType
+, ccts_cct.IMeasureType
 , System.ICloneable
 {
 /// <summary>

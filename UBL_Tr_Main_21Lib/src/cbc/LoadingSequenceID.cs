@@ -3,9 +3,9 @@ using UBL_Tr_Main_21Lib;
 using System;
 using System.Xml.Serialization;
 
-using TALRETRA;
+using udt;
 
-using IXSANO;
+using ccts_cct;
 
 using LiquidTechnologies.Runtime.Net35;
 
@@ -20,8 +20,8 @@ namespace cbc
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence
     , XmlObjectBase.XmlElementType.Element
     , "LoadingSequenceID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.UnicodeCharacterData, null, false)]
-    public class LoadingSequenceID : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable
-    , IXSANO.IIdentifierType    
+    public class LoadingSequenceID : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable
+    , ccts_cct.IIdentifierType    
     {
 
 

@@ -3,9 +3,9 @@ using UBL_Tr_Main_21Lib;
 using System;
 using System.Xml.Serialization;
 
-using TALRETRA;
+using udt;
 
-using IXSANO;
+using ccts_cct;
 
 using LiquidTechnologies.Runtime.Net35;
 
@@ -17,8 +17,8 @@ namespace cbc
 //===============================
 // Class: LoadingSequenceIDType
 //===============================
-    public class LoadingSequenceIDType : XmlCommonBase, TALRETRA.IIdentifierType, XmlObjectInterface, ICloneable
-    , IXSANO.IIdentifierType    
+    public class LoadingSequenceIDType : XmlCommonBase, udt.IIdentifierType, XmlObjectInterface, ICloneable
+    , ccts_cct.IIdentifierType    
     {
 
 

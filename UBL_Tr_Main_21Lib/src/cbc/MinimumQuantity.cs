@@ -1,19 +1,19 @@
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using System.Linq;
 namespace cbc
 {
 #pragma warning disable 108, 472, 219, 414
-	using TALRETRA;
-	using IXSANO;
+	using udt;
+	using ccts_cct;
 
 	/// <summary>
 	/// Definition for QuantityType Class
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "MinimumQuantity", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.ConvStringWhiteSpacePreserve | Conversions.ConversionType.ConvDecimal, null, false)]
-	public class MinimumQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType
+	public class MinimumQuantity : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType
 	{
 
 		/// <summary>

@@ -1,18 +1,18 @@
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 using LiquidTechnologies.Runtime.Net35;
 using System;
 using System.Linq;
 namespace cbc
 {
 #pragma warning disable 108, 472, 219, 414
-	using TALRETRA;
-	using IXSANO;
+	using udt;
+	using ccts_cct;
 
 	/// <summary>
 	/// Definition for QuantityType Class
 	/// </summary>
-	public class MinimumQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.IQuantityType
+	public class MinimumQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType
 	{
 
 		/// <summary>

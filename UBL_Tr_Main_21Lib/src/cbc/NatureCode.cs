@@ -3,14 +3,14 @@ using LiquidTechnologies.Runtime.Net35;
 using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 namespace cbc {
-	using TALRETRA;
+	using udt;
 
 	/// <summary>
 	/// Binds a UBL code value and its nine optional list attributes. Every attribute works like the
 	/// identifier type: a flag tracks presence, and the getter throws when the flag is false.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NoElementInfo, "NatureCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, ConversionType.String, null, false)]
-	public class NatureCode : XmlCommonBase, ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, IXSANO.ICodeType {
+	public class NatureCode : XmlCommonBase, ICodeType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.ICodeType {
 	
 		/// <summary>
 		/// Each m_IsValid flag must stay in step with its string. Init, Clone and the flag setter

@@ -20,10 +20,10 @@ namespace cbc
         false)]
 	public class NotificationTypeCodeType : 
         XmlCommonBase,
-        TALRETRA.ICodeType,
+        udt.ICodeType,
         XmlObjectInterface,
         ICloneable,
-        IXSANO.ICodeType
+        ccts_cct.ICodeType
 	{
         /// <summary>
         /// Indicates whether the listID is valid.

@@ -9,8 +9,8 @@ namespace cbc
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "PaymentChannelCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
     public  class PaymentChannelCode : UBL_Tr_Main_21Lib.XmlCommonBase
         ,
-        TALRETRA.ICodeType   ,
-        IXSANO.ICodeType   
+        udt.ICodeType   ,
+        ccts_cct.ICodeType   
     {
         // Attribute Identifiers for PaymentChannelCode
         protected  bool m_IsValidListID;
@@ -598,8 +598,8 @@ namespace cbc
     [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.Element, "PaymentChannelCodeType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.type_string, null, false)]
     public  class PaymentChannelCodeType : UBL_Tr_Main_21Lib.XmlCommonBase
         ,
-        TALRETRA.ICodeType   ,
-        IXSANO.ICodeType   
+        udt.ICodeType   ,
+        ccts_cct.ICodeType   
     {
         // Attribute Identifiers for PaymentChannelCodeType
         protected  bool m_IsValidListID;

@@ -2,11 +2,11 @@ using System;
 using cac;
 using cbc;
 using ext;
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 using AC;
-using AD;
-using AE;
+using sig;
+using sac;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -18,7 +18,7 @@ namespace cbc
 	/// languageLocaleID attributes, each paired with a flag saying whether it will be present.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Text, null, false)]
-	public class PaymentDescriptionType : XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, IXSANO.ITextType
+	public class PaymentDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ccts_cct.ITextType
 	{
 		public PaymentDescriptionType() {
 			_elementName="PaymentDescriptionType";

@@ -2,11 +2,11 @@ using System;
 using cac;
 using cbc;
 using ext;
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 using AC;
-using AD;
-using AE;
+using sig;
+using sac;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -17,7 +17,7 @@ namespace cbc
 	/// Binds the PaymentDueDate element as a date-only value with no attributes to track.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentDueDate", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateTime, null, false)]
-	public class PaymentDueDate : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface
+	public class PaymentDueDate : XmlCommonBase, udt.IDateType, XmlObjectInterface
 	{
 		public PaymentDueDate() {
 			_elementName="PaymentDueDate";

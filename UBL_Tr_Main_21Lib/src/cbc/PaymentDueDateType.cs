@@ -2,11 +2,11 @@ using System;
 using cac;
 using cbc;
 using ext;
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 using AC;
-using AD;
-using AE;
+using sig;
+using sac;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -18,7 +18,7 @@ namespace cbc
 	/// behaves the same as PaymentDueDate.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentDueDateType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.DateTime, null, false)]
-	public class PaymentDueDateType : XmlCommonBase, TALRETRA.IDateType, XmlObjectInterface
+	public class PaymentDueDateType : XmlCommonBase, udt.IDateType, XmlObjectInterface
 	{
 		public PaymentDueDateType() {
 			_elementName="PaymentDueDateType";

@@ -2,11 +2,11 @@ using System;
 using cac;
 using cbc;
 using ext;
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 using AC;
-using AD;
-using AE;
+using sig;
+using sac;
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 
@@ -19,7 +19,7 @@ namespace cbc
 	/// property regions.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PaymentFrequencyCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Text, null, false)]
-	public class PaymentFrequencyCode : XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, IXSANO.ICodeType
+	public class PaymentFrequencyCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ccts_cct.ICodeType
 	{
 		public PaymentFrequencyCode() {
 			_elementName="PaymentFrequencyCode";

@@ -1,5 +1,5 @@
-using TALRETRA;
-using IXSANO;
+using udt;
+using ccts_cct;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -12,8 +12,8 @@ namespace cbc
 	[global::LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.NotAGroup, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleElement, "PersonalSituation", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Object, null, false)]
 	public class PersonalSituation
 		: UBL_Tr_Main_21Lib.XmlCommonBase, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, System.ICloneable
-		, IXSANO.ITextType
-		, TALRETRA.ITextType
+		, ccts_cct.ITextType
+		, udt.ITextType
 	{
 		
 		#region Member Variables

@@ -4,8 +4,8 @@ using System.Xml.Serialization;
 
 namespace cbc
 {
-    using TALRETRA;
-    using IXSANO;
+    using udt;
+    using ccts_cct;
     using UBL_Tr_Main_21Lib;
     using LiquidTechnologies.Runtime.Net35;
 
@@ -15,7 +15,7 @@ namespace cbc
     /// text.
     /// </summary>
     [CDATA(false)]
-    public class PriceAmount : XmlCommonBase, TALRETRA.IAmountType, IXSANO.IAmountType
+    public class PriceAmount : XmlCommonBase, udt.IAmountType, ccts_cct.IAmountType
     {
 
 

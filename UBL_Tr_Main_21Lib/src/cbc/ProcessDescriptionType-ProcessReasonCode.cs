@@ -5,8 +5,8 @@ namespace cbc
 {
 	// ProcessDescriptionType element type has: no child elements and some attributes, and can contain primtive value
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProcessDescriptionType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.string_var, null, false)]
-	public class ProcessDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , TALRETRA.ITextType 
-		,	IXSANO.ITextType 
+	public class ProcessDescriptionType : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , udt.ITextType 
+		,	ccts_cct.ITextType 
 	{
 		public ProcessDescriptionType() : base()
 	{ 
@@ -200,8 +200,8 @@ namespace cbc
 
 	// ProcessReason element type has: no child elements and some attributes, and can contain primtive value
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProcessReason", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.string_var, null, false)]
-	public class ProcessReason : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , TALRETRA.ITextType 
-		,	IXSANO.ITextType 
+	public class ProcessReason : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , udt.ITextType 
+		,	ccts_cct.ITextType 
 	{
 		public ProcessReason() : base()
 	{ 
@@ -369,8 +369,8 @@ namespace cbc
 
 	// ProcessReasonCode element type has: no child elements and some attributes, and can contain primtive value
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ProcessReasonCode", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true,Conversions.ConversionType.string_var, null, false)]
-	public class ProcessReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , TALRETRA.ICodeType 
-		,	IXSANO.ICodeType 
+	public class ProcessReasonCode : UBL_Tr_Main_21Lib.XmlCommonBase, XmlObjectInterface, ICloneable , udt.ICodeType 
+		,	ccts_cct.ICodeType 
 	{
 		public ProcessReasonCode() : base()
 	{ 

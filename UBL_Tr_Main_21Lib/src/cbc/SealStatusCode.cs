@@ -6,8 +6,8 @@ namespace cbc
     /// Code value with nine optional list and language attributes. Each attribute has its own
     /// validity flag, and its getter throws while that flag is false.
     /// </summary>
-    public class SealStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, TALRETRA.ICodeType
-    , IXSANO.ICodeType
+    public class SealStatusCode : UBL_Tr_Main_21Lib.XmlCommonBase, udt.ICodeType
+    , ccts_cct.ICodeType
     {
         protected bool m_IsValidListID;
         protected string m_ListID;

@@ -12,8 +12,8 @@ namespace cbc
         true , true , LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.ctLiquid ,
         null , false )]
          
-    public class SecurityID : UBL_Tr_Main_21Lib.XmlCommonBase ,TALRETRA.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
- , IXSANO.IIdentifierType {
+    public class SecurityID : UBL_Tr_Main_21Lib.XmlCommonBase ,udt.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
+ , ccts_cct.IIdentifierType {
 
         protected bool m_IsValidSchemeID;
 

@@ -7,8 +7,8 @@ namespace cbc
     /// rules are identical: each attribute is a string with an IsValid flag, and reading an unset
     /// attribute throws.
     /// </summary>
-    public class SecurityIDType : UBL_Tr_Main_21Lib.XmlCommonBase ,TALRETRA.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
- , IXSANO.IIdentifierType {
+    public class SecurityIDType : UBL_Tr_Main_21Lib.XmlCommonBase ,udt.IIdentifierType , LiquidTechnologies.Runtime.Net35.XmlObjectInterface , System.ICloneable
+ , ccts_cct.IIdentifierType {
 
         protected bool m_IsValidSchemeID;
 

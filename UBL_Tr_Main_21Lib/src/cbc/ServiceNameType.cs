@@ -10,8 +10,8 @@ namespace cbc
 	/// the constructor argument.
 	/// </summary>
 	public  class ServiceNameType : UBL_Tr_Main_21Lib.XmlCommonBase
-		, TALRETRA.INameType
-		, IXSANO.ITextType
+		, udt.INameType
+		, ccts_cct.ITextType
 	{
 		#region Constructors
 

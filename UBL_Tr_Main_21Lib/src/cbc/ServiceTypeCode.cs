@@ -10,8 +10,8 @@ namespace cbc
 	/// from the constructor.
 	/// </summary>
 	public  class ServiceTypeCode : UBL_Tr_Main_21Lib.XmlCommonBase
-		, TALRETRA.ICodeType
-		, IXSANO.ICodeType
+		, udt.ICodeType
+		, ccts_cct.ICodeType
 	{
 		#region Constructors
 

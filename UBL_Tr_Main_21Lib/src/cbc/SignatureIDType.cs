@@ -14,8 +14,8 @@ namespace cbc {
   [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible")]
   public class SignatureIDType
     : UBL_Tr_Main_21Lib.XmlCommonBase
-    , TALRETRA.IIdentifierType
-    , IXSANO.IIdentifierType
+    , udt.IIdentifierType
+    , ccts_cct.IIdentifierType
   {
 
       protected bool m_IsValidSchemeID;

@@ -13,8 +13,8 @@ namespace cbc {
   [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible")]
   public class SignatureMethod
     : UBL_Tr_Main_21Lib.XmlCommonBase
-    , TALRETRA.ITextType
-    , IXSANO.ITextType
+    , udt.ITextType
+    , ccts_cct.ITextType
   {
 
       protected bool m_IsValidLanguageID;

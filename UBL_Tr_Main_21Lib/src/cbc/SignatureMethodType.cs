@@ -18,8 +18,8 @@ namespace cbc {
      "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.String, null,false)] 
   public class SignatureMethodType
     : UBL_Tr_Main_21Lib.XmlCommonBase
-    , TALRETRA.ITextType
-    , IXSANO.ITextType
+    , udt.ITextType
+    , ccts_cct.ITextType
   {
 
       protected bool m_IsValidLanguageID;

@@ -2,11 +2,11 @@ using System;
 
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
-using AE;
-using SELVARIA;
-using DORTENOR;
-using IXSANO;
+using udt;
+using sac;
+using ds;
+using Xades;
+using ccts_cct;
 
 namespace cbc
 {
@@ -14,7 +14,7 @@ namespace cbc
 	/// Holds one text value of the CommonBasicComponents-2 namespace plus optional languageID and
 	/// languageLocaleID attributes, each paired with a flag that records whether it is set.
 	/// </summary>
-	public  class TechnicalCommitteeDescriptionType : XmlCommonBase, TALRETRA.ITextType, XmlObjectInterface, ICloneable, IXSANO.ITextType
+	public  class TechnicalCommitteeDescriptionType : XmlCommonBase, udt.ITextType, XmlObjectInterface, ICloneable, ccts_cct.ITextType
 	{
 		public TechnicalCommitteeDescriptionType()
 		{

@@ -2,11 +2,11 @@ using System;
 
 using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
-using TALRETRA;
-using AE;
-using SELVARIA;
-using DORTENOR;
-using IXSANO;
+using udt;
+using sac;
+using ds;
+using Xades;
+using ccts_cct;
 
 namespace cbc
 {
@@ -14,7 +14,7 @@ namespace cbc
 	/// Holds one code value with eight optional code-list attributes, each paired with a flag that
 	/// records whether it is set.
 	/// </summary>
-	public  class TelecommunicationsServiceCallCode : XmlCommonBase, TALRETRA.ICodeType, XmlObjectInterface, ICloneable, IXSANO.ICodeType
+	public  class TelecommunicationsServiceCallCode : XmlCommonBase, udt.ICodeType, XmlObjectInterface, ICloneable, ccts_cct.ICodeType
 	{
 		public TelecommunicationsServiceCallCode()
 		{

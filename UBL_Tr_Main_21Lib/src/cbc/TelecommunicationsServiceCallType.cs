@@ -8,10 +8,10 @@ namespace cbc
     /// optional language and locale and its text is kept as given.
     /// </summary>
     public class TelecommunicationsServiceCallType : UBL_Tr_Main_21Lib.XmlCommonBase, 
-        TALRETRA.ITextType, 
+        udt.ITextType, 
         LiquidTechnologies.Runtime.Net35.XmlObjectInterface, 
         System.ICloneable, 
-        IXSANO.ITextType
+        ccts_cct.ITextType
     {
         protected bool m_IsValidLanguageID;
         protected string m_LanguageID;

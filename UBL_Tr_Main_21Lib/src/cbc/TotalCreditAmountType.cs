@@ -5,9 +5,9 @@ namespace cbc
     using System.Xml;
     using System.Xml.Serialization;
 
-    using AA = TALRETRA;
+    using AA = udt;
 
-    using AB = IXSANO;
+    using AB = ccts_cct;
 
     using LiquidTechnologies.Runtime.Net35;
     using static LiquidTechnologies.Runtime.Net35.Conversions;

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime.Net35;
 using UBL_Tr_Main_21Lib;
 using udt;
 using ccts_cct;
-using AC;
+using qdt;
 using sig;
 namespace cbc
 {

@@ -4,7 +4,7 @@ using cbc;
 using ext;
 using udt;
 using ccts_cct;
-using AC;
+using qdt;
 using sig;
 using sac;
 using LiquidTechnologies.Runtime.Net35;

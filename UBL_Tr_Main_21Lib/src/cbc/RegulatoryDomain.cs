@@ -6,7 +6,7 @@ using static LiquidTechnologies.Runtime.Net35.Conversions;
 using UBL_Tr_Main_21Lib;
 using udt;
 using ccts_cct;
-using AC;
+using qdt;
 
 namespace cbc
 {

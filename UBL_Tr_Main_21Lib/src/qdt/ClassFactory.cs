@@ -1,4 +1,4 @@
-namespace AC
+namespace qdt
 {
   //Class to created Xml classes from a Xml string
   public class ClassFactory : LiquidTechnologies.Runtime.Net35.ClassFactoryBase

@@ -15,7 +15,7 @@ using Xunit;
 namespace EDonusum.Tests
 {
     /// <summary>
-    /// 004 Fatura_Import against the SQL Server stand-in's ERP tables: a received UBL invoice is read
+    /// UBLJalbetroImport_UBL2.1's Fatura_Import against the SQL Server stand-in's ERP tables: a received UBL invoice is read
     /// (FaturaBilgisiDoldur) and saved (FaturaKaydet) as FATURA and FATURA_ALT rows. The form is not
     /// shown; a message box it opens is closed by a WinForms timer ticking in the box's own modal loop
     /// and fails the test with its text, so no dialog can block the run.
@@ -61,7 +61,7 @@ namespace EDonusum.Tests
             + Kdv("80.00", "8.00", "10")
             + "<cac:Item><cbc:Name>Fotokopi Kağıdı</cbc:Name></cac:Item><cac:Price><cbc:PriceAmount currencyID=\"TRY\">40.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine></Invoice>";
 
-        static string CalismaKlasoru => Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+        static string CalismaKlasoru => Path.Combine(StandIns.Root, "fendaVan0", "Calisma");
 
         /// <summary>Connects as the program does (parameters, Ayar.ini, SqlClient connections) and runs its schema scripts.</summary>
         internal static void Baglan()

@@ -12,7 +12,7 @@ using Xunit;
 namespace EDonusum.Tests
 {
     /// <summary>
-    /// 005_UBLXml through its own code: UBL parse/write, amount in words, XSLT, zip and hash, the
+    /// UBL_Xml through its own code: UBL parse/write, amount in words, XSLT, zip and hash, the
     /// start parameters, and (against the SQL Server stand-in) the outgoing invoice builder and
     /// the send queue. The tests that change Genel run one after another in this collection.
     /// </summary>
@@ -45,7 +45,7 @@ namespace EDonusum.Tests
             + "<cac:InvoiceLine><cbc:ID>1</cbc:ID><cbc:InvoicedQuantity unitCode=\"C62\">4</cbc:InvoicedQuantity><cbc:LineExtensionAmount currencyID=\"TRY\">100.00</cbc:LineExtensionAmount>"
             + "<cac:Item><cbc:Name>Kalem</cbc:Name></cac:Item><cac:Price><cbc:PriceAmount currencyID=\"TRY\">25.00</cbc:PriceAmount></cac:Price></cac:InvoiceLine></Invoice>";
 
-        static string CalismaKlasoru => Path.Combine(StandIns.Root, "001_fendaVan0", "Calisma");
+        static string CalismaKlasoru => Path.Combine(StandIns.Root, "fendaVan0", "Calisma");
 
         static string[] Parametreler(string entegrator) =>
             new[] { "DEMO", "2026", "ADMIN", CalismaKlasoru, "2", "0", entegrator, "M-100", "1", "0", "", "", "", "" };
@@ -53,7 +53,7 @@ namespace EDonusum.Tests
         [Fact]
         public void FaturaFromXml_reads_an_invoice_and_InvoiceToXmlString_writes_it_back()
         {
-            JALRINIA.Invoice fatura = UBLFaturaCreate.FaturaFromXml(Fatura);
+            inv.Invoice fatura = UBLFaturaCreate.FaturaFromXml(Fatura);
 
             Assert.Equal("DMO2026000000007", fatura.ID.PrimitiveValue);
             Assert.Equal("9876543201", fatura.AccountingCustomerParty.Party.PartyIdentification[0].ID.PrimitiveValue);
@@ -64,7 +64,7 @@ namespace EDonusum.Tests
             Assert.Contains(" xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\"", xml);
             Assert.Contains("<cbc:IssueDate>2026-03-02</cbc:IssueDate>", xml);
             Assert.Contains("<cbc:IssueTime>10:20:30</cbc:IssueTime>", xml);
-            JALRINIA.Invoice tekrar = UBLFaturaCreate.FaturaFromXml(xml);
+            inv.Invoice tekrar = UBLFaturaCreate.FaturaFromXml(xml);
             Assert.Equal("Alıcı Ltd. Şti.", tekrar.AccountingCustomerParty.Party.PartyName.Name.PrimitiveValue);
             Assert.Equal(120.00m, tekrar.LegalMonetaryTotal.PayableAmount.PrimitiveValue);
         }
@@ -233,7 +233,7 @@ namespace EDonusum.Tests
                 UBL21_Xml.UBLXMLSonuc sonuc = ubl.UBLXmlOlustur_12("DMO2026000000009", "TICARIFATURA", false, "urn:mail:defaultpk@alici.example", xslt, "dizayn");
 
                 Assert.True(sonuc.IsGecerli, sonuc.HataAciklamasi + Environment.NewLine + Genel.DataRowHatasi);
-                JALRINIA.Invoice okunan = UBLFaturaCreate.FaturaFromXml(sonuc.UBLXmlString);
+                inv.Invoice okunan = UBLFaturaCreate.FaturaFromXml(sonuc.UBLXmlString);
                 Assert.Equal("DMO2026000000009", okunan.ID.PrimitiveValue);
                 Assert.Equal(sonuc.UUID, okunan.UUID.PrimitiveValue);
                 Assert.Equal("TEVKIFAT", okunan.InvoiceTypeCode.PrimitiveValue);

@@ -1,0 +1,85 @@
+using LiquidTechnologies.Runtime.Net35;
+
+namespace cbc
+{
+	#region XmlObjects
+	/// <summary>
+	/// Date-only type with no attributes; its content is converted as an XML date.
+	/// </summary>
+	[XmlObjectInfoAttribute(
+		XmlObjectBase.XmlElementGroupType.NONE,
+		XmlObjectBase.XmlElementType.SIMPLE,
+		"ActualDeliveryDateType", 
+		"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2",  //namespace
+		true, //isAnyElementType
+		true, //elm
+		LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.DATE, 
+		null,
+		false)]
+	public class ActualDeliveryDateType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IDateType
+	{
+		protected XmlDateTime _primitiveValue;
+
+		public ActualDeliveryDateType()
+		{
+			_elementName = "ActualDeliveryDateType";
+			Init();
+		}
+
+		public ActualDeliveryDateType(string  elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		protected override void Init()
+		{
+			UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
+
+			// The default is an empty DATE-kind value, so PrimitiveValue is not null after
+			// construction.
+			_primitiveValue = new XmlDateTime(XmlDateTime.DateType.DATE);   //default for scalar types
+		}
+
+		public override object Clone()
+		{
+			ActualDeliveryDateType clone = new ActualDeliveryDateType(_elementName);
+			// Only the reference is copied, so the clone's date is the same object as the
+			// source's.
+			clone._primitiveValue = _primitiveValue;
+			return clone;
+		} //Clone()
+
+
+		protected override string TargetNamespace
+		{
+			get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; }
+		}
+
+
+		public XmlDateTime PrimitiveValue
+		{
+			get
+			{
+				return _primitiveValue;
+			}
+			set
+			{
+				// The value is stored as given, including null or a non-date kind.
+				_primitiveValue = value;
+			}
+		} //end PrimitiveValue
+
+		public override string Namespace
+		{
+			get { return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"; }
+		} //end Namespace;
+
+		public override LiquidTechnologies.Runtime.Net35.XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	} //end class
+
+	#endregion XmlObjects
+} //end namespace

@@ -1,0 +1,87 @@
+using LiquidTechnologies.Runtime.Net35;
+using UBL_Tr_Main_21Lib;
+
+namespace cbc {
+#pragma warning disable 162
+#pragma warning disable 109
+
+/// <summary>
+/// The element's value converts as an xsd:time, a time of day with no date part.
+/// </summary>
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Base, XmlObjectBase.XmlElementType.DataObject, @"ManufactureTime", @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, Conversions.ConversionType.Time, null, false)]
+public class ManufactureTime : XmlCommonBase, udt.ITimeType
+{
+    protected XmlDateTime _primitiveValue;
+
+    public ManufactureTime()
+    {
+        _elementName = @"ManufactureTime";
+
+        Init();
+    }
+
+    public ManufactureTime(string elementName)
+    {
+        _elementName = elementName;
+
+        Init();
+    }
+
+
+    protected override void Init()
+    {
+        Registration.iRegistrationIndicator = 0;
+
+        // The default holds a time-kind value, so an untouched instance is not null. Its kind must
+        // stay Xsd_Time to match the Time conversion declared above.
+        _primitiveValue = new XmlDateTime(XmlDateTime.DateType.Xsd_Time);
+    }
+
+    public override object Clone()
+    {
+        // The clone shares the same XmlDateTime reference. Changing that object in place affects
+        // both copies, but assigning a new value does not.
+        var tmp = new cbc.ManufactureTime(_elementName) {
+                                                                _primitiveValue = _primitiveValue
+        };
+        return tmp;
+    }
+
+    // SimpleType
+    protected override string TargetNamespace
+    {
+        get {
+            return @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+        }
+    }
+
+    #region PrimitiveValue Property
+
+    public XmlDateTime PrimitiveValue
+    {
+        get {
+            return _primitiveValue;
+        }
+        set {
+            // The assigned value is stored without checking that it is a time-only value or that
+            // it is not null.
+            _primitiveValue = value;
+        }
+    }
+
+    #endregion
+
+    public override string Namespace
+    {
+        get {
+            return @"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+        }
+    }
+
+    public override LiquidTechnologies.Runtime.Net35.XmlObjectBase GetBase()
+    {
+        return this;
+    }
+
+}
+}

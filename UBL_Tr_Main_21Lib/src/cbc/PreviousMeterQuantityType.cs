@@ -1,0 +1,250 @@
+using System;
+namespace cbc
+{
+    /// <summary>
+    /// Same shape as PreviousMeterQuantity, but the element name is "PreviousMeterQuantityType". It
+    /// holds decimal text content with optional unit code attributes.
+    /// </summary>
+    [LiquidTechnologies.Runtime.Net35.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementGroupType.Primitive, LiquidTechnologies.Runtime.Net35.XmlObjectBase.XmlElementType.SimpleContent, "PreviousMeterQuantityType", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", true, true, LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.Decimal, null, false)]
+    public class PreviousMeterQuantityType : UBL_Tr_Main_21Lib.XmlCommonBase, udt.IQuantityType, LiquidTechnologies.Runtime.Net35.XmlObjectInterface, ICloneable, ccts_cct.IQuantityType
+    {
+        /// <summary>
+        /// Each attribute flag says whether its paired value is present. The getters throw while
+        /// the flag is false.
+        /// </summary>
+        protected bool m_IsValidUnitCode;
+        protected string m_UnitCode;
+        protected bool m_IsValidUnitCodeListID;
+        protected string m_UnitCodeListID;
+        protected bool m_IsValidUnitCodeListAgencyID;
+        protected string m_UnitCodeListAgencyID;
+        protected bool m_IsValidUnitCodeListAgencyName;
+        protected string m_UnitCodeListAgencyName;
+        protected decimal _primitiveValue;
+        public PreviousMeterQuantityType()
+        {
+            _elementName = "PreviousMeterQuantityType";
+            Init();
+        }
+        public PreviousMeterQuantityType(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+        /// <summary>
+        /// Resets all unit attributes to empty and absent, and the quantity to 0.
+        /// </summary>
+        protected override void Init()
+        {
+            // Resets a shared static indicator on every construction.
+            UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
+            m_UnitCode = "";
+            m_IsValidUnitCode = false;
+            m_UnitCodeListID = "";
+            m_IsValidUnitCodeListID = false;
+            m_UnitCodeListAgencyID = "";
+            m_IsValidUnitCodeListAgencyID = false;
+            m_UnitCodeListAgencyName = "";
+            m_IsValidUnitCodeListAgencyName = false;
+            _primitiveValue = 0;
+        }
+        /// <summary>
+        /// Copies the element name, every attribute, every flag and the decimal value into a new
+        /// instance.
+        /// </summary>
+        public override object Clone()
+        {
+            PreviousMeterQuantityType _tmp = new PreviousMeterQuantityType(_elementName);
+            _tmp.m_UnitCode = m_UnitCode;
+            _tmp.m_IsValidUnitCode = m_IsValidUnitCode;
+            _tmp.m_UnitCodeListID = m_UnitCodeListID;
+            _tmp.m_IsValidUnitCodeListID = m_IsValidUnitCodeListID;
+            _tmp.m_UnitCodeListAgencyID = m_UnitCodeListAgencyID;
+            _tmp.m_IsValidUnitCodeListAgencyID = m_IsValidUnitCodeListAgencyID;
+            _tmp.m_UnitCodeListAgencyName = m_UnitCodeListAgencyName;
+            _tmp.m_IsValidUnitCodeListAgencyName = m_IsValidUnitCodeListAgencyName;
+            _tmp._primitiveValue = _primitiveValue;
+            return _tmp;
+        }
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+            }
+        }
+        /// <summary>
+        /// unitCode is collapsed: runs of whitespace become one space and the ends are trimmed.
+        /// </summary>
+        [LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("unitCode", "", "IsValidUnitCode", LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string UnitCode
+        {
+            get
+            {
+                // Reading an absent unitCode throws instead of returning empty.
+                if ( ! m_IsValidUnitCode )
+                {
+                    throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property unitCode is not valid. Set unitCodeValid = true");
+                }
+                return m_UnitCode;
+            }
+            set
+            {
+                value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Collapse(value);
+                m_IsValidUnitCode = true;
+                m_UnitCode = value;
+            }
+        }
+        public bool IsValidUnitCode
+        {
+            get
+            {
+                return m_IsValidUnitCode;
+            }
+            // Changing the flag sets the value to empty before storing the new flag. Setting it to
+            // true gives a present but empty attribute; setting it to its current value does
+            // nothing.
+            set
+            {
+                if (value != m_IsValidUnitCode)
+                {
+                    this.UnitCode = "";
+                    m_IsValidUnitCode = value;
+                }
+            }
+        }
+        /// <summary>
+        /// unitCodeListID is collapsed.
+        /// </summary>
+        [LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("unitCodeListID", "", "IsValidUnitCodeListID", LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string UnitCodeListID
+        {
+            get
+            {
+                if ( ! m_IsValidUnitCodeListID )
+                {
+                    throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property unitCodeListID is not valid. Set unitCodeListIDValid = true");
+                }
+                return m_UnitCodeListID;
+            }
+            set
+            {
+                value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Collapse(value);
+                m_IsValidUnitCodeListID = true;
+                m_UnitCodeListID = value;
+            }
+        }
+        public bool IsValidUnitCodeListID
+        {
+            get
+            {
+                return m_IsValidUnitCodeListID;
+            }
+            set
+            {
+                if (value != m_IsValidUnitCodeListID)
+                {
+                    this.UnitCodeListID = "";
+                    m_IsValidUnitCodeListID = value;
+                }
+            }
+        }
+        /// <summary>
+        /// unitCodeListAgencyID is collapsed.
+        /// </summary>
+        [LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("unitCodeListAgencyID", "", "IsValidUnitCodeListAgencyID", LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Collapse, null, "", -1, -1, "", "", "", "", -1)]
+        public string UnitCodeListAgencyID
+        {
+            get
+            {
+                if ( ! m_IsValidUnitCodeListAgencyID )
+                {
+                    throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property unitCodeListAgencyID is not valid. Set unitCodeListAgencyIDValid = true");
+                }
+                return m_UnitCodeListAgencyID;
+            }
+            set
+            {
+                value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Collapse(value);
+                m_IsValidUnitCodeListAgencyID = true;
+                m_UnitCodeListAgencyID = value;
+            }
+        }
+        public bool IsValidUnitCodeListAgencyID
+        {
+            get
+            {
+                return m_IsValidUnitCodeListAgencyID;
+            }
+            set
+            {
+                if (value != m_IsValidUnitCodeListAgencyID)
+                {
+                    this.UnitCodeListAgencyID = "";
+                    m_IsValidUnitCodeListAgencyID = value;
+                }
+            }
+        }
+        /// <summary>
+        /// unitCodeListAgencyName uses Preserve, so its whitespace is kept.
+        /// </summary>
+        [LiquidTechnologies.Runtime.Net35.AttributeInfoPrimitive("unitCodeListAgencyName", "", "IsValidUnitCodeListAgencyName", LiquidTechnologies.Runtime.Net35.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net35.WhitespaceUtils.WhitespaceRule.Preserve, null, "", -1, -1, "", "", "", "", -1)]
+        public string UnitCodeListAgencyName
+        {
+            get
+            {
+                if ( ! m_IsValidUnitCodeListAgencyName )
+                {
+                    throw new LiquidTechnologies.Runtime.Net35.LtInvalidStateException("The Property unitCodeListAgencyName is not valid. Set unitCodeListAgencyNameValid = true");
+                }
+                return m_UnitCodeListAgencyName;
+            }
+            set
+            {
+                value = LiquidTechnologies.Runtime.Net35.WhitespaceUtils.Preserve(value);
+                m_IsValidUnitCodeListAgencyName = true;
+                m_UnitCodeListAgencyName = value;
+            }
+        }
+        public bool IsValidUnitCodeListAgencyName
+        {
+            get
+            {
+                return m_IsValidUnitCodeListAgencyName;
+            }
+            set
+            {
+                if (value != m_IsValidUnitCodeListAgencyName)
+                {
+                    this.UnitCodeListAgencyName = "";
+                    m_IsValidUnitCodeListAgencyName = value;
+                }
+            }
+        }
+        /// <summary>
+        /// The quantity has no validity flag and defaults to 0. It is stored exactly as assigned.
+        /// </summary>
+        public decimal PrimitiveValue
+        {
+            get
+            {
+                return _primitiveValue;
+            }
+            set
+            {
+                _primitiveValue = value;
+            }
+        }
+        public override string Namespace
+        {
+            get
+            {
+                return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+            }
+        }
+        public override LiquidTechnologies.Runtime.Net35.XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

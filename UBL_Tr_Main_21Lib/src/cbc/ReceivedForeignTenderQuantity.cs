@@ -1,0 +1,256 @@
+using System;
+
+using LiquidTechnologies.Runtime.Net35;
+using UBL_Tr_Main_21Lib;
+
+
+namespace cbc
+{
+  /// <summary>
+  /// Quantity binding with the same layout as the other quantity types. The amount is always
+  /// present, and the four attributes are tracked by their validity flags.
+  /// </summary>
+  public class ReceivedForeignTenderQuantity : XmlCommonBase, udt.IQuantityType, ccts_cct.IQuantityType
+  {
+    public ReceivedForeignTenderQuantity()
+    {
+      // The default constructor uses the class name as the element name.
+      _elementName = "ReceivedForeignTenderQuantity";
+      Init();
+    }
+
+  	public ReceivedForeignTenderQuantity( string elementName )
+  	{
+  		_elementName = elementName;
+  		Init();
+  	}
+
+    /// <summary>
+    /// This resets every attribute to empty and unset and the amount to 0.
+    /// </summary>
+    protected override void Init()
+    {
+      UBL_Tr_Main_21Lib.Registration.iRegistrationIndicator = 0;
+
+      m_UnitCode = "";
+      m_IsValidUnitCode = false;
+      m_UnitCodeListID = "";
+      m_IsValidUnitCodeListID = false;
+      m_UnitCodeListAgencyID = "";
+      m_IsValidUnitCodeListAgencyID = false;
+      m_UnitCodeListAgencyName = "";
+      m_IsValidUnitCodeListAgencyName = false;
+  		_primitiveValue = 0;
+    }
+
+    public override object Clone()
+  	{
+  	  // The initializer runs after Init inside the constructor, so the copied values and flags
+  	  // replace the reset ones.
+  	  return new ReceivedForeignTenderQuantity( _elementName ) { m_UnitCode = this.m_UnitCode,m_IsValidUnitCode = this.m_IsValidUnitCode,m_UnitCodeListID = this.m_UnitCodeListID,m_IsValidUnitCodeListID = this.m_IsValidUnitCodeListID,m_UnitCodeListAgencyID = this.m_UnitCodeListAgencyID,m_IsValidUnitCodeListAgencyID = this.m_IsValidUnitCodeListAgencyID,m_UnitCodeListAgencyName = this.m_UnitCodeListAgencyName,m_IsValidUnitCodeListAgencyName = this.m_IsValidUnitCodeListAgencyName,_primitiveValue = this._primitiveValue };
+  	}
+
+    protected override string TargetNamespace
+    {
+      get
+      {
+        return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+      }
+    }
+
+    #region Private data
+  
+  	protected bool m_IsValidUnitCode;
+  	protected string m_UnitCode;
+  
+  	[AttributeInfoPrimitive("unitCode","","IsValidUnitCode",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"",-1,-1,"","","","",-1)]
+  	public string UnitCode 
+  	{
+            get 
+            {
+  				// Getters throw until a value has been assigned through the setter, or until the
+  				// validity flag has been switched on.
+  				if (!m_IsValidUnitCode) 
+  				{
+  					throw new LtInvalidStateException("The Property unitCode is not valid. Set unitCodeValid = true");
+  				}
+              return m_UnitCode; 
+  		}
+  		set 
+  		{
+  	    // Leading and trailing whitespace is trimmed, and inner whitespace runs are collapsed
+  	    // before storage.
+  	    value = WhitespaceUtils.Collapse( value );
+
+              m_IsValidUnitCode = true;
+              m_UnitCode = value; 
+  			}
+  	}
+  	
+      public bool IsValidUnitCode
+      {
+  			get
+  			{
+  				return m_IsValidUnitCode;
+  			}
+  			set
+  			{
+  				// Setting the flag to its current value is a no-op and keeps the stored text. A
+  				// real change clears the text first and then records the requested flag.
+  				if (value != m_IsValidUnitCode) 
+  				{
+  					UnitCode = "";
+  					m_IsValidUnitCode = value;
+  				}
+  			}
+      }
+
+  	protected bool m_IsValidUnitCodeListID;
+  	protected string m_UnitCodeListID;
+  
+  	[AttributeInfoPrimitive("unitCodeListID","","IsValidUnitCodeListID",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"",-1,-1,"","","","",-1)]
+  	public string UnitCodeListID 
+  	{
+            get 
+            {
+  				if (!m_IsValidUnitCodeListID) 
+  				{
+  					throw new LtInvalidStateException("The Property unitCodeListID is not valid. Set unitCodeListIDValid = true");
+  				}
+              return m_UnitCodeListID; 
+  		}
+  		set 
+  		{
+  	    value = WhitespaceUtils.Collapse( value );
+
+              m_IsValidUnitCodeListID = true;
+              m_UnitCodeListID = value; 
+  			}
+  	}
+  	
+      public bool IsValidUnitCodeListID
+      {
+  			get
+  			{
+  				return m_IsValidUnitCodeListID;
+  			}
+  			set
+  			{
+  				if (value != m_IsValidUnitCodeListID) 
+  				{
+  					UnitCodeListID = "";
+  					m_IsValidUnitCodeListID = value;
+  				}
+  			}
+      }
+
+  	protected bool m_IsValidUnitCodeListAgencyID;
+  	protected string m_UnitCodeListAgencyID;
+  
+  	[AttributeInfoPrimitive("unitCodeListAgencyID","","IsValidUnitCodeListAgencyID",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,null,"",-1,-1,"","","","",-1)]
+  	public string UnitCodeListAgencyID 
+  	{
+            get 
+            {
+  				if (!m_IsValidUnitCodeListAgencyID) 
+  				{
+  					throw new LtInvalidStateException("The Property unitCodeListAgencyID is not valid. Set unitCodeListAgencyIDValid = true");
+  				}
+              return m_UnitCodeListAgencyID; 
+  		}
+  		set 
+  		{
+  	    value = WhitespaceUtils.Collapse( value );
+
+              m_IsValidUnitCodeListAgencyID = true;
+              m_UnitCodeListAgencyID = value; 
+  			}
+  	}
+  	
+      public bool IsValidUnitCodeListAgencyID
+      {
+  			get
+  			{
+  				return m_IsValidUnitCodeListAgencyID;
+  			}
+  			set
+  			{
+  				if (value != m_IsValidUnitCodeListAgencyID) 
+  				{
+  					UnitCodeListAgencyID = "";
+  					m_IsValidUnitCodeListAgencyID = value;
+  				}
+  			}
+      }
+
+  	protected bool m_IsValidUnitCodeListAgencyName;
+  	protected string m_UnitCodeListAgencyName;
+  
+  	[AttributeInfoPrimitive("unitCodeListAgencyName","","IsValidUnitCodeListAgencyName",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,null,"",-1,-1,"","","","",-1)]
+  	public string UnitCodeListAgencyName 
+  	{
+            get 
+            {
+  				if (!m_IsValidUnitCodeListAgencyName) 
+  				{
+  					throw new LtInvalidStateException("The Property unitCodeListAgencyName is not valid. Set unitCodeListAgencyNameValid = true");
+  				}
+              return m_UnitCodeListAgencyName; 
+  		}
+  		set 
+  		{
+  	    // The Preserve rule stores the name as given. Only this attribute keeps its whitespace.
+  	    value = WhitespaceUtils.Preserve( value );
+
+              m_IsValidUnitCodeListAgencyName = true;
+              m_UnitCodeListAgencyName = value; 
+  			}
+  	}
+  	
+      public bool IsValidUnitCodeListAgencyName
+      {
+  			get
+  			{
+  				return m_IsValidUnitCodeListAgencyName;
+  			}
+  			set
+  			{
+  				if (value != m_IsValidUnitCodeListAgencyName) 
+  				{
+  					UnitCodeListAgencyName = "";
+  					m_IsValidUnitCodeListAgencyName = value;
+  				}
+  			}
+      }
+
+  	protected decimal _primitiveValue;
+  	
+  	/// <summary>
+  	/// There is no validity flag for the amount. It defaults to 0 and takes any decimal.
+  	/// </summary>
+  	public decimal PrimitiveValue
+  	{
+  	  get
+  	  {
+  	    return _primitiveValue; 
+  	  }
+  	  set
+  	  {
+  	    _primitiveValue = value; 
+  	  }
+  	}
+  	#endregion
+    public override string Namespace
+    {
+      get
+      {
+        return "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+      }
+    }
+
+    public override XmlObjectBase GetBase()
+    {
+      return this;
+    }
+  } // End of ReceivedForeignTenderQuantity class
+} // End of Namespace

@@ -249,12 +249,12 @@ namespace Extensions
         /// <returns></returns>
         public static Int32 ToIntTry(this string s, Int32 Default = 0)
         {
-            Int32 d = Default;
+            Int32 deger = Default;
             // Only null or empty falls back to Default. Text that is not a number still throws.
             if (!string.IsNullOrEmpty(s))
-                d = Int32.Parse(s);
+                deger = Int32.Parse(s);
 
-            return d;
+            return deger;
         }
 
         public static string ToSaatString(this DateTime s)
@@ -285,22 +285,22 @@ namespace Extensions
         /// <returns></returns>
         public static string ToDecimalSqlString(this string s)
         {
-            var d = string.Empty;
+            var sqlDegeri = string.Empty;
             try
             {
                 // This depends on a culture whose decimal mark is ',' and whose group mark is '.'.
                 // Under such a culture, "-1.500.000,3514" parses and is printed as
                 // "-1500000,3514". Any '.' is then dropped and ',' becomes '.', which gives
                 // "-1500000.3514".
-                d = decimal.Parse(s).ToString().Replace(".", "").Replace(",", ".");
+                sqlDegeri = decimal.Parse(s).ToString().Replace(".", "").Replace(",", ".");
             }
             catch (Exception)
             {
                 // Any text that cannot be parsed, including null or empty, becomes "0".
-                d = "0"; //nokta olma imkanı yok support eden bir değer o da boş string'i 0 yaptık.
+                sqlDegeri = "0"; //nokta olma imkanı yok support eden bir değer o da boş string'i 0 yaptık.
             }
 
-            return d;
+            return sqlDegeri;
         }
 
         /// <summary>
@@ -334,10 +334,10 @@ namespace Extensions
         {
             // The date is parsed with the current culture, and month and day are padded to two
             // digits: 5 March 2024 gives "2024-03-05" with the default separator.
-            var d = DateTime.Parse(tarih);
-            string tarih_yeni = d.Year.ToString();
-            string ay = "0" + d.Month.ToString();
-            string gun = "0" + d.Day.ToString();
+            var tarihDegeri = DateTime.Parse(tarih);
+            string tarih_yeni = tarihDegeri.Year.ToString();
+            string ay = "0" + tarihDegeri.Month.ToString();
+            string gun = "0" + tarihDegeri.Day.ToString();
 
             return tarih_yeni + dateSeperator + ay.Right(2) + dateSeperator + gun.Right(2);
         }
@@ -356,26 +356,26 @@ namespace Extensions
 
         public static DateTime ToTarih(this string s)
         {
-            string y = string.Empty;
-            string a = string.Empty;
-            string g = string.Empty;
+            string yil = string.Empty;
+            string ay = string.Empty;
+            string gun = string.Empty;
             // Only two fixed layouts are read by position: "dd.MM.yyyy" when the third character
             // is '.', and otherwise "yyyy?MM?dd". Shorter strings throw.
             if (s.Substring(2, 1) == ".")
             {
-                y = s.Substring(6, 4);
-                a = s.Substring(3, 2);
-                g = s.Substring(0, 2);
+                yil = s.Substring(6, 4);
+                ay = s.Substring(3, 2);
+                gun = s.Substring(0, 2);
             }
             else
             {
-                y = s.Substring(0, 4);
-                a = s.Substring(5, 2);
-                g = s.Substring(8, 2);
+                yil = s.Substring(0, 4);
+                ay = s.Substring(5, 2);
+                gun = s.Substring(8, 2);
             }
 
 
-            return new DateTime(Int32.Parse(y), Int32.Parse(a), Int32.Parse(g));
+            return new DateTime(Int32.Parse(yil), Int32.Parse(ay), Int32.Parse(gun));
         }
 
         /// <summary>
@@ -615,25 +615,25 @@ namespace Extensions
         {
             try
             {
-                Type temp = typeof(T);
+                Type tip = typeof(T);
                 // T needs a public parameterless constructor.
-                T obj = Activator.CreateInstance<T>();
+                T nesne = Activator.CreateInstance<T>();
 
                 foreach (DataColumn column in dataRow.Table.Columns)
                 {
-                    foreach (PropertyInfo pro in temp.GetProperties())
+                    foreach (PropertyInfo pro in tip.GetProperties())
                     {
                         // Column and property names must match exactly, case included. DBNull
                         // cells are skipped, so those properties keep their defaults. Values are
                         // set without conversion, so the column type must be assignable to the
                         // property type.
                         if (pro.Name == column.ColumnName && dataRow[column.ColumnName] != DBNull.Value)
-                            pro.SetValue(obj, dataRow[column.ColumnName], null);
+                            pro.SetValue(nesne, dataRow[column.ColumnName], null);
                         else
                             continue;
                     }
                 }
-                return obj;
+                return nesne;
             }
             catch (Exception ex)
             {
@@ -771,8 +771,8 @@ namespace Extensions
                 // "2*(3+4)" becomes "2*7".
                 int pstart = e.LastIndexOf("(");
                 int pend = e.IndexOf(")", pstart);
-                double b = Calculate(e.Substring(pstart + 1, pend - pstart - 1));
-                return Calculate(e.Substring(0, pstart) + b.ToString() + e.Substring(pend + 1, e.Length - pend - 1));
+                double parantezSonucu = Calculate(e.Substring(pstart + 1, pend - pstart - 1));
+                return Calculate(e.Substring(0, pstart) + parantezSonucu.ToString() + e.Substring(pend + 1, e.Length - pend - 1));
             }
             else
             {

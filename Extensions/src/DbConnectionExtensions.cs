@@ -55,11 +55,11 @@ namespace Extensions
                 }
                 da.Fill(ds, tableName);
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
                 // Only the inner message is kept; the original exception type and stack trace are
                 // lost to callers.
-                throw new Exception("Dataset fill error. " + Environment.NewLine + ex1.Message);
+                throw new Exception("Dataset fill error. " + Environment.NewLine + ex.Message);
             }
         }
         /// <summary>
@@ -169,9 +169,9 @@ namespace Extensions
                     }
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                throw new Exception("Tablodan Row Okuma hatası !..." + Environment.NewLine + ex1.Message);
+                throw new Exception("Tablodan Row Okuma hatası !..." + Environment.NewLine + ex.Message);
             }
             return row;
         }
@@ -362,7 +362,7 @@ namespace Extensions
                     {
                         adp.Fill(table);
                     }
-                    catch (Exception ex1)
+                    catch (Exception ex)
                     {
                     }
 
@@ -379,7 +379,7 @@ namespace Extensions
                     {
                         adp.Fill(table);
                     }
-                    catch (Exception ex1)
+                    catch (Exception ex)
                     {
                     }
                 }
@@ -407,7 +407,7 @@ namespace Extensions
                 {
                     adp.Fill(table);
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
                 }
             }
@@ -830,9 +830,9 @@ namespace Extensions
                 }
                 snc.sonuc = true;
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                snc.exception = "Komut calistir hatasi " + Environment.NewLine + ex1.Message + Environment.NewLine;
+                snc.exception = "Komut calistir hatasi " + Environment.NewLine + ex.Message + Environment.NewLine;
                 // When requested, the failing command text is appended so the caller can log
                 // exactly what ran.
                 if (Exceptina_komutu_ekle)
@@ -861,7 +861,7 @@ namespace Extensions
             {
                 return dt.Select(filtre).First();
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
                 return null;
             }

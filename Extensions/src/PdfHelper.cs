@@ -162,28 +162,27 @@ namespace Extensions
         {
             EvoPdf.HtmlToPdfConverter htmlToPdfConverter = new EvoPdf.PdfConverter();
             htmlToPdfConverter.LicenseKey = "YOUR-EVOPDF-LICENSE-KEY";
-            EvoPdf.HtmlToPdfConverter htmlToPdfConverter2 = htmlToPdfConverter;
-            htmlToPdfConverter2.PdfDocumentOptions.LeftMargin = 20f;
-            htmlToPdfConverter2.PdfDocumentOptions.TopMargin = 20f;
-            htmlToPdfConverter2.PdfDocumentOptions.PdfPageSize = EvoPdf.PdfPageSize.A4;
-            htmlToPdfConverter2.PdfDocumentOptions.PdfCompressionLevel = (EvoPdf.PdfCompressionLevel)2;
-            htmlToPdfConverter2.PdfDocumentOptions.PdfPageOrientation = EvoPdf.PdfPageOrientation.Portrait;
-            htmlToPdfConverter2.PdfDocumentOptions.ShowHeader = false;
-            htmlToPdfConverter2.PdfDocumentOptions.ShowFooter = false;
+            htmlToPdfConverter.PdfDocumentOptions.LeftMargin = 20f;
+            htmlToPdfConverter.PdfDocumentOptions.TopMargin = 20f;
+            htmlToPdfConverter.PdfDocumentOptions.PdfPageSize = EvoPdf.PdfPageSize.A4;
+            htmlToPdfConverter.PdfDocumentOptions.PdfCompressionLevel = (EvoPdf.PdfCompressionLevel)2;
+            htmlToPdfConverter.PdfDocumentOptions.PdfPageOrientation = EvoPdf.PdfPageOrientation.Portrait;
+            htmlToPdfConverter.PdfDocumentOptions.ShowHeader = false;
+            htmlToPdfConverter.PdfDocumentOptions.ShowFooter = false;
             // Fonts are embedded so the PDF renders the same without them installed.
-            htmlToPdfConverter2.PdfDocumentOptions.EmbedFonts = true;
-            htmlToPdfConverter2.PdfDocumentOptions.LiveUrlsEnabled = true;
-            htmlToPdfConverter2.JavaScriptEnabled = true;
-            htmlToPdfConverter2.PdfDocumentOptions.JpegCompressionEnabled = true;
+            htmlToPdfConverter.PdfDocumentOptions.EmbedFonts = true;
+            htmlToPdfConverter.PdfDocumentOptions.LiveUrlsEnabled = true;
+            htmlToPdfConverter.JavaScriptEnabled = true;
+            htmlToPdfConverter.PdfDocumentOptions.JpegCompressionEnabled = true;
             // H1 to H3 headings become PDF bookmarks.
-            htmlToPdfConverter2.PdfBookmarkOptions.HtmlElementSelectors = new string[]
+            htmlToPdfConverter.PdfBookmarkOptions.HtmlElementSelectors = new string[]
             {
                 "H1",
                 "H2",
                 "H3"
             };
-            htmlToPdfConverter2.PdfViewerPreferences.PageMode = (EvoPdf.ViewerPageMode)5;
-            return htmlToPdfConverter2;
+            htmlToPdfConverter.PdfViewerPreferences.PageMode = (EvoPdf.ViewerPageMode)5;
+            return htmlToPdfConverter;
         }
     }
 }

@@ -99,24 +99,24 @@ namespace UBL_Xml
                 return false;
             }
             IniFile ini = new IniFile(dosya);
-            const string b = "eDonusum";
-            Genel.FinansmanConn_Str = ini.Read("ConnectionString", b);
+            const string bolum = "eDonusum";
+            Genel.FinansmanConn_Str = ini.Read("ConnectionString", bolum);
             if (string.IsNullOrWhiteSpace(Genel.FinansmanConn_Str))
             {
-                Genel.IslemException = "Ayar dosyasında [" + b + "] ConnectionString tanımlı değil : " + dosya;
+                Genel.IslemException = "Ayar dosyasında [" + bolum + "] ConnectionString tanımlı değil : " + dosya;
                 return false;
             }
 
-            Genel.KullaniciAdi = ini.Read("KullaniciAdi", b);
-            Genel.KullaniciSifresi = ini.Read("KullaniciSifresi", b);
-            Genel.MailHost = ini.Read("MailHost", b);
-            Genel.MailPort = ini.Read("MailPort", b);
-            Genel.MailKullanici = ini.Read("MailKullanici", b);
-            Genel.MailSifre = ini.Read("MailSifre", b);
-            Genel.MailAdresi = ini.Read("MailAdresi", b);
-            Genel.MailSSLKullan = EvetMi(ini.Read("MailSSLKullan", b));
-            Genel.DriveKullaniciAdi = ini.Read("DriveKullaniciAdi", b);
-            Genel.DriveSifre = ini.Read("DriveSifre", b);
+            Genel.KullaniciAdi = ini.Read("KullaniciAdi", bolum);
+            Genel.KullaniciSifresi = ini.Read("KullaniciSifresi", bolum);
+            Genel.MailHost = ini.Read("MailHost", bolum);
+            Genel.MailPort = ini.Read("MailPort", bolum);
+            Genel.MailKullanici = ini.Read("MailKullanici", bolum);
+            Genel.MailSifre = ini.Read("MailSifre", bolum);
+            Genel.MailAdresi = ini.Read("MailAdresi", bolum);
+            Genel.MailSSLKullan = EvetMi(ini.Read("MailSSLKullan", bolum));
+            Genel.DriveKullaniciAdi = ini.Read("DriveKullaniciAdi", bolum);
+            Genel.DriveSifre = ini.Read("DriveSifre", bolum);
             Genel.DriveKaydet = !string.IsNullOrWhiteSpace(Genel.DriveKullaniciAdi);
             return true;
         }

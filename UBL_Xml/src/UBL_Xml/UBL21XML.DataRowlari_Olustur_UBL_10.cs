@@ -25,36 +25,36 @@ namespace UBL_Xml
 
                 Genel.DataRowHatasi = " -- Fatura satırları okuma hatası";
 
-                string value1 = String.Empty;
-                string value1Desc = String.Empty;
-                string value2 = String.Empty;
-                string value2Desc = String.Empty;
-                string value3 = String.Empty;
-                string value3Desc = String.Empty;
+                string ozelKod1Kolonu = String.Empty;
+                string ozelKod1Grubu = String.Empty;
+                string ozelKod2Kolonu = String.Empty;
+                string ozelKod2Grubu = String.Empty;
+                string masrafMerkeziKolonu = String.Empty;
+                string masrafMerkeziGrubu = String.Empty;
 
                 if (satirBirlestir)
                 {
-                    value1 = "ISNULL(FATURA_ALT.OZELKOD1,'') OZELKOD1,";
-                    value2 = "ISNULL(FATURA_ALT.OZELKOD2,'') OZELKOD2,";
-                    value3 = "ISNULL(FATURA_ALT.MASRAFMERKEZI,'') MASRAFMERKEZI,";
-                    value1Desc = "FATURA_ALT.OZELKOD1,";
-                    value2Desc = "FATURA_ALT.OZELKOD2,";
-                    value3Desc = "FATURA_ALT.MASRAFMERKEZI,";
+                    ozelKod1Kolonu = "ISNULL(FATURA_ALT.OZELKOD1,'') OZELKOD1,";
+                    ozelKod2Kolonu = "ISNULL(FATURA_ALT.OZELKOD2,'') OZELKOD2,";
+                    masrafMerkeziKolonu = "ISNULL(FATURA_ALT.MASRAFMERKEZI,'') MASRAFMERKEZI,";
+                    ozelKod1Grubu = "FATURA_ALT.OZELKOD1,";
+                    ozelKod2Grubu = "FATURA_ALT.OZELKOD2,";
+                    masrafMerkeziGrubu = "FATURA_ALT.MASRAFMERKEZI,";
                 }
                 if (Genel.Ozelkod1_Birlestirme)
                 {
-                    value1 = "cast('' as nvarchar(100)) OZELKOD1,";
-                    value1Desc = "";
+                    ozelKod1Kolonu = "cast('' as nvarchar(100)) OZELKOD1,";
+                    ozelKod1Grubu = "";
                 }
                 if (Genel.Ozelkod2_Birlestirme)
                 {
-                    value2 = "cast('' as nvarchar(100)) OZELKOD2,";
-                    value2Desc = "";
+                    ozelKod2Kolonu = "cast('' as nvarchar(100)) OZELKOD2,";
+                    ozelKod2Grubu = "";
                 }
                 if (Genel.Departman_Birlestirme)
                 {
-                    value3 = "cast('' as nvarchar(20)) MASRAFMERKEZI,";
-                    value3Desc = "";
+                    masrafMerkeziKolonu = "cast('' as nvarchar(20)) MASRAFMERKEZI,";
+                    masrafMerkeziGrubu = "";
                 }
                 string sql_EFATURA_SATIR_OLEv = string.Empty;
 
@@ -98,9 +98,9 @@ namespace UBL_Xml
                     sql_EFATURA_SATIR_OLEv = MDF_Functions.EFATURA_SATIR_OLE.Replace("<P_ID>", solnolixUBLXML.FaturaP_id).Replace("<0>", "1");
                     sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<CARIREF>", solnolixUBLXML.FaturaRow["CARIREF"].ToString());
                     sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<TARIH>", Extensions.Extensions.Tarih_Strsi(solnolixUBLXML.FaturaTarihi.ToString()));
-                    sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<ISNULL(FATURA_ALT.OZELKOD1,'') OZELKOD1,>", value1).Replace("<FATURA_ALT.OZELKOD1,>", value1Desc);
-                    sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<ISNULL(FATURA_ALT.OZELKOD2,'') OZELKOD2,>", value2).Replace("<FATURA_ALT.OZELKOD2,>", value2Desc);
-                    sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<ISNULL(FATURA_ALT.MASRAFMERKEZI,'') MASRAFMERKEZI,>", value3).Replace("<FATURA_ALT.MASRAFMERKEZI,>", value3Desc);
+                    sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<ISNULL(FATURA_ALT.OZELKOD1,'') OZELKOD1,>", ozelKod1Kolonu).Replace("<FATURA_ALT.OZELKOD1,>", ozelKod1Grubu);
+                    sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<ISNULL(FATURA_ALT.OZELKOD2,'') OZELKOD2,>", ozelKod2Kolonu).Replace("<FATURA_ALT.OZELKOD2,>", ozelKod2Grubu);
+                    sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("<ISNULL(FATURA_ALT.MASRAFMERKEZI,'') MASRAFMERKEZI,>", masrafMerkeziKolonu).Replace("<FATURA_ALT.MASRAFMERKEZI,>", masrafMerkeziGrubu);
                     sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("--,<INDKOLONLARI>", ",max(cast(0 as DECIMAL(20,2))) IND1,max(cast(0 as DECIMAL(20,2))) IND2,max(cast(0 as DECIMAL(20,2))) IND3,max(cast(0 as DECIMAL(20,2))) IND4,max(cast(0 as DECIMAL(20,2))) IND5,max(cast(0 as DECIMAL(20,2))) IND6");
                     sql_EFATURA_SATIR_OLEv = sql_EFATURA_SATIR_OLEv.Replace("--,<INDGRUOBY>", "");
                     solnolixUBLXML.FaturaSatir = solnolixUBLXML.TicariConnection.TablodanRowCollectionOku(sql_EFATURA_SATIR_OLEv, solnolixUBLXML.ConnType);

@@ -157,12 +157,11 @@ public static class UBLFaturaCreate
 
 		public static string tarihAyarla(string tarih)
 		{
-			DateTime tarih1 = DateTime.Parse(tarih);
-			string year = tarih1.Year.ToString();
-			string mon = "0" + tarih1.Month.ToString();
-			string day = "0" + tarih1.Day.ToString();
-			string Tarih1 = year +  "-" + Extensions.Extensions.Right(mon, 2) +  "-" + Extensions.Extensions.Right(day, 2);
-			return Tarih1;
+			DateTime tarihDegeri = DateTime.Parse(tarih);
+			string year = tarihDegeri.Year.ToString();
+			string mon = "0" + tarihDegeri.Month.ToString();
+			string day = "0" + tarihDegeri.Day.ToString();
+			return year +  "-" + Extensions.Extensions.Right(mon, 2) +  "-" + Extensions.Extensions.Right(day, 2);
 		}
 
 		public static System.Xml.Linq.XElement WithoutNamespaces(this System.Xml.Linq.XElement element)
@@ -270,15 +269,15 @@ public static class UBLFaturaCreate
 
 			bool isUblXsltUse = true;
 
-			inv.Invoice fatura1 = new inv.Invoice();
+			inv.Invoice okunanFatura = new inv.Invoice();
 			bool dserilizeOk = false;
 
 			try
 			{
 				if (isUblXsltUse)
-					fatura1.FromXml(invoiceXML, xmlContext);
+					okunanFatura.FromXml(invoiceXML, xmlContext);
 				else
-					fatura1.FromXml(invoiceXML);
+					okunanFatura.FromXml(invoiceXML);
 
 				dserilizeOk = true;
 			}
@@ -310,44 +309,44 @@ public static class UBLFaturaCreate
 					}
 					try
 					{
-						fatura1.FromXml(returnString);
+						okunanFatura.FromXml(returnString);
 					}
 					catch (Exception exr)
 					{
-						fatura1 = null;
+						okunanFatura = null;
 							
 						if (exr.AllMessages().Contains("UBLExtension"))
 						{
 							try
 							{
 								returnString = UBLExtension_Temizle(returnString);
-								fatura1 = new inv.Invoice();
-								fatura1.FromXml(returnString);
+								okunanFatura = new inv.Invoice();
+								okunanFatura.FromXml(returnString);
 							}
 							catch (Exception)
 							{
-								fatura1 = null;
+								okunanFatura = null;
 							}
 						}
 
-						if (fatura1 == null)
+						if (okunanFatura == null)
 						{
 							Genel.UblOkumaHatasi += "Fatura Xml bilgisinden okuma hatası : " + Environment.NewLine + exr.AllMessages();
-							fatura1 = new inv.Invoice();
+							okunanFatura = new inv.Invoice();
 							
 							try
 							{
-								fatura1 = XmlNodeFaturaOlustur(returnString);
+								okunanFatura = XmlNodeFaturaOlustur(returnString);
 							}
 							catch (Exception exof)
 							{
-								fatura1 = null;
+								okunanFatura = null;
 								Genel.HataMesaji = exof.Message;
 								throw new Exception(exof.Message);
 							}
 						}
 					}					
-					return fatura1;
+					return okunanFatura;
 				}
 				catch (Exception)
 				{
@@ -355,7 +354,7 @@ public static class UBLFaturaCreate
 				}
 			}
 			else
-				return fatura1;			
+				return okunanFatura;			
 		}
 
 		public static inv.Invoice XmlNodeFaturaOlustur(string invoiceXML)
@@ -1249,11 +1248,11 @@ public static class UBLFaturaCreate
 			return nameObj;
 		}
 
-		private static cbc.ID IDFromXml(System.Xml.XmlNode node2)
+		private static cbc.ID IDFromXml(System.Xml.XmlNode node)
 		{
 			cbc.ID id = new cbc.ID();
-			id.PrimitiveValue = node2.InnerText;
-			System.Xml.XmlAttribute schemeID = node2.Attributes["schemeID"];
+			id.PrimitiveValue = node.InnerText;
+			System.Xml.XmlAttribute schemeID = node.Attributes["schemeID"];
 			if (schemeID != null)
 			{
 				id.SchemeID = schemeID.Value;
@@ -1261,10 +1260,10 @@ public static class UBLFaturaCreate
 			return id;
 		}
 
-		private static cac.PostalAddress PostalAddressFromXml(System.Xml.XmlNode node3)
+		private static cac.PostalAddress PostalAddressFromXml(System.Xml.XmlNode node)
 		{
 			cac.PostalAddress pA = new cac.PostalAddress();
-			foreach (System.Xml.XmlNode nd in node3.ChildNodes)
+			foreach (System.Xml.XmlNode nd in node.ChildNodes)
 			{
 				if (nd.Name.Contains(":Room"))
 				{
@@ -1306,10 +1305,10 @@ public static class UBLFaturaCreate
 			return pA;
 		}
 
-		private static cac.Country CountryFromXml(System.Xml.XmlNode node4)
+		private static cac.Country CountryFromXml(System.Xml.XmlNode node)
 		{
 			cac.Country country = new cac.Country();
-			foreach (System.Xml.XmlNode nd in node4.ChildNodes)
+			foreach (System.Xml.XmlNode nd in node.ChildNodes)
 			{
 				if (nd.Name.Contains(":IdentificationCode"))
 				{
@@ -1323,10 +1322,10 @@ public static class UBLFaturaCreate
 			return country;
 		}
 		
-		private static cac.PartyIdentification PartyIdentificationFromXml(System.Xml.XmlNode node3)
+		private static cac.PartyIdentification PartyIdentificationFromXml(System.Xml.XmlNode node)
 		{
 			cac.PartyIdentification pID = new cac.PartyIdentification();
-			foreach (System.Xml.XmlNode nd in node3)
+			foreach (System.Xml.XmlNode nd in node)
 			{
 				if (nd.Name.Contains(":ID"))
 				{

@@ -334,9 +334,8 @@ namespace UBL21_Xml
             var year = dt.Year.ToString();
             var ay = "0" + dt.Month.ToString();
             var gun = "0" + dt.Day.ToString();
-            var result = year + "-" + ay.Right(2) + "-" + gun.Right(2);
 
-            return result;
+            return year + "-" + ay.Right(2) + "-" + gun.Right(2);
         }
 
         /// <summary>
@@ -493,8 +492,8 @@ namespace UBL21_Xml
             var sonuc = string.Empty;
             try
             {
-                var dr = UnitCodeList.AsEnumerable().ToArray();
-                var sonuc2 = dr.Where(x => x["ZIRVEBIRIM"].ToString().ToUpper() == birim.ToUpper()).FirstOrDefault();
+                var birimSatirlari = UnitCodeList.AsEnumerable().ToArray();
+                var eslesenBirim = birimSatirlari.Where(x => x["ZIRVEBIRIM"].ToString().ToUpper() == birim.ToUpper()).FirstOrDefault();
                 var query = from StokBirimListesi in UnitCodeList.AsEnumerable()
                             where StokBirimListesi.Field<string>("ZIRVEBIRIM") == birim.ToUpper()
                             select StokBirimListesi;

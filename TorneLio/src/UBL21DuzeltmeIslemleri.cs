@@ -133,7 +133,7 @@ namespace TorneLio
                 }
                 catch (Exception ext)
                 {
-                    string a = "Onceki yıl dizayn kontrol işlemi hatası :" + Environment.NewLine + ext.Message;
+                    string mesaj = "Onceki yıl dizayn kontrol işlemi hatası :" + Environment.NewLine + ext.Message;
                 }
             }
             catch (Exception)
@@ -190,7 +190,7 @@ namespace TorneLio
                         }
                         catch (Exception ext)
                         {
-                            string m = ext.Message;
+                            string mesaj = ext.Message;
                         }
                     }
                 }
@@ -769,7 +769,7 @@ namespace TorneLio
             }
             catch (Exception ext)
             {
-                string msg = ext.Message;
+                string mesaj = ext.Message;
                 throw new Exception("e-Fatura firmalar alan kontrolü başarısız : " + ext.Message);
             }
         }
@@ -1935,7 +1935,7 @@ namespace TorneLio
             }
             catch (Exception ext)
             {
-                var s = ext.Message;
+                var mesaj = ext.Message;
             }
 
         }

@@ -314,15 +314,15 @@ public partial class Fatura_Import : Form
     {
         // The grid row being matched is remembered in IcerikSatir. If the current row has no bound
         // item, the previous IcerikSatir stays the target.
-        DataRowView dataRowView = (DataRowView)radGridView1.CurrentRow.DataBoundItem;
-        if (dataRowView != null)
+        DataRowView secilenIcerik = (DataRowView)radGridView1.CurrentRow.DataBoundItem;
+        if (secilenIcerik != null)
         {
-            IcerikSatir = dataRowView.Row;
+            IcerikSatir = secilenIcerik.Row;
         }
-        DataRowView dataRowView2 = (DataRowView)dgwStokgen.CurrentRow.DataBoundItem;
-        if (dataRowView2 != null)
+        DataRowView secilenStok = (DataRowView)dgwStokgen.CurrentRow.DataBoundItem;
+        if (secilenStok != null)
         {
-            DataRow row = dataRowView2.Row;
+            DataRow row = secilenStok.Row;
             IcerikSatir["STOKP_ID"] = row["P_ID"].ToString();
             IcerikSatir["STOKREF"] = row["REF"].ToString();
             IcerikSatir["STK"] = row["STK"].ToString();

@@ -348,11 +348,11 @@ namespace UBLJalbetroImport_UBL2._1
             }
         }
 
-        private bool DovizKoduTLmi(string p)
+        private bool DovizKoduTLmi(string dovizKodu)
         {
             // The bitwise | binds tighter than &&, so this reads as a non-empty code equal to
             // "TRY" or "TRL".
-            return !string.IsNullOrEmpty(p) && p == "TRY" | p == "TRL";
+            return !string.IsNullOrEmpty(dovizKodu) && dovizKodu == "TRY" | dovizKodu == "TRL";
 
         }
 

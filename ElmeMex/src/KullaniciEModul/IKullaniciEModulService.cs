@@ -11,6 +11,6 @@ namespace ElmeMex.KullaniciEModul
     public interface IKullaniciEModulService
     {
         Task<ResponseInfo<string>> EModulDosyaYukle(EModulPayLoad payLoad);
-        Task<ResponseInfo<byte[]>> EModulDosyaGetir(string adi, string vtckn, Modul modull, ModulTipi modulTipi);
+        Task<ResponseInfo<byte[]>> EModulDosyaGetir(string adi, string vtckn, Modul modul, ModulTipi modulTipi);
     }
 }

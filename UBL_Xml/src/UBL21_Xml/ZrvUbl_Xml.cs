@@ -227,15 +227,15 @@ namespace UBL21_Xml
         /// Returns the last space-separated word. "Ali Veli Can" gives "Can", and a single word
         /// returns that word.
         /// </summary>
-        public string SoyisimYap(string p)
+        public string SoyisimYap(string adSoyad)
         {
             string soyadi = string.Empty;
-            int SpaceSayisi = p.Count(x => x == ' ');
-            string[] ss = p.Trim().Split(' ');
+            int SpaceSayisi = adSoyad.Count(x => x == ' ');
+            string[] kelimeler = adSoyad.Trim().Split(' ');
             int i = 0;
-            foreach (var item in ss)
+            foreach (var item in kelimeler)
             {
-                if (i == ss.Length - 1)
+                if (i == kelimeler.Length - 1)
                     soyadi += item;
                 i++;
             }
@@ -246,15 +246,15 @@ namespace UBL21_Xml
         /// Returns every word except the last, joined by single spaces. "Ali Veli Can" gives "Ali
         /// Veli", and a single word gives an empty string.
         /// </summary>
-        public string FirstnameYap(string p)
+        public string FirstnameYap(string adSoyad)
         {
             string firstname = string.Empty;
-            int SpaceSayisi = p.Count(x => x == ' ');
-            string[] ss = p.Trim().Split(' ');
+            int SpaceSayisi = adSoyad.Count(x => x == ' ');
+            string[] kelimeler = adSoyad.Trim().Split(' ');
             int i = 0;
-            foreach (var item in ss)
+            foreach (var item in kelimeler)
             {
-                if (i < ss.Length - 1)
+                if (i < kelimeler.Length - 1)
                     firstname = (firstname + ' ' + item).Trim();
                 i++;
             }

@@ -880,15 +880,15 @@ namespace Extensions
                     if (sadeceRakam && rakamlari.Contains(deger[i - 1]))
                         break;
 
-                    char ss = deger[i - 1];
-                    if (Art(ref ss))
+                    char karakter = deger[i - 1];
+                    if (Art(ref karakter))
                     {
-                        deger[i - 1] = ss;
+                        deger[i - 1] = karakter;
                         break;
                     }
                     else
                     {
-                        deger[i - 1] = ss;
+                        deger[i - 1] = karakter;
                     }
                     i--;
                 }

@@ -227,15 +227,15 @@ namespace UBL21_Xml
         /// Returns the last space-separated word. "Ali Veli Can" gives "Can", and a single word
         /// returns that word.
         /// </summary>
-        public string SoyisimYap(string p)
+        public string SoyisimYap(string adSoyad)
         {
             string soyadi = string.Empty;
-            int SpaceSayisi = p.Count(x => x == ' ');
-            string[] ss = p.Trim().Split(' ');
+            int SpaceSayisi = adSoyad.Count(x => x == ' ');
+            string[] kelimeler = adSoyad.Trim().Split(' ');
             int i = 0;
-            foreach (var item in ss)
+            foreach (var item in kelimeler)
             {
-                if (i == ss.Length - 1)
+                if (i == kelimeler.Length - 1)
                     soyadi += item;
                 i++;
             }
@@ -246,15 +246,15 @@ namespace UBL21_Xml
         /// Returns every word except the last, joined by single spaces. "Ali Veli Can" gives "Ali
         /// Veli", and a single word gives an empty string.
         /// </summary>
-        public string FirstnameYap(string p)
+        public string FirstnameYap(string adSoyad)
         {
             string firstname = string.Empty;
-            int SpaceSayisi = p.Count(x => x == ' ');
-            string[] ss = p.Trim().Split(' ');
+            int SpaceSayisi = adSoyad.Count(x => x == ' ');
+            string[] kelimeler = adSoyad.Trim().Split(' ');
             int i = 0;
-            foreach (var item in ss)
+            foreach (var item in kelimeler)
             {
-                if (i < ss.Length - 1)
+                if (i < kelimeler.Length - 1)
                     firstname = (firstname + ' ' + item).Trim();
                 i++;
             }
@@ -334,9 +334,8 @@ namespace UBL21_Xml
             var year = dt.Year.ToString();
             var ay = "0" + dt.Month.ToString();
             var gun = "0" + dt.Day.ToString();
-            var result = year + "-" + ay.Right(2) + "-" + gun.Right(2);
 
-            return result;
+            return year + "-" + ay.Right(2) + "-" + gun.Right(2);
         }
 
         /// <summary>
@@ -493,8 +492,8 @@ namespace UBL21_Xml
             var sonuc = string.Empty;
             try
             {
-                var dr = UnitCodeList.AsEnumerable().ToArray();
-                var sonuc2 = dr.Where(x => x["ZIRVEBIRIM"].ToString().ToUpper() == birim.ToUpper()).FirstOrDefault();
+                var birimSatirlari = UnitCodeList.AsEnumerable().ToArray();
+                var eslesenBirim = birimSatirlari.Where(x => x["ZIRVEBIRIM"].ToString().ToUpper() == birim.ToUpper()).FirstOrDefault();
                 var query = from StokBirimListesi in UnitCodeList.AsEnumerable()
                             where StokBirimListesi.Field<string>("ZIRVEBIRIM") == birim.ToUpper()
                             select StokBirimListesi;

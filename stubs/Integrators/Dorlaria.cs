@@ -313,7 +313,7 @@ namespace Integrators
             var queue = dd.Str("DocumentQueueUUID");
             if (queue != null && queues.TryGetValue(queue, out var q))
             {
-                if (q.Error != null) return O("return", F("UUID", q.DocUuid), F("IssueDate", q.Date), StatusEl0("0", q.Error));
+                if (q.Error != null) return O("return", F("UUID", q.DocUuid), F("IssueDate", q.Date), StatusElOf("0", q.Error));
                 uuid = q.DocUuid;
             }
             else if (queue != null) uuid = queue;
@@ -322,7 +322,7 @@ namespace Integrators
             return O("return", F("UUID", d.Uuid), F("ID", d.Id), F("IssueDate", Day(d.IssueDate)), F("EnvelopeId", d.EnvelopeUuid), StatusEl("Status", d), Center(d));
         }
 
-        static XElement StatusEl0(string code, string text) => O("Status", F("Code", code), F("Description", text));
+        static XElement StatusElOf(string code, string text) => O("Status", F("Code", code), F("Description", text));
 
         XElement DataInfo(Account a, Doc d, bool despatch)
         {

@@ -23,8 +23,7 @@ static class Catalog
                 return $"(SELECT name COLLATE NOCASE AS name, objid(name) AS id, xtype COLLATE NOCASE AS xtype, xtype COLLATE NOCASE AS type, 1 AS uid, 0 AS parent_obj, '2026-01-01 00:00:00.000' AS crdate FROM ({Objects(schema)}))";
             case "sys.objects":
                 {
-                    string where = "";
-                    return $"(SELECT name COLLATE NOCASE AS name, objid(name) AS object_id, xtype COLLATE NOCASE AS type, CASE xtype WHEN 'U' THEN 'USER_TABLE' WHEN 'V' THEN 'VIEW' WHEN 'FN' THEN 'SQL_SCALAR_FUNCTION' WHEN 'IF' THEN 'SQL_INLINE_TABLE_VALUED_FUNCTION' WHEN 'TF' THEN 'SQL_TABLE_VALUED_FUNCTION' ELSE 'SQL_STORED_PROCEDURE' END COLLATE NOCASE AS type_desc, 1 AS schema_id, 0 AS parent_object_id, 0 AS is_ms_shipped, '2026-01-01 00:00:00.000' AS create_date, '2026-01-01 00:00:00.000' AS modify_date FROM ({Objects(schema)}){where})";
+                    return $"(SELECT name COLLATE NOCASE AS name, objid(name) AS object_id, xtype COLLATE NOCASE AS type, CASE xtype WHEN 'U' THEN 'USER_TABLE' WHEN 'V' THEN 'VIEW' WHEN 'FN' THEN 'SQL_SCALAR_FUNCTION' WHEN 'IF' THEN 'SQL_INLINE_TABLE_VALUED_FUNCTION' WHEN 'TF' THEN 'SQL_TABLE_VALUED_FUNCTION' ELSE 'SQL_STORED_PROCEDURE' END COLLATE NOCASE AS type_desc, 1 AS schema_id, 0 AS parent_object_id, 0 AS is_ms_shipped, '2026-01-01 00:00:00.000' AS create_date, '2026-01-01 00:00:00.000' AS modify_date FROM ({Objects(schema)}))";
                 }
             case "syscolumns":
                 return $"(SELECT c.name COLLATE NOCASE AS name, objid(m.name) AS id, typeid(c.type) AS xtype, typeid(c.type) AS xusertype, typeid(c.type) AS usertype, typeid(c.type) AS type, collen(c.type) AS length, colprec(c.type) AS prec, colscale(c.type) AS scale, c.cid + 1 AS colid, c.cid + 1 AS colorder, CASE WHEN c.\"notnull\" THEN 0 ELSE 1 END AS isnullable {Cols(schema, lit)})";

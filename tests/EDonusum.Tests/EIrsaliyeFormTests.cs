@@ -277,7 +277,7 @@ namespace EDonusum.Tests
                 return false;
             }
 
-            public T Calistir<T>(Func<T> is_) => (T)form.Invoke(is_);
+            public T Calistir<T>(Func<T> islem) => (T)form.Invoke(islem);
 
             /// <summary>The row of a grid whose column holds the value, or -1.</summary>
             public int Satir(string grid, string kolon, string deger) =>

@@ -15,7 +15,7 @@ namespace UBL_Xml
 
         /// <summary>
         /// Builds the outgoing UBL-TR 2.1 invoice of the ERP invoice this object was made for:
-        /// loads its rows (DataRowlari_Olustur_UBL_12), fills a inv.Invoice from them
+        /// loads its rows (DataRowlari_Olustur_UBL_12), fills an inv.Invoice from them
         /// (header, supplier and customer parties, lines with taxes, withholdings and discounts,
         /// despatch, order and return references, notes with the amount in words, the e-Arşiv
         /// and attachment rows, the design XSLT as an embedded document) and serialises it.

@@ -1,2 +1,2 @@
-// ResponseInfo<T> is ElmeMex's.Models.Base.ResponseInfo (the fuller copy); Base/ResponseInfo.cs stays out of the build.
+// ResponseInfo<T> is ElmeMex.Models.Base.ResponseInfo (the fuller copy); Base/ResponseInfo.cs stays out of the build.
 global using ElmeMex.Models.Base;

@@ -141,7 +141,7 @@ namespace fendaVan._0.Smm
                 // ToString.
                 if ((veriTabaniHucresi != null ? veriTabaniHucresi.ToString() : null) != null)
                 {
-                    veriTabani = row.Cells["GonderilecekVeriTabani"].Value.ToString();
+                    veriTabani = veriTabaniHucresi.ToString();
                 }
                 else
                     veriTabani = null;

@@ -149,6 +149,20 @@ namespace EDonusum.Tests
             }
         }
 
+        [Fact]
+        public void EIrsaliye_XML_of_a_despatch_note_whose_line_has_no_stock_card_is_built()
+        {
+            Baglan("Dorlaria");
+            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
+            model.Xslt = Xslt;
+            model.eIrsaliyeKalemModel[0].StokP_Id = Guid.NewGuid().ToString();
+
+            var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+
+            Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+            Assert.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "DespatchLine");
+        }
+
         [Theory, InlineData("Dorlaria"), InlineData("KolaySoft")]
         public void EMm_of_an_ERP_producer_receipt_goes_through_the_integrator(string entegrator)
         {

@@ -955,18 +955,18 @@ namespace fendaVan._0.Ubl.Irsaliye
                 }
 
                 // The unit definitions come from the stock card. One query runs per line, and a
-                // missing card leaves the row null.
+                // line without a card (the kalem query's left join) gets no unit notes.
                 DataRow birimBilgileriSatir = UBL_Xml.Genel.ticariConn.TablodanRowOku(string.Format("select * from STOKGEN WHERE P_ID = '{0}'", SqlMetni(iKalem.StokP_Id)), UBL_Xml.Genel.ConnType);
 
                 List<string> satirAciklamaladr1 = new List<string>();
 
-                string birim1 = birimBilgileriSatir["STB"].ToString();
-                string birim2 = birimBilgileriSatir["BIRIM2"].ToString();
-                string birim3 = birimBilgileriSatir["BIRIM3"].ToString();
-                string birim2Carpma = birimBilgileriSatir["BR2ISLEM"].ToString();
-                string birim3Bolme = birimBilgileriSatir["BR3ISLEM"].ToString();
-                decimal anaBiriminIkinciBirimOrani = birimBilgileriSatir["ANABROR2"].ToString().ToDecimalZrv();
-                decimal anaBiriminUcuncuBirimOrani = birimBilgileriSatir["ANABROR3"].ToString().ToDecimalZrv();
+                string birim1 = birimBilgileriSatir?["STB"].ToString();
+                string birim2 = birimBilgileriSatir?["BIRIM2"].ToString();
+                string birim3 = birimBilgileriSatir?["BIRIM3"].ToString();
+                string birim2Carpma = birimBilgileriSatir?["BR2ISLEM"].ToString();
+                string birim3Bolme = birimBilgileriSatir?["BR3ISLEM"].ToString();
+                decimal anaBiriminIkinciBirimOrani = (birimBilgileriSatir?["ANABROR2"].ToString()).ToDecimalZrv();
+                decimal anaBiriminUcuncuBirimOrani = (birimBilgileriSatir?["ANABROR3"].ToString()).ToDecimalZrv();
 
                 decimal birim2ninMiktari = 0, birim3UnMiktari = 0;
                 if (!string.IsNullOrEmpty(birim1) | !string.IsNullOrEmpty(birim1))

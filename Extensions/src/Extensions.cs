@@ -788,12 +788,12 @@ namespace Extensions
                     return val;
                 }
 
-                // Splitting on '-' means a leading minus leaves an empty first part. double.Parse
-                // throws on that empty part.
+                // Splitting on '-' means a leading minus, as from a negative group result, leaves
+                // an empty first part; it counts as zero.
                 String[] minusparts = addparts[0].Split('-');
                 if (minusparts.Length > 1)
                 {
-                    val = Calculate(minusparts[0]);
+                    val = minusparts[0].Length == 0 ? 0 : Calculate(minusparts[0]);
                     for (int i = 1; i < minusparts.Length; i++)
                         val = val - Calculate(minusparts[i]);
                     return val;

@@ -99,11 +99,11 @@ namespace Extensions
                     {
                         File.Delete(savepdfPAth);
                     }
-                    // The source HTML is deleted before the PDF is written; if the write then
-                    // fails, the catch returns null and neither file is left on disk.
-                    File.Delete(htmlPath);
-
                     File.WriteAllBytes(savepdfPAth,HtmlData);
+
+                    // The source HTML is deleted only once the PDF is written; if the write
+                    // fails, the catch returns null and the HTML stays.
+                    File.Delete(htmlPath);
                 }
 
                 return HtmlData;

@@ -51,7 +51,21 @@ namespace EDonusum.Tests
 
             Assert.False(File.Exists(html));
             Assert.Equal(pdf, File.ReadAllBytes(Path.Combine(dir, "belge.pdf")));
+
+            // When the PDF cannot be written (here a folder stands at its path), the HTML stays.
+            string html2 = Path.Combine(dir, "kilitli.html");
+            File.WriteAllText(html2, "<html><body><p>İrsaliye</p></body></html>");
+            Directory.CreateDirectory(Path.Combine(dir, "kilitli.pdf"));
+            Assert.Null(html2.HtmlFileToPdf(true));
+            Assert.True(File.Exists(html2));
             Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void Calculate_takes_a_negative_bracket_result_on_to_the_next_operator()
+        {
+            Assert.Equal(-4d, "(1-3)*2".Calculate());
+            Assert.Equal(1d, "(2-5)+4".Calculate());
         }
 
         [Fact]

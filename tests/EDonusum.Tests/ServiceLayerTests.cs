@@ -163,6 +163,28 @@ namespace EDonusum.Tests
             Assert.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "DespatchLine");
         }
 
+        [Fact]
+        public void EIrsaliye_XML_of_a_seller_with_a_tax_number_and_no_name_is_built()
+        {
+            Baglan("Dorlaria");
+            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
+            model.Xslt = Xslt;
+            string edit2 = Genel.SaticiBilgisi.Edit2, adi = Genel.SaticiBilgisi.Adi;
+            Genel.SaticiBilgisi.Edit2 = Genel.SaticiBilgisi.Adi = "";
+            try
+            {
+                Assert.Equal(10, Genel.firmaVergiNo.Length);
+                var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+
+                Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+            }
+            finally
+            {
+                Genel.SaticiBilgisi.Edit2 = edit2;
+                Genel.SaticiBilgisi.Adi = adi;
+            }
+        }
+
         [Theory, InlineData("Dorlaria"), InlineData("KolaySoft")]
         public void EMm_of_an_ERP_producer_receipt_goes_through_the_integrator(string entegrator)
         {

@@ -504,7 +504,7 @@ namespace fendaVan._0.Ubl.Irsaliye
             {
                 party.PartyName = new PartyName
                 {
-                    Name = string.IsNullOrWhiteSpace(UBL_Xml.Genel.SaticiBilgisi.Edit2 + UBL_Xml.Genel.SaticiBilgisi.Adi) ? (merkezBilgisi.YMM_Adi.Length > 0 ? merkezBilgisi.YMM_Adi : "") : UBL_Xml.Genel.SaticiBilgisi.Edit2 + " " + UBL_Xml.Genel.SaticiBilgisi.Adi
+                    Name = string.IsNullOrWhiteSpace(UBL_Xml.Genel.SaticiBilgisi.Edit2 + UBL_Xml.Genel.SaticiBilgisi.Adi) ? (merkezBilgisi?.YMM_Adi.Length > 0 ? merkezBilgisi.YMM_Adi : "") : UBL_Xml.Genel.SaticiBilgisi.Edit2 + " " + UBL_Xml.Genel.SaticiBilgisi.Adi
                 };
 
                 party.Contact = new Contact

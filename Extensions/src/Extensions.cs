@@ -146,11 +146,10 @@ namespace Extensions
             if (string.IsNullOrEmpty(after))
                 return s;
 
-            // A match at position 0 is treated like no match, and s comes back unchanged.
-            // "abc".After("a") returns "abc".
+            // No match gives s back unchanged. "abc".After("a") returns "bc".
             var index = s.IndexOf(after);
 
-            if (index > 0) return s.Substring(index + after.Length);
+            if (index >= 0) return s.Substring(index + after.Length);
             return s;
         }
 
@@ -165,10 +164,10 @@ namespace Extensions
             if (string.IsNullOrEmpty(before))
                 return s;
 
-            // As in After, a match at position 0 returns s unchanged rather than an empty string.
+            // As in After, no match gives s back unchanged; a match at position 0 gives "".
             var index = s.IndexOf(before);
 
-            if (index > 0) return s.Substring(0, index);
+            if (index >= 0) return s.Substring(0, index);
             return s;
         }
 
@@ -288,11 +287,9 @@ namespace Extensions
             var sqlDegeri = string.Empty;
             try
             {
-                // This depends on a culture whose decimal mark is ',' and whose group mark is '.'.
-                // Under such a culture, "-1.500.000,3514" parses and is printed as
-                // "-1500000,3514". Any '.' is then dropped and ',' becomes '.', which gives
-                // "-1500000.3514".
-                sqlDegeri = decimal.Parse(s).ToString().Replace(".", "").Replace(",", ".");
+                // The text is parsed with the current culture and written with '.' as the decimal
+                // mark and no group marks: under tr-TR "-1.500.000,3514" gives "-1500000.3514".
+                sqlDegeri = decimal.Parse(s).ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
@@ -389,7 +386,7 @@ namespace Extensions
             if (nesne != null)
             {
                 if (!string.IsNullOrEmpty(propName))
-                    return (string)nesne.GetType().GetProperty(propName).GetValue(nesne);
+                    return nesne.GetType().GetProperty(propName).GetValue(nesne)?.ToString();
                 else
                     return nesne.ToString();
             }

@@ -1633,7 +1633,7 @@ namespace TorneLio
                                     CONSTRAINT [PK_EFATURAENDPOINT] PRIMARY KEY CLUSTERED 
 (
 	[REF] ASC
-)[PRIMARY]
+) ON [PRIMARY]
                                     ) ON [PRIMARY]";
                 try
                 {

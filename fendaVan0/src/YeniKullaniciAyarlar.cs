@@ -800,7 +800,6 @@ namespace fendaVan._0
                     MUSTAHSIL_USER = Genel.KullaniciAdi,
                     MUSTAHSIL_USER_SIFRE = txtSifre.Text,
                     MM_GIBNO_GONDER = true,
-                    EARSIV_FONEKI = txtFaturaOnEk.Text,
                     MUSTAHSIL_XSLT = dizaynCombo.Text,
                     MUSTAHSIL_ENTEGRATORDATE = new DateTime(DateTime.Now.Year, 1, 1)
                 };
@@ -812,7 +811,6 @@ namespace fendaVan._0
                 ayar.MUSTAHSIL_USER = Genel.KullaniciAdi;
                 ayar.MUSTAHSIL_USER_SIFRE = txtSifre.Text;
                 ayar.MM_GIBNO_GONDER = true;
-                ayar.EARSIV_FONEKI = txtFaturaOnEk.Text;
                 ayar.MUSTAHSIL_XSLT = dizaynCombo.Text;
                 ayar.MUSTAHSIL_ENTEGRATORDATE = new DateTime(DateTime.Now.Year, 1, 1);
                 sonucX = _mmBusiness.MmAyarDuzenleIlkKurulum(ayar);

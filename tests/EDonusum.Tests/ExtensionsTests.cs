@@ -69,6 +69,37 @@ namespace EDonusum.Tests
         }
 
         [Fact]
+        public void After_and_Before_split_at_a_match_at_the_start()
+        {
+            Assert.Equal("bc", "abc".After("a"));
+            Assert.Equal("", "abc".Before("a"));
+            Assert.Equal("abc", "abc".After("x"));
+        }
+
+        [Fact]
+        public void ToStringValue_gives_a_property_that_is_not_a_string_as_text()
+        {
+            Assert.Equal("3", new Satir { ADET = 3 }.ToStringValue("ADET"));
+        }
+
+        [Fact]
+        public void ToDecimalSqlString_writes_a_point_whatever_the_culture()
+        {
+            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                Assert.Equal("1234.5", 1234.5m.ToDecimalSqlString());
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                Assert.Equal("-1500000.3514", "-1.500.000,3514".ToDecimalSqlString());
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+            }
+        }
+
+        [Fact]
         public void ToList_maps_each_row_by_column_name_and_skips_nulls()
         {
             List<Satir> list = Tablo().ToList<Satir>();

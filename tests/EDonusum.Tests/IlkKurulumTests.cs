@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -59,6 +60,72 @@ namespace EDonusum.Tests
                 Calistir("update EF_LISANSBIL set EARSIV2K5K_USER = NULL, EARSIV2K5K_USER_SIFRE = NULL");
             }
         }
+
+        [Fact]
+        public void The_producer_receipt_first_run_settings_leave_the_e_Arsiv_prefix_as_it_was()
+        {
+            StandIns.SqlServer();
+            StandIns.Integrators();
+            var klasor = StandIns.CalismaKlasoru("ilkkurulum");
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
+            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "4", "0", "Dorlaria", "M-100", "1", "0", "", "", "", "", "1" });
+            Genel.CalismaKlasoru = klasor;
+            Genel.FirmaKlavuzAdi = "DEMO";
+            Genel.SubeNo = "1";
+            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku() && EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
+            new fendaVan._0.GuncellemeForm().DbUpdate();
+            EFaturaGenelIslemler.Mm_Tablolari_Doldur();
+            Calistir("if not exists (select REF from EF_LISANSBIL) insert into EF_LISANSBIL (KLAVUZ) values ('DEMO')");
+            Calistir("update EF_LISANSBIL set EARSIV_FONEKI = 'ARS'");
+            bool bitti = false;
+            var mesajlar = new System.Collections.Generic.List<string>();
+            var metin = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)?.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            var cevapla = new Thread(() =>
+            {
+                while (!Volatile.Read(ref bitti))
+                {
+                    foreach (var m in Application.OpenForms.Cast<Form>().ToArray().Where(x => x.GetType().Name == "MessageBoxForm" && x.IsHandleCreated && x.DialogResult == DialogResult.None))
+                        try { m.Invoke((MethodInvoker)(() => { lock (mesajlar) mesajlar.Add((string)metin?.GetValue(m) ?? m.Text); m.DialogResult = DialogResult.OK; })); } catch { }
+                    Thread.Sleep(100);
+                }
+            }) { IsBackground = true };
+            cevapla.Start();
+            try
+            {
+                var sonuc = DialogResult.None;
+                var ui = new Thread(() =>
+                {
+                    var form = new fendaVan._0.YeniKullaniciAyarlar("", "", "", Modul.EMustahsilMakbuz);
+                    form.Shown += (s, e) =>
+                    {
+                        Alan<Control>(form, "txtKullaniciAdi").Text = "demo";
+                        Alan<Control>(form, "txtSifre").Text = "demo123";
+                        form.GetType().GetMethod("btn_Dogrula_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                        form.GetType().GetMethod("btnKaydet_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                    };
+                    sonuc = form.ShowDialog();
+                }) { IsBackground = true };
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+
+                Assert.True(ui.Join(TimeSpan.FromSeconds(90)), "settings not saved: " + string.Join(" / ", mesajlar));
+                Assert.Equal(DialogResult.OK, sonuc);
+                using (var con = new SqlConnection(Sql))
+                using (var cmd = new SqlCommand("select top 1 EARSIV_FONEKI + '|' + MUSTAHSIL_USER from EF_LISANSBIL order by REF desc", con))
+                {
+                    con.Open();
+                    Assert.Equal("ARS|tx:1234567801:br:demo", cmd.ExecuteScalar());
+                }
+            }
+            finally
+            {
+                Volatile.Write(ref bitti, true);
+                Calistir("update EF_LISANSBIL set EARSIV_FONEKI = NULL, MUSTAHSIL_USER = NULL, MUSTAHSIL_USER_SIFRE = NULL");
+            }
+        }
+
+        static T Alan<T>(Form form, string ad) => (T)form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         static void Calistir(string sql, string kullanici = null, string sifre = null)
         {

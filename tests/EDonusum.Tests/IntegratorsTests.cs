@@ -48,6 +48,8 @@ namespace EDonusum.Tests
 
             LogIn("demo2", Receiver);
             var service = new FaturaKolaySoftService();
+            // the bounds take their own days, whatever the hours they carry
+            var listedByDay = service.GelenFaturaListesi(new GelenBelgeRequest { BaslangicTarihi = DateTime.Now.AddMinutes(1), BitisTarihi = DateTime.Today, BelgeSorgulamaSekli = fendaVan._0.Enums.BelgeSorgulamaSekli.SistemeGelisTarihi, KaydedilenleriGetirme = false });
             var listed = service.GelenFaturaListesi(new GelenBelgeRequest { BaslangicTarihi = DateTime.Today.AddDays(-1), BitisTarihi = DateTime.Today.AddDays(1), BelgeSorgulamaSekli = fendaVan._0.Enums.BelgeSorgulamaSekli.SistemeGelisTarihi, KaydedilenleriGetirme = false });
             var answerUuid = Guid.NewGuid().ToString();
             var answer = "<ApplicationResponse xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:ApplicationResponse-2\" xmlns:cac=\"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2\" xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\">" +
@@ -60,6 +62,7 @@ namespace EDonusum.Tests
             var status = new FaturaKolaySoftService().EttnyeGoreGonderilenFaturaDurumSorgula(new SorguRequest { Ettn = uuid, CalismaYili = DateTime.Today.Year, CiktiTipi = fendaVan._0.Enums.CiktiTipi.NONE });
 
             Assert.Contains(listed.Data, x => x.E_FATURAGUID == uuid);
+            Assert.Contains(listedByDay.Data, x => x.E_FATURAGUID == uuid);
             Assert.True(string.IsNullOrEmpty(accepted.ErrorMessage), accepted.ErrorMessage);
             Assert.Equal("1310", status.Data.DurumKodu);
         }

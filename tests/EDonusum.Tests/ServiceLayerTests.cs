@@ -164,6 +164,43 @@ namespace EDonusum.Tests
         }
 
         [Fact]
+        public void EIrsaliye_XML_gives_each_line_its_own_goods_value()
+        {
+            Baglan("Dorlaria");
+            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
+            model.Xslt = Xslt;
+            model.GenelToplam = 720;
+
+            var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+
+            Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+            var satir = Assert.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "DespatchLine");
+            Assert.Equal(600m, decimal.Parse(Assert.Single(satir.Descendants(), e => e.Name.LocalName == "ValueAmount").Value, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void EIrsaliye_XML_of_a_depot_transfer_from_a_depot_with_no_name_is_built_and_leaves_the_seller_as_it_was()
+        {
+            Baglan("Dorlaria");
+            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
+            model.Xslt = Xslt;
+            model.Turac = "Depo Transfer Fişi";
+            var satici = Genel.SaticiBilgisi;
+            Genel.genelConn.KomutCalistir("update FirmalarListesi set Adi = '' where Klavuz = 'DEMO'", Genel.ConnType);
+            try
+            {
+                var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+
+                Assert.Same(satici, Genel.SaticiBilgisi);
+                Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
+            }
+            finally
+            {
+                Genel.genelConn.KomutCalistir("update FirmalarListesi set Adi = N'DEMO TİCARET A.Ş.' where Klavuz = 'DEMO'", Genel.ConnType);
+            }
+        }
+
+        [Fact]
         public void EIrsaliye_XML_of_a_seller_with_a_tax_number_and_no_name_is_built()
         {
             Baglan("Dorlaria");
@@ -263,6 +300,20 @@ namespace EDonusum.Tests
 
             GonderVeSorgula(entegrator, model.ETTN.ToString(), dokuman, sonNumara.Data.SessionId, servis.SmmKontrol, r => servis.SmmGonder(r, 1, 1),
                 servis.EttnyeGoreSmmSorgula, servis.SmmXmlIndir, servis.SmmPdfIndir);
+
+            // a cancel goes through once; the second is refused by the integrator and shown as such
+            var iptal = new fendaVan._0.Data.IptalRequest { Ettn = model.ETTN.ToString(), IptalNedeni = "Hatalı düzenlendi" };
+            Assert.True(servis.SmmIptal(iptal).IsSuccessfull);
+            Assert.False(servis.SmmIptal(iptal).IsSuccessfull);
+        }
+
+        [Fact]
+        public void A_Dorlaria_invoice_item_keeps_its_classification_code_as_the_code()
+        {
+            var kod = new fendaVan._0.Dorlaria.Converter.FaturaConvertHelper().ItemClassificationCode(new cbc.ItemClassificationCode { PrimitiveValue = "847130000000", ListID = "GTIP" });
+
+            Assert.Equal("847130000000", kod.Text);
+            Assert.Equal("GTIP", kod.listID);
         }
 
         [Fact]

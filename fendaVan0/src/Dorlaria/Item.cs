@@ -126,6 +126,9 @@ namespace fendaVan._0.Dorlaria {
 
         [System.Xml.Serialization.XmlAttribute]
         public string listAgencyName { get; set; }
+
+        [System.Xml.Serialization.XmlText]
+        public string Text { get; set; }
     }
 
     /// <summary>

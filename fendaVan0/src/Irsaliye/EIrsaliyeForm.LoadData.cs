@@ -433,9 +433,8 @@ namespace fendaVan._0.Irsaliye
 
                         if (replyEtiketList != null && replyEtiketList.Data != null)
                         {
-                            // With exactly one label, the GB and PK entries are applied and the
-                            // method returns early. The text boxes, XSLT choices, checkboxes and
-                            // GenelAyarlariSetle are then skipped in this pass.
+                            // With exactly one label, the GB and PK entries are applied without
+                            // asking.
                             if (replyEtiketList.Data.Count == 1)
                             {
                                 EtiketResponse gb = replyEtiketList.Data.FirstOrDefault(x => x.EtiketTuru == EtiketTuru.GB);
@@ -445,7 +444,6 @@ namespace fendaVan._0.Irsaliye
                                 EtiketResponse pk = replyEtiketList.Data.FirstOrDefault(x => x.EtiketTuru == EtiketTuru.PK);
                                 if (pk != null)
                                     eirsaliyeayar.IRSALIYE_FIRMAMAILBOX = pk.Etiket;
-                                return;
                             }
                             else
                             {

@@ -5236,13 +5236,14 @@ namespace fendaVan._0.Dorlaria.Converter
             // below stays null.
             result = new ItemClassificationCode();
 
-            // The element's own code value is written into listID. The list attributes follow,
-            // each copied only when it has non-whitespace text.
-            if (!string.IsNullOrWhiteSpace(itemClassificationCode.PrimitiveValue)) result.listID = itemClassificationCode.PrimitiveValue;
-            if (!string.IsNullOrWhiteSpace(itemClassificationCode.ListName)) result.listName = itemClassificationCode.ListName;
-            if (!string.IsNullOrWhiteSpace(itemClassificationCode.ListVersionID)) result.listVersionID = itemClassificationCode.ListVersionID;
-            // The agency attributes are also gated on the runtime's IsValid flags, as with
+            // The element's own code value is its text. The list attributes follow, each copied
+            // only when it is set and has non-whitespace text: the runtime throws on reading an
+            // attribute that was never set, so each read is gated on its IsValid flag, as with
             // schemeID in ID.
+            if (!string.IsNullOrWhiteSpace(itemClassificationCode.PrimitiveValue)) result.Text = itemClassificationCode.PrimitiveValue;
+            if (itemClassificationCode.IsValidListID && !string.IsNullOrWhiteSpace(itemClassificationCode.ListID)) result.listID = itemClassificationCode.ListID;
+            if (itemClassificationCode.IsValidListName && !string.IsNullOrWhiteSpace(itemClassificationCode.ListName)) result.listName = itemClassificationCode.ListName;
+            if (itemClassificationCode.IsValidListVersionID && !string.IsNullOrWhiteSpace(itemClassificationCode.ListVersionID)) result.listVersionID = itemClassificationCode.ListVersionID;
             if (itemClassificationCode.IsValidListAgencyID && !string.IsNullOrWhiteSpace(itemClassificationCode.ListAgencyID)) result.listAgencyID = itemClassificationCode.ListAgencyID;
             if (itemClassificationCode.IsValidListAgencyName && !string.IsNullOrWhiteSpace(itemClassificationCode.ListAgencyName)) result.listAgencyName = itemClassificationCode.ListAgencyName;
 

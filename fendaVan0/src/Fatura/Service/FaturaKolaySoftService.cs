@@ -641,12 +641,12 @@ namespace fendaVan._0.Fatura.Service
             var bitisTarihi = gelenBelgeRequest.BitisTarihi.ToString("yyyy-MM-dd HH:mm:sss");
             var bitisDegistir = gelenBelgeRequest.BitisTarihi.ToString("HH:mm:ss");
             var baslangicDegistirYeni = "00:00:00";
-            var baslangicDegistir = gelenBelgeRequest.BitisTarihi.ToString("HH:mm:ss");
+            var baslangicDegistir = gelenBelgeRequest.BaslangicTarihi.ToString("HH:mm:ss");
             var bitisDegistirYeni = "23:59:00";
             // Replace matches the time string anywhere in the formatted text. It has an effect
             // only where that exact text occurs.
-            baslangicTarihi = baslangicTarihi.Replace(bitisDegistir, baslangicDegistirYeni);
-            bitisTarihi = bitisTarihi.Replace(baslangicDegistir, bitisDegistirYeni);
+            baslangicTarihi = baslangicTarihi.Replace(baslangicDegistir, baslangicDegistirYeni);
+            bitisTarihi = bitisTarihi.Replace(bitisDegistir, bitisDegistirYeni);
             InvoiceQueryWs.QueryDocumentWSClient eFatura = eFaturaQuery_Servisi();
             InvoiceQueryWs.DocumentQueryResponse serviceResult = null;
             
@@ -1222,16 +1222,15 @@ namespace fendaVan._0.Fatura.Service
             // contract (highest referansId) that includes the e-invoice service is chosen.
             if (musteri.musteriPayload.sozlesmeListesi != null && musteri.musteriPayload.sozlesmeListesi.Count() > 0 && musteri.musteriPayload.sozlesmeListesi.Any(x => x.hizmetListesi != null && x.hizmetListesi.Count() > 0))
             {
-                var sozlesme = musteri.musteriPayload.sozlesmeListesi.Where(x => x.hizmetListesi.Any(j => j.hizmetTuru == hizmetTuru.E_FATURA)).OrderByDescending(x => x.referansId).FirstOrDefault();
+                var sozlesme = musteri.musteriPayload.sozlesmeListesi.Where(x => x.hizmetListesi != null && x.hizmetListesi.Any(j => j.hizmetTuru == hizmetTuru.E_FATURA)).OrderByDescending(x => x.referansId).FirstOrDefault();
                 if (sozlesme != null)
                     if (sozlesme.hizmetListesi != null && sozlesme.hizmetListesi.Any(x => x.etiketListesi != null && x.etiketListesi.Count() > 0))
                     {
-                        // Labels come from the first service in that contract that has any. The GB
-                        // and PK lookups assume one label of each type exists, because
-                        // FirstOrDefault(...).etiket throws when none does.
+                        // Labels come from the first service in that contract that has any. A
+                        // missing GB or PK label leaves that value null.
                         var etiketListesi = sozlesme.hizmetListesi.FirstOrDefault(x => x.etiketListesi != null && x.etiketListesi.Count() > 0).etiketListesi;
-                        var gb = etiketListesi != null ? etiketListesi.FirstOrDefault(x => x.etiketTuru == etiketTuru.GB).etiket : string.Empty;
-                        var pk = etiketListesi != null ? etiketListesi.FirstOrDefault(x => x.etiketTuru == etiketTuru.PK).etiket : string.Empty;
+                        var gb = etiketListesi != null ? etiketListesi.FirstOrDefault(x => x.etiketTuru == etiketTuru.GB)?.etiket : string.Empty;
+                        var pk = etiketListesi != null ? etiketListesi.FirstOrDefault(x => x.etiketTuru == etiketTuru.PK)?.etiket : string.Empty;
                         result.Data.PostaKutusu = pk;
                         result.Data.GondericiBirimi = gb;
                     }

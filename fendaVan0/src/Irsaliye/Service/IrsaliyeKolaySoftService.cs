@@ -1438,10 +1438,9 @@ namespace fendaVan._0.Irsaliye.Service
                     if (serviceResult.musteriPayload.sozlesmeListesi.Any(x => x.hizmetListesi != null && x.hizmetListesi.Count() > 0))
                     {
                         // The contract with the highest referansId is chosen among those with an
-                        // E_IRSALIYE service. The Any check above does not cover contracts whose
-                        // hizmetListesi is null, and those throw inside this Where.
+                        // E_IRSALIYE service; contracts whose hizmetListesi is null are passed over.
                         var sozlesme = serviceResult.musteriPayload.sozlesmeListesi
-                                            .Where(x => x.hizmetListesi.Any(y => y.hizmetTuru == UserServiceWS.hizmetTuru.E_IRSALIYE))
+                                            .Where(x => x.hizmetListesi != null && x.hizmetListesi.Any(y => y.hizmetTuru == UserServiceWS.hizmetTuru.E_IRSALIYE))
                                             .OrderByDescending(x => x.referansId).FirstOrDefault();
 
                         if (sozlesme != null && sozlesme.hizmetListesi != null)
@@ -1451,10 +1450,9 @@ namespace fendaVan._0.Irsaliye.Service
                                 // The labels come from the first service entry that has any, not
                                 // necessarily the e-despatch one.
                                 var etiketler = sozlesme.hizmetListesi.FirstOrDefault(x => x.etiketListesi != null && x.etiketListesi.Count() > 0).etiketListesi;
-                                // FirstOrDefault(...).etiket throws when the list has no label of
-                                // that type.
-                                var gondericiBirimi = etiketler != null ? etiketler.FirstOrDefault(x => x.etiketTuru == UserServiceWS.etiketTuru.GB).etiket : string.Empty;
-                                var postaKutusu = etiketler != null ? etiketler.FirstOrDefault(x => x.etiketTuru == UserServiceWS.etiketTuru.PK).etiket : string.Empty;
+                                // A missing GB or PK label leaves that value null.
+                                var gondericiBirimi = etiketler != null ? etiketler.FirstOrDefault(x => x.etiketTuru == UserServiceWS.etiketTuru.GB)?.etiket : string.Empty;
+                                var postaKutusu = etiketler != null ? etiketler.FirstOrDefault(x => x.etiketTuru == UserServiceWS.etiketTuru.PK)?.etiket : string.Empty;
 
                                 response.Data.PostaKutusu = postaKutusu;
                                 response.Data.GondericiBirimi = gondericiBirimi;

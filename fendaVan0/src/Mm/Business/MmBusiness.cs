@@ -142,7 +142,7 @@ namespace fendaVan._0.Mm.Business
         static readonly string[] AyarKolonlari = { "MAILHOST", "MAILKULLANICI", "MAILSIFRE", "MAILPORT", "MAILADRESI", "MAILSSLKULLAN", "DRIVEKAYDET",
             "MUSTAHSIL_USER", "MUSTAHSIL_USER_SIFRE", "MUSTAHSIL_ENTEGRATORDATE", "MUSTAHSIL_XSLT", "MM_ONAYAL", "MM_GIBNO_GONDER", "MM_CARIADRES_KULLANILSIN" };
 
-        static readonly string[] IlkKurulumKolonlari = { "MUSTAHSIL_USER", "MUSTAHSIL_USER_SIFRE", "MM_GIBNO_GONDER", "EARSIV_FONEKI", "MUSTAHSIL_XSLT", "MUSTAHSIL_ENTEGRATORDATE" };
+        static readonly string[] IlkKurulumKolonlari = { "MUSTAHSIL_USER", "MUSTAHSIL_USER_SIFRE", "MM_GIBNO_GONDER", "MUSTAHSIL_XSLT", "MUSTAHSIL_ENTEGRATORDATE" };
 
         public EFLISANSBIL MmAyarlariniGetir()
         {

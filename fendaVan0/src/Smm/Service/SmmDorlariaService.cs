@@ -265,15 +265,18 @@ namespace fendaVan._0.Smm.Service
             }
             _dorlariaHelperService.Logout(iptalRequest);
 
-            // Only a missing response counts as failure. Any returned content is treated as a
-            // successful cancellation dated today.
+            // A missing response or a message from the service counts as failure. An empty
+            // message means the cancellation went through.
             if (data == null)
             {
                 response.ErrorMessage = "Servisten yanıt alınamadı.";
                 return response;
             }
             else
+            {
+                response.ErrorMessage = data.msg;
                 return response;
+            }
         }
         #endregion
 

@@ -381,158 +381,164 @@ namespace fendaVan._0.Ubl.Irsaliye
         /// <summary>
         /// Temporarily swaps the global Genel.SaticiBilgisi to the branch or depot record. Every
         /// read of SaticiBilgisi below depends on that swap, including the one inside
-        /// SupplierPostalAddress. The original is restored just before the normal return.
+        /// SupplierPostalAddress. The original is restored on the way out, also when the build
+        /// throws.
         /// </summary>
         private Party SupplierParty(fendaVan._0.Irsaliye.Data.eIrsaliyeModel eIrsaliyeModel)
         {
 
             FirmalarListesi orjinalSaticiBilgisi = Genel.SaticiBilgisi;
-
-            bool merkezAdresiMi = true;
-            FirmalarListesi merkezBilgisi = null;
-
-            // Any branch code other than 1 takes the sender details from that branch's company
-            // guide entry.
-            if (eIrsaliyeModel.SubeKodu != 1)
-            {
-                FirmalarListesi subeBilgisi = EFaturaGenelIslemler.FirmaBilgisini_Getir
- (Genel.FirmaKlavuzAdi, eIrsaliyeModel.SubeKodu.ToString());
-
-
-                UBL_Xml.Genel.SaticiBilgisi = subeBilgisi;
-            }
-            else
+            try
             {
 
-                // On the main branch, a depot transfer slip uses the depot record as sender unless
-                // its YMM_Tel is "1". In that case the regular head-office details stay in place.
-                if (eIrsaliyeModel.Turac == "Depo Transfer Fişi")
+                bool merkezAdresiMi = true;
+                FirmalarListesi merkezBilgisi = null;
+
+                // Any branch code other than 1 takes the sender details from that branch's company
+                // guide entry.
+                if (eIrsaliyeModel.SubeKodu != 1)
                 {
-                    merkezBilgisi = EFaturaGenelIslemler.MerkezDepoAdresiniGetir(eIrsaliyeModel.P_Id);
+                    FirmalarListesi subeBilgisi = EFaturaGenelIslemler.FirmaBilgisini_Getir
+     (Genel.FirmaKlavuzAdi, eIrsaliyeModel.SubeKodu.ToString());
 
 
-                    if (merkezBilgisi.YMM_Tel != "1")
+                    UBL_Xml.Genel.SaticiBilgisi = subeBilgisi;
+                }
+                else
+                {
+
+                    // On the main branch, a depot transfer slip uses the depot record as sender unless
+                    // its YMM_Tel is "1". In that case the regular head-office details stay in place.
+                    if (eIrsaliyeModel.Turac == "Depo Transfer Fişi")
                     {
-                        merkezAdresiMi = false;
-                        UBL_Xml.Genel.SaticiBilgisi = merkezBilgisi;
+                        merkezBilgisi = EFaturaGenelIslemler.MerkezDepoAdresiniGetir(eIrsaliyeModel.P_Id);
+
+
+                        if (merkezBilgisi.YMM_Tel != "1")
+                        {
+                            merkezAdresiMi = false;
+                            UBL_Xml.Genel.SaticiBilgisi = merkezBilgisi;
+                        }
                     }
                 }
-            }
 
 
 
 
-            // Website and trade registry number come from the company guide of the branch code,
-            // independent of the swap above.
-            FirmalarListesi firmaBilgileri = EFaturaGenelIslemler.Firma_Getir(
-                 Genel.FirmaKlavuzAdi, eIrsaliyeModel.SubeKodu.ToString());
+                // Website and trade registry number come from the company guide of the branch code,
+                // independent of the swap above.
+                FirmalarListesi firmaBilgileri = EFaturaGenelIslemler.Firma_Getir(
+                     Genel.FirmaKlavuzAdi, eIrsaliyeModel.SubeKodu.ToString());
 
-            Party party = new Party
-            {
-                PartyIdentification = new List<PartyIdentification>()
+                Party party = new Party
                 {
-                       new PartyIdentification()
-                {
-                    ID = SupplierID()
-                }
-                },
-                WebsiteURI = firmaBilgileri != null && !string.IsNullOrEmpty(firmaBilgileri.web) ? firmaBilgileri.web : string.Empty,
-                PostalAddress = merkezAdresiMi ? SupplierPostalAddress(eIrsaliyeModel) : SupplierPostalAddress(merkezBilgisi),
-                PartyTaxScheme = new PartyTaxScheme
-                {
-                    TaxScheme = new TaxScheme
+                    PartyIdentification = new List<PartyIdentification>()
                     {
-                        Name = UBL_Xml.Genel.SaticiBilgisi.vergidairesi
+                           new PartyIdentification()
+                    {
+                        ID = SupplierID()
+                    }
+                    },
+                    WebsiteURI = firmaBilgileri != null && !string.IsNullOrEmpty(firmaBilgileri.web) ? firmaBilgileri.web : string.Empty,
+                    PostalAddress = merkezAdresiMi ? SupplierPostalAddress(eIrsaliyeModel) : SupplierPostalAddress(merkezBilgisi),
+                    PartyTaxScheme = new PartyTaxScheme
+                    {
+                        TaxScheme = new TaxScheme
+                        {
+                            Name = UBL_Xml.Genel.SaticiBilgisi.vergidairesi
+                        }
+
                     }
 
-                }
-
-            };
+                };
 
 
-            // Additional identifications are appended after the tax ID, so the VKN/TCKN entry
-            // always stays first in PartyIdentification.
-            if (Genel.IRSALIYE_MUSTERINO_GONDER && !string.IsNullOrWhiteSpace(eIrsaliyeModel.MusteriNo))
-                party.PartyIdentification.Add(new PartyIdentification()
-                {
-                    ID = new ID
+                // Additional identifications are appended after the tax ID, so the VKN/TCKN entry
+                // always stays first in PartyIdentification.
+                if (Genel.IRSALIYE_MUSTERINO_GONDER && !string.IsNullOrWhiteSpace(eIrsaliyeModel.MusteriNo))
+                    party.PartyIdentification.Add(new PartyIdentification()
                     {
-                        SchemeID = "MUSTERINO",
-                        Text = eIrsaliyeModel.MusteriNo
-                    }
-                });
+                        ID = new ID
+                        {
+                            SchemeID = "MUSTERINO",
+                            Text = eIrsaliyeModel.MusteriNo
+                        }
+                    });
 
       
 
-            if (firmaBilgileri != null && !string.IsNullOrEmpty(firmaBilgileri.mmvd))
-                party.PartyIdentification.Add(new PartyIdentification
-                {
-                    ID = new ID
+                if (firmaBilgileri != null && !string.IsNullOrEmpty(firmaBilgileri.mmvd))
+                    party.PartyIdentification.Add(new PartyIdentification
                     {
-                        SchemeID = "TICARETSICILNO",
-                        Text = firmaBilgileri.mmvd
+                        ID = new ID
+                        {
+                            SchemeID = "TICARETSICILNO",
+                            Text = firmaBilgileri.mmvd
+                        }
+                    });
+
+                // A personal tax number requires a Person block with first and family name. Empty
+                // contact parts become empty strings instead of null.
+                if (UBL_Xml.Genel.firmaVergiNo.Length == 11)
+                {
+                    party.Person = new Person
+                    {
+                        FirstName = UBL_Xml.Genel.SaticiBilgisi.Edit2,
+                        FamilyName = UBL_Xml.Genel.SaticiBilgisi.Adi,
+                    };
+
+                    party.Contact = new Contact
+                    {
+                        mail = !String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.email) ?Genel.SaticiBilgisi.email : string.Empty,
+                        telephone = (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.alankodu)? UBL_Xml.Genel.SaticiBilgisi.alankodu : string.Empty) + (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.tel) ? UBL_Xml.Genel.SaticiBilgisi.tel : string.Empty),
+                        telefax = (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.alankodufax) ? UBL_Xml.Genel.SaticiBilgisi.alankodufax : string.Empty) + (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.fax) ? UBL_Xml.Genel.SaticiBilgisi.fax : string.Empty)
+                    };
+
+                    string ad = $"{UBL_Xml.Genel.SaticiBilgisi.Edit2} {UBL_Xml.Genel.SaticiBilgisi.Adi}";
+                    if(!ad.Replace(" ", "").GetHashCode().Equals(((string.IsNullOrWhiteSpace(ad)) ? "" : $"{UBL_Xml.Genel.SaticiBilgisi.Edit2} {UBL_Xml.Genel.SaticiBilgisi.Adi}").Replace(" ", "").GetHashCode()))
+                    {
+                        party.PartyName = new PartyName
+                        {
+                            Name = string.IsNullOrWhiteSpace(ad) ? "" : $"{UBL_Xml.Genel.SaticiBilgisi.Edit2} {UBL_Xml.Genel.SaticiBilgisi.Adi}"
+                        };
                     }
-                });
-
-            // A personal tax number requires a Person block with first and family name. Empty
-            // contact parts become empty strings instead of null.
-            if (UBL_Xml.Genel.firmaVergiNo.Length == 11)
-            {
-                party.Person = new Person
-                {
-                    FirstName = UBL_Xml.Genel.SaticiBilgisi.Edit2,
-                    FamilyName = UBL_Xml.Genel.SaticiBilgisi.Adi,
-                };
-
-                party.Contact = new Contact
-                {
-                    mail = !String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.email) ?Genel.SaticiBilgisi.email : string.Empty,
-                    telephone = (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.alankodu)? UBL_Xml.Genel.SaticiBilgisi.alankodu : string.Empty) + (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.tel) ? UBL_Xml.Genel.SaticiBilgisi.tel : string.Empty),
-                    telefax = (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.alankodufax) ? UBL_Xml.Genel.SaticiBilgisi.alankodufax : string.Empty) + (!String.IsNullOrEmpty(UBL_Xml.Genel.SaticiBilgisi.fax) ? UBL_Xml.Genel.SaticiBilgisi.fax : string.Empty)
-                };
-
-                string ad = $"{UBL_Xml.Genel.SaticiBilgisi.Edit2} {UBL_Xml.Genel.SaticiBilgisi.Adi}";
-                if(!ad.Replace(" ", "").GetHashCode().Equals(((string.IsNullOrWhiteSpace(ad)) ? "" : $"{UBL_Xml.Genel.SaticiBilgisi.Edit2} {UBL_Xml.Genel.SaticiBilgisi.Adi}").Replace(" ", "").GetHashCode()))
+                }
+                else
                 {
                     party.PartyName = new PartyName
                     {
-                        Name = string.IsNullOrWhiteSpace(ad) ? "" : $"{UBL_Xml.Genel.SaticiBilgisi.Edit2} {UBL_Xml.Genel.SaticiBilgisi.Adi}"
+                        Name = string.IsNullOrWhiteSpace(UBL_Xml.Genel.SaticiBilgisi.Edit2 + UBL_Xml.Genel.SaticiBilgisi.Adi) ? (merkezBilgisi?.YMM_Adi?.Length > 0 ? merkezBilgisi.YMM_Adi : "") : UBL_Xml.Genel.SaticiBilgisi.Edit2 + " " + UBL_Xml.Genel.SaticiBilgisi.Adi
+                    };
+
+                    party.Contact = new Contact
+                    {
+                        mail = UBL_Xml.Genel.SaticiBilgisi.email,
+                        telephone = UBL_Xml.Genel.SaticiBilgisi.alankodu + UBL_Xml.Genel.SaticiBilgisi.tel,
+                        telefax = UBL_Xml.Genel.SaticiBilgisi.alankodufax + UBL_Xml.Genel.SaticiBilgisi.fax
                     };
                 }
-            }
-            else
-            {
-                party.PartyName = new PartyName
-                {
-                    Name = string.IsNullOrWhiteSpace(UBL_Xml.Genel.SaticiBilgisi.Edit2 + UBL_Xml.Genel.SaticiBilgisi.Adi) ? (merkezBilgisi?.YMM_Adi.Length > 0 ? merkezBilgisi.YMM_Adi : "") : UBL_Xml.Genel.SaticiBilgisi.Edit2 + " " + UBL_Xml.Genel.SaticiBilgisi.Adi
-                };
-
-                party.Contact = new Contact
-                {
-                    mail = UBL_Xml.Genel.SaticiBilgisi.email,
-                    telephone = UBL_Xml.Genel.SaticiBilgisi.alankodu + UBL_Xml.Genel.SaticiBilgisi.tel,
-                    telefax = UBL_Xml.Genel.SaticiBilgisi.alankodufax + UBL_Xml.Genel.SaticiBilgisi.fax
-                };
-            }
 
             
-            // The MERSIS number is read from the swapped record, so a branch without one sends
-            // none even if head office has one.
-            if (!string.IsNullOrWhiteSpace(UBL_Xml.Genel.SaticiBilgisi.MersisNo))
-                party.PartyIdentification.Add(new PartyIdentification
-                {
-                    ID = new ID
+                // The MERSIS number is read from the swapped record, so a branch without one sends
+                // none even if head office has one.
+                if (!string.IsNullOrWhiteSpace(UBL_Xml.Genel.SaticiBilgisi.MersisNo))
+                    party.PartyIdentification.Add(new PartyIdentification
                     {
-                        SchemeID = "MERSISNO",
-                        Text = UBL_Xml.Genel.SaticiBilgisi.MersisNo
-                    }
-                });
+                        ID = new ID
+                        {
+                            SchemeID = "MERSISNO",
+                            Text = UBL_Xml.Genel.SaticiBilgisi.MersisNo
+                        }
+                    });
 
-            // Restores the sender details so later documents built by this process are not
-            // affected by the branch or depot swap.
-            UBL_Xml.Genel.SaticiBilgisi = orjinalSaticiBilgisi;
-
-            return party;
+                return party;
+            }
+            finally
+            {
+                // Restores the sender details, also when building the party throws, so later
+                // documents built by this process are not affected by the branch or depot swap.
+                UBL_Xml.Genel.SaticiBilgisi = orjinalSaticiBilgisi;
+            }
         }
         /// <summary>
         /// Receiver party. The identification, address and tax office all come from the model, and
@@ -1056,7 +1062,7 @@ namespace fendaVan._0.Ubl.Irsaliye
                     line.Shipment.GoodsItem.ValueAmount = new ValueAmount
                     {
                         CurrencyID = eIrsaliyeModel.ParaBirimi,
-                        Text = eIrsaliyeModel.GenelToplam
+                        Text = iKalem.ToplamTutar
                     };
                 }
 

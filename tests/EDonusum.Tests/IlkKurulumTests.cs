@@ -121,7 +121,8 @@ namespace EDonusum.Tests
             finally
             {
                 Volatile.Write(ref bitti, true);
-                Calistir("update EF_LISANSBIL set EARSIV_FONEKI = NULL, MUSTAHSIL_USER = NULL, MUSTAHSIL_USER_SIFRE = NULL");
+                Calistir("update EF_LISANSBIL set EARSIV_FONEKI = NULL, MUSTAHSIL_USER = NULL, MUSTAHSIL_USER_SIFRE = NULL, MUSTAHSIL_XSLT = NULL, MM_GIBNO_GONDER = NULL");
+                Calistir("delete from EFATURASUBEONEKI where ONEKI = 'MMK'");
             }
         }
 

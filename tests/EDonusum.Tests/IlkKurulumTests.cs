@@ -22,20 +22,7 @@ namespace EDonusum.Tests
         [Fact]
         public void The_2000_5000_window_starts_with_the_account_its_first_run_settings_stored()
         {
-            StandIns.SqlServer();
-            var klasor = StandIns.CalismaKlasoru("ilkkurulum");
-            var ini = Path.Combine(klasor, "Ayar.ini");
-            File.WriteAllText(ini, Regex.Replace(File.ReadAllText(ini), "(?m)^KullaniciAdi=[^\r\n]*", "KullaniciAdi="));
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
-            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "5", "0", "Dorlaria", "M-100", "1", "0", "", "", "", "", "1" });
-            Genel.FormCaptionText = "Jalbetro(M)";
-            Genel.CalismaKlasoru = Genel.parametreler["CalismaKlasoru"];
-            Genel.FirmaKlavuzAdi = Genel.parametreler["KlavuzAdi"];
-            Genel.SubeNo = Genel.parametreler["SubeNo"];
-            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku() && EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
-            new fendaVan._0.GuncellemeForm().DbUpdate();
-            Calistir("if not exists (select REF from EF_LISANSBIL) insert into EF_LISANSBIL (KLAVUZ) values ('DEMO')");
+            Baslat("5");
             Calistir("update EF_LISANSBIL set EARSIV2K5K_USER = @USER, EARSIV2K5K_USER_SIFRE = @SIFRE", "tx:1234567801:br:demo", "demo123");
             try
             {
@@ -64,19 +51,9 @@ namespace EDonusum.Tests
         [Fact]
         public void The_producer_receipt_first_run_settings_leave_the_e_Arsiv_prefix_as_it_was()
         {
-            StandIns.SqlServer();
             StandIns.Integrators();
-            var klasor = StandIns.CalismaKlasoru("ilkkurulum");
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
-            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, "4", "0", "Dorlaria", "M-100", "1", "0", "", "", "", "", "1" });
-            Genel.CalismaKlasoru = klasor;
-            Genel.FirmaKlavuzAdi = "DEMO";
-            Genel.SubeNo = "1";
-            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku() && EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
-            new fendaVan._0.GuncellemeForm().DbUpdate();
+            Baslat("4");
             EFaturaGenelIslemler.Mm_Tablolari_Doldur();
-            Calistir("if not exists (select REF from EF_LISANSBIL) insert into EF_LISANSBIL (KLAVUZ) values ('DEMO')");
             Calistir("update EF_LISANSBIL set EARSIV_FONEKI = 'ARS'");
             bool bitti = false;
             var mesajlar = new System.Collections.Generic.List<string>();
@@ -124,6 +101,26 @@ namespace EDonusum.Tests
                 Calistir("update EF_LISANSBIL set EARSIV_FONEKI = NULL, MUSTAHSIL_USER = NULL, MUSTAHSIL_USER_SIFRE = NULL, MUSTAHSIL_XSLT = NULL, MM_GIBNO_GONDER = NULL");
                 Calistir("delete from EFATURASUBEONEKI where ONEKI = 'MMK'");
             }
+        }
+
+        /// <summary>The program's start for one Modul with no user in Ayar.ini, so the module takes its account from
+        /// EF_LISANSBIL or asks for it in the first-run settings; that table has its row.</summary>
+        static void Baslat(string modul)
+        {
+            StandIns.SqlServer();
+            var klasor = StandIns.CalismaKlasoru("ilkkurulum");
+            var ini = Path.Combine(klasor, "Ayar.ini");
+            File.WriteAllText(ini, Regex.Replace(File.ReadAllText(ini), "(?m)^KullaniciAdi=[^\r\n]*", "KullaniciAdi="));
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr-TR");
+            EFaturaGenelIslemler.GenelParametreleriAta(new[] { "DEMO", "2026", "ADMIN", klasor, modul, "0", "Dorlaria", "M-100", "1", "0", "", "", "", "", "1" });
+            Genel.FormCaptionText = "Jalbetro(M)";
+            Genel.CalismaKlasoru = Genel.parametreler["CalismaKlasoru"];
+            Genel.FirmaKlavuzAdi = Genel.parametreler["KlavuzAdi"];
+            Genel.SubeNo = Genel.parametreler["SubeNo"];
+            Assert.True(EFaturaGenelIslemler.AyarInidenAyarlariOku() && EFaturaGenelIslemler.Connectionlari_Ayarla(), Genel.IslemException);
+            new fendaVan._0.GuncellemeForm().DbUpdate();
+            Calistir("if not exists (select REF from EF_LISANSBIL) insert into EF_LISANSBIL (KLAVUZ) values ('DEMO')");
         }
 
         static T Alan<T>(Form form, string ad) => (T)form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);

@@ -149,15 +149,25 @@ namespace EDonusum.Tests
             }
         }
 
-        [Fact]
-        public void EIrsaliye_XML_of_a_despatch_note_whose_line_has_no_stock_card_is_built()
+        /// <summary>The seeded 3.12 despatch note as the program reads it, with a design, under the Dorlaria start.</summary>
+        static fendaVan._0.Irsaliye.Data.eIrsaliyeModel OrnekIrsaliye()
         {
             Baglan("Dorlaria");
             var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
             model.Xslt = Xslt;
+            return model;
+        }
+
+        static ResponseInfo<string> IrsaliyeXml(fendaVan._0.Irsaliye.Data.eIrsaliyeModel model) =>
+            new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+
+        [Fact]
+        public void EIrsaliye_XML_of_a_despatch_note_whose_line_has_no_stock_card_is_built()
+        {
+            var model = OrnekIrsaliye();
             model.eIrsaliyeKalemModel[0].StokP_Id = Guid.NewGuid().ToString();
 
-            var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+            var xml = IrsaliyeXml(model);
 
             Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
             Assert.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "DespatchLine");
@@ -166,12 +176,10 @@ namespace EDonusum.Tests
         [Fact]
         public void EIrsaliye_XML_gives_each_line_its_own_goods_value()
         {
-            Baglan("Dorlaria");
-            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
-            model.Xslt = Xslt;
+            var model = OrnekIrsaliye();
             model.GenelToplam = 720;
 
-            var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+            var xml = IrsaliyeXml(model);
 
             Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
             var satir = Assert.Single(System.Xml.Linq.XDocument.Parse(xml.Data).Descendants(), e => e.Name.LocalName == "DespatchLine");
@@ -181,15 +189,13 @@ namespace EDonusum.Tests
         [Fact]
         public void EIrsaliye_XML_of_a_depot_transfer_from_a_depot_with_no_name_is_built_and_leaves_the_seller_as_it_was()
         {
-            Baglan("Dorlaria");
-            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
-            model.Xslt = Xslt;
+            var model = OrnekIrsaliye();
             model.Turac = "Depo Transfer Fişi";
             var satici = Genel.SaticiBilgisi;
             Genel.genelConn.KomutCalistir("update FirmalarListesi set Adi = '' where Klavuz = 'DEMO'", Genel.ConnType);
             try
             {
-                var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+                var xml = IrsaliyeXml(model);
 
                 Assert.Same(satici, Genel.SaticiBilgisi);
                 Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
@@ -203,15 +209,13 @@ namespace EDonusum.Tests
         [Fact]
         public void EIrsaliye_XML_of_a_seller_with_a_tax_number_and_no_name_is_built()
         {
-            Baglan("Dorlaria");
-            var model = new IrsaliyeBusiness().IrsaliyeGetirByPId("6F1C2A3B-0003-4000-8000-000000000003");
-            model.Xslt = Xslt;
+            var model = OrnekIrsaliye();
             string edit2 = Genel.SaticiBilgisi.Edit2, adi = Genel.SaticiBilgisi.Adi;
             Genel.SaticiBilgisi.Edit2 = Genel.SaticiBilgisi.Adi = "";
             try
             {
                 Assert.Equal(10, Genel.firmaVergiNo.Length);
-                var xml = new IrsaliyeServiceBootstrapper().IrsaliyeXmlDokumaniOlustur(new fendaVan._0.Irsaliye.Data.DokumanRequest { eIrsaliyeModel = model });
+                var xml = IrsaliyeXml(model);
 
                 Assert.True(xml.IsSuccessfull, xml.ErrorMessage);
             }
